@@ -1,0 +1,11 @@
+using DevExpress.XtraEditors;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class URIPopupEdit : RepositoryItemPopupContainerEdit
+    {
+        public override BaseEdit CreateEditor() {
+            return new UPopupEdit();
+        }
+    }
+}

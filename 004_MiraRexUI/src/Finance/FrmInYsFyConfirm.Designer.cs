@@ -1,0 +1,687 @@
+namespace MiraRex.UI.Finance
+{
+    partial class FrmInYsFyConfirm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.txtKpfs = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txtGZzff = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txtSyr = new DevExpress.XtraEditors.LabelControl();
+            this.gridControl2 = new DevExpress.XtraGrid.GridControl();
+            this.winGridFKFS = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.FkFs = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.FkJe = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.btnConfrim = new DevExpress.XtraEditors.SimpleButton();
+            this.txtYSJe = new DevExpress.XtraEditors.SpinEdit();
+            this.txtFpNo = new DevExpress.XtraEditors.TextEdit();
+            this.txtInDate = new DevExpress.XtraEditors.DateEdit();
+            this.txtFkfs = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txtGhNote = new DevExpress.XtraEditors.MemoEdit();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.simpleSeparator1 = new DevExpress.XtraLayout.SimpleSeparator();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlGroup5 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem23 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem25 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem24 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutKpfs = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem19 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.simpleSeparator2 = new DevExpress.XtraLayout.SimpleSeparator();
+            this.layoutControlGroup4 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.simpleSeparator3 = new DevExpress.XtraLayout.SimpleSeparator();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
+            this.layoutControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtKpfs.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGZzff.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.winGridFKFS)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtYSJe.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFpNo.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInDate.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFkfs.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGhNote.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem23)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutKpfs)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // layoutControl1
+            // 
+            this.layoutControl1.Controls.Add(this.txtKpfs);
+            this.layoutControl1.Controls.Add(this.txtGZzff);
+            this.layoutControl1.Controls.Add(this.txtSyr);
+            this.layoutControl1.Controls.Add(this.gridControl2);
+            this.layoutControl1.Controls.Add(this.btnCancel);
+            this.layoutControl1.Controls.Add(this.btnConfrim);
+            this.layoutControl1.Controls.Add(this.txtYSJe);
+            this.layoutControl1.Controls.Add(this.txtFpNo);
+            this.layoutControl1.Controls.Add(this.txtInDate);
+            this.layoutControl1.Controls.Add(this.txtFkfs);
+            this.layoutControl1.Controls.Add(this.txtGhNote);
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.OptionsCustomizationForm.DesignTimeCustomizationFormPositionAndSize = new System.Drawing.Rectangle(656, 201, 250, 350);
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.layoutControl1.Size = new System.Drawing.Size(663, 388);
+            this.layoutControl1.TabIndex = 3;
+            this.layoutControl1.Text = "layoutControl1";
+            // 
+            // txtKpfs
+            // 
+            this.txtKpfs.Location = new System.Drawing.Point(293, 65);
+            this.txtKpfs.Name = "txtKpfs";
+            this.txtKpfs.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txtKpfs.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.txtKpfs.Size = new System.Drawing.Size(131, 20);
+            this.txtKpfs.StyleController = this.layoutControl1;
+            this.txtKpfs.TabIndex = 51;
+            // 
+            // txtGZzff
+            // 
+            this.txtGZzff.EditValue = "";
+            this.txtGZzff.Location = new System.Drawing.Point(67, 125);
+            this.txtGZzff.Name = "txtGZzff";
+            this.txtGZzff.Properties.AllowMouseWheel = false;
+            this.txtGZzff.Properties.Appearance.Options.UseTextOptions = true;
+            this.txtGZzff.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.txtGZzff.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txtGZzff.Properties.DisplayFormat.FormatString = "0.00";
+            this.txtGZzff.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txtGZzff.Properties.EditFormat.FormatString = "0.00";
+            this.txtGZzff.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txtGZzff.Size = new System.Drawing.Size(357, 20);
+            this.txtGZzff.StyleController = this.layoutControl1;
+            this.txtGZzff.TabIndex = 3;
+            this.txtGZzff.SelectedIndexChanged += new System.EventHandler(this.txtGZzff_Leave);
+            this.txtGZzff.Leave += new System.EventHandler(this.txtGZzff_Leave);
+            // 
+            // txtSyr
+            // 
+            this.txtSyr.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.txtSyr.Location = new System.Drawing.Point(71, 358);
+            this.txtSyr.Name = "txtSyr";
+            this.txtSyr.Size = new System.Drawing.Size(36, 14);
+            this.txtSyr.StyleController = this.layoutControl1;
+            this.txtSyr.TabIndex = 45;
+            this.txtSyr.Text = "管理员";
+            // 
+            // gridControl2
+            // 
+            this.gridControl2.Cursor = System.Windows.Forms.Cursors.Default;
+            this.gridControl2.Location = new System.Drawing.Point(442, 84);
+            this.gridControl2.MainView = this.winGridFKFS;
+            this.gridControl2.Name = "gridControl2";
+            this.gridControl2.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemTextEdit1});
+            this.gridControl2.Size = new System.Drawing.Size(208, 245);
+            this.gridControl2.TabIndex = 4;
+            this.gridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.winGridFKFS});
+            // 
+            // winGridFKFS
+            // 
+            this.winGridFKFS.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.FkFs,
+            this.FkJe});
+            this.winGridFKFS.GridControl = this.gridControl2;
+            this.winGridFKFS.Name = "winGridFKFS";
+            this.winGridFKFS.OptionsView.ShowGroupExpandCollapseButtons = false;
+            this.winGridFKFS.OptionsView.ShowGroupPanel = false;
+            this.winGridFKFS.RowHeight = 25;
+            // 
+            // FkFs
+            // 
+            this.FkFs.Caption = "付款方式";
+            this.FkFs.FieldName = "FkFs";
+            this.FkFs.MinWidth = 105;
+            this.FkFs.Name = "FkFs";
+            this.FkFs.OptionsColumn.AllowEdit = false;
+            this.FkFs.Visible = true;
+            this.FkFs.VisibleIndex = 0;
+            this.FkFs.Width = 105;
+            // 
+            // FkJe
+            // 
+            this.FkJe.Caption = "金额";
+            this.FkJe.ColumnEdit = this.repositoryItemTextEdit1;
+            this.FkJe.DisplayFormat.FormatString = "n";
+            this.FkJe.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.FkJe.FieldName = "FkJe";
+            this.FkJe.Name = "FkJe";
+            this.FkJe.Visible = true;
+            this.FkJe.VisibleIndex = 1;
+            // 
+            // repositoryItemTextEdit1
+            // 
+            this.repositoryItemTextEdit1.AllowMouseWheel = false;
+            this.repositoryItemTextEdit1.AutoHeight = false;
+            this.repositoryItemTextEdit1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+            this.repositoryItemTextEdit1.DisplayFormat.FormatString = "n";
+            this.repositoryItemTextEdit1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.repositoryItemTextEdit1.Mask.EditMask = "n";
+            this.repositoryItemTextEdit1.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.repositoryItemTextEdit1.Name = "repositoryItemTextEdit1";
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Image = global::MiraRex.UI.Properties.Resources.close_btn;
+            this.btnCancel.Location = new System.Drawing.Point(557, 352);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(96, 26);
+            this.btnCancel.StyleController = this.layoutControl1;
+            this.btnCancel.TabIndex = 6;
+            this.btnCancel.Text = "&X.取   消";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // btnConfrim
+            // 
+            this.btnConfrim.Image = global::MiraRex.UI.Properties.Resources.save_16x16;
+            this.btnConfrim.Location = new System.Drawing.Point(457, 352);
+            this.btnConfrim.Name = "btnConfrim";
+            this.btnConfrim.Size = new System.Drawing.Size(96, 26);
+            this.btnConfrim.StyleController = this.layoutControl1;
+            this.btnConfrim.TabIndex = 5;
+            this.btnConfrim.Text = "&S.确   认";
+            this.btnConfrim.Click += new System.EventHandler(this.btnConfrim_Click);
+            // 
+            // txtYSJe
+            // 
+            this.txtYSJe.EditValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txtYSJe.Location = new System.Drawing.Point(493, 54);
+            this.txtYSJe.Name = "txtYSJe";
+            this.txtYSJe.Properties.AllowFocused = false;
+            this.txtYSJe.Properties.AllowMouseWheel = false;
+            this.txtYSJe.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.txtYSJe.Properties.Appearance.Options.UseFont = true;
+            this.txtYSJe.Properties.Appearance.Options.UseTextOptions = true;
+            this.txtYSJe.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.txtYSJe.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txtYSJe.Properties.DisplayFormat.FormatString = "0.00";
+            this.txtYSJe.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txtYSJe.Properties.EditFormat.FormatString = "0.00";
+            this.txtYSJe.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txtYSJe.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Default;
+            this.txtYSJe.Properties.Mask.EditMask = "n";
+            this.txtYSJe.Properties.ReadOnly = true;
+            this.txtYSJe.Size = new System.Drawing.Size(157, 26);
+            this.txtYSJe.StyleController = this.layoutControl1;
+            this.txtYSJe.TabIndex = 7;
+            // 
+            // txtFpNo
+            // 
+            this.txtFpNo.EditValue = "";
+            this.txtFpNo.Location = new System.Drawing.Point(67, 65);
+            this.txtFpNo.Name = "txtFpNo";
+            this.txtFpNo.Properties.AllowMouseWheel = false;
+            this.txtFpNo.Properties.Appearance.Options.UseTextOptions = true;
+            this.txtFpNo.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.txtFpNo.Size = new System.Drawing.Size(160, 20);
+            this.txtFpNo.StyleController = this.layoutControl1;
+            this.txtFpNo.TabIndex = 0;
+            // 
+            // txtInDate
+            // 
+            this.txtInDate.EditValue = null;
+            this.txtInDate.Location = new System.Drawing.Point(67, 95);
+            this.txtInDate.Name = "txtInDate";
+            this.txtInDate.Properties.AllowMouseWheel = false;
+            this.txtInDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txtInDate.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txtInDate.Size = new System.Drawing.Size(160, 20);
+            this.txtInDate.StyleController = this.layoutControl1;
+            this.txtInDate.TabIndex = 1;
+            // 
+            // txtFkfs
+            // 
+            this.txtFkfs.EditValue = "";
+            this.txtFkfs.Location = new System.Drawing.Point(293, 95);
+            this.txtFkfs.Name = "txtFkfs";
+            this.txtFkfs.Properties.AllowMouseWheel = false;
+            this.txtFkfs.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txtFkfs.Properties.DisplayFormat.FormatString = "0.00";
+            this.txtFkfs.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txtFkfs.Properties.EditFormat.FormatString = "0.00";
+            this.txtFkfs.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txtFkfs.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.txtFkfs.Size = new System.Drawing.Size(131, 20);
+            this.txtFkfs.StyleController = this.layoutControl1;
+            this.txtFkfs.TabIndex = 2;
+            this.txtFkfs.SelectedValueChanged += new System.EventHandler(this.txtFkfs_SelectedValueChanged);
+            // 
+            // txtGhNote
+            // 
+            this.txtGhNote.EditValue = "";
+            this.txtGhNote.Location = new System.Drawing.Point(64, 152);
+            this.txtGhNote.Name = "txtGhNote";
+            this.txtGhNote.Properties.AllowMouseWheel = false;
+            this.txtGhNote.Properties.Appearance.Options.UseTextOptions = true;
+            this.txtGhNote.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.txtGhNote.Properties.DisplayFormat.FormatString = "0.00";
+            this.txtGhNote.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txtGhNote.Properties.EditFormat.FormatString = "0.00";
+            this.txtGhNote.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txtGhNote.Size = new System.Drawing.Size(368, 177);
+            this.txtGhNote.StyleController = this.layoutControl1;
+            this.txtGhNote.TabIndex = 30;
+            this.txtGhNote.UseOptimizedRendering = true;
+            // 
+            // layoutControlGroup1
+            // 
+            this.layoutControlGroup1.CustomizationFormText = "Root";
+            this.layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.layoutControlGroup1.GroupBordersVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layGroup});
+            this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlGroup1.Name = "Root";
+            this.layoutControlGroup1.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(663, 388);
+            this.layoutControlGroup1.Text = "Root";
+            this.layoutControlGroup1.TextVisible = false;
+            // 
+            // layGroup
+            // 
+            this.layGroup.AppearanceGroup.Font = new System.Drawing.Font("Tahoma", 12F);
+            this.layGroup.AppearanceGroup.Options.UseFont = true;
+            this.layGroup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.layGroup.CaptionImage = global::MiraRex.UI.Properties.Resources.apply_32x32;
+            this.layGroup.CustomizationFormText = "预结算-0000-0000 测A00000 丰田 霸道";
+            this.layGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem1,
+            this.layoutControlItem2,
+            this.simpleSeparator1,
+            this.emptySpaceItem1,
+            this.layoutControlGroup5,
+            this.simpleSeparator2,
+            this.layoutControlGroup4,
+            this.simpleSeparator3,
+            this.layoutControlItem7});
+            this.layGroup.Location = new System.Drawing.Point(0, 0);
+            this.layGroup.Name = "layGroup";
+            this.layGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
+            this.layGroup.Size = new System.Drawing.Size(663, 388);
+            this.layGroup.Text = "运费支付确认";
+            // 
+            // layoutControlItem1
+            // 
+            this.layoutControlItem1.Control = this.btnConfrim;
+            this.layoutControlItem1.CustomizationFormText = "layoutControlItem1";
+            this.layoutControlItem1.Location = new System.Drawing.Point(447, 301);
+            this.layoutControlItem1.MaxSize = new System.Drawing.Size(100, 30);
+            this.layoutControlItem1.MinSize = new System.Drawing.Size(100, 30);
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem1.Size = new System.Drawing.Size(100, 30);
+            this.layoutControlItem1.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem1.Text = "layoutControlItem1";
+            this.layoutControlItem1.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem1.TextToControlDistance = 0;
+            this.layoutControlItem1.TextVisible = false;
+            // 
+            // layoutControlItem2
+            // 
+            this.layoutControlItem2.Control = this.btnCancel;
+            this.layoutControlItem2.CustomizationFormText = "layoutControlItem2";
+            this.layoutControlItem2.Location = new System.Drawing.Point(547, 301);
+            this.layoutControlItem2.MaxSize = new System.Drawing.Size(100, 30);
+            this.layoutControlItem2.MinSize = new System.Drawing.Size(100, 30);
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem2.Size = new System.Drawing.Size(100, 30);
+            this.layoutControlItem2.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem2.Text = "layoutControlItem2";
+            this.layoutControlItem2.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem2.TextToControlDistance = 0;
+            this.layoutControlItem2.TextVisible = false;
+            // 
+            // simpleSeparator1
+            // 
+            this.simpleSeparator1.AllowHotTrack = false;
+            this.simpleSeparator1.CustomizationFormText = "simpleSeparator1";
+            this.simpleSeparator1.Location = new System.Drawing.Point(0, 293);
+            this.simpleSeparator1.Name = "simpleSeparator1";
+            this.simpleSeparator1.Size = new System.Drawing.Size(647, 8);
+            this.simpleSeparator1.Spacing = new DevExpress.XtraLayout.Utils.Padding(3, 3, 3, 3);
+            this.simpleSeparator1.Text = "simpleSeparator1";
+            // 
+            // emptySpaceItem1
+            // 
+            this.emptySpaceItem1.AllowHotTrack = false;
+            this.emptySpaceItem1.CustomizationFormText = "emptySpaceItem1";
+            this.emptySpaceItem1.Location = new System.Drawing.Point(101, 301);
+            this.emptySpaceItem1.Name = "emptySpaceItem1";
+            this.emptySpaceItem1.Size = new System.Drawing.Size(346, 30);
+            this.emptySpaceItem1.Text = "emptySpaceItem1";
+            this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // layoutControlGroup5
+            // 
+            this.layoutControlGroup5.AppearanceGroup.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.layoutControlGroup5.AppearanceGroup.Options.UseFont = true;
+            this.layoutControlGroup5.CustomizationFormText = "优惠及他方支付操作";
+            this.layoutControlGroup5.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem23,
+            this.layoutControlItem25,
+            this.layoutControlItem6,
+            this.layoutControlItem24,
+            this.layoutKpfs,
+            this.layoutControlItem19});
+            this.layoutControlGroup5.Location = new System.Drawing.Point(0, 8);
+            this.layoutControlGroup5.Name = "layoutControlGroup5";
+            this.layoutControlGroup5.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layoutControlGroup5.Size = new System.Drawing.Size(429, 277);
+            this.layoutControlGroup5.Text = "2.结算日期及付款方式";
+            this.layoutControlGroup5.TextVisible = false;
+            // 
+            // layoutControlItem23
+            // 
+            this.layoutControlItem23.AppearanceItemCaption.ForeColor = System.Drawing.Color.Blue;
+            this.layoutControlItem23.AppearanceItemCaption.Options.UseForeColor = true;
+            this.layoutControlItem23.Control = this.txtFpNo;
+            this.layoutControlItem23.CustomizationFormText = "辅料费";
+            this.layoutControlItem23.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem23.MaxSize = new System.Drawing.Size(250, 30);
+            this.layoutControlItem23.MinSize = new System.Drawing.Size(128, 30);
+            this.layoutControlItem23.Name = "layoutControlItem23";
+            this.layoutControlItem23.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 10, 5, 5);
+            this.layoutControlItem23.Size = new System.Drawing.Size(226, 30);
+            this.layoutControlItem23.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem23.Text = "发票号";
+            this.layoutControlItem23.TextSize = new System.Drawing.Size(48, 14);
+            // 
+            // layoutControlItem25
+            // 
+            this.layoutControlItem25.AppearanceItemCaption.ForeColor = System.Drawing.Color.Red;
+            this.layoutControlItem25.AppearanceItemCaption.Options.UseForeColor = true;
+            this.layoutControlItem25.Control = this.txtInDate;
+            this.layoutControlItem25.CustomizationFormText = "管理费";
+            this.layoutControlItem25.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem25.MaxSize = new System.Drawing.Size(250, 30);
+            this.layoutControlItem25.MinSize = new System.Drawing.Size(128, 30);
+            this.layoutControlItem25.Name = "layoutControlItem25";
+            this.layoutControlItem25.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 10, 5, 5);
+            this.layoutControlItem25.Size = new System.Drawing.Size(226, 30);
+            this.layoutControlItem25.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem25.Text = "确认日期";
+            this.layoutControlItem25.TextSize = new System.Drawing.Size(48, 14);
+            // 
+            // layoutControlItem6
+            // 
+            this.layoutControlItem6.AppearanceItemCaption.ForeColor = System.Drawing.Color.Blue;
+            this.layoutControlItem6.AppearanceItemCaption.Options.UseForeColor = true;
+            this.layoutControlItem6.Control = this.txtGZzff;
+            this.layoutControlItem6.CustomizationFormText = "挂账支付方";
+            this.layoutControlItem6.Location = new System.Drawing.Point(0, 60);
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 10, 5, 5);
+            this.layoutControlItem6.Size = new System.Drawing.Size(423, 30);
+            this.layoutControlItem6.Text = "运输公司";
+            this.layoutControlItem6.TextSize = new System.Drawing.Size(48, 14);
+            // 
+            // layoutControlItem24
+            // 
+            this.layoutControlItem24.AppearanceItemCaption.ForeColor = System.Drawing.Color.Red;
+            this.layoutControlItem24.AppearanceItemCaption.Options.UseForeColor = true;
+            this.layoutControlItem24.Control = this.txtFkfs;
+            this.layoutControlItem24.CustomizationFormText = "其它费";
+            this.layoutControlItem24.Location = new System.Drawing.Point(226, 30);
+            this.layoutControlItem24.MaxSize = new System.Drawing.Size(250, 30);
+            this.layoutControlItem24.MinSize = new System.Drawing.Size(128, 30);
+            this.layoutControlItem24.Name = "layoutControlItem24";
+            this.layoutControlItem24.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 10, 5, 5);
+            this.layoutControlItem24.Size = new System.Drawing.Size(197, 30);
+            this.layoutControlItem24.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem24.Text = "付款方式";
+            this.layoutControlItem24.TextSize = new System.Drawing.Size(48, 14);
+            // 
+            // layoutKpfs
+            // 
+            this.layoutKpfs.AppearanceItemCaption.ForeColor = System.Drawing.Color.Red;
+            this.layoutKpfs.AppearanceItemCaption.Options.UseForeColor = true;
+            this.layoutKpfs.Control = this.txtKpfs;
+            this.layoutKpfs.CustomizationFormText = "开票方式";
+            this.layoutKpfs.Location = new System.Drawing.Point(226, 0);
+            this.layoutKpfs.MaxSize = new System.Drawing.Size(0, 30);
+            this.layoutKpfs.MinSize = new System.Drawing.Size(173, 30);
+            this.layoutKpfs.Name = "layoutKpfs";
+            this.layoutKpfs.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 10, 5, 5);
+            this.layoutKpfs.Size = new System.Drawing.Size(197, 30);
+            this.layoutKpfs.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutKpfs.Text = "开票方式";
+            this.layoutKpfs.TextSize = new System.Drawing.Size(48, 14);
+            // 
+            // layoutControlItem19
+            // 
+            this.layoutControlItem19.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.layoutControlItem19.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.layoutControlItem19.Control = this.txtGhNote;
+            this.layoutControlItem19.CustomizationFormText = "备注";
+            this.layoutControlItem19.Location = new System.Drawing.Point(0, 90);
+            this.layoutControlItem19.MinSize = new System.Drawing.Size(77, 50);
+            this.layoutControlItem19.Name = "layoutControlItem19";
+            this.layoutControlItem19.Size = new System.Drawing.Size(423, 181);
+            this.layoutControlItem19.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem19.Text = "备注";
+            this.layoutControlItem19.TextSize = new System.Drawing.Size(48, 14);
+            // 
+            // simpleSeparator2
+            // 
+            this.simpleSeparator2.AllowHotTrack = false;
+            this.simpleSeparator2.CustomizationFormText = "simpleSeparator2";
+            this.simpleSeparator2.Location = new System.Drawing.Point(0, 0);
+            this.simpleSeparator2.Name = "simpleSeparator2";
+            this.simpleSeparator2.Size = new System.Drawing.Size(429, 8);
+            this.simpleSeparator2.Spacing = new DevExpress.XtraLayout.Utils.Padding(3, 3, 3, 3);
+            this.simpleSeparator2.Text = "simpleSeparator2";
+            // 
+            // layoutControlGroup4
+            // 
+            this.layoutControlGroup4.AppearanceGroup.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.layoutControlGroup4.AppearanceGroup.Options.UseFont = true;
+            this.layoutControlGroup4.CustomizationFormText = "预算结果";
+            this.layoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.layoutControlItem13,
+            this.layoutControlItem10});
+            this.layoutControlGroup4.Location = new System.Drawing.Point(429, 0);
+            this.layoutControlGroup4.Name = "layoutControlGroup4";
+            this.layoutControlGroup4.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.layoutControlGroup4.Size = new System.Drawing.Size(218, 285);
+            this.layoutControlGroup4.Text = "3.付款方式";
+            this.layoutControlGroup4.TextVisible = false;
+            // 
+            // layoutControlItem13
+            // 
+            this.layoutControlItem13.Control = this.gridControl2;
+            this.layoutControlItem13.CustomizationFormText = "layoutControlItem13";
+            this.layoutControlItem13.Location = new System.Drawing.Point(0, 30);
+            this.layoutControlItem13.MinSize = new System.Drawing.Size(212, 24);
+            this.layoutControlItem13.Name = "layoutControlItem13";
+            this.layoutControlItem13.Size = new System.Drawing.Size(212, 249);
+            this.layoutControlItem13.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem13.Text = "layoutControlItem13";
+            this.layoutControlItem13.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem13.TextToControlDistance = 0;
+            this.layoutControlItem13.TextVisible = false;
+            // 
+            // layoutControlItem10
+            // 
+            this.layoutControlItem10.Control = this.txtYSJe;
+            this.layoutControlItem10.CustomizationFormText = "可分配金额";
+            this.layoutControlItem10.Location = new System.Drawing.Point(0, 0);
+            this.layoutControlItem10.Name = "layoutControlItem10";
+            this.layoutControlItem10.Size = new System.Drawing.Size(212, 30);
+            this.layoutControlItem10.Text = "运费金额";
+            this.layoutControlItem10.TextSize = new System.Drawing.Size(48, 14);
+            // 
+            // simpleSeparator3
+            // 
+            this.simpleSeparator3.AllowHotTrack = false;
+            this.simpleSeparator3.CustomizationFormText = "simpleSeparator3";
+            this.simpleSeparator3.Location = new System.Drawing.Point(0, 285);
+            this.simpleSeparator3.Name = "simpleSeparator3";
+            this.simpleSeparator3.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
+            this.simpleSeparator3.Size = new System.Drawing.Size(647, 8);
+            this.simpleSeparator3.Spacing = new DevExpress.XtraLayout.Utils.Padding(3, 3, 3, 3);
+            this.simpleSeparator3.Text = "simpleSeparator3";
+            // 
+            // layoutControlItem7
+            // 
+            this.layoutControlItem7.Control = this.txtSyr;
+            this.layoutControlItem7.CustomizationFormText = "收银员：";
+            this.layoutControlItem7.Location = new System.Drawing.Point(0, 301);
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Padding = new DevExpress.XtraLayout.Utils.Padding(10, 2, 8, 2);
+            this.layoutControlItem7.Size = new System.Drawing.Size(101, 30);
+            this.layoutControlItem7.Text = "操作员：";
+            this.layoutControlItem7.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.AutoSize;
+            this.layoutControlItem7.TextSize = new System.Drawing.Size(48, 14);
+            this.layoutControlItem7.TextToControlDistance = 5;
+            // 
+            // FrmInYsFyConfirm
+            // 
+            this.AcceptButton = this.btnConfrim;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(663, 388);
+            this.Controls.Add(this.layoutControl1);
+            this.FormBorderEffect = DevExpress.XtraEditors.FormBorderEffect.Glow;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.Name = "FrmInYsFyConfirm";
+            this.Text = " ";
+            this.Load += new System.EventHandler(this.FrmMaiPreCashier_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
+            this.layoutControl1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txtKpfs.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGZzff.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.winGridFKFS)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtYSJe.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFpNo.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInDate.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtInDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFkfs.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGhNote.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutKpfs)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simpleSeparator3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem7)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraLayout.LayoutControl layoutControl1;
+        private DevExpress.XtraEditors.SimpleButton btnCancel;
+        private DevExpress.XtraEditors.SimpleButton btnConfrim;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
+        private DevExpress.XtraLayout.LayoutControlGroup layGroup;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
+        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
+        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
+        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
+        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator3;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
+        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator2;
+        private DevExpress.XtraGrid.GridControl gridControl2;
+        private DevExpress.XtraGrid.Views.Grid.GridView winGridFKFS;
+        private DevExpress.XtraGrid.Columns.GridColumn FkFs;
+        private DevExpress.XtraGrid.Columns.GridColumn FkJe;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
+        private DevExpress.XtraEditors.SpinEdit txtYSJe;
+        private DevExpress.XtraEditors.TextEdit txtFpNo;
+        private DevExpress.XtraEditors.LabelControl txtSyr;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
+        private DevExpress.XtraEditors.ComboBoxEdit txtGZzff;
+        private DevExpress.XtraEditors.DateEdit txtInDate;
+        private DevExpress.XtraEditors.ComboBoxEdit txtFkfs;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
+        private DevExpress.XtraEditors.MemoEdit txtGhNote;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
+        private DevExpress.XtraEditors.ComboBoxEdit txtKpfs;
+        private DevExpress.XtraLayout.LayoutControlItem layoutKpfs;
+    }
+}

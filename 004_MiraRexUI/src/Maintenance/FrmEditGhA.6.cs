@@ -1,0 +1,22 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using MiraRex.BaseUI;
+using MiraRex.Entity;
+using DevExpress.XtraEditors.DXErrorProvider;
+using MiraRex.DAO;
+using System.Web.UI;
+using MiraRex.UI.ToolWindow;
+using MiraRex.Entity.Customize;
+using DevExpress.XtraBars;
+using MiraRex.Common;
+
+namespace MiraRex.UI.Maintenance
+{
+    public partial class FrmEditGhA : BaseForm
+    {
+        /// <summary>
+        /// 上传状态
+        /// </summary>
+        private static bool syncFlag = true;
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObvoZa.CarJc
+{
+    public class SubscriptionsResult : BaseResult
+    {
+        public SubscriptionsResponse response { get; set; }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using ObvoZa.Framework;
+
+namespace MiraRex.Services
+{
+    public class ServicesHelper
+    {
+        /// <summary>
+        /// Reads CallerType again on every access. Only "wcf", in any letter case, gives true. A
+        /// missing or empty value gives false.
+        /// </summary>
+        public static bool IsWCF
+        {
+            get
+            {
+                AppConfig ap = new AppConfig();
+                string namespaceName = ap.AppConfigGet("CallerType");
+                bool boolReturn = !String.IsNullOrEmpty(namespaceName) && namespaceName.ToLower() == "wcf";
+                return boolReturn;
+            }
+        }
+
+        public static string GetNamespace<T>()
+        {
+            string theName = typeof(T).Namespace;
+            // For example, T in namespace X.Y gives X.Y.ServiceCaller, or X.Y.WinformCaller when
+            // not WCF.
+            string theNsp = IsWCF ? theName+".ServiceCaller" : theName+".WinformCaller";
+
+            return theNsp;
+        }
+    }
+}

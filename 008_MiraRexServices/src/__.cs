@@ -1,0 +1,6 @@
+namespace MiraRex.Services
+{
+    public class 说明
+    {
+    }
+}
