@@ -1,0 +1,26 @@
+#!/usr/bin/env bash
+# Builds and runs the program under Mono.
+#   ./run.sh test                 build everything, run the tests
+#   ./run.sh client [args]        start the SQL Server stand-in and the client
+#   ./run.sh configure            start ConfigureTool
+# Without a display the windows open under Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+OUT=bin/Debug
+PKGS=${NUGET_PACKAGES:-$HOME/.nuget/packages}
+gui() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s '-screen 0 1280x1024x24' "$@"; fi; }
+build() { dotnet build MiraRex.sln -nologo -v:q -clp:NoSummary; }
+cmd=${1:-test}; shift || true
+case "$cmd" in
+  test)
+    build
+    gui mono "$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$OUT/MiraRex.Tests.dll" -parallel none "$@" ;;
+  client)
+    build
+    gui mono "$OUT/MiraRex.UI.exe" "$@" ;;
+  configure)
+    build
+    gui mono "$OUT/ConfigureTool.exe" "$@" ;;
+  *) echo "usage: $0 test|client|configure" >&2; exit 2 ;;
+esac
