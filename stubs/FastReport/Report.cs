@@ -31,17 +31,6 @@ namespace FastReport
             parameters[complexName] = value;
         }
 
-        public object GetParameterValue(string complexName)
-        {
-            object value;
-            return parameters.TryGetValue(complexName, out value) ? value : null;
-        }
-
-        public void RegisterData(DataSet data)
-        {
-            foreach (DataTable table in data.Tables) RegisterData(table, table.TableName);
-        }
-
         public void RegisterData(DataTable data, string name)
         {
             this.data[name] = data;
