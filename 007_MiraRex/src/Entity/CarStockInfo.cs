@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ObvoZa.Framework.Common;
-using ObvoZa.Framework.Data;
-using ObvoZa.Framework.QueryObject;
 namespace MiraRex.Entity
 {
     /// <summary>

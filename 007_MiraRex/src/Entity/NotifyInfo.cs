@@ -3,10 +3,7 @@ namespace MiraRex.Entity
 	using System;
 	using System.Runtime.Serialization;
 
-    using BaseClasses;
 
-    using uFlex.DataAccess.Entity;
-    using uFlex.DataAccess.MapperLoader;
 
 	
 

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using ObvoZa.Framework.Entity;
 
 namespace MiraRex.Entity
 {

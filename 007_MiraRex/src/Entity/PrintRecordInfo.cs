@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ObvoZa.Framework.EntityTable;
 
 namespace MiraRex.Entity
 {

@@ -1,9 +1,6 @@
 #region using
 
 using System.Runtime.Serialization;
-using ObvoZa.EntityBase;
-using ObvoZa.Query;
-using ObvoZa.Enitys.Validation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

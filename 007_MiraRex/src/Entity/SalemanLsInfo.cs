@@ -2,9 +2,6 @@
 
 using System;
 using System.Runtime.Serialization;
-using ObvoZa.EntityBase;
-using ObvoZa.Query;
-using ObvoZa.Enitys.Validation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ObvoZa.Framework.Utilities;
 using Newtonsoft.Json;
 
 namespace MiraRex.Entity

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using ObvoZa.Framework.Utilities;
 using Newtonsoft.Json;
 
 namespace MiraRex.Entity

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ObvoZa.Framework.DataAccess;
 using MiraRex.Entity;
 
 namespace MiraRex.Model

@@ -1,8 +1,6 @@
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using ObvoZa.Framework.DataAccess;
-using ObvoZa.Framework.ControlUtil;
 using ObvoZa.Framework;
 
 namespace MiraRex.Model
