@@ -2887,12 +2887,9 @@ GO
 
 CREATE TABLE [dbo].[T_ACL_Role] (
     [ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [PID] int NULL DEFAULT ((-1)),
-    [HandNo] nvarchar(100) NULL DEFAULT (''),
     [Name] nvarchar(100) NULL DEFAULT (''),
     [Note] nvarchar(500) NULL DEFAULT (''),
     [SortCode] nvarchar(100) NULL DEFAULT (''),
-    [Category] nvarchar(100) NULL DEFAULT (''),
     [Company_ID] nvarchar(100) NULL DEFAULT (''),
     [CompanyName] nvarchar(100) NULL DEFAULT (''),
     [Creator] nvarchar(100) NULL DEFAULT (''),
@@ -2901,7 +2898,6 @@ CREATE TABLE [dbo].[T_ACL_Role] (
     [Editor] nvarchar(100) NULL DEFAULT (''),
     [Editor_ID] nvarchar(100) NULL DEFAULT (''),
     [EditTime] datetime NULL DEFAULT ('1900-01-01'),
-    [Enabled] bit NULL DEFAULT ((1)),
     [Deleted] bit NULL DEFAULT ((0))
 )
 GO
@@ -2969,7 +2965,6 @@ CREATE TABLE [dbo].[T_ACL_BlackIP] (
     [ID] nvarchar(50) NOT NULL PRIMARY KEY,
     [Name] nvarchar(100) NULL DEFAULT (''),
     [AuthorizeType] int NULL DEFAULT ((0)),
-    [Forbid] bit NULL DEFAULT ((0)),
     [IPStart] nvarchar(100) NULL DEFAULT (''),
     [IPEnd] nvarchar(100) NULL DEFAULT (''),
     [Note] nvarchar(500) NULL DEFAULT (''),
@@ -2985,8 +2980,6 @@ GO
 CREATE TABLE [dbo].[T_ACL_SystemType] (
     [OID] nvarchar(50) NOT NULL PRIMARY KEY,
     [Name] nvarchar(100) NULL DEFAULT (''),
-    [CustomID] nvarchar(100) NULL DEFAULT (''),
-    [Authorize] nvarchar(500) NULL DEFAULT (''),
     [Note] nvarchar(500) NULL DEFAULT (''),
     [SortCode] nvarchar(100) NULL DEFAULT ('')
 )
