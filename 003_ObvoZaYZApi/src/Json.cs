@@ -53,6 +53,20 @@ namespace ObvoZa.YZApi
         {
             return Json == null ? null : JsonConvert.DeserializeObject<List<T>>(Json);
         }
+        /// <summary>
+        /// 读取有赞应答：error_response 抛出 YZException，response 取其内容，空应答为默认值
+        /// </summary>
+        public static T ToResult<T>(this string Json)
+        {
+            if (string.IsNullOrEmpty(Json)) return default(T);
+            JObject root = Json.ToJObject();
+            JToken error = root["error_response"];
+            if (error != null)
+                throw new YZException(string.Format("有赞接口错误[{0}]：{1}", error["code"], error["msg"]));
+            JToken response = root["response"] ?? root;
+            return response.Type == JTokenType.Null ? default(T) : response.ToObject<T>();
+        }
+
         public static JObject ToJObject(this string Json)
         {
             // A null string returns an empty object. "&nbsp;" is removed before parsing, because

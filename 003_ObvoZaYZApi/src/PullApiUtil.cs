@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using ObvoZa.YZApi.Weixin;
-using Velrolix.Util;
 
 namespace ObvoZa.YZApi
 {
