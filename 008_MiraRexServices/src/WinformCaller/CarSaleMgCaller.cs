@@ -5,7 +5,6 @@ using MiraRex.Core;
 using MiraRex.Entity;
 using MiraRex.Model;
 using System.Data;
-using MiraRex.IServices;
 
 namespace MiraRex.Services.WinformCaller
 {

@@ -3,7 +3,6 @@ using System;
 using System.ServiceModel;
 using ObvoZa.BihuApi;
 using ObvoZa.Framework;
-using ObvoZa.YZApi.Core;
 using MiraRex.Data;
 using MiraRex.Entity;
 using MiraRex.Model;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using ObvoZa.Framework;
 using MiraRex.Entity;
-using MiraRex.Enumeration;
 
 namespace MiraRex.Helper
 {

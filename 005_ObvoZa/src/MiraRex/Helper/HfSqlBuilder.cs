@@ -7,8 +7,6 @@ using System.Text;
 using MiraRex.Data;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.Model.Param;
-using MiraRex.Model.View;
 using ObvoZa.Framework;
 using ObvoZa.Framework.DataBase;
 

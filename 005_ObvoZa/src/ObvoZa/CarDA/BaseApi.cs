@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ObvoZa.Core;
 using ObvoZa.Framework;
 using MiraRex.Data;
 using MiraRex.Core;

@@ -5,7 +5,6 @@ using System.Text;
 using System.Threading.Tasks;
 using ObvoZa.Framework;
 using MiraRex.Entity;
-using ObvoZa.YZApi.Model;
 
 namespace ObvoZa.Message
 {

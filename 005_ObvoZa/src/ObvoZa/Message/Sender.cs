@@ -8,7 +8,6 @@ using ObvoZa.Framework;
 using MiraRex.Core;
 using MiraRex.Entity;
 using MiraRex.Model;
-using ObvoZa.YZApi.Core;
 using System.Threading;
 using ObvoZa.Shop;
 

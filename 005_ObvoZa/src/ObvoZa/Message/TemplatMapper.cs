@@ -6,7 +6,6 @@ using ObvoZa.Framework;
 using MiraRex.Core;
 using MiraRex.Entity;
 using MiraRex.Helper;
-using MiraRex.Mapper;
 using MiraRex.Model;
 
 namespace ObvoZa.Message

@@ -145,7 +145,7 @@ namespace ObvoZa.Shop
                 string user_id = shopUser.user.user_id;
                 // The DMS balance is cut to a whole number, so 10.7 points is compared as 10.
                 long customNum = (long)vipInfo.Integral;
-                long shopNum = IntegralApi.GetIntegral(token, new AccountEntity(user_id.ToString(), AccountType.Fans));
+                long shopNum = IntegralApi.GetIntegral(token, new AccountEntity(user_id.ToString(), AccountType.FansID));
 
                 //初始化量大的情况下单独进行
                 if (IfFirstSyncIntegral(shopUser, vipInfo, shopNum)) return;

@@ -1,4 +1,3 @@
-using ObvoZa.YZApi.Core;
 using ObvoZa.Framework;
 using System;
 using MiraRex.Core;
