@@ -8,17 +8,19 @@ namespace ObvoZa.YZApi
         //规定API接口的版本
         public const string DEFAPI_VERSION = "3.0.0";
 
+        private static string apiUrl;
+
         /// <summary>
-        /// 有赞开放平台地址，取自应用配置 YzApiUrl
+        /// 有赞开放平台地址，取自商城配置（ShopConfigInfo.ApiUrl）
         /// </summary>
         public static string ApiUrl
         {
             get
             {
-                string url = System.Configuration.ConfigurationManager.AppSettings["YzApiUrl"];
-                if (string.IsNullOrEmpty(url)) throw new YZException("未配置有赞接口地址（YzApiUrl）");
-                return url;
+                if (string.IsNullOrEmpty(apiUrl)) throw new YZException("商城配置未设置有赞接口地址（ApiUrl）");
+                return apiUrl;
             }
+            set { apiUrl = value; }
         }
     }
 }

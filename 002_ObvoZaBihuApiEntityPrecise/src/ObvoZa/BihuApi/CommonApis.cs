@@ -68,7 +68,7 @@ namespace ObvoZa.BihuApi
             return values;
         }
 
-        internal static string Md5(string text)
+        public static string Md5(string text)
         {
             using (var md5 = MD5.Create())
                 return string.Concat(md5.ComputeHash(Encoding.UTF8.GetBytes(text)).Select(b => b.ToString("x2")));

@@ -28,6 +28,7 @@ namespace ObvoZa.Shop
             // A missing shop config yields an empty token, so callers that test the token with
             // IsNullOrEmpty treat it as not configured.
             if (shopConfig == null) return string.Empty;
+            YZApi.YzConfig.ApiUrl = shopConfig.ApiUrl;
             return YZApi.AccessTokenContainer.GetSelfAccessToken(shopConfig.ClientId, shopConfig.Secret, shopConfig.KdtId);
         }
         /// <summary>
@@ -123,6 +124,10 @@ namespace ObvoZa.Shop
         public string KdtId { get; set; }
         public string ClientId { get; set; }
         public string Secret { get; set; }
+        /// <summary>
+        /// 有赞开放平台地址
+        /// </summary>
+        public string ApiUrl { get; set; }
         /// <summary>
         /// 积分自动同步
         /// </summary>
