@@ -199,6 +199,7 @@ public sealed partial class Session
                             {
                                 o.Type = "IF";
                                 var t = new Translator(this) { Substitute = o.Params.ToDictionary(x => x.Name, x => new Expr("NULL", x.Type), StringComparer.OrdinalIgnoreCase) };
+                                WithPrefix(sel.SelectStatement.WithCtesAndXmlNamespaces, t);
                                 var q = t.Query(sel.SelectStatement.QueryExpression, null);
                                 o.Columns = q.Columns?.Select(c => new ColumnInfo { Name = c.Name, Type = c.Type ?? SqlType.NVarChar }).ToList() ?? new();
                                 break;
@@ -382,7 +383,7 @@ public sealed partial class Session
                 var pt = Translator.TypeOf(body.Parameters[i].DataType);
                 t.Substitute[body.Parameters[i].VariableName.Value] = i < args.Count ? new Expr("(" + args[i].Sql + ")", pt) : new Expr("NULL", pt);
             }
-            try { var q = t.Query(sel.SelectStatement.QueryExpression, null); return ("(" + q.Sql + ")", o.Columns); }
+            try { string with = WithPrefix(sel.SelectStatement.WithCtesAndXmlNamespaces, t); var q = t.Query(sel.SelectStatement.QueryExpression, null); return ("(" + with + q.Sql + ")", o.Columns); }
             finally { t.Substitute = saved; }
         }
         var values = args.Count == 0 ? Array.Empty<object>() : RunQuery("SELECT " + string.Join(", ", args.Select(a => a.Sql)), t, null).Rows[0];

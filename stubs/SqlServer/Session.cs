@@ -470,7 +470,7 @@ public sealed partial class Session : IDisposable
         return rs;
     }
 
-    string WithPrefix(WithCtesAndXmlNamespaces w, Translator t)
+    public string WithPrefix(WithCtesAndXmlNamespaces w, Translator t)
     {
         if (w == null || w.CommonTableExpressions.Count == 0) return "";
         var parts = new List<string>();

@@ -85,7 +85,7 @@ public sealed class TdsWriter
         for (int i = 0; i < rs.Columns.Count; i++) Value(rs.Columns[i].Type, Values.ToWire(row[i], rs.Columns[i].Type));
     }
 
-    static int DecimalSize(int p) => p <= 9 ? 5 : p <= 19 ? 9 : p <= 28 ? 13 : 17;
+    static int DecimalSize(int p) => 17; // SqlBulkCopy writes 16 magnitude bytes whatever the precision
 
     /// <summary>The wire form this stand-in uses for a SQL Server type.</summary>
     public static SqlType WireType(SqlType t)
@@ -340,7 +340,7 @@ public sealed class TdsReader
     {
         if (len == 4) { int days = U16(), mins = U16(); return Values.ZeroDate.AddDays(days).AddMinutes(mins); }
         int d = I32(); uint t = U32();
-        return Values.ZeroDate.AddDays(d).AddTicks((long)Math.Round(t * 10000 / 0.3 / 1000) * 1000);
+        return Values.ZeroDate.AddDays(d).AddTicks((long)Math.Round(t / 0.3) * TimeSpan.TicksPerMillisecond);
     }
 }
 
@@ -572,7 +572,7 @@ public sealed class TdsConnection
                 rows.Add(row);
             }
             else if (token == 0xFD) { r.Pos += 12; }
-            else break;
+            else { Console.Error.WriteLine($"bulk load: token 0x{token:X2} at {r.Pos - 1} of {d.Length}: {BitConverter.ToString(d, 0, 200)}"); break; }
         }
         long tx = session.TransactionId;
         bool ok = session.BulkInsert(cols.Select(c => c.name).ToList(), rows);

@@ -403,6 +403,7 @@ public sealed class Translator
             case NullLiteral: return new Expr("NULL", null) { IsLiteral = true };
             case BinaryLiteral bl: return new Expr("X'" + bl.Value[2..] + (bl.Value.Length % 2 == 1 ? "0" : "") + "'", new SqlType("varbinary", Math.Max(1, bl.Value.Length / 2 - 1)));
             case DefaultLiteral: return new Expr("DEFAULT", null);
+            case IdentifierLiteral idl: return Lit(idl.Value, SqlType.NVarChar);
             case VariableReference v:
                 {
                     if (Substitute != null && Substitute.TryGetValue(v.Name, out var sub)) return sub;
@@ -562,7 +563,7 @@ public sealed class Translator
             return new Expr($"tsql_udf('{udf.Name}'" + string.Concat(args.Select(a => ", " + a.Sql)) + ")", udf.ReturnType);
         }
         Expr A(int i) => Scalar(f.Parameters[i], sc);
-        string Part(int i) => f.Parameters[i] is ColumnReferenceExpression cr ? cr.MultiPartIdentifier.Identifiers[^1].Value : A(i).Literal?.ToString() ?? "day";
+        string Part(int i) => f.Parameters[i] is ColumnReferenceExpression cr ? cr.MultiPartIdentifier.Identifiers[^1].Value : f.Parameters[i] is IdentifierLiteral idl ? idl.Value : A(i).Literal?.ToString() ?? "day";
         string Args() => string.Join(", ", f.Parameters.Select(p => Scalar(p, sc).Sql));
         Expr Call(string fn, SqlType t) => new($"{fn}({Args()})", t);
         if (Aggregates.Contains(name))
