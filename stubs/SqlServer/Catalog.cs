@@ -206,7 +206,7 @@ public sealed class Database
     {
         Path = System.IO.Path.GetFullPath(path);
         bool isNew = !File.Exists(Path);
-        using var s = new Session(this, null, init: true);
+        using var s = new Session(this, null);
         if (!isNew) { Catalog.Load(s.Conn); return; }
         try { CreateFrom(s, schemaDir); }
         catch { s.Conn.Close(); SqliteConnection.ClearAllPools(); File.Delete(Path); throw; }

@@ -39,7 +39,7 @@ public sealed partial class Session : IDisposable
     readonly HashSet<int> firing = new();
     (string table, List<string> cols, bool keepIdentity, bool fireTriggers)? pendingBulk;
 
-    public Session(Database db, TdsConnection tds, bool init = false)
+    public Session(Database db, TdsConnection tds)
     {
         Db = db; this.tds = tds;
         Conn = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = db.Path, Pooling = false }.ToString());
@@ -54,12 +54,12 @@ public sealed partial class Session : IDisposable
         Conn.Dispose();
     }
 
-    public void Reset()
+    public void Reset(bool transactionToo = true)
     {
         noCount = fmtOnly = false; cursors.Clear(); frame = new Frame();
         foreach (var t in tempTables.Values.ToList()) TryExec($"DROP TABLE IF EXISTS temp.{Translator.Q(t.Name)}");
         tempTables.Clear();
-        if (tranCount > 0) { try { Rollback(); } catch { } }
+        if (transactionToo && tranCount > 0) { try { Rollback(); } catch { } }
     }
 
     public void RawExec(string sql) { using var c = Conn.CreateCommand(); c.CommandText = sql; c.ExecuteNonQuery(); }

@@ -400,7 +400,7 @@ public sealed class TdsConnection
             {
                 var (type, status, data) = ReadMessage();
                 if (data == null) break;
-                if ((status & 0x18) != 0 && session != null) session.Reset();
+                if ((status & 0x18) != 0 && session != null) session.Reset((status & 0x08) != 0);
                 switch (type)
                 {
                     case 0x12: PreLogin(); break;
@@ -572,14 +572,12 @@ public sealed class TdsConnection
                 rows.Add(row);
             }
             else if (token == 0xFD) { r.Pos += 12; }
-            else { Console.Error.WriteLine($"bulk load: token 0x{token:X2} at {r.Pos - 1} of {d.Length}: {BitConverter.ToString(d, 0, 200)}"); break; }
+            else { Console.Error.WriteLine($"bulk load: unexpected token 0x{token:X2} at {r.Pos - 1} of {d.Length}"); break; }
         }
         long tx = session.TransactionId;
         bool ok = session.BulkInsert(cols.Select(c => c.name).ToList(), rows);
         Finish(false, !ok, 0, null, tx);
     }
-
-    public void Flush() { }
 }
 
 /// <summary>The listener: one thread per client connection.</summary>

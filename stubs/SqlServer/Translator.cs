@@ -36,7 +36,6 @@ public sealed class Translator
     public readonly List<object> Params = new();
     public readonly Dictionary<string, Source> Ctes = new(StringComparer.OrdinalIgnoreCase);
     public Dictionary<string, Expr> Substitute;
-    public List<Action> Before = new();
 
     public Translator(Session session) { s = session; }
 
@@ -197,7 +196,6 @@ public sealed class Translator
         bool ordered = false;
         if (qs.OrderByClause != null)
         {
-            var osc = new Scope(sc);
             sb.Append(" ORDER BY ").Append(string.Join(", ", qs.OrderByClause.OrderByElements.Select(o => OrderItem(o, sc))));
             ordered = true;
         }
