@@ -339,6 +339,9 @@ public sealed partial class Session : IDisposable
                 if ((ps.Options & SetOptions.NoCount) != 0) noCount = ps.IsOn;
                 if ((ps.Options & SetOptions.FmtOnly) != 0) fmtOnly = ps.IsOn;
                 break;
+            case SetIdentityInsertStatement sii:
+                if (sii.IsOn) identityInsert.Add(sii.Table.BaseIdentifier.Value); else identityInsert.Remove(sii.Table.BaseIdentifier.Value);
+                break;
             case SetOnOffStatement or SetRowCountStatement or SetTransactionIsolationLevelStatement or UseStatement or SetCommandStatement or WaitForStatement
                 or LabelStatement or SetTextSizeStatement or SetErrorLevelStatement or AlterTableConstraintModificationStatement or AlterTableSetStatement:
                 break;
@@ -360,6 +363,7 @@ public sealed partial class Session : IDisposable
         return Flow.Next;
     }
 
+    readonly HashSet<string> identityInsert = new(StringComparer.OrdinalIgnoreCase);
     readonly HashSet<string> savepoints = new(StringComparer.OrdinalIgnoreCase);
     int tryDepth;
 
@@ -553,6 +557,7 @@ public sealed partial class Session : IDisposable
         var cols = spec.Columns.Count > 0
             ? spec.Columns.Select(c => FindColumn(tgt, c.MultiPartIdentifier.Identifiers[^1].Value)).ToList()
             : tgt.Columns.Where(c => !c.Identity).ToList();
+        CheckIdentity(tgt, cols);
         var t = new Translator(this);
         string prefix = WithPrefix(with, t);
         EnsureTriggers();
@@ -617,6 +622,12 @@ public sealed partial class Session : IDisposable
         RowCount = count;
         if (tgt.Table != null) FireTriggers(tgt.Table, "INSERT", null);
         SendDone(count);
+    }
+
+    void CheckIdentity(Target tgt, List<ColumnInfo> cols)
+    {
+        if (cols.Any(c => c.Identity) && !identityInsert.Contains(tgt.Name))
+            throw new TsqlException(544, $"Cannot insert explicit value for identity column in table '{tgt.Name}' when IDENTITY_INSERT is set to OFF.");
     }
 
     static ColumnInfo FindColumn(Target t, string name) => t.Columns.FirstOrDefault(c => c.Name.Equals(name, StringComparison.OrdinalIgnoreCase))

@@ -81,8 +81,11 @@ public sealed class TdsWriter
 
     public void Row(ResultSet rs, object[] row)
     {
+        var wire = new object[rs.Columns.Count];
+        for (int i = 0; i < wire.Length; i++)
+            try { wire[i] = Values.ToWire(row[i], rs.Columns[i].Type); } catch (Exception e) when (e is TsqlException or OverflowException or FormatException) { wire[i] = null; }
         B(0xD1);
-        for (int i = 0; i < rs.Columns.Count; i++) Value(rs.Columns[i].Type, Values.ToWire(row[i], rs.Columns[i].Type));
+        for (int i = 0; i < wire.Length; i++) Value(rs.Columns[i].Type, wire[i]);
     }
 
     static int DecimalSize(int p) => 17; // SqlBulkCopy writes 16 magnitude bytes whatever the precision
