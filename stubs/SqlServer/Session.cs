@@ -208,9 +208,9 @@ public sealed partial class Session : IDisposable
         mm = Regex.Match(m, @"NOT NULL constraint failed: (\w+)\.(\w+)");
         if (mm.Success) return new TsqlException(515, $"Cannot insert the value NULL into column '{mm.Groups[2].Value}', table 'MiraRex.dbo.{mm.Groups[1].Value}'; column does not allow nulls. INSERT fails.");
         mm = Regex.Match(m, @"no such table: (?:\w+\.)?(.+?)'?$");
-        if (mm.Success) return new TsqlException(208, $"Invalid object name '{mm.Groups[1].Value.Trim('\'')}'.");
+        if (mm.Success) return new TsqlException(208, $"Invalid object name '{mm.Groups[1].Value.TrimEnd('.', '\'')}'.");
         mm = Regex.Match(m, @"no such column: (.+?)'?$");
-        if (mm.Success) return new TsqlException(207, $"Invalid column name '{mm.Groups[1].Value.Split('.')[^1]}'.");
+        if (mm.Success) return new TsqlException(207, $"Invalid column name '{mm.Groups[1].Value.TrimEnd('.', '\'').Split('.')[^1]}'.");
         if (e.SqliteErrorCode == 5 || e.SqliteErrorCode == 6) return new TsqlException(1222, "Lock request time out period exceeded.");
         return new TsqlException(50000, m.Replace("SQLite Error ", ""));
     }
@@ -331,7 +331,7 @@ public sealed partial class Session : IDisposable
             case BeginTransactionStatement: BeginTransaction(); break;
             case CommitTransactionStatement: Commit(); break;
             case RollbackTransactionStatement rb:
-                if (rb.Name != null && savepoints.Contains(rb.Name.Value ?? "")) RawExec($"ROLLBACK TO {Translator.Q(rb.Name.Value)}");
+                if (rb.Name != null && savepoints.Contains(rb.Name.Value ?? "")) { RawExec($"ROLLBACK TO {Translator.Q(rb.Name.Value)}"); triggerVersion = -1; }
                 else Rollback();
                 break;
             case SaveTransactionStatement sv2: savepoints.Add(sv2.Name.Value); RawExec($"SAVEPOINT {Translator.Q(sv2.Name.Value)}"); break;
@@ -806,5 +806,6 @@ public sealed partial class Session : IDisposable
     {
         if (tranCount == 0) throw new TsqlException(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
         tranCount = 0; RawExec("ROLLBACK"); TransactionId = 0; LastEndWasCommit = false; savepoints.Clear();
+        triggerVersion = -1; // the shadow tables and triggers made in the transaction are gone with it
     }
 }

@@ -162,8 +162,10 @@ namespace MiraRex.Tests.SqlServer
         [Fact]
         public void TransactionsRollBackAndBulkCopyFiresTriggers()
         {
-            using (var c = db.Open())
+            // a new session, whose first statements run in the transaction that is rolled back
+            using (var c = new SqlConnection(db.ConnectionString + ";Pooling=false"))
             {
+                c.Open();
                 var tr = c.BeginTransaction();
                 new SqlCommand("INSERT INTO UT_X_Car (Cp) VALUES ('TX-1')", c, tr).ExecuteNonQuery();
                 Assert.Equal(1, Scalar(c, tr, "SELECT COUNT(*) FROM UT_X_Car WHERE Cp = 'TX-1'"));
