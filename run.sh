@@ -18,6 +18,10 @@ case "$cmd" in
     gui mono "$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$OUT/MiraRex.Tests.dll" -parallel none "$@" ;;
   client)
     build
+    mkdir -p data
+    dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 14333 --data data/MiraRex.db --schema database &
+    sql=$!; trap 'kill $sql 2>/dev/null' EXIT
+    until (echo >/dev/tcp/127.0.0.1/14333) 2>/dev/null; do sleep 0.5; done
     gui mono "$OUT/MiraRex.UI.exe" "$@" ;;
   configure)
     build
