@@ -42,6 +42,8 @@ public static class Program
         LicenceService.Map(app);
         FileService.Map(app);
         WeChatBackend.Map(app);
+        CallCentre.Map(app);
+        Inspection.Map(app);
         Console.WriteLine("web services stand-in listening on " + Options.BaseUrl);
         app.Run();
         return 0;
