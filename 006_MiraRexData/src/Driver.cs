@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Web;
 using ObvoZa.Framework;
-using ObvoZa.Framework.Data;
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;

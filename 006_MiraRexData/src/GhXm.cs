@@ -7,7 +7,6 @@ using ObvoZa.Framework;
 using MiraRex.Entity;
 using MiraRex.Model;
 using System.Linq;
-using MiraRex.Data.Svr;
 using System.Data.Common;
 
 namespace MiraRex.Data

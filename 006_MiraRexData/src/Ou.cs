@@ -4,7 +4,6 @@ using System.Collections;
 using System.Data;
 using ObvoZa.Framework;
 using MiraRex.Entity;
-using ObvoZa.Framework.SQLServerDALHelper;
 using MiraRex.Model;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;

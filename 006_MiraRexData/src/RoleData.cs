@@ -10,7 +10,6 @@ using System.Data.Common;
 using ObvoZa.Framework;
 using MiraRex.Entity;
 using MiraRex.Model;
-using ObvoZa.Framework.Collection;
 
 namespace MiraRex.Data
 {

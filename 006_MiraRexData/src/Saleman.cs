@@ -6,7 +6,6 @@ using System.Text;
 using System.Collections;
 
 using ObvoZa.Framework;
-using ObvoZa.Framework.Json;
 using MiraRex.Entity;
 using System.Collections.Generic;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data.Common;
 using ObvoZa.Framework;
-using ObvoZa.Framework.DataHelper;
 using System.Collections;
 using System.Data;
 using MiraRex.Entity;

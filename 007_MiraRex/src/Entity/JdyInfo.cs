@@ -936,7 +936,12 @@ namespace MiraRex.Model
         身份证照片1 = 1,
         身份证照片2 = 2,
         名片1 = 3,
-        名片2 = 4
+        名片2 = 4,
+        Portrait = 个人肖像,
+        IDPhoto1 = 身份证照片1,
+        IDPhoto2 = 身份证照片2,
+        BusinessCard1 = 名片1,
+        BusinessCard2 = 名片2
     }
 }
 namespace MiraRex.Model
@@ -1074,6 +1079,20 @@ namespace MiraRex.Model
     {
         PJXS = 0,
         CLWX = 1,
+        /// <summary>
+        /// 预收款余额不分类型(净额)
+        /// </summary>
+        净额 = 2,
+        // 以下为同一类型的其他名称
+        配件销售 = PJXS,
+        配件销售预收款 = PJXS,
+        配件 = PJXS,
+        维修材料及工时 = CLWX,
+        预收款 = CLWX,
+        工时 = CLWX,
+        应收款 = CLWX,
+        ysk = CLWX,
+        Yfk = CLWX,
     }
 }
 namespace MiraRex.Model

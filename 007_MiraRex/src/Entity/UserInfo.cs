@@ -728,6 +728,17 @@ namespace MiraRex.Entity
             get { return m_IsOnlyDeptGh; }
             set { m_IsOnlyDeptGh = value; }
         }
+
+        private int m_LoginLogId = 0;
+        /// <summary>
+        /// 本次登录的登录日志ID(不保存到用户表)
+        /// </summary>
+        [DataMember]
+        public virtual int LoginLogId
+        {
+            get { return m_LoginLogId; }
+            set { m_LoginLogId = value; }
+        }
         #endregion
     }
 }

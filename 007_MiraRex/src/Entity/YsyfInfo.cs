@@ -332,6 +332,28 @@ namespace MiraRex.Entity
             get { return m_RecordType; }
             set { m_RecordType = value; }
         }
+
+        private bool m_IsLimitXq = false;
+        /// <summary>
+        /// 是否有超过信用期的未收款(查询得出，不保存)
+        /// </summary>
+        [DataMember]
+        public virtual bool IsLimitXq
+        {
+            get { return m_IsLimitXq; }
+            set { m_IsLimitXq = value; }
+        }
+
+        private DateTime m_SourceDate = Convert.ToDateTime("1900-01-01");
+        /// <summary>
+        /// 来源单据的业务日期(查询得出，不保存)
+        /// </summary>
+        [DataMember]
+        public virtual DateTime SourceDate
+        {
+            get { return m_SourceDate; }
+            set { m_SourceDate = value; }
+        }
         #endregion
     }
 }

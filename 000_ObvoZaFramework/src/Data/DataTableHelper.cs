@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+
+namespace ObvoZa.Framework
+{
+    /// <summary>
+    /// DataTable与实体列表的互相转换
+    /// </summary>
+    public static class DataTableHelper
+    {
+        /// <summary>
+        /// 每行转换为一个T对象：列名与可写属性名相同(不区分大小写)的列被赋值，NULL与无法转换的值跳过
+        /// </summary>
+        public static List<T> DataTableToList<T>(this DataTable dt) where T : new()
+        {
+            List<T> list = new List<T>();
+            if (dt == null) return list;
+            List<KeyValuePair<DataColumn, PropertyInfo>> map = new List<KeyValuePair<DataColumn, PropertyInfo>>();
+            foreach (DataColumn column in dt.Columns)
+            {
+                PropertyInfo p = typeof(T).GetProperty(column.ColumnName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                if (p != null && p.CanWrite && p.GetIndexParameters().Length == 0)
+                    map.Add(new KeyValuePair<DataColumn, PropertyInfo>(column, p));
+            }
+            foreach (DataRow row in dt.Rows)
+            {
+                T item = new T();
+                foreach (KeyValuePair<DataColumn, PropertyInfo> pair in map)
+                {
+                    object value = row[pair.Key];
+                    if (value == DBNull.Value) continue;
+                    object converted;
+                    if (TryConvert(value, pair.Value.PropertyType, out converted))
+                        pair.Value.SetValue(item, converted, null);
+                }
+                list.Add(item);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// 把值转换为目标类型(含可空类型、枚举和文本形式的数值/日期/布尔)
+        /// </summary>
+        internal static bool TryConvert(object value, Type targetType, out object result)
+        {
+            Type type = Nullable.GetUnderlyingType(targetType) ?? targetType;
+            result = null;
+            try
+            {
+                if (type.IsInstanceOfType(value)) { result = value; return true; }
+                if (type == typeof(string)) { result = value.ToString(); return true; }
+                if (type.IsEnum)
+                {
+                    result = value is string ? Enum.Parse(type, (string)value, true) : Enum.ToObject(type, value);
+                    return true;
+                }
+                if (type == typeof(bool) && value is string) { result = ((string)value).ToBoolean(); return true; }
+                if (type == typeof(DateTime) && value is string) { result = ((string)value).ToDateTime(); return true; }
+                result = Convert.ChangeType(value, type);
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// 列表转换为DataTable，列为指定的属性(不指定时为全部公共可读属性)，列类型为属性类型(可空类型取其基础类型)，null写为DBNull
+        /// </summary>
+        public static DataTable ToDataTable<T>(this IList<T> list, params string[] propertyNames)
+        {
+            DataTable dt = new DataTable(typeof(T).Name);
+            List<PropertyInfo> properties = new List<PropertyInfo>();
+            if (propertyNames == null || propertyNames.Length == 0)
+            {
+                foreach (PropertyInfo p in typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                    if (p.CanRead && p.GetIndexParameters().Length == 0) properties.Add(p);
+            }
+            else
+            {
+                foreach (string name in propertyNames)
+                {
+                    PropertyInfo p = typeof(T).GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                    if (p != null && p.CanRead) properties.Add(p);
+                }
+            }
+            foreach (PropertyInfo p in properties)
+            {
+                dt.Columns.Add(p.Name, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
+            }
+            if (list == null) return dt;
+            foreach (T item in list)
+            {
+                DataRow row = dt.NewRow();
+                foreach (PropertyInfo p in properties)
+                {
+                    row[p.Name] = p.GetValue(item, null) ?? DBNull.Value;
+                }
+                dt.Rows.Add(row);
+            }
+            return dt;
+        }
+    }
+}

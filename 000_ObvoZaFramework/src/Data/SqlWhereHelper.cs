@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace ObvoZa.Framework
+{
+    /// <summary>
+    /// 拼接SQL条件
+    /// </summary>
+    public static class SqlWhereHelper
+    {
+        /// <summary>
+        /// 把值列表拼成IN(...)里的常量列表：'a','b'；isUnicode为真时写成N'a',N'b'。
+        /// 单引号按SQL规则双写；空列表返回NULL，使IN(NULL)不匹配任何行。
+        /// </summary>
+        public static string JoinIn<T>(this IEnumerable<T> values, bool isUnicode = false)
+        {
+            if (values == null) return "NULL";
+            string prefix = isUnicode ? "N'" : "'";
+            List<string> items = values.Select(v => prefix + (v == null ? "" : v.ToString()).Replace("'", "''") + "'").ToList();
+            return items.Count == 0 ? "NULL" : string.Join(",", items);
+        }
+    }
+}

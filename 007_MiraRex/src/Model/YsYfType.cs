@@ -1,0 +1,21 @@
+namespace MiraRex.Model
+{
+    /// <summary>
+    /// 往来(应收应付)类型，成员名即UT_H_Ysyf.YsyfType中保存的文本
+    /// </summary>
+    public enum YsYfType
+    {
+        应收款,
+        应付款,
+        收款,
+        付款,
+        应付,
+        维修,
+        费用,
+        运费,
+        挂账冲预付,
+        销售挂账,
+        预付款单,
+        JS
+    }
+}
