@@ -103,5 +103,35 @@ namespace ObvoZa.Framework
             }
             return dt;
         }
+    
+
+        /// <summary>
+        /// 按列定义创建空表：列名以逗号分隔，"名称|类型"指定类型(int、decimal、datetime、bool等)，未指定为字符串
+        /// </summary>
+        public static DataTable CreateTable(string nameString)
+        {
+            DataTable dt = new DataTable();
+            foreach (string item in nameString.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] parts = item.Split('|');
+                string name = parts[0].Trim();
+                Type type = typeof(string);
+                if (parts.Length > 1)
+                {
+                    switch (parts[1].Trim().ToLower())
+                    {
+                        case "int": case "int32": type = typeof(int); break;
+                        case "long": case "int64": type = typeof(long); break;
+                        case "decimal": type = typeof(decimal); break;
+                        case "double": type = typeof(double); break;
+                        case "datetime": case "date": type = typeof(DateTime); break;
+                        case "bool": case "boolean": type = typeof(bool); break;
+                        case "object": type = typeof(object); break;
+                    }
+                }
+                dt.Columns.Add(name, type);
+            }
+            return dt;
+        }
     }
 }

@@ -4,21 +4,6 @@ using System.Runtime.Serialization;
 namespace MiraRex.Entity
 {
     /// <summary>
-    /// IP访问授权类型
-    /// </summary>
-    public enum AuthrizeType
-    {
-        /// <summary>
-        /// 白名单
-        /// </summary>
-        White = 0,
-        /// <summary>
-        /// 黑名单
-        /// </summary>
-        Black = 1
-    }
-
-    /// <summary>
     /// IP黑白名单(T_ACL_BlackIP)实体类
     /// </summary>
     [Serializable]
@@ -62,7 +47,7 @@ namespace MiraRex.Entity
         }
 
         /// <summary>
-        /// 授权类型(0白名单，1黑名单)
+        /// 授权类型(MiraRex.Model.AuthrizeType：0黑名单，1白名单)
         /// </summary>
         [DataMember]
         public virtual int AuthorizeType

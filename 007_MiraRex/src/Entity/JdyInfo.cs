@@ -561,7 +561,8 @@ namespace MiraRex.Model
     public enum AuthrizeType
     {
         //0 黑名单，1白名单
-        黑名单 = 0, 白名单 = 1
+        黑名单 = 0, 白名单 = 1,
+        Black = 黑名单, White = 白名单
     }
 }
 namespace MiraRex.Model

@@ -8,7 +8,7 @@ namespace MiraRex.Entity
     /// </summary>
     [Serializable]
     [DataContract]
-    public class MenuInfo : BaseEntity
+    public class MenuInfo : BaseEntity, IComparable<MenuInfo>
     {
         #region Field Members
         private string m_ID = Guid.NewGuid().ToString();
@@ -223,5 +223,13 @@ namespace MiraRex.Entity
             set { m_Deleted = value; }
         }
         #endregion
+
+        /// <summary>
+        /// 按排序号(Seq)比较，用于菜单列表排序
+        /// </summary>
+        public int CompareTo(MenuInfo other)
+        {
+            return other == null ? 1 : string.CompareOrdinal(Seq, other.Seq);
+        }
     }
 }
