@@ -561,7 +561,8 @@ namespace MiraRex.Model
     public enum AuthrizeType
     {
         //0 黑名单，1白名单
-        黑名单 = 0, 白名单 = 1
+        黑名单 = 0, 白名单 = 1,
+        Black = 黑名单, White = 白名单
     }
 }
 namespace MiraRex.Model
@@ -936,7 +937,12 @@ namespace MiraRex.Model
         身份证照片1 = 1,
         身份证照片2 = 2,
         名片1 = 3,
-        名片2 = 4
+        名片2 = 4,
+        Portrait = 个人肖像,
+        IDPhoto1 = 身份证照片1,
+        IDPhoto2 = 身份证照片2,
+        BusinessCard1 = 名片1,
+        BusinessCard2 = 名片2
     }
 }
 namespace MiraRex.Model
@@ -1074,6 +1080,20 @@ namespace MiraRex.Model
     {
         PJXS = 0,
         CLWX = 1,
+        /// <summary>
+        /// 预收款余额不分类型(净额)
+        /// </summary>
+        净额 = 2,
+        // 以下为同一类型的其他名称
+        配件销售 = PJXS,
+        配件销售预收款 = PJXS,
+        配件 = PJXS,
+        维修材料及工时 = CLWX,
+        预收款 = CLWX,
+        工时 = CLWX,
+        应收款 = CLWX,
+        ysk = CLWX,
+        Yfk = CLWX,
     }
 }
 namespace MiraRex.Model
