@@ -81,11 +81,14 @@ public sealed class TdsWriter
 
     public void Row(ResultSet rs, object[] row)
     {
+        var wire = new object[rs.Columns.Count];
+        for (int i = 0; i < wire.Length; i++)
+            try { wire[i] = Values.ToWire(row[i], rs.Columns[i].Type); } catch (Exception e) when (e is TsqlException or OverflowException or FormatException) { wire[i] = null; }
         B(0xD1);
-        for (int i = 0; i < rs.Columns.Count; i++) Value(rs.Columns[i].Type, Values.ToWire(row[i], rs.Columns[i].Type));
+        for (int i = 0; i < wire.Length; i++) Value(rs.Columns[i].Type, wire[i]);
     }
 
-    static int DecimalSize(int p) => p <= 9 ? 5 : p <= 19 ? 9 : p <= 28 ? 13 : 17;
+    static int DecimalSize(int p) => 17; // SqlBulkCopy writes 16 magnitude bytes whatever the precision
 
     /// <summary>The wire form this stand-in uses for a SQL Server type.</summary>
     public static SqlType WireType(SqlType t)
@@ -340,7 +343,7 @@ public sealed class TdsReader
     {
         if (len == 4) { int days = U16(), mins = U16(); return Values.ZeroDate.AddDays(days).AddMinutes(mins); }
         int d = I32(); uint t = U32();
-        return Values.ZeroDate.AddDays(d).AddTicks((long)Math.Round(t * 10000 / 0.3 / 1000) * 1000);
+        return Values.ZeroDate.AddDays(d).AddTicks((long)Math.Round(t / 0.3) * TimeSpan.TicksPerMillisecond);
     }
 }
 
@@ -400,7 +403,7 @@ public sealed class TdsConnection
             {
                 var (type, status, data) = ReadMessage();
                 if (data == null) break;
-                if ((status & 0x18) != 0 && session != null) session.Reset();
+                if ((status & 0x18) != 0 && session != null) session.Reset((status & 0x08) != 0);
                 switch (type)
                 {
                     case 0x12: PreLogin(); break;
@@ -572,14 +575,12 @@ public sealed class TdsConnection
                 rows.Add(row);
             }
             else if (token == 0xFD) { r.Pos += 12; }
-            else break;
+            else { Console.Error.WriteLine($"bulk load: unexpected token 0x{token:X2} at {r.Pos - 1} of {d.Length}"); break; }
         }
         long tx = session.TransactionId;
         bool ok = session.BulkInsert(cols.Select(c => c.name).ToList(), rows);
         Finish(false, !ok, 0, null, tx);
     }
-
-    public void Flush() { }
 }
 
 /// <summary>The listener: one thread per client connection.</summary>
