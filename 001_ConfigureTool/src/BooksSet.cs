@@ -57,6 +57,10 @@ namespace ConfigureTool
                 BookModel.NetDbType = (UtilCommon.DatabaseType)Enum.Parse(typeof(UtilCommon.DatabaseType), cmbNetDbType.Text, true);
                 ConnfigHelper.AddBook("MiraRex", BookModel);
                 ConnfigHelper.AddConn("MiraRex", BookModel.NetConnString, BookModel.NetDbType);
+                DbInfo.Server = txtNetServerName.Text;
+                DbInfo.Database = txtNetDbName.Text;
+                DbInfo.UserId = txtNetUserName.Text;
+                DbInfo.Password = txtNetPassWord.Text;
                 ConfigInfo config = new ConfigInfo("MiraRex");
                 ConnfigHelper.SaveBookConfig("MiraRex", BookModel, config.appConfig, DbInfo);
                 
