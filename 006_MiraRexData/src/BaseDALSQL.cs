@@ -854,6 +854,14 @@ namespace MiraRex.Data
             return ExecuteDataTable(sqlCommand, trans);
         }
 
+        /// <summary>
+        /// 按排序字段(可带自己的方向，如"DjDate desc,Id")查询视图
+        /// </summary>
+        public DataTable FindByView(string viewName, string condition, string sortField, DbTransaction trans = null)
+        {
+            return FindByView(viewName, condition, sortField, false, trans);
+        }
+
         public DataTable FindByViewWithPager(string viewName, string condition, string sortField, bool isDescending, PagerInfo info, DbTransaction trans = null)
         {
             CheckInput(condition);

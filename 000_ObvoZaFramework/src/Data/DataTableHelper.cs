@@ -133,5 +133,24 @@ namespace ObvoZa.Framework
             }
             return dt;
         }
+    
+
+        /// <summary>
+        /// 表不为null且有行
+        /// </summary>
+        public static bool IsHaveRows(this DataTable dt)
+        {
+            return dt != null && dt.Rows.Count > 0;
+        }
+
+        /// <summary>
+        /// 按排序表达式(如"JcDate Desc")排序后的新表
+        /// </summary>
+        public static DataTable SortedTable(this DataTable dt, params string[] sorts)
+        {
+            DataView view = dt.DefaultView;
+            view.Sort = string.Join(",", sorts ?? new string[0]);
+            return view.ToTable();
+        }
     }
 }

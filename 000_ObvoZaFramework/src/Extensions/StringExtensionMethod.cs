@@ -81,14 +81,5 @@ namespace ObvoZa.Framework
             }
             return list;
         }
-    
-
-        /// <summary>
-        /// 把中文括号（）换成英文括号()；null返回空字符串
-        /// </summary>
-        public static string ReplaceZwKh(this string str)
-        {
-            return (str ?? string.Empty).Replace("（", "(").Replace("）", ")");
-        }
     }
 }

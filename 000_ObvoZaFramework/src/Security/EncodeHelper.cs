@@ -71,5 +71,36 @@ namespace ObvoZa.Framework
             aes.IV = AesIV;
             return aes;
         }
+    
+
+        /// <summary>
+        /// 解密EncryptHelper.EncryptStr的结果
+        /// </summary>
+        public static string UnEncryptStr(string text, string key)
+        {
+            return EncryptHelper.UnEncryptStr(text, key);
+        }
+
+        /// <summary>
+        /// DES加密(CBC，PKCS7)。密钥和向量都取key的UTF-8前8字节(不足补零)，输出Base64
+        /// </summary>
+        public static string DesEncrypt(string text, string key)
+        {
+            byte[] keyBytes = new byte[8];
+            byte[] source = Encoding.UTF8.GetBytes(key ?? "");
+            Array.Copy(source, keyBytes, Math.Min(8, source.Length));
+            using (DES des = DES.Create())
+            {
+                des.Mode = CipherMode.CBC;
+                des.Padding = PaddingMode.PKCS7;
+                des.Key = keyBytes;
+                des.IV = keyBytes;
+                using (ICryptoTransform encryptor = des.CreateEncryptor())
+                {
+                    byte[] data = Encoding.UTF8.GetBytes(text ?? "");
+                    return Convert.ToBase64String(encryptor.TransformFinalBlock(data, 0, data.Length));
+                }
+            }
+        }
     }
 }

@@ -30,7 +30,7 @@ namespace ObvoZa.Framework
         /// <summary>
         /// 按类型全名在已加载的程序集中查找类型并创建实例，找不到类型返回null
         /// </summary>
-        public static object CreateInstance(string typeName, object[] args)
+        public static object CreateInstance(string typeName, params object[] args)
         {
             Type type = Type.GetType(typeName);
             if (type == null)
@@ -42,6 +42,14 @@ namespace ObvoZa.Framework
                 }
             }
             return type == null ? null : Activator.CreateInstance(type, args);
+        }
+
+        /// <summary>
+        /// 创建类型的实例，构造参数为args
+        /// </summary>
+        public static object CreateInstance(Type type, params object[] args)
+        {
+            return Activator.CreateInstance(type, args);
         }
 
         /// <summary>

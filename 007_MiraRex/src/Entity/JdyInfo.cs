@@ -587,13 +587,17 @@ namespace MiraRex.Model
         GS = 0,
         PJ = 1,
         JJ = 2,
+        配件 = 3,
+        计件 = 4,
+        维修 = 5
     }
 }
 namespace MiraRex.Model
 {
     public enum CarOrderState
     {
-        未配车 = 0, 已配车 = 1, 已退订 = 2
+        未配车 = 0, 已配车 = 1, 已退订 = 2,
+        已下单 = 3
     }
 }
 namespace MiraRex.Model
@@ -603,7 +607,10 @@ namespace MiraRex.Model
         /// <summary>
         /// Values 0 to 3 follow a sale from start to finish; 调出 = 4 sits outside that sequence.
         /// </summary>
-        待售 = 0, 已订 = 1, 已售 = 2, 已交车 = 3, 调出 = 4
+        待售 = 0, 已订 = 1, 已售 = 2, 已交车 = 3, 调出 = 4,
+        在库车 = 5,
+        已订车 = 6,
+        已出库 = 7
     }
 }
 namespace MiraRex.Model
@@ -614,7 +621,9 @@ namespace MiraRex.Model
     public enum EvaluateType
     {
         HKP = 0,//HKP
-        YW = 1//营维
+        YW = 1,//营维
+        维修 = 2,
+        管家 = 3
     }
 }
 namespace MiraRex.Model
@@ -650,7 +659,12 @@ namespace MiraRex.Model
     public enum GhState
     {
         //在修，已完工，已结算，超时
-        在修 = 0, 已完工 = 1, 已结算 = 2, 超时 = 3, 作废 = 4
+        在修 = 0, 已完工 = 1, 已结算 = 2, 超时 = 3, 作废 = 4,
+        结算完成 = 5,
+        结算 = 6,
+        未结 = 7,
+        保存 = 8,
+        未结算 = 9
     }
 }
 namespace MiraRex.Model
@@ -660,7 +674,10 @@ namespace MiraRex.Model
     /// </summary>
     public enum GhType
     {
-        维修 = 0, 预约 = 1, 报价 = 2, 救援 = 3
+        维修 = 0, 预约 = 1, 报价 = 2, 救援 = 3,
+        理赔 = 4,
+        保险 = 5,
+        A单 = 6
     }
 }
 namespace MiraRex.Model
@@ -671,7 +688,8 @@ namespace MiraRex.Model
     public enum GuType
     {
         //合作商，车主，其它
-        合作商 = 0, 车主 = 1, 其它 = 2, 供应商 = 3, 客户 = 4
+        合作商 = 0, 车主 = 1, 其它 = 2, 供应商 = 3, 客户 = 4,
+        其他 = 5
     }
 }
 namespace MiraRex.Model
@@ -682,7 +700,10 @@ namespace MiraRex.Model
     public enum HkeeperActionType
     {
         BUY = 0,
-        BG = 1
+        BG = 1,
+        变更 = 2,
+        购买 = 3,
+        PURCHASE = 4
     }
 }
 namespace MiraRex.Model
@@ -744,7 +765,9 @@ namespace MiraRex.Model
         /// take 15 onward instead of reusing a number.
         /// </summary>
         付款 = 0, 收款 = 1, 入库 = 2, 运费 = 3, 维修 = 4, 美容 = 5, 销售 = 6, 充值 = 7, 退款 = 8, 购卡 = 9
-        , 退卡 = 10, 预收款 = 11, 预付款 = 12, 车辆入库 = 13, 车辆销售 = 14
+        , 退卡 = 10, 预收款 = 11, 预付款 = 12, 车辆入库 = 13, 车辆销售 = 14,
+        工单作废 = 15,
+        美容作废 = 16
     }
 }
 namespace MiraRex.Model
@@ -776,6 +799,7 @@ namespace MiraRex.Model
     public enum OUCategoryEnum
     {
         集团 = 0, 公司 = 1, 部门 = 2, 工作组 = 3,
+        经销商 = 4
     }
 }
 namespace MiraRex.Model
@@ -798,14 +822,21 @@ namespace MiraRex.Model
         领料出库 = 6,
         维修报价 = 7,
         领料退货 = 8,
-        维修A材料 = 9
+        维修A材料 = 9,
+        材料出库 = 10,
+        维修估算 = 11,
+        派工出厂借出单 = 12,
+        销售工单 = 13,
+        估算单 = 14,
+        A单 = 15
     }
 }
 namespace MiraRex.Model
 {
     public enum RefRType
     {
-        加装 = 0, 保险 = 1, 代办 = 2, 其它 = 3
+        加装 = 0, 保险 = 1, 代办 = 2, 其它 = 3,
+        装饰 = 4
     }
 }
 namespace MiraRex.Model
@@ -898,7 +929,8 @@ namespace MiraRex.Model
 {
     public enum SZType
     {
-        收入 = 0, 支出 = 1
+        收入 = 0, 支出 = 1,
+        现金 = 2
     }
 }
 namespace MiraRex.Model
@@ -908,14 +940,19 @@ namespace MiraRex.Model
     /// </summary>
     public enum SaleYwType
     {
-        GH = 0, NF = 1, TX = 2
+        GH = 0, NF = 1, TX = 2,
+        LPDH = 3,
+        维修 = 4,
+        会员费充值 = 5
     }
 }
 namespace MiraRex.Model
 {
     public enum SflxType
     {
-        收费类 = 0, 免费类 = 1, 代付类 = 2
+        收费类 = 0, 免费类 = 1, 代付类 = 2,
+        自费 = 3,
+        到店消费 = 4
     }
 }
 namespace MiraRex.Model
@@ -1016,7 +1053,8 @@ namespace MiraRex.Model
         /// <summary>
         /// 已作废 = 5 ends the sequence; values 0 to 4 are ordered stages.
         /// </summary>
-        预检中 = 0, 预检完成 = 1, 询价中 = 2, 待料中 = 3, 维修中 = 4, 已作废 = 5
+        预检中 = 0, 预检完成 = 1, 询价中 = 2, 待料中 = 3, 维修中 = 4, 已作废 = 5,
+        未修 = 6
     }
 }
 namespace MiraRex.Model
@@ -1068,7 +1106,10 @@ namespace MiraRex.Model
     /// </summary>
     public enum XmType
     {
-        正式 = 0, 估算 = 1, A单 = 2, 进度 = 3
+        正式 = 0, 估算 = 1, A单 = 2, 进度 = 3,
+        无 = 4,
+        常规 = 5,
+        估算单 = 6
     }
 }
 namespace MiraRex.Model

@@ -337,6 +337,10 @@ namespace MiraRex.Entity
         /// </summary>
         public decimal XlFy1 { get; set; }
         /// <summary>
+        /// 维修费用2
+        /// </summary>
+        public decimal XlFy2 { get; set; }
+        /// <summary>
         /// 考核工时
         /// </summary>
         public decimal JjNum { get; set; }
@@ -369,6 +373,10 @@ namespace MiraRex.Entity
         /// </summary>
         public decimal XlfySum { get; set; }
         public decimal XlfySum1 { get; set; }
+        /// <summary>
+        /// 维修费用2的合计(XlFy2加材料售价合计)
+        /// </summary>
+        public decimal XlfySum2 { get; set; }
         /// <summary>
         /// Separate from Sum_Price_T; the two are not tied together here, so fill each one on its
         /// own.

@@ -354,6 +354,17 @@ namespace MiraRex.Entity
             get { return m_SourceDate; }
             set { m_SourceDate = value; }
         }
+
+        private System.Collections.Generic.HashSet<string> m_Chs = null;
+        /// <summary>
+        /// 往来单位关联的车牌号(查询得出，不保存)
+        /// </summary>
+        [DataMember]
+        public virtual System.Collections.Generic.HashSet<string> Chs
+        {
+            get { return m_Chs; }
+            set { m_Chs = value; }
+        }
         #endregion
     }
 }

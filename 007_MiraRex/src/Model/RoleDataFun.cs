@@ -21,8 +21,9 @@ namespace MiraRex.Model
             RoleData_HYGL,
             RoleData_CSSZ,
             RoleData_CLXS,
-            RoleData_SXGL
-        }
+            RoleData_SXGL,
+        Handno
+    }
 
         /// <summary>
         /// A new dictionary is built on every read, so changes made by a caller are not kept. Every
