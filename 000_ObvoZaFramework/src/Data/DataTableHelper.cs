@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 
 namespace ObvoZa.Framework
@@ -151,6 +152,60 @@ namespace ObvoZa.Framework
             DataView view = dt.DefaultView;
             view.Sort = string.Join(",", sorts ?? new string[0]);
             return view.ToTable();
+        }
+    
+
+        /// <summary>
+        /// 把source的行按列名追加到target(target没有的列忽略)，返回target
+        /// </summary>
+        public static DataTable CopyToTable(this DataTable target, DataTable source)
+        {
+            return CopyToTable(target, source.Rows.Cast<DataRow>().ToArray());
+        }
+
+        /// <summary>
+        /// 把各行按列名追加到target(target没有的列忽略)，返回target
+        /// </summary>
+        public static DataTable CopyToTable(this DataTable target, DataRow[] rows)
+        {
+            foreach (DataRow row in rows)
+            {
+                DataRow newRow = target.NewRow();
+                foreach (DataColumn column in row.Table.Columns)
+                {
+                    if (target.Columns.Contains(column.ColumnName)) newRow[column.ColumnName] = row[column];
+                }
+                target.Rows.Add(newRow);
+            }
+            return target;
+        }
+
+        /// <summary>
+        /// 只含指定列(逗号分隔)的新表，带source的全部行
+        /// </summary>
+        public static DataTable CopyToTable(this DataTable source, string columnNames)
+        {
+            string[] names = columnNames.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(x => x.Trim()).ToArray();
+            return source.DefaultView.ToTable(false, names);
+        }
+
+        /// <summary>
+        /// 与这些行结构相同、含这些行的新表
+        /// </summary>
+        public static DataTable GetTableFromRows(params DataRow[] rows)
+        {
+            if (rows == null || rows.Length == 0 || rows[0] == null) return new DataTable();
+            DataTable dt = rows[0].Table.Clone();
+            foreach (DataRow row in rows) dt.ImportRow(row);
+            return dt;
+        }
+
+        /// <summary>
+        /// 列表转换为DataTable，列为元素类型的全部公共属性
+        /// </summary>
+        public static DataTable ListToDataTable<T>(IList<T> list)
+        {
+            return list.ToDataTable();
         }
     }
 }

@@ -534,7 +534,28 @@ namespace MiraRex.Model
     /// </summary>
     public enum AppVersionType
     {
-        迷你版, 基础版, 专业版, 旗舰版, 标准版, 豪华版, 汽配版, 变速箱专修
+        迷你版, 基础版, 专业版, 旗舰版, 标准版, 豪华版, 汽配版, 变速箱专修,
+        Quanerel_Dps,
+        OnlyGh,
+        GearBox,
+        专修,
+        BAR,
+        dcbase,
+        华彩,
+        变速箱总装,
+        ViewStock,
+        AT,
+        汽车销售管理,
+        Photo,
+        cms,
+        伯乐版本,
+        OtFour,
+        客户版,
+        新一代,
+        ZenviLio,
+        Lite,
+        科尔沁,
+        JiaoDianPlus
     }
 }
 namespace MiraRex.Model
@@ -551,6 +572,10 @@ namespace MiraRex.Model
         ALL = 0, //全部
         NORMAL = 1, //正常
         DELETE = 2, //删除
+        UnDel = 3,
+        LogicDel = 4,
+        AllImg = 5,
+        未删除 = 6
     }
 }
 namespace MiraRex.Model
@@ -610,7 +635,8 @@ namespace MiraRex.Model
         待售 = 0, 已订 = 1, 已售 = 2, 已交车 = 3, 调出 = 4,
         在库车 = 5,
         已订车 = 6,
-        已出库 = 7
+        已出库 = 7,
+        在库 = 8
     }
 }
 namespace MiraRex.Model
@@ -637,7 +663,8 @@ namespace MiraRex.Model
         /// 已拒绝 = 3 and 已归档 = 4 are both end states, but ordering by value does not give a strict
         /// progression.
         /// </summary>
-        已发起 = 0, 已复核 = 1, 已同意 = 2, 已拒绝 = 3, 已归档 = 4
+        已发起 = 0, 已复核 = 1, 已同意 = 2, 已拒绝 = 3, 已归档 = 4,
+        反审核 = 5
     }
 }
 namespace MiraRex.Model
@@ -647,7 +674,11 @@ namespace MiraRex.Model
     /// </summary>
     public enum GhDjType
     {
-        JSD = 0, XXD = 1, SGD = 2
+        JSD = 0, XXD = 1, SGD = 2,
+        施工单 = 3,
+        精简小票 = 4,
+        协议单 = 5,
+        委托单 = 6
     }
 }
 namespace MiraRex.Model
@@ -664,7 +695,47 @@ namespace MiraRex.Model
         结算 = 6,
         未结 = 7,
         保存 = 8,
-        未结算 = 9
+        未结算 = 9,
+        已关闭 = 10,
+        完工 = 11,
+        进厂有效 = 12,
+        在厂 = 13,
+        施工 = 14,
+        领料中 = 15,
+        转让 = 16,
+        DispatchingJobs = 17,
+        EstimateJobs = 18,
+        InHand = 19,
+        AnyOpen = 20,
+        IsExistActivity = 21,
+        待领 = 22,
+        开单 = 23,
+        进厂 = 24,
+        估算结束 = 25,
+        Close = 26,
+        BXJS = 27,
+        等料 = 28,
+        完工待交 = 29,
+        施工中 = 30,
+        Normal = 31,
+        质检 = 32,
+        新单 = 33,
+        结账 = 34,
+        待修 = 35,
+        State_WG = 36,
+        State_JS = 37,
+        WxGhCje = 38,
+        预约 = 39,
+        新增 = 40,
+        只打印 = 41,
+        查看 = 42,
+        A = 43,
+        C = 44,
+        新开 = 45,
+        维修中 = 46,
+        待结账 = 47,
+        Available = 48,
+        草单 = 49
     }
 }
 namespace MiraRex.Model
@@ -677,7 +748,17 @@ namespace MiraRex.Model
         维修 = 0, 预约 = 1, 报价 = 2, 救援 = 3,
         理赔 = 4,
         保险 = 5,
-        A单 = 6
+        A单 = 6,
+        普通工单 = 7,
+        维修工单 = 8,
+        销售 = 9,
+        N = 10,
+        Gd = 11,
+        正常收费 = 12,
+        普通接待 = 13,
+        标准工单 = 14,
+        保养 = 15,
+        个人会员 = 16
     }
 }
 namespace MiraRex.Model
@@ -689,7 +770,9 @@ namespace MiraRex.Model
     {
         //合作商，车主，其它
         合作商 = 0, 车主 = 1, 其它 = 2, 供应商 = 3, 客户 = 4,
-        其他 = 5
+        其他 = 5,
+        配件客户 = 6,
+        Gys = 7
     }
 }
 namespace MiraRex.Model
@@ -719,6 +802,11 @@ namespace MiraRex.Model
         新卡 = 3,
         赠送 = 4,
         兑换 = 5,
+        现金流水 = 6,
+        现金充值 = 7,
+        现金退款 = 8,
+        扣款 = 9,
+        储值抵扣 = 10
     }
 }
 namespace MiraRex.Model
@@ -726,6 +814,17 @@ namespace MiraRex.Model
     public enum LBZType
     {
         XM = 0, CL = 1,
+        LL = 2,
+        汽配 = 3,
+        领料班组 = 4,
+        批发销售 = 5,
+        Xm = 6,
+        Pj = 7,
+        BZ = 8,
+        Single = 9,
+        维修工时 = 10,
+        BzAndUser = 11,
+        BanZu = 12
     }
 }
 namespace MiraRex.Model
@@ -767,7 +866,21 @@ namespace MiraRex.Model
         付款 = 0, 收款 = 1, 入库 = 2, 运费 = 3, 维修 = 4, 美容 = 5, 销售 = 6, 充值 = 7, 退款 = 8, 购卡 = 9
         , 退卡 = 10, 预收款 = 11, 预付款 = 12, 车辆入库 = 13, 车辆销售 = 14,
         工单作废 = 15,
-        美容作废 = 16
+        美容作废 = 16,
+        会员充值 = 17,
+        储值卡充值 = 18,
+        服务卡销售 = 19,
+        会员年费 = 20,
+        出库单 = 21,
+        积分配件抵扣零售记录 = 22,
+        购买服务卡 = 23,
+        开卡 = 24,
+        配件入库运费 = 25,
+        其他应付款 = 26,
+        预收 = 27,
+        挂账也IsCardt = 28,
+        MR = 29,
+        JS = 30
     }
 }
 namespace MiraRex.Model
@@ -799,7 +912,12 @@ namespace MiraRex.Model
     public enum OUCategoryEnum
     {
         集团 = 0, 公司 = 1, 部门 = 2, 工作组 = 3,
-        经销商 = 4
+        经销商 = 4,
+        BRAND = 5,
+        OINSTITUTION = 6,
+        DEPARTMENT = 7,
+        FIRM = 8,
+        DEPT = 9
     }
 }
 namespace MiraRex.Model
@@ -828,7 +946,89 @@ namespace MiraRex.Model
         派工出厂借出单 = 12,
         销售工单 = 13,
         估算单 = 14,
-        A单 = 15
+        A单 = 15,
+        领料 = 16,
+        报价 = 17,
+        调出 = 18,
+        内部领料 = 19,
+        快速领料 = 20,
+        EstimateGhout = 21,
+        NormalGhout = 22,
+        美容出库 = 23,
+        Out = 24,
+        CounterOut = 25,
+        GsWx = 26,
+        维修 = 27,
+        小工单 = 28,
+        损失单 = 29,
+        估算领料 = 30,
+        工单 = 31,
+        配件出库 = 32,
+        销售单 = 33,
+        明码工时 = 34,
+        维修材料 = 35,
+        BJXS = 36,
+        GS = 37,
+        PJ = 38,
+        AGhout = 39,
+        Auto = 40,
+        Lossall = 41,
+        维护报价出库 = 42,
+        项目合并 = 43,
+        维修领用 = 44,
+        SgPj = 45,
+        ZsWx = 46,
+        外销 = 47,
+        维修材料领料 = 48,
+        正式领料 = 49,
+        维修ZS材料 = 50,
+        估算项目 = 51,
+        正式项目 = 52,
+        QG = 53,
+        BJBJ = 54,
+        WGD = 55,
+        内领件 = 56,
+        Normal = 57,
+        Tz = 58,
+        All = 59,
+        A = 60,
+        设计出图待出报价 = 61,
+        询价件 = 62,
+        PeiJian = 63,
+        CustomerFee = 64,
+        维修工时 = 65,
+        退料出库 = 66,
+        Sg = 67,
+        维修单 = 68,
+        未完工 = 69,
+        维修领用退回 = 70,
+        维修返工领料 = 71,
+        OutGh = 72,
+        OutOther = 73,
+        材料增加 = 74,
+        维修零售 = 75,
+        维修GS材料 = 76,
+        退货领用 = 77,
+        W = 78,
+        派工单 = 79,
+        A单配件 = 80,
+        实销耗材 = 81,
+        Estimate = 82,
+        WxAccident = 83,
+        Any = 84,
+        估价出库 = 85,
+        A单出库 = 86,
+        估算材料 = 87,
+        维修工单配件 = 88,
+        报价清单配件 = 89,
+        快速维修配件 = 90,
+        MR = 91,
+        A项目 = 92,
+        Retail = 93,
+        维修领料 = 94,
+        销售出库退货 = 95,
+        SALEOUT = 96,
+        SALERETURN = 97
     }
 }
 namespace MiraRex.Model
@@ -836,7 +1036,12 @@ namespace MiraRex.Model
     public enum RefRType
     {
         加装 = 0, 保险 = 1, 代办 = 2, 其它 = 3,
-        装饰 = 4
+        装饰 = 4,
+        其他 = 5,
+        重塑价格 = 6,
+        精品费用 = 7,
+        其他售后费用 = 8,
+        精品 = 9
     }
 }
 namespace MiraRex.Model
@@ -930,7 +1135,17 @@ namespace MiraRex.Model
     public enum SZType
     {
         收入 = 0, 支出 = 1,
-        现金 = 2
+        现金 = 2,
+        Gz = 3,
+        增加 = 4,
+        收入类 = 5,
+        支 = 6,
+        收 = 7,
+        SR = 8,
+        Zf = 9,
+        其它收入 = 10,
+        付款 = 11,
+        In = 12
     }
 }
 namespace MiraRex.Model
@@ -952,14 +1167,23 @@ namespace MiraRex.Model
     {
         收费类 = 0, 免费类 = 1, 代付类 = 2,
         自费 = 3,
-        到店消费 = 4
+        到店消费 = 4,
+        FUJIA = 5,
+        现金 = 6,
+        客户付款 = 7,
+        单个收款类型 = 8
     }
 }
 namespace MiraRex.Model
 {
     public enum SupType
     {
-        配件 = 0, 新车 = 1
+        配件 = 0, 新车 = 1,
+        Car = 2,
+        采购供应商 = 3,
+        CXGYS = 4,
+        FJGYS = 5,
+        分销商 = 6
     }
 }
 namespace MiraRex.Model
@@ -998,6 +1222,11 @@ namespace MiraRex.Model
         CardEndDate,
         CardBindChs,
         CardBinded,
+        状态,
+        拓展信息_限制,
+        选择_车牌,
+        拓展信息_日期,
+        拓展信息_车牌
     }
 }
 namespace MiraRex.Model
@@ -1005,6 +1234,9 @@ namespace MiraRex.Model
     public enum VipZt
     {
         正常 = 0, 禁用 = 1, 注销 = 2,
+        有效 = 3,
+        无效 = 4,
+        作废 = 5
     }
 }
 namespace MiraRex.Model
@@ -1054,7 +1286,12 @@ namespace MiraRex.Model
         /// 已作废 = 5 ends the sequence; values 0 to 4 are ordered stages.
         /// </summary>
         预检中 = 0, 预检完成 = 1, 询价中 = 2, 待料中 = 3, 维修中 = 4, 已作废 = 5,
-        未修 = 6
+        未修 = 6,
+        ZhongSheng = 7,
+        ZhiYueWanCheng = 8,
+        HouChang = 9,
+        ShiGong = 10,
+        作废 = 11
     }
 }
 namespace MiraRex.Model
@@ -1109,7 +1346,71 @@ namespace MiraRex.Model
         正式 = 0, 估算 = 1, A单 = 2, 进度 = 3,
         无 = 4,
         常规 = 5,
-        估算单 = 6
+        估算单 = 6,
+        正修 = 7,
+        维修 = 8,
+        正式项目 = 9,
+        维修报价 = 10,
+        自修 = 11,
+        ZhengShi = 12,
+        项目合并 = 13,
+        Job = 14,
+        估算项目 = 15,
+        NormalXm = 16,
+        维修工单项目 = 17,
+        WXT = 18,
+        Jsd = 19,
+        AXm = 20,
+        进厂检查 = 21,
+        完工检查 = 22,
+        未知 = 23,
+        报价 = 24,
+        来自项目 = 25,
+        ZSxiuli = 26,
+        GSxiuli = 27,
+        Axiuli = 28,
+        Bj = 29,
+        Zs = 30,
+        Repair = 31,
+        空 = 32,
+        FH_WX = 33,
+        ZT = 34,
+        All = 35,
+        GST = 36,
+        ZJT = 37,
+        主项 = 38,
+        附加主项 = 39,
+        洗美项目 = 40,
+        Gh = 41,
+        EstimateXm = 42,
+        ZskCus = 43,
+        MeiRong = 44,
+        BaoJia = 45,
+        领料 = 46,
+        Gs = 47,
+        钣喷工单维修项目 = 48,
+        钣喷工单构思项目 = 49,
+        快修登记维修项目 = 50,
+        车 = 51,
+        平价 = 52,
+        WXJD = 53,
+        金蝶接口 = 54,
+        A项 = 55,
+        附加 = 56,
+        Package = 57,
+        Outsource = 58,
+        美容 = 59,
+        Z = 60,
+        维修项目 = 61,
+        A单项目 = 62,
+        ANY = 63,
+        ProjectMaintenance = 64,
+        预约项目 = 65,
+        其它项目 = 66,
+        A项目 = 67,
+        WG_WX = 68,
+        GouSuan = 69,
+        AXu = 70
     }
 }
 namespace MiraRex.Model
@@ -1148,7 +1449,9 @@ namespace MiraRex.Model
         /// This is the only member, with value 0. An int field holding 0 will compare equal to 已完成
         /// even if it was never set.
         /// </summary>
-        已完成 = 0
+        已完成 = 0,
+        新建 = 1,
+        已领药 = 2
     }
 }
 namespace MiraRex.Entity

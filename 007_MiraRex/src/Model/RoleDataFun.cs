@@ -22,7 +22,9 @@ namespace MiraRex.Model
             RoleData_CSSZ,
             RoleData_CLXS,
             RoleData_SXGL,
-        Handno
+        Handno,
+        Stepout,
+        CusData
     }
 
         /// <summary>
