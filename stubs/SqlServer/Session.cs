@@ -39,7 +39,7 @@ public sealed partial class Session : IDisposable
     readonly HashSet<int> firing = new();
     (string table, List<string> cols, bool keepIdentity, bool fireTriggers)? pendingBulk;
 
-    public Session(Database db, TdsConnection tds, bool init = false)
+    public Session(Database db, TdsConnection tds)
     {
         Db = db; this.tds = tds;
         Conn = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = db.Path, Pooling = false }.ToString());
@@ -54,12 +54,12 @@ public sealed partial class Session : IDisposable
         Conn.Dispose();
     }
 
-    public void Reset()
+    public void Reset(bool transactionToo = true)
     {
         noCount = fmtOnly = false; cursors.Clear(); frame = new Frame();
         foreach (var t in tempTables.Values.ToList()) TryExec($"DROP TABLE IF EXISTS temp.{Translator.Q(t.Name)}");
         tempTables.Clear();
-        if (tranCount > 0) { try { Rollback(); } catch { } }
+        if (transactionToo && tranCount > 0) { try { Rollback(); } catch { } }
     }
 
     public void RawExec(string sql) { using var c = Conn.CreateCommand(); c.CommandText = sql; c.ExecuteNonQuery(); }
@@ -208,9 +208,9 @@ public sealed partial class Session : IDisposable
         mm = Regex.Match(m, @"NOT NULL constraint failed: (\w+)\.(\w+)");
         if (mm.Success) return new TsqlException(515, $"Cannot insert the value NULL into column '{mm.Groups[2].Value}', table 'MiraRex.dbo.{mm.Groups[1].Value}'; column does not allow nulls. INSERT fails.");
         mm = Regex.Match(m, @"no such table: (?:\w+\.)?(.+?)'?$");
-        if (mm.Success) return new TsqlException(208, $"Invalid object name '{mm.Groups[1].Value.Trim('\'')}'.");
+        if (mm.Success) return new TsqlException(208, $"Invalid object name '{mm.Groups[1].Value.TrimEnd('.', '\'')}'.");
         mm = Regex.Match(m, @"no such column: (.+?)'?$");
-        if (mm.Success) return new TsqlException(207, $"Invalid column name '{mm.Groups[1].Value.Split('.')[^1]}'.");
+        if (mm.Success) return new TsqlException(207, $"Invalid column name '{mm.Groups[1].Value.TrimEnd('.', '\'').Split('.')[^1]}'.");
         if (e.SqliteErrorCode == 5 || e.SqliteErrorCode == 6) return new TsqlException(1222, "Lock request time out period exceeded.");
         return new TsqlException(50000, m.Replace("SQLite Error ", ""));
     }
@@ -331,13 +331,16 @@ public sealed partial class Session : IDisposable
             case BeginTransactionStatement: BeginTransaction(); break;
             case CommitTransactionStatement: Commit(); break;
             case RollbackTransactionStatement rb:
-                if (rb.Name != null && savepoints.Contains(rb.Name.Value ?? "")) RawExec($"ROLLBACK TO {Translator.Q(rb.Name.Value)}");
+                if (rb.Name != null && savepoints.Contains(rb.Name.Value ?? "")) { RawExec($"ROLLBACK TO {Translator.Q(rb.Name.Value)}"); triggerVersion = -1; }
                 else Rollback();
                 break;
             case SaveTransactionStatement sv2: savepoints.Add(sv2.Name.Value); RawExec($"SAVEPOINT {Translator.Q(sv2.Name.Value)}"); break;
             case PredicateSetStatement ps:
                 if ((ps.Options & SetOptions.NoCount) != 0) noCount = ps.IsOn;
                 if ((ps.Options & SetOptions.FmtOnly) != 0) fmtOnly = ps.IsOn;
+                break;
+            case SetIdentityInsertStatement sii:
+                if (sii.IsOn) identityInsert.Add(sii.Table.BaseIdentifier.Value); else identityInsert.Remove(sii.Table.BaseIdentifier.Value);
                 break;
             case SetOnOffStatement or SetRowCountStatement or SetTransactionIsolationLevelStatement or UseStatement or SetCommandStatement or WaitForStatement
                 or LabelStatement or SetTextSizeStatement or SetErrorLevelStatement or AlterTableConstraintModificationStatement or AlterTableSetStatement:
@@ -360,6 +363,7 @@ public sealed partial class Session : IDisposable
         return Flow.Next;
     }
 
+    readonly HashSet<string> identityInsert = new(StringComparer.OrdinalIgnoreCase);
     readonly HashSet<string> savepoints = new(StringComparer.OrdinalIgnoreCase);
     int tryDepth;
 
@@ -470,7 +474,7 @@ public sealed partial class Session : IDisposable
         return rs;
     }
 
-    string WithPrefix(WithCtesAndXmlNamespaces w, Translator t)
+    public string WithPrefix(WithCtesAndXmlNamespaces w, Translator t)
     {
         if (w == null || w.CommonTableExpressions.Count == 0) return "";
         var parts = new List<string>();
@@ -553,6 +557,7 @@ public sealed partial class Session : IDisposable
         var cols = spec.Columns.Count > 0
             ? spec.Columns.Select(c => FindColumn(tgt, c.MultiPartIdentifier.Identifiers[^1].Value)).ToList()
             : tgt.Columns.Where(c => !c.Identity).ToList();
+        CheckIdentity(tgt, cols);
         var t = new Translator(this);
         string prefix = WithPrefix(with, t);
         EnsureTriggers();
@@ -617,6 +622,12 @@ public sealed partial class Session : IDisposable
         RowCount = count;
         if (tgt.Table != null) FireTriggers(tgt.Table, "INSERT", null);
         SendDone(count);
+    }
+
+    void CheckIdentity(Target tgt, List<ColumnInfo> cols)
+    {
+        if (cols.Any(c => c.Identity) && !identityInsert.Contains(tgt.Name))
+            throw new TsqlException(544, $"Cannot insert explicit value for identity column in table '{tgt.Name}' when IDENTITY_INSERT is set to OFF.");
     }
 
     static ColumnInfo FindColumn(Target t, string name) => t.Columns.FirstOrDefault(c => c.Name.Equals(name, StringComparison.OrdinalIgnoreCase))
@@ -795,5 +806,6 @@ public sealed partial class Session : IDisposable
     {
         if (tranCount == 0) throw new TsqlException(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
         tranCount = 0; RawExec("ROLLBACK"); TransactionId = 0; LastEndWasCommit = false; savepoints.Clear();
+        triggerVersion = -1; // the shadow tables and triggers made in the transaction are gone with it
     }
 }
