@@ -21,8 +21,11 @@ namespace MiraRex.Model
             RoleData_HYGL,
             RoleData_CSSZ,
             RoleData_CLXS,
-            RoleData_SXGL
-        }
+            RoleData_SXGL,
+        Handno,
+        Stepout,
+        CusData
+    }
 
         /// <summary>
         /// A new dictionary is built on every read, so changes made by a caller are not kept. Every
