@@ -31,9 +31,6 @@ GO
 INSERT INTO dbo.T_ACL_OU_User (OU_ID, User_ID)
 SELECT o.ID, u.ID FROM dbo.T_ACL_OU AS o, dbo.T_ACL_User AS u WHERE o.HandNo = N'1001' AND u.Name = N'admin'
 GO
-INSERT INTO dbo.T_ACL_OU_Role (OU_ID, Role_ID)
-SELECT o.ID, r.ID FROM dbo.T_ACL_OU AS o, dbo.T_ACL_Role AS r WHERE o.HandNo = N'1001' AND r.Name = N'超级管理员'
-GO
 
 -- The menu tree: pages, groups, screens (WinformType = type,assembly[,showType]).
 INSERT INTO dbo.T_ACL_Menu (ID, PID, Name, Seq, Visible, FunctionId, WinformType, SystemType_ID, Deleted) VALUES (N'01', N'-1', N'维修管理', N'01', 1, N'WXGL', N'', N'MiraRex', 0)
