@@ -1,0 +1,52 @@
+// Stand-in for DevExpress (DevExpress.LookAndFeel, DevExpress.Skins, DevExpress.UserSkins): skins and
+// look-and-feel settings are accepted and change nothing.
+using System;
+using System.ComponentModel;
+
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+
+    public class UserLookAndFeel
+    {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+        public string SkinName { get; set; } = "DevExpress Style";
+        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public bool UseWindowsXPTheme { get; set; }
+        public string ActiveSkinName { get { return SkinName; } }
+        public event EventHandler StyleChanged;
+        public void SetSkinStyle(string skinName) { SkinName = skinName; StyleChanged?.Invoke(this, EventArgs.Empty); }
+        public void SetDefaultStyle() { }
+        public void SetFlatStyle() { Style = LookAndFeelStyle.Flat; }
+        public void SetUltraFlatStyle() { Style = LookAndFeelStyle.UltraFlat; }
+        public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel) { Style = style; }
+        public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel, string skinName) { Style = style; SkinName = skinName; }
+        public UserLookAndFeel ActiveLookAndFeel { get { return this; } }
+        public void Assign(UserLookAndFeel source) { if (source != null) { SkinName = source.SkinName; Style = source.Style; } }
+    }
+
+    public class DefaultLookAndFeel : Component
+    {
+        public DefaultLookAndFeel() { }
+        public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
+        public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
+    }
+}
+
+namespace DevExpress.Skins
+{
+    public static class SkinManager
+    {
+        public static void EnableFormSkins() { }
+        public static void EnableMdiFormSkins() { }
+        public static void DisableFormSkins() { }
+        public static bool AllowFormSkins { get { return false; } }
+    }
+}
+
+namespace DevExpress.UserSkins
+{
+    public static class BonusSkins { public static void Register() { } }
+    public static class OfficeSkins { public static void Register() { } }
+}

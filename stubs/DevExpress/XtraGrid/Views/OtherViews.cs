@@ -1,0 +1,285 @@
+// Stand-in for DevExpress (DevExpress.XtraGrid.Views.BandedGrid, .Card and .Layout): banded views order
+// their columns by band; card and layout views show their rows as a table of their columns.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public class BandedGridColumn : GridColumn
+    {
+        GridBand ownerBand;
+        public GridBand OwnerBand { get { return ownerBand; } set { if (ownerBand != value) { ownerBand?.Columns.RemoveSilently(this); ownerBand = value; value?.Columns.Add(this); } } }
+        internal void SetOwnerBand(GridBand band) { ownerBand = band; }
+        public int RowIndex { get; set; }
+        public int ColVIndex { get; set; }
+        public int RowCount { get; set; } = 1;
+        public bool AutoFillDown { get; set; }
+    }
+
+    public class BandedGridColumnCollection : CollectionBase
+    {
+        readonly GridBand band;
+        internal BandedGridColumnCollection(GridBand band) { this.band = band; }
+        public BandedGridColumn this[int index] { get { return (BandedGridColumn)List[index]; } }
+        public int Add(BandedGridColumn column) { if (List.Contains(column)) return List.IndexOf(column); column.SetOwnerBand(band); int i = List.Add(column); band.Changed(); return i; }
+        public void AddRange(BandedGridColumn[] columns) { foreach (var c in columns) Add(c); }
+        public void Remove(BandedGridColumn column) { List.Remove(column); band.Changed(); }
+        internal void RemoveSilently(BandedGridColumn column) { List.Remove(column); }
+        public bool Contains(BandedGridColumn column) { return List.Contains(column); }
+        public int VisibleColumnCount { get { int n = 0; foreach (BandedGridColumn c in List) if (c.Visible) n++; return n; } }
+    }
+
+    public class OptionsBand
+    {
+        public bool AllowMove { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public bool AllowHotTrack { get; set; } = true;
+        public bool ShowCaption { get; set; } = true;
+        public bool FixedWidth { get; set; }
+        public bool AllowPress { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+    }
+
+    public class GridBand
+    {
+        bool visible = true;
+        public GridBand() { Columns = new BandedGridColumnCollection(this); Children = new GridBandCollection(null, this); AppearanceHeader = new AppearanceObjectEx(); OptionsBand = new OptionsBand(); }
+        public string Caption { get; set; } = "";
+        public string CustomizationCaption { get; set; }
+        public string Name { get; set; } = "";
+        public BandedGridColumnCollection Columns { get; private set; }
+        public GridBandCollection Children { get; private set; }
+        public GridBand ParentBand { get; internal set; }
+        public AppearanceObjectEx AppearanceHeader { get; private set; }
+        public OptionsBand OptionsBand { get; private set; }
+        public int Width { get; set; } = 75;
+        public int MinWidth { get; set; }
+        public int RowCount { get; set; } = 1;
+        public int VisibleIndex { get; set; }
+        public bool Visible { get { return visible; } set { visible = value; Changed(); } }
+        public FixedStyle Fixed { get; set; }
+        public object Tag { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public bool HasChildren { get { return Children.Count > 0; } }
+        public BandedGridView View { get; internal set; }
+        internal void Changed() { View?.ColumnSettingChangedPublic(); }
+        /// <summary>The visible columns of this band and its children, in band order.</summary>
+        internal IEnumerable<BandedGridColumn> OrderedColumns()
+        {
+            if (!visible) yield break;
+            foreach (var c in Columns.Cast<BandedGridColumn>().Where(c => c.Visible).OrderBy(c => c.RowIndex).ThenBy(c => c.ColVIndex).ThenBy(c => c.VisibleIndex)) yield return c;
+            foreach (GridBand child in Children) foreach (var c in child.OrderedColumns()) yield return c;
+        }
+        public override string ToString() { return Caption; }
+    }
+
+    public class GridBandCollection : CollectionBase, IEnumerable<GridBand>
+    {
+        readonly BandedGridView view; readonly GridBand parent;
+        internal GridBandCollection(BandedGridView view, GridBand parent) { this.view = view; this.parent = parent; }
+        public GridBand this[int index] { get { return (GridBand)List[index]; } }
+        public GridBand this[string name] { get { foreach (GridBand b in List) if (b.Name == name) return b; return null; } }
+        public int Add(GridBand band) { band.ParentBand = parent; band.View = view ?? parent?.View; SetView(band); return List.Add(band); }
+        public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
+        public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); }
+        public void Remove(GridBand band) { List.Remove(band); }
+        public bool Contains(GridBand band) { return List.Contains(band); }
+        public int IndexOf(GridBand band) { return List.IndexOf(band); }
+        void SetView(GridBand band) { band.View = view ?? parent?.View; foreach (GridBand c in band.Children) SetView(c); }
+        internal BandedGridView View { get { return view; } }
+        IEnumerator<GridBand> IEnumerable<GridBand>.GetEnumerator() { foreach (GridBand b in List) yield return b; }
+    }
+
+    public class BandedGridView : GridView
+    {
+        public BandedGridView() { Bands = new GridBandCollection(this, null); }
+        public BandedGridView(GridControl grid) : this() { GridControl = grid; }
+        public GridBandCollection Bands { get; private set; }
+        public int BandPanelRowHeight { get; set; } = -1;
+        public int MinBandPanelRowCount { get; set; }
+        public event BandHeaderCustomDrawEventHandler CustomDrawBandHeader;
+        protected override GridColumn CreateColumnCore() { return new BandedGridColumn(); }
+        internal void ColumnSettingChangedPublic() { ColumnSettingChanged(null); }
+        internal override List<GridColumn> OrderedVisibleColumnsCore()
+        {
+            var banded = Bands.Cast<GridBand>().OrderBy(b => b.Fixed == FixedStyle.Left ? 0 : b.Fixed == FixedStyle.Right ? 2 : 1).SelectMany(b => b.OrderedColumns()).Cast<GridColumn>().ToList();
+            var loose = base.OrderedVisibleColumnsCore().Where(c => !(c is BandedGridColumn) || ((BandedGridColumn)c).OwnerBand == null);
+            return banded.Concat(loose).Distinct().ToList();
+        }
+        public new ViewInfo.BandedGridHitInfo CalcHitInfo(Point pt)
+        {
+            var h = base.CalcHitInfo(pt);
+            var column = h.Column as BandedGridColumn;
+            return new ViewInfo.BandedGridHitInfo { HitTest = h.HitTest, RowHandle = h.RowHandle, Column = h.Column, HitPoint = h.HitPoint, Band = column?.OwnerBand };
+        }
+    }
+    public class AdvBandedGridView : BandedGridView { }
+
+    public class BandHeaderCustomDrawEventArgs : CustomDrawObjectEventArgs
+    {
+        public BandHeaderCustomDrawEventArgs(Utils.Drawing.GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, GridBand band) : base(cache, bounds, appearance) { Band = band; }
+        public GridBand Band { get; private set; }
+        public object Info { get; set; }
+    }
+    public delegate void BandHeaderCustomDrawEventHandler(object sender, BandHeaderCustomDrawEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo
+{
+    public class BandedGridHitInfo : DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo
+    {
+        public GridBand Band { get; set; }
+        public bool InBandPanel { get { return HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.BandPanel; } }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Card
+{
+    public class CardOptionsView : ColumnViewOptionsView
+    {
+        public bool ShowCardCaption { get; set; } = true;
+        public bool ShowQuickCustomizeButton { get; set; }
+        public bool ShowLines { get; set; } = true;
+        public bool ShowFieldCaptions { get; set; } = true;
+        public bool ShowEmptyFields { get; set; } = true;
+        public bool ShowHorzScrollBar { get; set; } = true;
+        public bool ShowFieldHints { get; set; }
+        public bool ShowCardExpandButton { get; set; } = true;
+    }
+    public class CardView : ColumnView
+    {
+        public CardView() { OptionsView = new CardOptionsView(); Appearance = new GridViewAppearances(); }
+        public new CardOptionsView OptionsView { get; private set; }
+        public GridViewAppearances Appearance { get; private set; }
+        public string CardCaptionFormat { get; set; }
+        public int CardWidth { get; set; } = 200;
+        public int MaximumCardColumns { get; set; } = -1;
+        public int MaximumCardRows { get; set; } = -1;
+        public int CardInterval { get; set; }
+        public ScrollVisibility VertScrollVisibility { get; set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Layout
+{
+    public enum LayoutViewMode { SingleRecord, Row, Column, MultiRow, MultiColumn, Carousel }
+    public enum FocusRectStyle { Default, None, DottedCardRowFields, DottedCardFields, DottedCardRow }
+    public enum CardsAlignment { Near, Center, Far }
+
+    public class LayoutViewOptionsView : ColumnViewOptionsView
+    {
+        public LayoutViewMode ViewMode { get; set; }
+        public bool ShowCardCaption { get; set; } = true;
+        public bool ShowCardLines { get; set; } = true;
+        public bool ShowCardExpandButton { get; set; } = true;
+        public bool ShowHeaderPanel { get; set; } = true;
+        public bool ShowCardFieldBorders { get; set; }
+        public bool ShowFieldHints { get; set; }
+        public bool ShowFilterPanelMode { get; set; }
+        public bool PartialCardsSimpleScrolling { get; set; }
+        public bool AllowHotTrackFields { get; set; } = true;
+        public bool AllowHtmlDrawHeaders { get; set; }
+        public bool ShowFieldCaptions { get; set; } = true;
+        public FocusRectStyle FocusRectStyle { get; set; }
+        public CardsAlignment CardsAlignment { get; set; }
+        public DefaultBoolean ShowCardFieldBordersDefault { get; set; }
+        public Size CardArrangeRule { get; set; }
+        public int DefaultColumnCount { get; set; }
+    }
+    public class LayoutViewOptionsBehavior : ColumnViewOptionsBehavior { public bool AllowExpandCollapse { get; set; } = true; public bool AllowRuntimeCustomization { get; set; } = true; }
+    public class LayoutViewOptionsItemText { public int TextToControlDistance { get; set; } = 5; }
+    public class LayoutViewOptionsCustomization { public bool AllowSort { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool ShowGroupLayout { get; set; } = true; }
+
+    public class LayoutViewField : DevExpress.XtraLayout.LayoutControlItem
+    {
+        public string FieldName { get; set; }
+        public LayoutViewColumn Column { get; set; }
+    }
+    public class LayoutViewCard : DevExpress.XtraLayout.LayoutControlGroup
+    {
+    }
+
+    public class LayoutView : ColumnView
+    {
+        public LayoutView()
+        {
+            OptionsView = new LayoutViewOptionsView(); OptionsBehavior = new LayoutViewOptionsBehavior(); OptionsItemText = new LayoutViewOptionsItemText();
+            OptionsCustomization = new LayoutViewOptionsCustomization(); Appearance = new GridViewAppearances(); AppearancePrint = new GridViewAppearances();
+            TemplateCard = new LayoutViewCard(); Items = new DevExpress.XtraLayout.Utils.BaseItemCollection();
+        }
+        public LayoutView(GridControl grid) : this() { GridControl = grid; }
+        public new LayoutViewOptionsView OptionsView { get; private set; }
+        public new LayoutViewOptionsBehavior OptionsBehavior { get; private set; }
+        public LayoutViewOptionsItemText OptionsItemText { get; private set; }
+        public LayoutViewOptionsCustomization OptionsCustomization { get; private set; }
+        public GridViewAppearances Appearance { get; private set; }
+        public GridViewAppearances AppearancePrint { get; private set; }
+        public LayoutViewCard TemplateCard { get; set; }
+        public DevExpress.XtraLayout.Utils.BaseItemCollection Items { get; private set; }
+        public Size CardMinSize { get; set; }
+        public int CardHorzInterval { get; set; }
+        public int CardVertInterval { get; set; }
+        public string CardCaptionFormat { get; set; }
+        public DevExpress.XtraGrid.Views.Layout.ViewInfo.LayoutViewHitInfo CalcHitInfo(Point pt)
+        {
+            var info = new DevExpress.XtraGrid.Views.Layout.ViewInfo.LayoutViewHitInfo();
+            var g = GridControl?.grid;
+            if (g == null) return info;
+            var hit = g.HitTest(pt.X, pt.Y);
+            info.RowHandle = hit.RowIndex >= 0 ? hit.RowIndex : GridControl.InvalidRowHandle;
+            info.Column = hit.ColumnIndex >= 0 && hit.ColumnIndex < g.ColumnCount ? g.Columns[hit.ColumnIndex].Tag as GridColumn : null;
+            return info;
+        }
+        public event DevExpress.XtraGrid.Views.Layout.Events.LayoutViewCustomDrawCardCaptionEventHandler CustomDrawCardCaption;
+        public event DevExpress.XtraGrid.Views.Layout.Events.LayoutViewFieldValueStyleEventHandler CustomFieldValueStyle;
+        public event DevExpress.XtraGrid.Views.Layout.Events.LayoutViewCardCaptionImageEventHandler CustomCardCaptionImage;
+        protected override GridColumn CreateColumnCore() { return new LayoutViewColumn(); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Layout.ViewInfo
+{
+    public class LayoutViewHitInfo : DevExpress.XtraGrid.Views.Base.ViewInfo.BaseHitInfo
+    {
+        public LayoutViewHitInfo() { RowHandle = GridControl.InvalidRowHandle; }
+        public int RowHandle { get; set; }
+        public GridColumn Column { get; set; }
+        public bool InCard { get { return RowHandle >= 0; } }
+        public bool InField { get { return Column != null; } }
+        public bool InFieldValue { get { return Column != null; } }
+        public bool InCardCaption { get { return false; } }
+        public override bool IsValid { get { return RowHandle >= 0; } }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Layout.Events
+{
+    public class LayoutViewCustomDrawCardCaptionEventArgs : CustomDrawObjectEventArgs
+    {
+        public LayoutViewCustomDrawCardCaptionEventArgs(Utils.Drawing.GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle) : base(cache, bounds, appearance) { RowHandle = rowHandle; }
+        public int RowHandle { get; private set; }
+        public string CardCaption { get; set; }
+    }
+    public delegate void LayoutViewCustomDrawCardCaptionEventHandler(object sender, LayoutViewCustomDrawCardCaptionEventArgs e);
+    public class LayoutViewFieldValueStyleEventArgs : EventArgs
+    {
+        public int RowHandle { get; set; }
+        public GridColumn Column { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+    public delegate void LayoutViewFieldValueStyleEventHandler(object sender, LayoutViewFieldValueStyleEventArgs e);
+    public class LayoutViewCardCaptionImageEventArgs : EventArgs
+    {
+        public int RowHandle { get; set; }
+        public Image Image { get; set; }
+        public int ImageIndex { get; set; }
+    }
+    public delegate void LayoutViewCardCaptionImageEventHandler(object sender, LayoutViewCardCaptionImageEventArgs e);
+}
