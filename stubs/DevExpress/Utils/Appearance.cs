@@ -40,6 +40,8 @@ namespace DevExpress.Utils
         public Color BorderColor { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Image Image { get; set; }
+        public ContentAlignment ImageAlign { get; set; }
+        public int FontHeight { get { return Font.Height; } }
         public Font Font { get { return font ?? System.Windows.Forms.Control.DefaultFont; } set { font = value; Options.UseFont = value != null; OnChanged(); } }
         public float FontSizeDelta { get; set; }
         public FontStyle FontStyleDelta { get; set; }

@@ -22,6 +22,12 @@ namespace DevExpress.Utils.Controls
 }
 namespace DevExpress.Utils.Win
 {
+    /// <summary>A top-level form that does not take the focus.</summary>
+    public class TopFormBase : System.Windows.Forms.Form
+    {
+        public TopFormBase() { FormBorderStyle = System.Windows.Forms.FormBorderStyle.None; ShowInTaskbar = false; }
+        protected override bool ShowWithoutActivation { get { return true; } }
+    }
     public enum PopupToolWindowAnchor { Manual, Left, Top, Right, Bottom, Center, TopRight }
 }
 namespace DevExpress.Utils.Drawing

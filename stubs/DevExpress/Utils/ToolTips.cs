@@ -133,6 +133,7 @@ namespace DevExpress.Utils
     {
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
         public int MaxWidth { get; set; }
+        public bool FixedTooltipWidth { get; set; }
         public bool AllowHtmlText { get; set; }
         public DefaultBoolean AllowHtmlTextDefault { get; set; }
         public void Setup(SuperToolTipSetupArgs args)

@@ -99,7 +99,8 @@ namespace DevExpress.XtraBars
         }
         internal virtual ToolStripItem CreateToolStripItem(BarItemLink link, bool inMenu)
         {
-            ToolStripItem t = inMenu ? (ToolStripItem)new ToolStripMenuItem(caption, Glyph) : new ToolStripButton(caption, Glyph);
+            string text = link != null ? link.Caption : caption;
+            ToolStripItem t = inMenu ? (ToolStripItem)new ToolStripMenuItem(text, Glyph) : new ToolStripButton(text, Glyph);
             if (!inMenu && Glyph != null) t.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             t.Enabled = enabled;
             t.Visible = visibility != BarItemVisibility.Never && visibility != BarItemVisibility.OnlyInCustomizing && (link == null || link.Visible);
@@ -166,7 +167,7 @@ namespace DevExpress.XtraBars
         public void ClearLinks() { ItemLinks.Clear(); }
         internal override ToolStripItem CreateToolStripItem(BarItemLink link, bool inMenu)
         {
-            var t = new ToolStripMenuItem(Caption, Glyph) { Enabled = Enabled, Visible = Visibility != BarItemVisibility.Never };
+            var t = new ToolStripMenuItem(link?.Caption ?? Caption, Glyph) { Enabled = Enabled, Visible = Visibility != BarItemVisibility.Never };
             BarManager.FillItems(t.DropDownItems, ItemLinks, true);
             if (!inMenu)
             {
@@ -225,7 +226,8 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; private set; }
         public bool BeginGroup { get; set; }
         public bool Visible { get; set; } = true;
-        public string Caption { get { return Item.Caption; } }
+        string caption;
+        public string Caption { get { return caption ?? Item.Caption; } set { caption = value; } }
         public object Data { get; set; }
     }
     public class BarItemLinkCollection : IEnumerable<BarItemLink>, IEnumerable
@@ -233,7 +235,10 @@ namespace DevExpress.XtraBars
         readonly List<BarItemLink> links = new List<BarItemLink>();
         public int Count { get { return links.Count; } }
         public BarItemLink this[int index] { get { return links[index]; } }
-        public BarItemLink Add(BarItem item) { var l = new BarItemLink(item); links.Add(l); return l; }
+        /// <summary>The links shown, in order.</summary>
+        public int RecentLinkCount { get { return links.Count(l => l.Visible); } }
+        public BarItemLink GetRecentLink(int index) { return links.Where(l => l.Visible).ElementAt(index); }
+        public BarItemLink Add(BarItem item) { var l = item is BarButtonItem ? new BarButtonItemLink(item) : new BarItemLink(item); links.Add(l); return l; }
         public BarItemLink Add(BarItem item, bool beginGroup) { var l = Add(item); l.BeginGroup = beginGroup; return l; }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public BarItemLink Insert(int index, BarItem item) { var l = new BarItemLink(item); links.Insert(index, l); return l; }
@@ -414,8 +419,11 @@ namespace DevExpress.XtraBars
     }
 
     public class PopupControl : Component { }
-    public class PopupMenuBase : PopupControl
+    public class PopupMenuBase : PopupControl, ISupportInitialize
     {
+        public string Name { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
         ContextMenuStrip strip;
         public PopupMenuBase() { ItemLinks = new BarItemLinkCollection(); LinksPersistInfo = new LinksInfo(ItemLinks); }
         public BarItemLinkCollection ItemLinks { get; private set; }

@@ -29,7 +29,7 @@ namespace DevExpress.XtraEditors
         public object MenuManager { get; set; }
         public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
-        public AllowHtmlStringsProvider AllowHtmlTextInToolTip { get; set; }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip
         {
@@ -46,14 +46,13 @@ namespace DevExpress.XtraEditors
             if (toolTipController != null) toolTipController.SetTip(target, toolTip);
             else sharedTip.SetToolTip(target, toolTip);
         }
+        public bool UseOptimizedRendering { get; set; }
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
         public bool IsLoading { get { return false; } }
         public virtual void Reset() { }
         public new bool Focused { get { return ContainsFocus; } }
     }
-
-    public enum AllowHtmlStringsProvider { Default, True, False }
 
     public class BaseStyleControl : BaseControl
     {

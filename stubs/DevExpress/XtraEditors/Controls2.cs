@@ -43,6 +43,8 @@ namespace DevExpress.XtraEditors
         public LineLocation LineLocation { get; set; }
         public LineOrientation LineOrientation { get; set; }
         public Color LineColor { get; set; }
+        public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
+        public bool AutoEllipsis { get { return label.AutoEllipsis; } set { label.AutoEllipsis = value; } }
         public ImageAlignToText ImageAlignToText { get; set; }
         public Image Image { get { return label.Image; } set { label.Image = value; } }
         public int ImageIndex { get; set; } = -1;
@@ -110,6 +112,7 @@ namespace DevExpress.XtraEditors
             if (DialogResult != DialogResult.None) { var f = FindForm(); if (f != null) f.DialogResult = DialogResult; }
         }
         public bool AllowFocus { get { return button.TabStop; } set { button.TabStop = value; } }
+        public BorderStyles ButtonStyle { get; set; }
         public bool AllowHtmlDraw { get; set; }
         public bool AutoWidthInLayoutControl { get; set; }
         public bool ShowFocusRectangle { get; set; }
@@ -497,7 +500,7 @@ namespace DevExpress.XtraEditors
         public int ItemHeight { get { return list.ItemHeight; } set { } }
         public bool HotTrackItems { get; set; }
         public SelectionMode SelectionMode { get { return list.SelectionMode; } set { list.SelectionMode = value; } }
-        public HorzAlignment HorizontalScrollbar { get; set; }
+        public bool HorizontalScrollbar { get { return list.HorizontalScrollbar; } set { list.HorizontalScrollbar = value; } }
         public virtual object GetItemValue(int index) { return list.Items[index]; }
         public virtual string GetItemText(int index) { return Convert.ToString(list.Items[index]); }
         public int IndexFromPoint(Point p) { return list.IndexFromPoint(p); }
@@ -581,6 +584,8 @@ namespace DevExpress.XtraEditors
         public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
         public void CheckSelected() { foreach (int i in Box.SelectedIndices) SetItemChecked(i, true); }
         public CheckedItemCollection CheckedItems { get { return new CheckedItemCollection(Items.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked)); } }
+        public int CheckedItemsCount { get { return CheckedIndices.Count; } }
+        public bool ItemAutoHeight { get; set; }
         public List<int> CheckedIndices { get { var r = new List<int>(); for (int i = 0; i < Items.Count; i++) if (Items[i].CheckState == CheckState.Checked) r.Add(i); return r; } }
         public List<object> GetItems() { return Items.Cast<object>().ToList(); }
 

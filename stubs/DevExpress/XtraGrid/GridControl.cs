@@ -86,6 +86,7 @@ namespace DevExpress.XtraGrid
         public PersistentRepository ExternalRepository { get; set; }
         public GridLevelTree LevelTree { get; private set; }
         public bool UseEmbeddedNavigator { get; set; }
+        public DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
         public ControlNavigator EmbeddedNavigator { get; private set; }
         public bool ShowOnlyPredefinedDetails { get; set; }
         public bool UseDisabledStatePainter { get; set; }

@@ -39,10 +39,11 @@ namespace DevExpress.XtraLayout.Utils
         readonly LayoutGroup owner;
         public BaseItemCollection() { }
         internal BaseItemCollection(LayoutGroup owner) { this.owner = owner; }
+        internal LayoutGroup Owner { get { return owner; } }
         public BaseLayoutItem this[int index] { get { return (BaseLayoutItem)List[index]; } }
         public BaseLayoutItem this[string name] { get { foreach (BaseLayoutItem i in List) if (i.Name == name) return i; return null; } }
         public int Add(BaseLayoutItem item) { if (List.Contains(item)) return List.IndexOf(item); if (owner != null) item.Parent = owner; int i = List.Add(item); owner?.Changed(); return i; }
-        public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) { if (owner != null) i.Parent = owner; if (!List.Contains(i)) List.Add(i); } owner?.Changed(); }
+        public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) { if (owner is TabbedGroup && !(i is LayoutGroup)) continue; if (owner != null) i.Parent = owner; if (!List.Contains(i)) List.Add(i); } owner?.Changed(); }
         public void Remove(BaseLayoutItem item) { List.Remove(item); owner?.Changed(); }
         public bool Contains(BaseLayoutItem item) { return List.Contains(item); }
         public int IndexOf(BaseLayoutItem item) { return List.IndexOf(item); }
@@ -59,7 +60,6 @@ namespace DevExpress.XtraLayout
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
     public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
     public enum TextAlignModeCItem { AutoSize, CustomSize, AlignInGroups, AlignInLayoutControl }
-    public enum ExpandButtonMode { Normal, Inverted }
     public enum TextLocation { Default, Left, Top, Right, Bottom }
 
     public class OptionsToolTip
@@ -167,7 +167,7 @@ namespace DevExpress.XtraLayout
     {
         Control control;
         public Control Control { get { return control; } set { control = value; Changed(); } }
-        public HorzAlignment ControlAlignment { get; set; }
+        public ContentAlignment ControlAlignment { get; set; }
         public int EditorPreferredWidth { get; set; }
         public bool TrimClientAreaToControl { get; set; } = true;
         public bool FillControlToClientArea { get; set; } = true;
@@ -218,7 +218,10 @@ namespace DevExpress.XtraLayout
         public bool CaptionImageVisible { get; set; } = true;
         public bool ExpandButtonVisible { get; set; }
         public GroupElementLocation ExpandButtonLocation { get; set; }
-        public ExpandButtonMode ExpandButtonMode { get; set; }
+        public DevExpress.Utils.Controls.ExpandButtonMode ExpandButtonMode { get; set; }
+        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+        public bool Enabled { get { return enabled; } set { enabled = value; Changed(); } }
+        bool enabled = true;
         public bool Expanded { get { return expanded; } set { if (expanded == value) return; expanded = value; Changed(); } }
         public bool ExpandOnDoubleClick { get; set; }
         public bool ShowTabPageCloseButton { get; set; }
@@ -297,18 +300,15 @@ namespace DevExpress.XtraLayout
     }
     public delegate void LayoutTabPageChangingEventHandler(object sender, LayoutTabPageChangingEventArgs e);
 
-    public class TabbedGroupsCollection : CollectionBase, IEnumerable<LayoutGroup>
+    public class TabbedGroupsCollection : BaseItemCollection
     {
-        readonly TabbedGroup owner;
-        internal TabbedGroupsCollection(TabbedGroup owner) { this.owner = owner; }
-        public LayoutGroup this[int index] { get { return (LayoutGroup)List[index]; } }
-        public int Add(LayoutGroup page) { page.Parent = owner; int i = List.Add(page); owner.Changed(); return i; }
-        public void AddRange(BaseLayoutItem[] pages) { foreach (var p in pages.OfType<LayoutGroup>()) { p.Parent = owner; List.Add(p); } owner.Changed(); }
-        public void Insert(int index, LayoutGroup page) { page.Parent = owner; List.Insert(index, page); owner.Changed(); }
-        public void Remove(LayoutGroup page) { List.Remove(page); owner.Changed(); }
-        public int IndexOf(LayoutGroup page) { return List.IndexOf(page); }
-        public bool Contains(LayoutGroup page) { return List.Contains(page); }
-        IEnumerator<LayoutGroup> IEnumerable<LayoutGroup>.GetEnumerator() { foreach (LayoutGroup g in List) yield return g; }
+        internal TabbedGroupsCollection(TabbedGroup owner) : base(owner) { }
+        public new LayoutGroup this[int index] { get { return (LayoutGroup)base[index]; } }
+        public int Add(LayoutGroup page) { return base.Add(page); }
+        public void Insert(int index, LayoutGroup page) { page.Parent = (LayoutGroup)Owner; InnerList.Insert(index, page); Owner.Changed(); }
+        public void Remove(LayoutGroup page) { base.Remove(page); }
+        public int IndexOf(LayoutGroup page) { return base.IndexOf(page); }
+        public bool Contains(LayoutGroup page) { return base.Contains(page); }
     }
 
     public class TabbedGroup : LayoutGroup
@@ -317,7 +317,9 @@ namespace DevExpress.XtraLayout
         public TabbedGroup() { TabPages = new TabbedGroupsCollection(this); }
         public TabbedGroupsCollection TabPages { get; private set; }
         public DefaultBoolean ShowTabHeader { get; set; }
-        public bool HeaderAutoFill { get; set; }
+        public DefaultBoolean HeaderAutoFill { get; set; }
+        public DevExpress.XtraTab.TabPageImagePosition PageImagePosition { get; set; }
+        public void RemoveTabPage(LayoutGroup page) { TabPages.Remove(page); }
         public bool MultiLine { get; set; }
         public Orientation HeaderOrientation { get; set; }
         public int SelectedTabPageIndex

@@ -35,6 +35,7 @@ namespace DevExpress.XtraTab
     {
         public TabPageCancelEventArgs(XtraTabPage page, bool cancel, TabPageChangeAction action) : base(cancel) { Page = page; Action = action; }
         public XtraTabPage Page { get; private set; }
+        public int PageIndex { get { return Page != null && Page.Owner != null ? Page.Owner.TabPages.IndexOf(Page) : -1; } }
         public TabPageChangeAction Action { get; private set; }
     }
     public delegate void TabPageCancelEventHandler(object sender, TabPageCancelEventArgs e);

@@ -211,7 +211,7 @@ namespace DevExpress.XtraTreeList
         public object ColumnsImageList { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public TreeListColumn FocusedColumn { get; set; }
-        public string FindFilterText { get { return findText; } }
+        public string FindFilterText { get { return findText; } set { ApplyFindFilter(value); } }
         public int AllNodesCount { get { return GetNodeList().Count; } }
         public int VisibleNodesCount { get { return GetNodeList().Count(n => n.Visible); } }
         public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
@@ -603,6 +603,20 @@ namespace DevExpress.Utils.Drawing
         public Rectangle Bounds { get; set; }
         public GraphicsCache Cache { get; set; }
         public Graphics Graphics { get { return Cache?.Graphics; } }
+    }
+    public class HeaderObjectInfoArgs : ObjectInfoArgs
+    {
+        public List<object> InnerElements { get; } = new List<object>();
+        public string Caption { get; set; }
+    }
+    /// <summary>Paints the background of a header: the stand-in's headers draw no more.</summary>
+    public class ObjectPainter
+    {
+        public virtual void DrawObject(ObjectInfoArgs e)
+        {
+            if (e?.Graphics == null) return;
+            System.Windows.Forms.ControlPaint.DrawBorder3D(e.Graphics, e.Bounds, System.Windows.Forms.Border3DStyle.Etched);
+        }
     }
 }
 

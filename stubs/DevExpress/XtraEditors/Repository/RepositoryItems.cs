@@ -109,7 +109,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool PopupSizeable { get; set; } = true;
         public bool ShowPopupShadow { get; set; } = true;
         public bool CloseOnOuterMouseClick { get; set; } = true;
-        public DefaultBoolean ImmediatePopup { get; set; }
+        public bool ImmediatePopup { get; set; }
         public ShowDropDown ShowDropDown { get; set; }
         public Size PopupFormSize { get; set; }
         public Size PopupFormMinSize { get; set; }
@@ -289,6 +289,8 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler CheckStateChanged;
         internal void RaiseCheckedChanged(object s) { CheckedChanged?.Invoke(s, EventArgs.Empty); CheckStateChanged?.Invoke(s, EventArgs.Empty); }
         public override BaseEdit CreateEditor() { return new CheckEdit(); }
+        public DevExpress.XtraEditors.ViewInfo.BaseEditViewInfo CreateViewInfo() { return new DevExpress.XtraEditors.ViewInfo.CheckEditViewInfo(); }
+        public DevExpress.XtraEditors.Drawing.BaseEditPainter CreatePainter() { return new DevExpress.XtraEditors.Drawing.CheckEditPainter(); }
 
         internal bool IsChecked(object value)
         {
@@ -521,7 +523,11 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class SearchButton : EditorButton { public SearchButton() : base(ButtonPredefines.Search) { } }
+    public class SearchButton : EditorButton
+    {
+        public SearchButton() : base(ButtonPredefines.Search) { }
+        public SearchButton(int width, ImageLocation imageLocation, Image image, bool isLeft, bool visible) : this() { Width = width; Image = image; IsLeft = isLeft; Visible = visible; }
+    }
     public class ClearButton : EditorButton { public ClearButton() : base(ButtonPredefines.Clear) { } }
     public class MRUButton : EditorButton { public MRUButton() : base(ButtonPredefines.DropDown) { } }
 

@@ -124,9 +124,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowAddRows { get; set; }
-        public DefaultBoolean AllowAddRowsDefault { get; set; }
-        public bool AllowDeleteRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; }
+        public DefaultBoolean AllowDeleteRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
         public bool AllowIncrementalSearch { get; set; }
@@ -177,15 +176,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public string FindFilterColumns { get; set; } = "*";
         public DevExpress.Data.Filtering.FilterCondition Condition { get; set; }
     }
-    public enum FilterPopupMode { Default, List, CheckedList, Excel }
     public class ColumnViewOptionsFilter
     {
         public bool AllowFilterEditor { get; set; } = true;
         public bool AllowColumnMRUFilterList { get; set; } = true;
         public bool AllowMRUFilterList { get; set; } = true;
         public bool AllowMultiSelectInCheckedFilterPopup { get; set; } = true;
-        public FilterPopupMode FilterPopupMode { get; set; }
-        public DevExpress.XtraGrid.Columns.FilterPopupMode DefaultFilterEditorView { get; set; }
+        public DevExpress.XtraGrid.Columns.FilterPopupMode FilterPopupMode { get; set; }
         public bool ShowAllTableValuesInFilterPopup { get; set; }
         public bool UseNewCustomFilterDialog { get; set; }
         public int FilterMode { get; set; }
@@ -225,7 +222,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected ColumnView()
         {
-            Columns = new GridColumnCollection(this);
+            Columns = CreateColumnCollection();
             OptionsBehavior = new ColumnViewOptionsBehavior();
             OptionsSelection = new ColumnViewOptionsSelection();
             OptionsFind = new ColumnViewOptionsFind();
@@ -234,6 +231,7 @@ namespace DevExpress.XtraGrid.Views.Base
             SortInfo = new GridColumnSortInfoCollection(this);
         }
         public GridColumnCollection Columns { get; private set; }
+        internal virtual GridColumnCollection CreateColumnCollection() { return new GridColumnCollection(this); }
         public ColumnViewOptionsBehavior OptionsBehavior { get; private set; }
         public ColumnViewOptionsSelection OptionsSelection { get; private set; }
         public ColumnViewOptionsFind OptionsFind { get; private set; }
@@ -348,7 +346,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object va = ListCellValue(a, column), vb = ListCellValue(b, column);
             if (column.SortMode == ColumnSortMode.Custom && CustomColumnSort != null)
             {
-                var e = new CustomColumnSortEventArgs(column, va, vb, column.SortOrder, a, b);
+                var e = new CustomColumnSortEventArgs(column, va, vb, column.SortOrder, a, b) { RowObject1 = list[a], RowObject2 = list[b] };
                 CustomColumnSort(this, e);
                 if (e.Handled) return e.Result;
             }
@@ -682,7 +680,7 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 if (g.ColumnCount == 0) { g.RowCount = 0; return; }
-                if (g.RowCount != rows.Count) { g.RowCount = 0; if (rows.Count > 0) g.RowCount = rows.Count; }
+                if (g.RowCount != rows.Count) { g.RowCount = 0; if (rows.Count > 0) g.RowCount = rows.Count; RowCountChanged?.Invoke(this, EventArgs.Empty); }
             }
             catch (InvalidOperationException) { }
             finally { syncingFocus = false; }
@@ -738,6 +736,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler ColumnChanged;
         public event EventHandler ColumnWidthChanged;
         public event EventHandler EndSorting;
+        public event EventHandler StartSorting;
+        public event EventHandler RowCountChanged;
         public event CustomDrawEventHandler CustomDrawEmptyForeground;
 
         internal void ColumnSettingChanged(GridColumn column)
@@ -796,6 +796,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetRowValue(int rowHandle, string fieldName) { return view.GetRowCellValue(rowHandle, fieldName); }
         public object GetListSourceRowValue(int listSourceRowIndex, string fieldName) { return view.GetListSourceRowCellValue(listSourceRowIndex, fieldName); }
         public int GetListSourceRowIndex(int rowHandle) { return view.GetDataSourceRowIndex(rowHandle); }
+        /// <summary>The rows that pass the filters, in their shown order.</summary>
+        public IList GetAllFilteredAndSortedRows() { var l = new ArrayList(); for (int h = 0; h < view.RowCount; h++) l.Add(view.GetRow(h)); return l; }
         public object DataSource { get { return view.DataSource; } }
         public void RefreshData() { view.RefreshData(); }
         public void BeginUpdate() { view.BeginUpdate(); }

@@ -298,6 +298,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var c = ColumnAt(e.ColumnIndex);
             if (c == null || e.Button != MouseButtons.Left || !AllowSortCore || !c.OptionsColumn.AllowSort) return;
             c.SetSortOrderNoRefresh(c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending);
+            StartSorting?.Invoke(this, EventArgs.Empty);
             SortBy(c);
             EndSorting?.Invoke(this, EventArgs.Empty);
         }

@@ -41,6 +41,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public FocusedRowObjectChangedEventArgs(int focusedRowHandle, object row) { FocusedRowHandle = focusedRowHandle; Row = row; }
         public int FocusedRowHandle { get; private set; }
+        public int RowHandle { get { return FocusedRowHandle; } }
         public object Row { get; private set; }
     }
     public delegate void FocusedRowObjectChangedEventHandler(object sender, FocusedRowObjectChangedEventArgs e);
@@ -99,6 +100,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public int ListSourceRowIndex2 { get; private set; }
         public int Result { get; set; }
         public bool Handled { get; set; }
+        public object RowObject1 { get; internal set; }
+        public object RowObject2 { get; internal set; }
     }
     public delegate void CustomColumnSortEventHandler(object sender, CustomColumnSortEventArgs e);
 

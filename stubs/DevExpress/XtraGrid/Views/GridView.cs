@@ -163,6 +163,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject FieldCaption { get { return Get("FieldCaption"); } }
         public AppearanceObject FieldValue { get { return Get("FieldValue"); } }
         public AppearanceObject Card { get { return Get("Card"); } }
+        public AppearanceObject SelectedCardCaption { get { return Get("SelectedCardCaption"); } }
+        public AppearanceObject HideSelectionCardCaption { get { return Get("HideSelectionCardCaption"); } }
+        public AppearanceObject FilterCloseButton { get { return Get("FilterCloseButton"); } }
     }
 
     public class GridView : ColumnView
@@ -201,6 +204,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int PreviewLineCount { get; set; } = -1;
         public int HorzScrollStep { get; set; }
         public string PreviewFieldName { get; set; }
+        public string PaintStyleName { get; set; }
+        public Rectangle CustomizationFormBounds { get; set; }
         public string GroupPanelText { get; set; }
         public string GroupFormat { get; set; } = "{0}: [#image]{1} {2}";
         public string NewItemRowText { get; set; }
@@ -327,6 +332,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void HideCustomization() { }
         public void ShowFilterEditor(GridColumn column) { }
         public void ShowFindPanel() { }
+        public void ShowEditorByMouse() { ShowEditor(); }
         public void HideFindPanel() { }
         public void CopyToClipboard()
         {
@@ -440,6 +446,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; set; }
         public string GroupText { get; set; }
         public object GroupValueText { get; set; }
+        public object EditValue { get; set; }
         public GridColumn Column { get; set; }
         public bool ButtonBounds { get; set; }
         public Rectangle Bounds { get; set; }
@@ -453,7 +460,26 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitInfo CalcHitInfo(Point pt) { return view.CalcHitInfo(pt); }
         public int ColumnRowHeight { get { return view.GridControl != null ? view.GridControl.grid.ColumnHeadersHeight : 0; } }
         public int CalcRowHeight() { return view.GridControl != null ? view.GridControl.grid.RowTemplate.Height : 0; }
+        /// <summary>The row's place in the grid control; null when it is not shown.</summary>
+        public GridDataRowInfo GetGridRowInfo(int rowHandle)
+        {
+            var g = view.GridControl?.grid;
+            if (g == null || rowHandle < 0 || rowHandle >= g.RowCount) return null;
+            var r = g.GetRowDisplayRectangle(rowHandle, false);
+            return r.IsEmpty ? null : new GridDataRowInfo { RowHandle = rowHandle, Bounds = r };
+        }
+        public GridCellInfo GetGridCellInfo(int rowHandle, GridColumn column)
+        {
+            var g = view.GridControl?.grid;
+            if (g == null || column == null || rowHandle < 0 || rowHandle >= g.RowCount) return null;
+            foreach (System.Windows.Forms.DataGridViewColumn dc in g.Columns)
+                if (dc.Tag == column) { var r = g.GetCellDisplayRectangle(dc.Index, rowHandle, false); return r.IsEmpty ? null : new GridCellInfo { RowHandle = rowHandle, Column = column, Bounds = r }; }
+            return null;
+        }
     }
+    public class GridRowInfo { public int RowHandle { get; set; } public Rectangle Bounds { get; set; } }
+    public class GridDataRowInfo : GridRowInfo { }
+    public class GridCellInfo { public int RowHandle { get; set; } public GridColumn Column { get; set; } public Rectangle Bounds { get; set; } }
 }
 
 namespace DevExpress.XtraGrid.Views.Base.ViewInfo

@@ -124,9 +124,10 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public class BandHeaderCustomDrawEventArgs : CustomDrawObjectEventArgs
     {
-        public BandHeaderCustomDrawEventArgs(Utils.Drawing.GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, GridBand band) : base(cache, bounds, appearance) { Band = band; }
+        public BandHeaderCustomDrawEventArgs(Utils.Drawing.GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, GridBand band) : base(cache, bounds, appearance) { Band = band; Info = new Utils.Drawing.HeaderObjectInfoArgs { Bounds = bounds, Cache = cache }; Painter = new Utils.Drawing.ObjectPainter(); }
         public GridBand Band { get; private set; }
-        public object Info { get; set; }
+        public Utils.Drawing.HeaderObjectInfoArgs Info { get; private set; }
+        public Utils.Drawing.ObjectPainter Painter { get; private set; }
     }
     public delegate void BandHeaderCustomDrawEventHandler(object sender, BandHeaderCustomDrawEventArgs e);
 }
@@ -183,7 +184,7 @@ namespace DevExpress.XtraGrid.Views.Layout
         public bool ShowCardFieldBorders { get; set; }
         public bool ShowFieldHints { get; set; }
         public bool ShowFilterPanelMode { get; set; }
-        public bool PartialCardsSimpleScrolling { get; set; }
+        public DefaultBoolean PartialCardsSimpleScrolling { get; set; }
         public bool AllowHotTrackFields { get; set; } = true;
         public bool AllowHtmlDrawHeaders { get; set; }
         public bool ShowFieldCaptions { get; set; } = true;
@@ -204,6 +205,7 @@ namespace DevExpress.XtraGrid.Views.Layout
     }
     public class LayoutViewCard : DevExpress.XtraLayout.LayoutControlGroup
     {
+        public int RowHandle { get; internal set; }
     }
 
     public class LayoutView : ColumnView
@@ -235,12 +237,25 @@ namespace DevExpress.XtraGrid.Views.Layout
             var hit = g.HitTest(pt.X, pt.Y);
             info.RowHandle = hit.RowIndex >= 0 ? hit.RowIndex : GridControl.InvalidRowHandle;
             info.Column = hit.ColumnIndex >= 0 && hit.ColumnIndex < g.ColumnCount ? g.Columns[hit.ColumnIndex].Tag as GridColumn : null;
+            info.HitPoint = pt;
+            if (info.RowHandle >= 0) { TemplateCard.Size = g.GetRowDisplayRectangle(info.RowHandle, false).Size; TemplateCard.RowHandle = info.RowHandle; info.HitCard = TemplateCard; }
             return info;
         }
         public event DevExpress.XtraGrid.Views.Layout.Events.LayoutViewCustomDrawCardCaptionEventHandler CustomDrawCardCaption;
         public event DevExpress.XtraGrid.Views.Layout.Events.LayoutViewFieldValueStyleEventHandler CustomFieldValueStyle;
         public event DevExpress.XtraGrid.Views.Layout.Events.LayoutViewCardCaptionImageEventHandler CustomCardCaptionImage;
         protected override GridColumn CreateColumnCore() { return new LayoutViewColumn(); }
+        public new LayoutViewColumnCollection Columns { get { return (LayoutViewColumnCollection)base.Columns; } }
+        internal override GridColumnCollection CreateColumnCollection() { return new LayoutViewColumnCollection(this); }
+        public event RowCellCustomDrawEventHandler CustomDrawCardFieldValue;
+        internal override bool DrawCell(RowCellCustomDrawEventArgs e) { if (CustomDrawCardFieldValue == null) return false; CustomDrawCardFieldValue(this, e); return true; }
+    }
+
+    public class LayoutViewColumnCollection : GridColumnCollection
+    {
+        public LayoutViewColumnCollection(ColumnView view) : base(view) { }
+        public new LayoutViewColumn this[int index] { get { return (LayoutViewColumn)base[index]; } }
+        public new LayoutViewColumn this[string fieldName] { get { return base[fieldName] as LayoutViewColumn; } }
     }
 }
 
@@ -251,6 +266,8 @@ namespace DevExpress.XtraGrid.Views.Layout.ViewInfo
         public LayoutViewHitInfo() { RowHandle = GridControl.InvalidRowHandle; }
         public int RowHandle { get; set; }
         public GridColumn Column { get; set; }
+        public Point HitPoint { get; set; }
+        public LayoutViewCard HitCard { get; set; }
         public bool InCard { get { return RowHandle >= 0; } }
         public bool InField { get { return Column != null; } }
         public bool InFieldValue { get { return Column != null; } }
