@@ -72,17 +72,16 @@ namespace DevExpress.XtraEditors.Controls
             if (!string.IsNullOrEmpty(caption)) return caption;
             switch (kind)
             {
-                case ButtonPredefines.Glyph: return image == null ? "" : "";
-                case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown: return "▼";
-                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "▲";
-                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "×";
-                case ButtonPredefines.Right: case ButtonPredefines.SpinRight: return "›";
-                case ButtonPredefines.Left: case ButtonPredefines.SpinLeft: return "‹";
-                case ButtonPredefines.OK: return "✓";
+                case ButtonPredefines.Glyph: case ButtonPredefines.Combo: case ButtonPredefines.DropDown: case ButtonPredefines.Down: case ButtonPredefines.SpinDown:
+                case ButtonPredefines.Up: case ButtonPredefines.SpinUp: return "";
+                case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "x";
+                case ButtonPredefines.Right: case ButtonPredefines.SpinRight: return ">";
+                case ButtonPredefines.Left: case ButtonPredefines.SpinLeft: return "<";
+                case ButtonPredefines.OK: return "OK";
                 case ButtonPredefines.Plus: return "+";
                 case ButtonPredefines.Minus: return "-";
-                case ButtonPredefines.Search: return "Q";
-                default: return "…";
+                case ButtonPredefines.Search: return "?";
+                default: return "...";
             }
         }
     }
@@ -283,11 +282,11 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : ItemCollectionBase<CheckedListBoxItem>
     {
-        public int Add(object value) { return Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
-        public int Add(object value, bool isChecked) { return Add(new CheckedListBoxItem(value, isChecked)); }
-        public int Add(object value, string description) { return Add(new CheckedListBoxItem(value, description)); }
-        public int Add(object value, string description, System.Windows.Forms.CheckState checkState, bool enabled) { return Add(new CheckedListBoxItem(value, description, checkState, enabled)); }
-        public int Add(object value, System.Windows.Forms.CheckState checkState, bool enabled) { return Add(new CheckedListBoxItem(value, checkState, enabled)); }
+        public int Add(object value) { return base.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
+        public int Add(object value, bool isChecked) { return base.Add(new CheckedListBoxItem(value, isChecked)); }
+        public int Add(object value, string description) { return base.Add(new CheckedListBoxItem(value, description)); }
+        public int Add(object value, string description, System.Windows.Forms.CheckState checkState, bool enabled) { return base.Add(new CheckedListBoxItem(value, description, checkState, enabled)); }
+        public int Add(object value, System.Windows.Forms.CheckState checkState, bool enabled) { return base.Add(new CheckedListBoxItem(value, checkState, enabled)); }
         public void AddRange(object[] items) { BeginUpdate(); foreach (var i in items) List.Add(i as CheckedListBoxItem ?? new CheckedListBoxItem(i)); EndUpdate(); }
         public CheckedListBoxItem this[object value]
         {

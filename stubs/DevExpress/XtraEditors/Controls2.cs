@@ -37,7 +37,7 @@ namespace DevExpress.XtraEditors
         }
         public override string Text { get { return label.Text; } set { label.Text = value; base.Text = value; if (AutoSizeMode != LabelAutoSizeMode.None) FitText(); } }
         LabelAutoSizeMode autoSizeMode;
-        public new LabelAutoSizeMode AutoSizeMode { get { return autoSizeMode; } set { autoSizeMode = value; FitText(); } }
+        public LabelAutoSizeMode AutoSizeMode { get { return autoSizeMode; } set { autoSizeMode = value; FitText(); } }
         public bool AllowHtmlString { get; set; }
         public bool LineVisible { get; set; }
         public LineLocation LineLocation { get; set; }

@@ -80,7 +80,7 @@ namespace DevExpress.XtraEditors
             Properties.RaiseClosed(this, new ClosedEventArgs(mode));
             if (IsHandleCreated) box.Focus();
         }
-        protected virtual void AcceptPopupValue(object value) { ChangeEditValue(value, true); UpdateDisplay(); }
+        protected virtual void AcceptPopupValue(object value) { if (ChangeEditValue(value, false)) IsModified = true; }
         public void RefreshEditValue() { UpdateDisplay(); }
         protected override void Dispose(bool disposing) { if (disposing && PopupForm != null && !PopupForm.IsDisposed) PopupForm.Dispose(); base.Dispose(disposing); }
     }

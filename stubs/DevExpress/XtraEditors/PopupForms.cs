@@ -14,9 +14,9 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Popup
 {
-    public class PopupBaseForm : Form
+    public class PopupBaseForm : Form, IMessageFilter
     {
-        bool closing;
+        bool closing, filtering;
         public PopupBaseForm(PopupBaseEdit ownerEdit)
         {
             OwnerEdit = ownerEdit;
@@ -49,8 +49,25 @@ namespace DevExpress.XtraEditors.Popup
             Show();
             BringToFront();
             FocusFormControl(EmbeddedControl);
+            if (!filtering) { Application.AddMessageFilter(this); filtering = true; }
         }
-        public virtual void HidePopupForm() { closing = true; try { Hide(); } finally { closing = false; } }
+        public virtual void HidePopupForm()
+        {
+            if (filtering) { Application.RemoveMessageFilter(this); filtering = false; }
+            closing = true; try { Hide(); } finally { closing = false; }
+        }
+        /// <summary>A mouse press outside the popup and its editor closes the popup, as a click elsewhere does.</summary>
+        public bool PreFilterMessage(ref Message m)
+        {
+            const int WM_LBUTTONDOWN = 0x201, WM_RBUTTONDOWN = 0x204, WM_MBUTTONDOWN = 0x207;
+            if (m.Msg != WM_LBUTTONDOWN && m.Msg != WM_RBUTTONDOWN && m.Msg != WM_MBUTTONDOWN || !Visible || closing) return false;
+            var target = Control.FromHandle(m.HWnd);
+            for (var c = target; c != null; c = c.Parent) if (c == this || c == OwnerEdit) return false;
+            if (target is ToolStripDropDown) return false;
+            if (Properties.CloseOnOuterMouseClick) BeginInvoke((Action)(() => { if (Visible) OwnerEdit.ClosePopup(CloseOnDeactivateMode); }));
+            return false;
+        }
+        protected override void Dispose(bool disposing) { if (filtering) { Application.RemoveMessageFilter(this); filtering = false; } base.Dispose(disposing); }
         protected virtual void FocusFormControl(Control control) { if (control != null && control.CanFocus) control.Focus(); }
         protected override void OnDeactivate(EventArgs e)
         {
@@ -78,7 +95,7 @@ namespace DevExpress.XtraEditors.Popup
 
     public class PopupListBoxForm : PopupBaseForm
     {
-        readonly ListBox list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false, BorderStyle = BorderStyle.None };
+        readonly ListBox list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false, BorderStyle = BorderStyle.None, BackColor = SystemColors.Window };
         public PopupListBoxForm(ComboBoxEdit ownerEdit) : base(ownerEdit)
         {
             Controls.Add(list);
@@ -292,6 +309,12 @@ namespace DevExpress.XtraEditors.Popup
             }
             if (OwnerEdit.Properties.DataSource != null && tree.DataSource != OwnerEdit.Properties.DataSource) tree.DataSource = OwnerEdit.Properties.DataSource;
             if (OwnerEdit.Properties.AutoExpandAllNodes) tree.ExpandAll();
+            string vm = OwnerEdit.Properties.ValueMember;
+            if (!string.IsNullOrEmpty(vm) && OwnerEdit.EditValue != null)
+            {
+                var current = tree.FindNodeByFieldValue(vm, OwnerEdit.EditValue);
+                if (current != null) tree.SetFocusedNode(current);
+            }
             base.ShowPopupForm();
         }
         void OnNodeClicked(DevExpress.XtraTreeList.Nodes.TreeListNode node)

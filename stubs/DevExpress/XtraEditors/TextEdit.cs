@@ -156,12 +156,23 @@ namespace DevExpress.XtraEditors
                 if (hideText) b.Dock = DockStyle.Fill;
                 b.FlatAppearance.BorderSize = 1;
                 var button = eb;
+                if (eb.Image == null && string.IsNullOrEmpty(eb.Caption)) b.Paint += (s, e) => DrawArrow(e.Graphics, ((Control)s).ClientRectangle, button.Kind);
                 b.Click += (s, e) => PerformButtonClick(button);
                 ApplyToolTip(b);
                 buttons.Controls.Add(b);
             }
             buttons.ResumeLayout();
             if (hideText) buttons.Dock = DockStyle.Fill; else buttons.Dock = DockStyle.Right;
+        }
+        /// <summary>Draws the triangle of a drop-down or spin button.</summary>
+        static void DrawArrow(Graphics g, Rectangle r, ButtonPredefines kind)
+        {
+            bool up = kind == ButtonPredefines.Up || kind == ButtonPredefines.SpinUp;
+            bool down = kind == ButtonPredefines.Combo || kind == ButtonPredefines.DropDown || kind == ButtonPredefines.Down || kind == ButtonPredefines.SpinDown;
+            if (!up && !down) return;
+            int cx = r.X + r.Width / 2, cy = r.Y + r.Height / 2;
+            var pts = down ? new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) } : new[] { new Point(cx - 4, cy + 2), new Point(cx + 4, cy + 2), new Point(cx, cy - 2) };
+            g.FillPolygon(SystemBrushes.ControlText, pts);
         }
         protected override void OnSizeChanged(EventArgs e)
         {

@@ -113,7 +113,7 @@ namespace DevExpress.XtraTab
         public DefaultBoolean ShowTabHeader { get { return showTabHeader; } set { showTabHeader = value; } }
         DefaultBoolean showTabHeader;
         public DefaultBoolean HeaderAutoFill { get; set; }
-        public new DefaultBoolean MultiLine { get { return base.Multiline ? DefaultBoolean.True : DefaultBoolean.False; } set { base.Multiline = value == DefaultBoolean.True; } }
+        public DefaultBoolean MultiLine { get { return base.Multiline ? DefaultBoolean.True : DefaultBoolean.False; } set { base.Multiline = value == DefaultBoolean.True; } }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }

@@ -250,6 +250,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (syncingFocus) return;
             var g = GridControl.grid;
             var cell = g.CurrentCell;
+            if (cell == null && RowCount > 0) { if (IsValidRowHandle(FocusedRowHandle)) ApplyFocusToGrid(); return; }
             int h = cell != null ? cell.RowIndex : GridControl.InvalidRowHandle;
             var col = cell != null ? ColumnAt(cell.ColumnIndex) : null;
             if (h != FocusedRowHandle) FocusedRowHandle = h;

@@ -179,7 +179,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GroupSummary = new GridGroupSummaryItemCollection(); FormatConditions = new StyleFormatConditionCollection(); FormatRules = new GridFormatRuleCollection();
         }
         public GridView(GridControl grid) : this() { GridControl = grid; }
-        public new GridOptionsView OptionsView { get; private set; }
+        public GridOptionsView OptionsView { get; private set; }
         public GridOptionsCustomization OptionsCustomization { get; private set; }
         public GridOptionsMenu OptionsMenu { get; private set; }
         public GridOptionsPrint OptionsPrint { get; private set; }
@@ -357,7 +357,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void InvalidateRowIndicator(int rowHandle) { RefreshRow(rowHandle); }
         public void InvalidateFooter() { UpdateSummaries(); }
         public void InvalidateColumnHeader(GridColumn column) { Invalidate(); }
-        public void LayoutChangedPublic() { LayoutChanged(); }
     }
 
     [Flags] public enum ScrollStyleFlags { None = 0, LiveVertScroll = 1, LiveHorzScroll = 2 }

@@ -69,7 +69,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int ImageIndex { get; set; } = -1;
         public bool HasChildren { get { return Children.Count > 0; } }
         public BandedGridView View { get; internal set; }
-        internal void Changed() { View?.ColumnSettingChangedPublic(); }
+        internal void Changed() { View?.ColumnSettingChanged(null); }
         /// <summary>The visible columns of this band and its children, in band order.</summary>
         internal IEnumerable<BandedGridColumn> OrderedColumns()
         {
@@ -106,7 +106,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int MinBandPanelRowCount { get; set; }
         public event BandHeaderCustomDrawEventHandler CustomDrawBandHeader;
         protected override GridColumn CreateColumnCore() { return new BandedGridColumn(); }
-        internal void ColumnSettingChangedPublic() { ColumnSettingChanged(null); }
         internal override List<GridColumn> OrderedVisibleColumnsCore()
         {
             var banded = Bands.Cast<GridBand>().OrderBy(b => b.Fixed == FixedStyle.Left ? 0 : b.Fixed == FixedStyle.Right ? 2 : 1).SelectMany(b => b.OrderedColumns()).Cast<GridColumn>().ToList();
@@ -157,7 +156,7 @@ namespace DevExpress.XtraGrid.Views.Card
     public class CardView : ColumnView
     {
         public CardView() { OptionsView = new CardOptionsView(); Appearance = new GridViewAppearances(); }
-        public new CardOptionsView OptionsView { get; private set; }
+        public CardOptionsView OptionsView { get; private set; }
         public GridViewAppearances Appearance { get; private set; }
         public string CardCaptionFormat { get; set; }
         public int CardWidth { get; set; } = 200;
@@ -217,7 +216,7 @@ namespace DevExpress.XtraGrid.Views.Layout
             TemplateCard = new LayoutViewCard(); Items = new DevExpress.XtraLayout.Utils.BaseItemCollection();
         }
         public LayoutView(GridControl grid) : this() { GridControl = grid; }
-        public new LayoutViewOptionsView OptionsView { get; private set; }
+        public LayoutViewOptionsView OptionsView { get; private set; }
         public new LayoutViewOptionsBehavior OptionsBehavior { get; private set; }
         public LayoutViewOptionsItemText OptionsItemText { get; private set; }
         public LayoutViewOptionsCustomization OptionsCustomization { get; private set; }
