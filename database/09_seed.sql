@@ -21,7 +21,7 @@ GO
 INSERT INTO dbo.T_ACL_User (PID, HandNo, Name, Password, FullName, Nickname, IsExpire, Title, Gender, AuditStatus, Note,
     Dept_ID, DeptName, Company_ID, CompanyName, SortCode, Creator, Creator_ID, CreateTime, Deleted, LastPasswordTime,
     MaxXmDis, MaxClDis, IsNwtOut, IsOnlyDeptGh)
-SELECT -1, N'0001', N'admin', N'PENDING', N'系统管理员', N'管理员', 0, N'管理员', N'男', N'已审核', N'',
+SELECT -1, N'0001', N'admin', N'8369a7980e13f670426cf29f4f7e86976e2a291c37d58f966d1db4b6325e9f3b', N'系统管理员', N'管理员', 0, N'管理员', N'男', N'已审核', N'',
     CAST(ID AS nvarchar(20)), Name, CAST(ID AS nvarchar(20)), Name, N'01', N'admin', N'1', GETDATE(), 0, GETDATE(), 1, 1, 0, 0
 FROM dbo.T_ACL_OU WHERE HandNo = N'1001'
 GO

@@ -34,6 +34,8 @@ namespace MiraRex.Tests.Database
 
             UserInfo admin = users.GetUserByName("admin");
             Assert.NotNull(admin);
+            // SystemManager.ValidatePwd: the stored password is the keyed hash of the typed one.
+            Assert.Equal(ObvoZa.Framework.EncryptHelper.ComputeHash("12345678", "userpwd_key"), admin.Password);
             Assert.Empty(new BlackIP(cs).FindByUser(admin.ID, AuthrizeType.White));
             Assert.Empty(new BlackIP(cs).FindByUser(admin.ID, AuthrizeType.Black));
             admin.CurrentLoginIP = "127.0.0.1";
