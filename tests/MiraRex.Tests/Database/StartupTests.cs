@@ -42,6 +42,10 @@ namespace MiraRex.Tests.Database
             admin.CurrentMacAddress = "00-00-00-00-00-00";
             Assert.True(users.UpdateUserLoginData(admin));
             Assert.False(users.GetUserStateInfo("admin").Deleted);
+            var logs = new LoginLog(cs);
+            Assert.True(logs.InsertEx(new LoginLogInfo { User_ID = admin.ID.ToString(), LoginName = "admin", FullName = admin.FullName,
+                Company_ID = admin.Company_ID, Note = "用户登录", MacAddress = admin.CurrentMacAddress, LastUpdated = DateTime.Now,
+                ActiveDate = DateTime.Now, SystemType_ID = "MiraRex" }) > 0);
 
             OuInfo company = new Ou(cs).FindByID(admin.Company_ID);
             Assert.Equal("公司", company.Category);
@@ -59,7 +63,8 @@ namespace MiraRex.Tests.Database
             Assert.True(new ReportSet(cs).TransReportSet("00-00-00-00-00-00"));
             Assert.NotNull(new OperationLog(cs).CommonPer("admin", ""));
             Assert.Equal(0, new Stock_Line(cs).GetRecordCountLine(company.HandNo));
-            Assert.False(new LoginLog(cs).GetTaskData(admin.ID, 8).IsNwtOut);
+            Assert.False(logs.GetTaskData(admin.ID, 8).IsNwtOut);
+            Assert.Contains(logs.GetOnlineUser(8), u => u.LoginName == "admin");
         }
 
         [Fact]
