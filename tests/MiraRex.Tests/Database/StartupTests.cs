@@ -92,6 +92,35 @@ namespace MiraRex.Tests.Database
             Assert.Empty(dalMenu.GetAllMenu("MiraRex", "基础版"));
         }
 
+        [Fact]
+        public void PartsIssuedThroughStockMoveItsQuantityUnlessTheStatementDisablesTheTrigger()
+        {
+            var stock = new Stock(ConnString);
+            var outLs = new OutLs(ConnString);
+            int stockId = stock.InsertEx(new StockInfo { Nno = "TRG-1", Name = "机油滤清器", Kcamount = 10, Handno = "1001" });
+            Func<decimal> kc = () => stock.FindByID(stockId).Kcamount;
+            var line = new OutLsInfo { Nno = "TRG-1", Name = "机油滤清器", OutType = "领料出库", OutNo = "LLTRG1", Ckamount = 3,
+                StockID = stockId, IsJXC = true, Handno = "1001", OutDate = DateTime.Now };
+            Assert.True(outLs.InsertList(new List<OutLsInfo> { line }));
+            Assert.Equal(7, kc());
+            OutLsInfo saved = outLs.FindSingle("OutNo='LLTRG1'");
+            saved.Ckamount = 5;
+            Assert.True(outLs.Update(saved, saved.ID));
+            Assert.Equal(5, kc());
+            var estimate = new OutLsInfo { Nno = "TRG-1", OutType = "维修估算", OutNo = "GSTRG1", Ckamount = 4, StockID = stockId, IsJXC = false, Handno = "1001" };
+            Assert.True(outLs.Insert(estimate));
+            Assert.Equal(5, kc());
+            Assert.Equal(1, outLs.ExecuteSql("UPDATE UT_D_OutLs SET DisTrigger=1, Ckamount=9 WHERE OutNo='LLTRG1'"));
+            Assert.Equal(5, kc());
+            Assert.True(outLs.DeleteByCondition("OutNo='GSTRG1'"));
+            saved = outLs.FindSingle("OutNo='LLTRG1'");
+            saved.DisTrigger = false;
+            Assert.True(outLs.Update(saved, saved.ID));
+            Assert.Equal(5, kc());
+            Assert.True(outLs.Delete(saved.ID));
+            Assert.Equal(14, kc());
+        }
+
         // Full names of the client's form classes (BaseDock, BaseForm and friends), from its source.
         static HashSet<string> ClientForms(string dir)
         {
