@@ -223,10 +223,13 @@ GO
 
 -- Booked work orders with their last phone follow-up.
 CREATE VIEW [dbo].[UV_X_YyGhData] AS
-SELECT g.*, c.Cp, c.CxName,
-    ISNULL((SELECT MAX(h.HfDate) FROM dbo.UT_X_Hf AS h WHERE h.Gh = g.Gh), '1900-01-01') AS PhoneHfDate,
-    g.JcDate AS GhJcDate, DATEDIFF(day, g.YyDjDate, GETDATE()) AS DjDay, DATEDIFF(day, GETDATE(), g.YyDate) AS YyDay
+SELECT g.*, c.Cp, c.CxName, c.CusFlags, c.CarLevel, g.SyJe AS GhSyJe, g.JcDate AS GhJcDate,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh AS n WHERE n.Ch = g.Ch AND n.GhState <> '作废' AND n.GhType <> '预约'), 0) AS JcNum,
+    ISNULL(h.HfDate, '1900-01-01') AS PhoneHfDate, ISNULL(h.NextHfDate, '1900-01-01') AS PhoneNextHfDate,
+    ISNULL(h.HfStateMx, '') AS PhoneHfStateMx, ISNULL(h.HfNote, '') AS PhoneHfNote, ISNULL(h.Id, 0) AS PhoneState,
+    DATEDIFF(day, g.YyDjDate, GETDATE()) AS DjDay, DATEDIFF(day, GETDATE(), g.YyDate) AS YyDay
 FROM dbo.UT_X_Gh AS g LEFT JOIN dbo.UT_X_Customer AS c ON g.Ch = c.Ch
+LEFT JOIN dbo.UT_X_Hf AS h ON h.Id = (SELECT MAX(x.Id) FROM dbo.UT_X_Hf AS x WHERE x.Gh = g.Gh AND x.Gh > '')
 WHERE g.YyOrderNo > '' OR g.YyDate > ''
 GO
 
@@ -239,7 +242,7 @@ GO
 -- Parts receipts: lines and headers.
 CREATE VIEW [dbo].[UV_B_inlsMX] AS
 SELECT a.*, a.Inamount * a.Price_B AS Price_B_sum, a.Inamount * a.Price_C AS Price_C_sum,
-    a.Inamount - a.Withdraw AS KtAmount
+    a.Inamount - a.Withdraw AS KtAmount, ISNULL((SELECT s.Kcamount FROM dbo.UT_E_Stock AS s WHERE s.ID = a.StockID), 0) AS Kcamount
 FROM dbo.UT_B_Inls AS a
 GO
 
@@ -275,7 +278,7 @@ SELECT a.*, a.Price_S * a.Ckamount AS S0,
     a.Price_B * a.Ckamount AS B1, a.Price_C * a.Ckamount AS C1,
     ISNULL(STUFF((SELECT ',' + t.OutNo FROM dbo.UT_D_OutLs AS t WHERE t.PID = a.ID AND t.ID <> a.ID FOR XML PATH('')), 1, 1, ''), '') AS ThNo,
     g.ID AS GhId, g.Ch, g.VinNo, g.GName AS ghgname, g.GhType, g.HNo, g.Jcr, g.KNo, g.Wxlx, g.JcDate, g.WgDate,
-    g.JsDate, g.JzDate, g.GhState, g.Zjy, g.Linkman, g.LinkmanMobile, c.Cp, c.CxName
+    g.JsDate, g.JzDate, g.GhState, g.Zjy, g.Linkman, g.LinkmanMobile, c.Cp, c.CxName, c.Engine
 FROM dbo.UT_D_OutLs AS a LEFT JOIN dbo.UT_X_Gh AS g ON a.Gh = g.Gh AND a.Gh > '' LEFT JOIN dbo.UT_X_Customer AS c ON g.Ch = c.Ch
 GO
 
@@ -331,7 +334,8 @@ GO
 -- Member point and stored-value records with the member.
 CREATE VIEW [dbo].[UV_G_IntegralMX] AS
 SELECT a.*, ISNULL(m.VipBh, '') AS VipBh, ISNULL(m.VipName, '') AS VipName, ISNULL(m.VipMobile, '') AS VipMobile,
-    ISNULL(m.VipTtype, '') AS VipTtype, ISNULL(m.VipZt, '') AS VipZt
+    ISNULL(m.VipTtype, '') AS VipTtype, ISNULL(m.VipZt, '') AS VipZt,
+    ISNULL((SELECT SUM(b.Integral) FROM dbo.UT_G_Integral AS b WHERE b.VipNo = a.VipNo AND b.[Type] = a.[Type] AND b.ID <= a.ID), 0) AS LiJe
 FROM dbo.UT_G_Integral AS a LEFT JOIN dbo.UT_G_Member AS m ON a.VipNo = m.VipNo
 GO
 
@@ -441,7 +445,7 @@ FROM dbo.UT_S_CarStock AS k LEFT JOIN dbo.UT_S_CarSale AS s ON s.StockID = k.ID
 GO
 
 CREATE VIEW [dbo].[UV_S_CarSale] AS
-SELECT s.*, s.SaNo AS YwNo, s.SaDate AS YwDate, ISNULL(k.Cp, '') AS Cp, ISNULL(k.CxName, '') AS CxName,
+SELECT s.*, s.SaNo AS YwNo, s.SaDate AS YwDate, ISNULL(k.Cp, '') AS Cp, ISNULL(k.CxName, '') AS CxName, ISNULL(k.CarState, '') AS CarState,
     ISNULL(k.CxColor, '') AS CxColor, ISNULL(k.Engine, '') AS Engine, ISNULL(k.Price_B, 0) AS Price_B,
     ISNULL((SELECT SUM(l.Ys - l.Yf) FROM dbo.UT_H_Lsz AS l WHERE l.YwNo = s.SaNo), 0) AS SkJe
 FROM dbo.UT_S_CarSale AS s LEFT JOIN dbo.UT_S_CarStock AS k ON s.StockID = k.ID
@@ -450,7 +454,8 @@ GO
 CREATE VIEW [dbo].[UV_S_CarOrderAndSale] AS
 SELECT o.*, ISNULL(s.ID, 0) AS SaleID, ISNULL(s.GuName, '') AS GuName, ISNULL(s.Linkman, '') AS Linkman,
     ISNULL(s.SaNo, '') AS SaNo, ISNULL(s.SaNo, o.OrderNo) AS YwNo, ISNULL(s.BxFy, 0) AS BxFy,
-    ISNULL(s.YjJcDate, '1900-01-01') AS YjJcDate, ISNULL(s.DjJe, 0) AS DjJe, ISNULL(s.HjJe, 0) AS HjJe
+    ISNULL(s.YjJcDate, '1900-01-01') AS YjJcDate, ISNULL(s.DjJe, 0) AS DjJe, ISNULL(s.HjJe, 0) AS HjJe,
+    ISNULL(s.YsJe, 0) AS YsJe, ISNULL(s.YkJe, 0) AS YkJe, ISNULL(s.Price_S, 0) AS Price_S, ISNULL(s.Fkfs, '') AS Fkfs
 FROM dbo.UT_S_CarSaleOrder AS o LEFT JOIN dbo.UT_S_CarSale AS s ON s.OrderNo = o.OrderNo
 GO
 
@@ -487,7 +492,7 @@ CREATE VIEW [dbo].[UV_A_JdyKmTree] AS
 SELECT a.SysName AS ID,
     ISNULL((SELECT TOP 1 b.SysName FROM dbo.UT_A_SysSet AS b WHERE b.Type = 'user' AND b.SysLb = '会计科目'
         AND b.Handno = a.Handno AND b.SysName <> a.SysName AND a.SysName LIKE b.SysName + '%' ORDER BY LEN(b.SysName) DESC), '-1') AS PID,
-    a.SysValueC AS Name, a.Note AS Remark, a.SysName AS Seq, '' AS Editor, a.SysValueD AS LastUpdated, a.Handno
+    a.SysValueC AS Name, a.Note AS Remark, a.SysName AS Seq, '' AS Editor, a.SysValueD AS LastUpdated, 0 AS InputType, a.Handno
 FROM dbo.UT_A_SysSet AS a
 WHERE a.Type = 'user' AND a.SysLb = '会计科目'
 GO
