@@ -341,11 +341,12 @@ GO
 -- The same for several work orders ('|' separated), one row per order and charge type.
 CREATE PROCEDURE [dbo].[sp_GetGhSflxDatas] @Ghs nvarchar(max), @Type nvarchar(50)
 AS
-SELECT Gh, SflxType, Sflx, CAST(SUM(BaseAmount) AS decimal(18, 2)) AS BaseAmount, CAST(SUM(zfy) AS decimal(18, 2)) AS zfy
-FROM (SELECT Gh, SflxType, Sflx, XlFy AS BaseAmount, XlFy * (1 - WxYhl) AS zfy FROM dbo.UT_X_GhXm
+SELECT Gh, SflxType, Sflx, CAST(SUM(BaseAmount) AS decimal(18, 2)) AS BaseAmount, CAST(SUM(zfy) AS decimal(18, 2)) AS zfy,
+    CAST(SUM(zfy) AS decimal(18, 2)) AS Zfy2, MAX(IsCard) AS IsCard
+FROM (SELECT Gh, SflxType, Sflx, XlFy AS BaseAmount, XlFy * (1 - WxYhl) AS zfy, CASE WHEN CardNo > '' THEN 1 ELSE 0 END AS IsCard FROM dbo.UT_X_GhXm
         WHERE CHARINDEX('|' + Gh + '|', '|' + @Ghs + '|') > 0 AND XmType = CASE WHEN @Type IN ('A单', 'Ad') THEN 'A单' ELSE '正式' END
       UNION ALL
-      SELECT Gh, SflxType, Sflx, Ckamount * Price_S, Ckamount * Price_S * (1 - Yhl) FROM dbo.UT_D_OutLs
+      SELECT Gh, SflxType, Sflx, Ckamount * Price_S, Ckamount * Price_S * (1 - Yhl), CASE WHEN CardNo > '' THEN 1 ELSE 0 END FROM dbo.UT_D_OutLs
         WHERE CHARINDEX('|' + Gh + '|', '|' + @Ghs + '|') > 0
         AND OutType IN (CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料出库' END, CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料退货' END)) AS t
 GROUP BY Gh, SflxType, Sflx
@@ -484,27 +485,56 @@ WHERE CHARINDEX(',' + CAST(g.ID AS varchar(20)) + ',', ',' + @Ids + ',') > 0 AND
 GROUP BY o.Gh, o.XlGz
 GO
 
--- Business report by charge type: labour and parts income, cost and margin per Sflx.
+-- Business report by charge type (收费类型): per Sflx the orders (ZTc), income, cost and margin in
+-- all, of parts (Pj_) and of labour (Xm_), their shares and averages; the totals over all charge
+-- types ride on every row (RealZTc, TotalAvgKNo, TotalAvgChYear).
 CREATE PROCEDURE [dbo].[sp_RepairSflx] @handnos varchar(max), @dateStart datetime, @dateEnd datetime, @dateType int,
     @cbType varchar(10), @pjCbType int, @Ext nvarchar(100), @containsMf bit,
     @Sflx nvarchar(100) = '', @XlGz nvarchar(100) = '', @XlBz nvarchar(100) = '', @Jcr nvarchar(100) = '', @SaPer nvarchar(100) = ''
 AS
-SELECT t.Sflx, t.SflxType, COUNT(DISTINCT t.Gh) AS GhNum, SUM(t.XmFy) AS XmFy, SUM(t.ClFy) AS ClFy,
-    SUM(t.XmFy + t.ClFy) AS HjFy, SUM(t.ClCb) AS ClCb, SUM(t.XmFy + t.ClFy - t.ClCb) AS Ml
-FROM (SELECT x.Gh, x.Sflx, x.SflxType, x.XlFy * (1 - x.WxYhl) AS XmFy, 0 AS ClFy, x.Price_B AS ClCb, x.XlGz, x.XlBz, x.SaPer
+DECLARE @t TABLE (Gh nvarchar(200), Sflx nvarchar(200), SflxType nvarchar(200), XmFy decimal(18, 2), XmCb decimal(18, 2),
+    XmTc decimal(18, 2), XlTime decimal(18, 2), Ckamount decimal(18, 2), ClFy decimal(18, 2), ClCb decimal(18, 2),
+    ClTc decimal(18, 2), KNo decimal(18, 2), ChYear decimal(18, 2))
+INSERT INTO @t
+SELECT t.Gh, t.Sflx, t.SflxType, t.XmFy, t.XmCb, t.XmTc, t.XlTime, t.Ckamount, t.ClFy, t.ClCb, t.ClTc,
+    CASE WHEN ISNUMERIC(g.KNo) = 1 THEN CAST(g.KNo AS decimal(18, 2)) ELSE 0 END,
+    CASE WHEN c.SpDate > '1900-01-01' THEN DATEDIFF(day, c.SpDate, g.JcDate) / 365.0 ELSE 0 END
+FROM (SELECT x.Gh, x.Sflx, x.SflxType, x.XlFy * (1 - x.WxYhl) AS XmFy, x.Price_B AS XmCb, x.XlKhFy AS XmTc, x.XlTime,
+        0 AS Ckamount, 0 AS ClFy, 0 AS ClCb, 0 AS ClTc, x.XlGz, x.XlBz, x.SaPer
         FROM dbo.UT_X_GhXm AS x WHERE x.XmType = '正式'
       UNION ALL
-      SELECT o.Gh, o.Sflx, o.SflxType, 0, o.Ckamount * o.Price_S * (1 - o.Yhl),
-        o.Ckamount * CASE WHEN @pjCbType = 1 THEN o.Price_C ELSE o.Price_B END, o.XlGz, o.XlBz, o.SaPer
+      SELECT o.Gh, o.Sflx, o.SflxType, 0, 0, 0, 0, o.Ckamount, o.Ckamount * o.Price_S * (1 - o.Yhl),
+        o.Ckamount * CASE WHEN @pjCbType = 1 THEN o.Price_C ELSE o.Price_B END, o.Ckamount * o.Price_T, o.XlGz, o.XlBz, o.SaPer
         FROM dbo.UT_D_OutLs AS o WHERE o.OutType IN ('领料出库', '领料退货')) AS t
 JOIN dbo.UT_X_Gh AS g ON g.Gh = t.Gh
+LEFT JOIN dbo.UT_X_Customer AS c ON c.Ch = g.Ch
 WHERE g.GhState <> '作废' AND CHARINDEX(',' + g.Handno + ',', ',' + @handnos + ',') > 0
   AND CASE @dateType WHEN 1 THEN g.JcDate WHEN 2 THEN g.WgDate ELSE g.JsDate END >= @dateStart
   AND CASE @dateType WHEN 1 THEN g.JcDate WHEN 2 THEN g.WgDate ELSE g.JsDate END < @dateEnd
   AND (@containsMf = 1 OR t.SflxType <> '免费类')
-  AND (@Sflx = '' OR t.Sflx = @Sflx) AND (@XlGz = '' OR t.XlGz = @XlGz) AND (@XlBz = '' OR t.XlBz = @XlBz)
-  AND (@Jcr = '' OR g.Jcr = @Jcr) AND (@SaPer = '' OR t.SaPer = @SaPer)
-GROUP BY t.Sflx, t.SflxType
+  AND (ISNULL(@Sflx, '') = '' OR t.Sflx = @Sflx) AND (ISNULL(@XlGz, '') = '' OR t.XlGz = @XlGz)
+  AND (ISNULL(@XlBz, '') = '' OR t.XlBz = @XlBz) AND (ISNULL(@Jcr, '') = '' OR g.Jcr = @Jcr)
+  AND (ISNULL(@SaPer, '') = '' OR t.SaPer = @SaPer)
+SELECT s.*,
+    CASE WHEN s.ZAmount = 0 THEN 0 ELSE s.ZMl / s.ZAmount END AS ZMll,
+    CASE WHEN s.Pj_Amount = 0 THEN 0 ELSE s.Pj_ML / s.Pj_Amount END AS PjMll,
+    CASE WHEN s.Xm_Amount = 0 THEN 0 ELSE s.Xm_Ml / s.Xm_Amount END AS XmMll,
+    CASE WHEN a.Amount = 0 THEN 0 ELSE s.ZAmount / a.Amount END AS CzPercent,
+    CASE WHEN a.RealZTc = 0 THEN 0 ELSE s.ZTc * 1.0 / a.RealZTc END AS TcPercent,
+    CASE WHEN s.ZTc = 0 THEN 0 ELSE s.ZAmount / s.ZTc END AS DcCz,
+    CASE WHEN s.ZAmount = 0 THEN 0 ELSE s.Pj_Amount / s.ZAmount END AS Pj_SflxCzPercent,
+    CASE WHEN s.ZAmount = 0 THEN 0 ELSE s.Xm_Amount / s.ZAmount END AS Xm_SflxCzPercent,
+    a.RealZTc, a.TotalAvgKNo, a.TotalAvgChYear
+FROM (SELECT Sflx, MAX(SflxType) AS SflxType, COUNT(DISTINCT Gh) AS ZTc, SUM(XmFy + ClFy) AS ZAmount, SUM(XmCb + ClCb) AS ZCb,
+        SUM(XmFy + ClFy - XmCb - ClCb) AS ZMl, SUM(Ckamount) AS Pj_Ckamount, SUM(ClFy) AS Pj_Amount, SUM(ClCb) AS Pj_Cb,
+        SUM(ClTc) AS Pj_Tc, SUM(ClFy - ClCb) AS Pj_ML, SUM(XmFy) AS Xm_Amount, SUM(XmCb) AS Xm_Cb, SUM(XmFy - XmCb) AS Xm_Ml,
+        SUM(XmTc) AS Xm_Tc, SUM(XlTime) AS Xm_XlTime, CAST(AVG(KNo) AS decimal(18, 2)) AS AvgKNo,
+        CAST(AVG(ChYear) AS decimal(18, 2)) AS AvgChYear
+      FROM @t GROUP BY Sflx) AS s
+CROSS JOIN (SELECT COUNT(DISTINCT Gh) AS RealZTc, ISNULL(SUM(XmFy + ClFy), 0) AS Amount,
+        CAST(ISNULL(AVG(KNo), 0) AS decimal(18, 2)) AS TotalAvgKNo, CAST(ISNULL(AVG(ChYear), 0) AS decimal(18, 2)) AS TotalAvgChYear
+      FROM @t) AS a
+ORDER BY s.ZAmount DESC
 GO
 
 -- Visits of vehicles in a period (optionally one vehicle), with an extra filter on the orders.
@@ -555,8 +585,10 @@ GO
 -- interval rules when none is open yet) and the items of its last work order.
 CREATE PROCEDURE [dbo].[sp_GetCustomerOppsV2] @Ch nvarchar(100)
 AS
-SELECT c.XszCdDate, c.DayKno, c.KNo AS LastKno, c.LastJcDate,
-    ISNULL((SELECT TOP 1 KNo FROM dbo.UT_X_Gh WHERE Ch = @Ch AND GhState <> '作废' AND JcDate < c.LastJcDate ORDER BY JcDate DESC), '') AS PreKno,
+SELECT c.XszCdDate, c.DayKno, CASE WHEN ISNUMERIC(c.KNo) = 1 THEN CAST(CAST(c.KNo AS decimal(18, 2)) AS int) ELSE 0 END AS LastKno,
+    c.LastJcDate,
+    ISNULL((SELECT TOP 1 CASE WHEN ISNUMERIC(KNo) = 1 THEN CAST(CAST(KNo AS decimal(18, 2)) AS int) ELSE 0 END FROM dbo.UT_X_Gh
+        WHERE Ch = @Ch AND GhState <> '作废' AND JcDate < c.LastJcDate ORDER BY JcDate DESC), 0) AS PreKno,
     ISNULL((SELECT TOP 1 JcDate FROM dbo.UT_X_Gh WHERE Ch = @Ch AND GhState <> '作废' AND JcDate < c.LastJcDate ORDER BY JcDate DESC), '1900-01-01') AS PreJcDate,
     c.DayKno AS LongDayKno, c.DayKno AS ShortDayKno, GETDATE() AS CurrentDate, c.Handno, 0 AS ExpireSubDay, c.OppNote,
     '' AS Nos, c.VipBirthday, c.BxDate
@@ -759,24 +791,37 @@ SELECT '卡券收入' AS Cate, CardName AS LszfType, SUM(Price_S) AS Amount, CAS
 WHERE IsReturn = 0 AND Saledate >= @StartDate AND Saledate < @EndDate AND CHARINDEX(',' + Handno + ',', ',' + @Handnos + ',') > 0 GROUP BY CardName
 GO
 
--- Cash/bank reconciliation of one branch per payment method and day (@ToBak = 1 stores the
--- system balances as period rows).
+-- Cash/bank balances of one branch per payment method (DataType 1 = opening balance, 2 = balance
+-- at the end of each day with records, dated the next day, 3 = the same per month, 4 = the
+-- period's movement); @ToBak = 1 also stores the closing balances as period rows.
 CREATE PROCEDURE [dbo].[sp_GetSzlsPeriodData] @StartDate datetime, @EndDate datetime, @Handno nvarchar(100), @Fkfs nvarchar(100), @ToBak int
 AS
 IF @ToBak = 1
     INSERT INTO dbo.UT_H_SzlsPeriod (FkFs, SysBalance, SetBalance, PeriodDate, UpdateDate, Handno, Per)
     SELECT Fkfs, SUM(Ys - Yf), SUM(Ys - Yf), @EndDate, GETDATE(), @Handno, '系统'
-    FROM dbo.UT_H_Szls WHERE Handno = @Handno AND LszfDate <= @EndDate AND (ISNULL(@Fkfs, '') = '' OR Fkfs = @Fkfs)
+    FROM dbo.UT_H_Szls WHERE Handno = @Handno AND LszfDate < DATEADD(day, 1, @EndDate) AND (ISNULL(@Fkfs, '') = '' OR Fkfs = @Fkfs)
     GROUP BY Fkfs
-SELECT '流水' AS DataType, Fkfs AS FkFs, CONVERT(varchar(10), LszfDate, 120) AS DataDate, SUM(Ys - Yf) AS Amount,
+SELECT 1 AS DataType, Fkfs AS FkFs, CONVERT(varchar(10), @StartDate, 120) AS DataDate, SUM(Ys - Yf) AS Amount,
     SUM(Ys - Yf) AS SysAmount, @Handno AS Handno
+FROM dbo.UT_H_Szls WHERE Handno = @Handno AND LszfDate < @StartDate AND (ISNULL(@Fkfs, '') = '' OR Fkfs = @Fkfs)
+GROUP BY Fkfs
+UNION ALL
+SELECT 2, s.Fkfs, CONVERT(varchar(10), DATEADD(day, 1, d.D), 120), SUM(s.Ys - s.Yf), SUM(s.Ys - s.Yf), @Handno
+FROM (SELECT DISTINCT CONVERT(varchar(10), LszfDate, 120) AS D FROM dbo.UT_H_Szls
+        WHERE Handno = @Handno AND LszfDate >= @StartDate AND LszfDate < DATEADD(day, 1, @EndDate)) AS d
+JOIN dbo.UT_H_Szls AS s ON s.Handno = @Handno AND s.LszfDate < DATEADD(day, 1, d.D) AND (ISNULL(@Fkfs, '') = '' OR s.Fkfs = @Fkfs)
+GROUP BY s.Fkfs, d.D
+UNION ALL
+SELECT 3, s.Fkfs, CONVERT(varchar(10), DATEADD(month, 1, m.M + '-01'), 120), SUM(s.Ys - s.Yf), SUM(s.Ys - s.Yf), @Handno
+FROM (SELECT DISTINCT CONVERT(varchar(7), LszfDate, 120) AS M FROM dbo.UT_H_Szls
+        WHERE Handno = @Handno AND LszfDate >= @StartDate AND LszfDate < DATEADD(day, 1, @EndDate)) AS m
+JOIN dbo.UT_H_Szls AS s ON s.Handno = @Handno AND s.LszfDate < DATEADD(month, 1, m.M + '-01') AND (ISNULL(@Fkfs, '') = '' OR s.Fkfs = @Fkfs)
+GROUP BY s.Fkfs, m.M
+UNION ALL
+SELECT 4, Fkfs, CONVERT(varchar(10), @EndDate, 120), SUM(Ys - Yf), SUM(Ys - Yf), @Handno
 FROM dbo.UT_H_Szls WHERE Handno = @Handno AND LszfDate >= @StartDate AND LszfDate < DATEADD(day, 1, @EndDate)
   AND (ISNULL(@Fkfs, '') = '' OR Fkfs = @Fkfs)
-GROUP BY Fkfs, CONVERT(varchar(10), LszfDate, 120)
-UNION ALL
-SELECT '期末', FkFs, CONVERT(varchar(10), PeriodDate, 120), SetBalance, SysBalance, Handno
-FROM dbo.UT_H_SzlsPeriod WHERE Handno = @Handno AND PeriodDate >= @StartDate AND PeriodDate < DATEADD(day, 1, @EndDate)
-  AND (ISNULL(@Fkfs, '') = '' OR FkFs = @Fkfs)
+GROUP BY Fkfs
 GO
 
 -------------------------------------------------------------------------------------------------
