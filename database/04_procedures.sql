@@ -256,33 +256,70 @@ AS
 DELETE FROM dbo.UT_X_Customer_back WHERE Handno = @Handno
 GO
 
--- Stock movement of a period per part (or per the given grouping columns): opening, in, out,
--- closing quantities and amounts.
+-- Purchase-sales-stock statistics of a period per part and the grouping columns the screen checks
+-- (@GroupFields like '|Nno|Brand|Depot|'): opening and closing stock, receipts (regular and
+-- transfer), issues (requisition, sale, transfer) and the difference to the stock on hand; costs
+-- with and without tax. @Depot filters the store.
 CREATE PROCEDURE [dbo].[MiraRexStockStatistics] @StartDate nvarchar(30), @EndDate nvarchar(30), @Handno nvarchar(100),
-    @Nno nvarchar(100), @Name nvarchar(100), @Gyno nvarchar(100), @Gyname nvarchar(100), @Brand nvarchar(100),
+    @Nno nvarchar(100), @Name nvarchar(100), @Depot nvarchar(100), @Gyname nvarchar(100), @Brand nvarchar(100),
     @Xl nvarchar(100), @Lb1 nvarchar(100), @GroupFields nvarchar(500)
 AS
-DECLARE @g nvarchar(500), @sql nvarchar(max)
-SET @g = CASE WHEN ISNULL(@GroupFields, '') = '' THEN N'Nno,Name' ELSE @GroupFields END
-SET @sql = N'SELECT ' + @g + N',
-    SUM(CASE WHEN DDate < @s THEN Qty ELSE 0 END) AS QcAmount, SUM(CASE WHEN DDate < @s THEN Je ELSE 0 END) AS QcJe,
-    SUM(CASE WHEN DDate >= @s AND DDate < @e AND Qty > 0 THEN Qty ELSE 0 END) AS RkAmount,
-    SUM(CASE WHEN DDate >= @s AND DDate < @e AND Qty > 0 THEN Je ELSE 0 END) AS RkJe,
-    SUM(CASE WHEN DDate >= @s AND DDate < @e AND Qty < 0 THEN -Qty ELSE 0 END) AS CkAmount,
-    SUM(CASE WHEN DDate >= @s AND DDate < @e AND Qty < 0 THEN -Je ELSE 0 END) AS CkJe,
-    SUM(CASE WHEN DDate < @e THEN Qty ELSE 0 END) AS QmAmount, SUM(CASE WHEN DDate < @e THEN Je ELSE 0 END) AS QmJe
-FROM (SELECT Nno, Name, Brand, Xl, Lb1, Gyno, Gyname, Depot, Handno, Indate AS DDate, Inamount AS Qty, Inamount * Price_B AS Je
-        FROM dbo.UT_B_Inls
+DECLARE @g nvarchar(500), @extra nvarchar(500), @sql nvarchar(max)
+SET @g = REPLACE(SUBSTRING(ISNULL(@GroupFields, ''), 2, 500), '|', ',')
+IF RIGHT(@g, 1) = ',' SET @g = LEFT(@g, LEN(@g) - 1)
+IF @g = '' SET @g = N'Nno'
+SET @extra = N''
+IF CHARINDEX(',Name,', ',' + @g + ',') = 0 SET @extra = @extra + N'MAX(Name) AS Name,'
+IF CHARINDEX(',Ty,', ',' + @g + ',') = 0 SET @extra = @extra + N'MAX(Ty) AS Ty,'
+SET @sql = N'SELECT ' + @g + N',' + @extra + N' MAX(Lb1) AS Lb1,
+    SUM(CASE WHEN K = 0 AND DDate < @s THEN Qty ELSE 0 END) AS 期初库存,
+    SUM(CASE WHEN K = 0 AND DDate < @s THEN Qty * Price_B ELSE 0 END) AS 期初成本含税,
+    SUM(CASE WHEN K = 0 AND DDate < @s THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 期初成本不含税,
+    SUM(CASE WHEN K = 1 AND DDate >= @s AND DDate < @e THEN Qty ELSE 0 END) AS 常规入库数量,
+    SUM(CASE WHEN K = 1 AND DDate >= @s AND DDate < @e THEN Qty * Price_B ELSE 0 END) AS 常规入库成本含税,
+    SUM(CASE WHEN K = 1 AND DDate >= @s AND DDate < @e THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 常规入库成本不含税,
+    SUM(CASE WHEN K = 2 AND DDate >= @s AND DDate < @e THEN Qty ELSE 0 END) AS 调拨入库数量,
+    SUM(CASE WHEN K = 2 AND DDate >= @s AND DDate < @e THEN Qty * Price_B ELSE 0 END) AS 调拨入库成本含税,
+    SUM(CASE WHEN K = 2 AND DDate >= @s AND DDate < @e THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 调拨入库成本不含税,
+    SUM(CASE WHEN K IN (1, 2) AND DDate >= @s AND DDate < @e THEN Qty ELSE 0 END) AS 总入库数量,
+    SUM(CASE WHEN K IN (1, 2) AND DDate >= @s AND DDate < @e THEN Qty * Price_B ELSE 0 END) AS 总入库成本含税,
+    SUM(CASE WHEN K IN (1, 2) AND DDate >= @s AND DDate < @e THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 总入库成本不含税,
+    SUM(CASE WHEN K = 3 AND DDate >= @s AND DDate < @e THEN -Qty ELSE 0 END) AS 领料出库数量,
+    SUM(CASE WHEN K = 3 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B ELSE 0 END) AS 领料出库成本含税,
+    SUM(CASE WHEN K = 3 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 领料出库成本不含税,
+    SUM(CASE WHEN K = 4 AND DDate >= @s AND DDate < @e THEN -Qty ELSE 0 END) AS 销售出库数量,
+    SUM(CASE WHEN K = 4 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B ELSE 0 END) AS 销售出库成本含税,
+    SUM(CASE WHEN K = 4 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 销售出库成本不含税,
+    SUM(CASE WHEN K = 5 AND DDate >= @s AND DDate < @e THEN -Qty ELSE 0 END) AS 调拨出库数量,
+    SUM(CASE WHEN K = 5 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B ELSE 0 END) AS 调拨出库成本含税,
+    SUM(CASE WHEN K = 5 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 调拨出库成本不含税,
+    SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN -Qty ELSE 0 END) AS 总出库数量,
+    SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN Je ELSE 0 END) AS 总出库金额,
+    SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN -Qty * Price_B ELSE 0 END) AS 总出库成本,
+    SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN -Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 总出库成本不含税,
+    SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN Je + Qty * Price_B ELSE 0 END) AS 总出库毛利,
+    SUM(CASE WHEN K BETWEEN 1 AND 5 AND DDate < @e OR K = 0 AND DDate < @e THEN Qty ELSE 0 END) AS 期末库存,
+    SUM(CASE WHEN K BETWEEN 1 AND 5 AND DDate < @e OR K = 0 AND DDate < @e THEN Qty * Price_B ELSE 0 END) AS 期末成本含税,
+    SUM(CASE WHEN K BETWEEN 1 AND 5 AND DDate < @e OR K = 0 AND DDate < @e THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 期末成本不含税,
+    SUM(CASE WHEN K = 9 THEN Qty WHEN K BETWEEN 0 AND 5 THEN -Qty ELSE 0 END) AS 相差数量,
+    SUM(CASE WHEN K = 9 THEN Qty * Price_B WHEN K BETWEEN 0 AND 5 THEN -Qty * Price_B ELSE 0 END) AS 相差金额,
+    MAX(Handno) AS Handno
+FROM (SELECT CASE WHEN Indate < @s THEN 0 WHEN RkType LIKE ''%调拨%'' THEN 2 ELSE 1 END AS K, Nno, Name, Ty, Chandi, Gyname AS GyName,
+        Brand, Xl, Depot, Posi, Lb1, Handno, Indate AS DDate, Inamount AS Qty, Price_B, 0 AS Je, TaxRate FROM dbo.UT_B_Inls
       UNION ALL
-      SELECT Nno, Name, Brand, Xl, Lb1, Gyno, Gyname, Depot, Handno, OutDate, -Ckamount, -Ckamount * Price_B
-        FROM dbo.UT_D_OutLs WHERE IsJXC = 1) AS t
+      SELECT CASE WHEN OutDate < @s THEN 0 WHEN OutType LIKE ''领料%'' THEN 3 WHEN Fkfs = ''调拨'' OR SflxType = ''调拨'' THEN 5 ELSE 4 END,
+        Nno, Name, Ty, Chandi, Gyname, Brand, Xl, Depot, Posi, Lb1, Handno, OutDate, -Ckamount, Price_B,
+        Ckamount * Price_S * (1 - Yhl), TaxRate FROM dbo.UT_D_OutLs WHERE IsJXC = 1
+      UNION ALL
+      SELECT 9, Nno, Name, Ty, Chandi, Gyname, Brand, Xl, Depot, Posi, Lb1, Handno, GETDATE(), Kcamount, Price_B, 0, TaxRate
+        FROM dbo.UT_E_Stock) AS t
 WHERE Handno = @h AND (@nno = '''' OR Nno LIKE @nno + ''%'') AND (@name = '''' OR Name LIKE ''%'' + @name + ''%'')
-  AND (@gyno = '''' OR Gyno = @gyno) AND (@gyname = '''' OR Gyname = @gyname) AND (@brand = '''' OR Brand = @brand)
+  AND (@depot = '''' OR Depot = @depot) AND (@gyname = '''' OR GyName = @gyname) AND (@brand = '''' OR Brand = @brand)
   AND (@xl = '''' OR Xl = @xl) AND (@lb1 = '''' OR Lb1 = @lb1)
 GROUP BY ' + @g
 EXEC sp_executesql @sql, N'@s datetime, @e datetime, @h nvarchar(100), @nno nvarchar(100), @name nvarchar(100),
-    @gyno nvarchar(100), @gyname nvarchar(100), @brand nvarchar(100), @xl nvarchar(100), @lb1 nvarchar(100)',
-    @StartDate, @EndDate, @Handno, @Nno, @Name, @Gyno, @Gyname, @Brand, @Xl, @Lb1
+    @depot nvarchar(100), @gyname nvarchar(100), @brand nvarchar(100), @xl nvarchar(100), @lb1 nvarchar(100)',
+    @StartDate, @EndDate, @Handno, @Nno, @Name, @Depot, @Gyname, @Brand, @Xl, @Lb1
 GO
 
 -- Merges the stock rows of one part and branch that agree on the given columns into one row.
