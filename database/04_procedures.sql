@@ -574,16 +574,16 @@ CROSS JOIN (SELECT COUNT(DISTINCT Gh) AS RealZTc, ISNULL(SUM(XmFy + ClFy), 0) AS
 ORDER BY s.ZAmount DESC
 GO
 
--- Visits of vehicles in a period (optionally one vehicle), with an extra filter on the orders.
+-- Visits of vehicles in a period (optionally one vehicle); @filter 1 counts repair orders only.
 CREATE PROCEDURE [dbo].[sp_GetCarJcData] @handno nvarchar(100), @startDate datetime, @endDate datetime,
-    @ch nvarchar(100), @filter nvarchar(max)
+    @ch nvarchar(100), @filter int
 AS
 SELECT g.Ch, MAX(c.Cp) AS Cp, MAX(c.CxName) AS CxName, MAX(g.GName) AS GName, MAX(g.LinkmanMobile) AS LinkmanMobile,
     COUNT(*) AS JcNum, SUM(g.JsJe) AS JsJe, MIN(g.JcDate) AS FirstJcDate, MAX(g.JcDate) AS LastJcDate
 FROM dbo.UT_X_Gh AS g LEFT JOIN dbo.UT_X_Customer AS c ON c.Ch = g.Ch
 WHERE g.GhState <> '作废' AND (ISNULL(@handno, '') = '' OR g.Handno = @handno)
   AND g.JcDate >= @startDate AND g.JcDate < @endDate AND (ISNULL(@ch, '') = '' OR g.Ch = @ch)
-  AND (ISNULL(@filter, '') = '' OR g.Wxlx = @filter OR g.GhType = @filter)
+  AND (ISNULL(@filter, 0) <> 1 OR g.GhType = '维修')
 GROUP BY g.Ch
 GO
 
