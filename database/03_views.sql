@@ -422,15 +422,21 @@ CREATE VIEW [dbo].[UV_H_YsyfMX] AS
 SELECT y.*, y.Ys - y.Skje AS WsJe, y.Yf - y.Skje AS WfJe FROM dbo.UT_H_Ysyf AS y
 GO
 
--- Receivables and payables summed per account and branch.
+-- Receivables and payables summed per account and branch, with the advance balances the way
+-- the finance code sums them (advances carry negative amounts).
 CREATE VIEW [dbo].[UV_H_YsyfSum] AS
-SELECT MIN(ID) AS ID, GName, Handno, MAX(GuType) AS GuType, MAX(YsyfDate) AS YsyfDate, MAX(UseHandnos) AS UseHandnos,
-    MAX(Lj) AS Lj, MAX(Xe) AS Xe, MAX(Xq) AS Xq, MAX(IsCuntomer) AS IsCuntomer,
-    SUM(Ys) AS Ys, SUM(Yf) AS Yf, SUM(Skje) AS Skje,
-    SUM(CASE WHEN YsyfType = '预收款' THEN Ys WHEN Fkfs = '冲预收' THEN -Ys ELSE 0 END) AS YskCysSum,
-    SUM(CASE WHEN YsyfType = '预付款' THEN Yf WHEN Fkfs = '冲预付' THEN -Yf ELSE 0 END) AS YfkCyfSum
-FROM dbo.UT_H_Ysyf
-GROUP BY GName, Handno
+SELECT MIN(a.ID) AS ID, a.GName, a.Handno, MAX(a.GuType) AS GuType, MAX(a.YsyfDate) AS YsyfDate,
+    MAX(a.UseHandnos) AS UseHandnos, MAX(a.ContractDate) AS ContractDate, MAX(a.IsCuntomer) AS IsCuntomer,
+    SUM(a.Ys) AS Ys, SUM(a.Yf) AS Yf, SUM(a.Ys) - SUM(a.Yf) AS Lj, MAX(a.Xe) AS Xe, MAX(a.Xq) AS Xq, SUM(a.Skje) AS Skje,
+    ISNULL(MAX(o.Name), '') AS HandName, ISNULL(MAX(o.NameJC), '') AS HandNameJC,
+    SUM(CASE WHEN a.YsyfType = '预收款' THEN -a.Ys ELSE 0 END) AS YskSum,
+    SUM(CASE WHEN a.Fkfs = '冲预收' THEN a.Ys ELSE 0 END) AS CysSum,
+    SUM(CASE WHEN a.YsyfType = '预收款' OR a.Fkfs = '冲预收' THEN -a.Ys ELSE 0 END) AS YskCysSum,
+    SUM(CASE WHEN a.YsyfType = '预付款' THEN -a.Yf ELSE 0 END) AS YfkSum,
+    SUM(CASE WHEN a.Fkfs = '冲预付' THEN a.Yf ELSE 0 END) AS CyfSum,
+    SUM(CASE WHEN a.YsyfType = '预付款' OR a.Fkfs = '冲预付' THEN -a.Yf ELSE 0 END) AS YfkCyfSum
+FROM dbo.UT_H_Ysyf AS a LEFT JOIN dbo.T_ACL_OU AS o ON o.HandNo = a.Handno AND o.Category = '公司'
+GROUP BY a.GName, a.Handno
 GO
 
 -- Car sales.

@@ -753,15 +753,27 @@ AS
 SELECT Fkfs, SUM(Ys - Yf) AS Je FROM dbo.UT_H_Lsz WHERE YwNo = @YwNo GROUP BY Fkfs HAVING SUM(Ys - Yf) <> 0
 GO
 
--- Open receivables (挂账) by account, contact and vehicle.
-CREATE PROCEDURE [dbo].[sp_GetGzData] @GName nvarchar(200), @Linkman nvarchar(100), @Ch nvarchar(100), @Handno nvarchar(100)
+-- Credit (挂账) state of a customer at a branch for the cashier: its credit limit, what is still
+-- unpaid and the IDs of those records; the account is found by name, else by the vehicle's orders
+-- (CheckType tells which).
+CREATE PROCEDURE [dbo].[sp_GetGzData] @GName nvarchar(200), @Linkman nvarchar(200), @Ch nvarchar(100), @Handno nvarchar(200)
 AS
-SELECT y.*, y.Ys - y.Skje AS WsJe, ISNULL(g.Ch, '') AS Ch, ISNULL(g.Linkman, '') AS Linkman
-FROM dbo.UT_H_Ysyf AS y LEFT JOIN dbo.UT_X_Gh AS g ON g.Gh = y.YwNo
-WHERE y.Ys - y.Skje > 0 AND (ISNULL(@GName, '') = '' OR y.GName = @GName)
-  AND (ISNULL(@Linkman, '') = '' OR g.Linkman = @Linkman) AND (ISNULL(@Ch, '') = '' OR g.Ch = @Ch)
-  AND (ISNULL(@Handno, '') = '' OR y.Handno = @Handno)
-ORDER BY y.YsyfDate
+DECLARE @Type nvarchar(20)
+SET @Type = ''
+IF ISNULL(@GName, '') > '' AND EXISTS (SELECT 1 FROM dbo.UT_H_Ysyf WHERE GName = @GName AND Handno = @Handno)
+    SET @Type = 'GName'
+ELSE IF ISNULL(@Ch, '') > '' AND EXISTS (SELECT 1 FROM dbo.UT_H_Ysyf WHERE Handno = @Handno AND YwNo IN (SELECT Gh FROM dbo.UT_X_Gh WHERE Ch = @Ch))
+    SET @Type = 'Ch'
+SELECT ISNULL(@GName, '') AS GName,
+    ISNULL((SELECT MAX(Xe) FROM dbo.UT_H_Ysyf WHERE Handno = @Handno AND ((@Type = 'GName' AND GName = @GName)
+        OR (@Type = 'Ch' AND YwNo IN (SELECT Gh FROM dbo.UT_X_Gh WHERE Ch = @Ch)))), 0) AS Xe,
+    ISNULL(SUM(y.Ys - y.Skje), 0) AS Ys, @Type AS CheckType,
+    ISNULL(STUFF((SELECT ',' + CAST(z.ID AS varchar(20)) FROM dbo.UT_H_Ysyf AS z WHERE z.Handno = @Handno AND z.Ys - z.Skje > 0
+        AND ((@Type = 'GName' AND z.GName = @GName) OR (@Type = 'Ch' AND z.YwNo IN (SELECT Gh FROM dbo.UT_X_Gh WHERE Ch = @Ch)))
+        FOR XML PATH('')), 1, 1, ''), '') AS Ids
+FROM dbo.UT_H_Ysyf AS y
+WHERE y.Handno = @Handno AND y.Ys - y.Skje > 0
+  AND ((@Type = 'GName' AND y.GName = @GName) OR (@Type = 'Ch' AND y.YwNo IN (SELECT Gh FROM dbo.UT_X_Gh WHERE Ch = @Ch)))
 GO
 
 -- Income and expense totals of a branch in a period, by type or by payment method.
