@@ -426,7 +426,7 @@ GO
 -- the finance code sums them (advances carry negative amounts).
 CREATE VIEW [dbo].[UV_H_YsyfSum] AS
 SELECT MIN(a.ID) AS ID, a.GName, a.Handno, MAX(a.GuType) AS GuType, MAX(a.YsyfDate) AS YsyfDate,
-    MAX(a.UseHandnos) AS UseHandnos, MAX(a.ContractDate) AS ContractDate, MAX(a.IsCuntomer) AS IsCuntomer,
+    MAX(a.UseHandnos) AS UseHandnos, MAX(a.ContractDate) AS ContractDate, CAST(MAX(CAST(a.IsCuntomer AS int)) AS bit) AS IsCuntomer,
     SUM(a.Ys) AS Ys, SUM(a.Yf) AS Yf, SUM(a.Ys) - SUM(a.Yf) AS Lj, MAX(a.Xe) AS Xe, MAX(a.Xq) AS Xq, SUM(a.Skje) AS Skje,
     ISNULL(MAX(o.Name), '') AS HandName, ISNULL(MAX(o.NameJC), '') AS HandNameJC,
     SUM(CASE WHEN a.YsyfType = '预收款' THEN -a.Ys ELSE 0 END) AS YskSum,

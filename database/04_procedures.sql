@@ -322,30 +322,42 @@ EXEC sp_executesql @sql, N'@s datetime, @e datetime, @h nvarchar(100), @nno nvar
     @StartDate, @EndDate, @Handno, @Nno, @Name, @Depot, @Gyname, @Brand, @Xl, @Lb1
 GO
 
--- Merges the stock rows of one part and branch that agree on the given columns into one row.
+-- Stock rows of a branch for merging duplicates in a stock-take: the rows that agree on the chosen
+-- columns (@FielsGroupStr, e.g. 'Nno,Depot,Price_B'; ',IsFilterNno' keeps parts held in more than
+-- one row) form a batch (PcID); its first row carries the batch's whole quantity in PdKcamount.
+-- @IsKcamount 1 keeps rows with stock, 2 rows without, 0 all.
 CREATE PROCEDURE [dbo].[sp_MergeStockKcamount] @Handno nvarchar(100), @Nno nvarchar(100), @Name nvarchar(100),
-    @Depot nvarchar(100), @Posi nvarchar(100), @Price_B nvarchar(50), @Price_W nvarchar(50), @Price_R nvarchar(50),
-    @Gyname nvarchar(100), @Per nvarchar(100)
+    @Gyname nvarchar(100), @Brand nvarchar(100), @Depot nvarchar(100), @Posi nvarchar(100), @Ty nvarchar(100),
+    @IsKcamount nvarchar(10), @FielsGroupStr nvarchar(500)
 AS
-DECLARE @Keep int
-SELECT @Keep = MIN(ID) FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno
-IF @Keep IS NOT NULL
+DECLARE @f nvarchar(500), @key nvarchar(max), @one nvarchar(100), @p int, @dup int, @sql nvarchar(max)
+SET @dup = CASE WHEN CHARINDEX('IsFilterNno', @FielsGroupStr) > 0 THEN 1 ELSE 0 END
+SET @f = REPLACE(ISNULL(@FielsGroupStr, ''), 'IsFilterNno', '') + ','
+SET @key = N''
+WHILE CHARINDEX(',', @f) > 0
 BEGIN
-    UPDATE dbo.UT_E_Stock SET Kcamount = (SELECT SUM(Kcamount) FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno),
-        Name = CASE WHEN @Name > '' THEN @Name ELSE Name END, Depot = CASE WHEN @Depot > '' THEN @Depot ELSE Depot END,
-        Posi = CASE WHEN @Posi > '' THEN @Posi ELSE Posi END,
-        Price_B = CASE WHEN ISNUMERIC(@Price_B) = 1 THEN CAST(@Price_B AS decimal(18, 2)) ELSE Price_B END,
-        Price_W = CASE WHEN ISNUMERIC(@Price_W) = 1 THEN CAST(@Price_W AS decimal(18, 2)) ELSE Price_W END,
-        Price_R = CASE WHEN ISNUMERIC(@Price_R) = 1 THEN CAST(@Price_R AS decimal(18, 2)) ELSE Price_R END,
-        Gyname = CASE WHEN @Gyname > '' THEN @Gyname ELSE Gyname END, Per = @Per
-    WHERE ID = @Keep
-    UPDATE dbo.UT_D_OutLs SET DisTrigger = 1, StockID = @Keep
-    WHERE StockID IN (SELECT ID FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno AND ID <> @Keep)
-    UPDATE dbo.UT_B_Inls SET StockID = @Keep
-    WHERE StockID IN (SELECT ID FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno AND ID <> @Keep)
-    DELETE FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno AND ID <> @Keep
+    SET @p = CHARINDEX(',', @f)
+    SET @one = LTRIM(RTRIM(LEFT(@f, @p - 1)))
+    SET @f = SUBSTRING(@f, @p + 1, 500)
+    IF @one IN ('Nno', 'Name', 'Gyname', 'Brand', 'Depot', 'Posi', 'Ty', 'Xl', 'Chandi', 'Price_B', 'Price_C', 'Price_W', 'Price_R')
+        SET @key = @key + CASE WHEN @key = '' THEN N'' ELSE N' + ''|'' + ' END + N'CAST(' + @one + N' AS nvarchar(200))'
 END
-SELECT * FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno
+IF @key = '' SET @key = N'Nno'
+SET @sql = N'SELECT t.ID, t.Nno, t.Name, t.Gyname, t.Brand, t.Depot, t.Posi, t.Ty, t.Kcamount,
+    CASE WHEN t.ID = g.MinID THEN g.Qty ELSE 0 END AS PdKcamount, t.Price_B, t.Price_C, t.Price_W, t.Price_R, t.Price_H,
+    t.Handno, t.PcID, @fields AS GroupField
+FROM (SELECT *, ' + @key + N' AS PcID FROM dbo.UT_E_Stock
+      WHERE Handno = @h AND (@nno = '''' OR Nno LIKE @nno + ''%'') AND (@name = '''' OR Name LIKE ''%'' + @name + ''%'')
+        AND (@gyname = '''' OR Gyname = @gyname) AND (@brand = '''' OR Brand = @brand) AND (@depot = '''' OR Depot = @depot)
+        AND (@posi = '''' OR Posi = @posi) AND (@ty = '''' OR Ty LIKE ''%'' + @ty + ''%'')
+        AND (@kc NOT IN (''1'', ''2'') OR (@kc = ''1'' AND Kcamount <> 0) OR (@kc = ''2'' AND Kcamount = 0))) AS t
+JOIN (SELECT ' + @key + N' AS PcID, MIN(ID) AS MinID, SUM(Kcamount) AS Qty FROM dbo.UT_E_Stock WHERE Handno = @h
+      GROUP BY ' + @key + N') AS g ON g.PcID = t.PcID
+WHERE @dup = 0 OR (SELECT COUNT(*) FROM dbo.UT_E_Stock AS x WHERE x.Handno = t.Handno AND x.Nno = t.Nno) > 1
+ORDER BY t.Nno, t.PcID, t.ID'
+EXEC sp_executesql @sql, N'@h nvarchar(100), @nno nvarchar(100), @name nvarchar(100), @gyname nvarchar(100),
+    @brand nvarchar(100), @depot nvarchar(100), @posi nvarchar(100), @ty nvarchar(100), @kc nvarchar(10), @dup int,
+    @fields nvarchar(500)', @Handno, @Nno, @Name, @Gyname, @Brand, @Depot, @Posi, @Ty, @IsKcamount, @dup, @FielsGroupStr
 GO
 
 -- Part categories (Lb2) of the parts issued on a work order, for linking them to labour items.
@@ -976,23 +988,22 @@ SELECT TOP 20 c.Cp, SUM(g.JsJe) AS Number FROM dbo.UT_X_Gh AS g JOIN dbo.UT_X_Cu
 WHERE g.Handno = @Handno AND g.GhState <> '作废' AND g.JsDate >= @StartDate AND g.JsDate < @EndDate GROUP BY c.Cp ORDER BY SUM(g.JsJe) DESC
 GO
 
--- Customer loss rate (Lcl) of a year per year and per month: the share of last year's visitors
--- who did not come back.
+-- Customer loss rate (Lcl, %) of a year, for the year and per month: the share of the vehicles
+-- that visited in the year before (in that month) and did not come back in the year.
 CREATE PROCEDURE [dbo].[sp_Analyze_CustomerLcl] @Handno nvarchar(100), @Year nvarchar(10)
 AS
-SELECT @Year AS CurrentDate,
-    CAST(CASE WHEN a.Prev = 0 THEN 0 ELSE 100.0 * (a.Prev - a.Kept) / a.Prev END AS decimal(18, 2)) AS Lcl
-FROM (SELECT COUNT(DISTINCT p.Ch) AS Prev,
-        COUNT(DISTINCT CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS n WHERE n.Ch = p.Ch AND n.GhState <> '作废'
-            AND YEAR(n.JcDate) = CAST(@Year AS int)) THEN p.Ch END) AS Kept
-      FROM dbo.UT_X_Gh AS p WHERE p.Handno = @Handno AND p.GhState <> '作废' AND YEAR(p.JcDate) = CAST(@Year AS int) - 1) AS a
-SELECT @Year + '-' + RIGHT('0' + CAST(m.M AS varchar(2)), 2) AS CurrentDate,
-    CAST(CASE WHEN m.Prev = 0 THEN 0 ELSE 100.0 * (m.Prev - m.Kept) / m.Prev END AS decimal(18, 2)) AS Lcl
-FROM (SELECT MONTH(p.JcDate) AS M, COUNT(DISTINCT p.Ch) AS Prev,
-        COUNT(DISTINCT CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS n WHERE n.Ch = p.Ch AND n.GhState <> '作废'
-            AND YEAR(n.JcDate) = CAST(@Year AS int)) THEN p.Ch END) AS Kept
-      FROM dbo.UT_X_Gh AS p WHERE p.Handno = @Handno AND p.GhState <> '作废' AND YEAR(p.JcDate) = CAST(@Year AS int) - 1
-      GROUP BY MONTH(p.JcDate)) AS m
+SELECT @Year AS CurrentDate, CAST(CASE WHEN COUNT(*) = 0 THEN 0 ELSE 100.0 * (COUNT(*) - SUM(k.Kept)) / COUNT(*) END AS decimal(18, 2)) AS Lcl
+FROM (SELECT a.Ch, CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS n WHERE n.Ch = a.Ch AND n.GhState <> '作废'
+            AND YEAR(n.JcDate) = CAST(@Year AS int)) THEN 1 ELSE 0 END AS Kept
+      FROM (SELECT DISTINCT p.Ch FROM dbo.UT_X_Gh AS p WHERE p.Handno = @Handno AND p.GhState <> '作废'
+            AND YEAR(p.JcDate) = CAST(@Year AS int) - 1) AS a) AS k
+SELECT @Year + '-' + RIGHT('0' + CAST(k.M AS varchar(2)), 2) AS CurrentDate,
+    CAST(CASE WHEN COUNT(*) = 0 THEN 0 ELSE 100.0 * (COUNT(*) - SUM(k.Kept)) / COUNT(*) END AS decimal(18, 2)) AS Lcl
+FROM (SELECT a.M, a.Ch, CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS n WHERE n.Ch = a.Ch AND n.GhState <> '作废'
+            AND YEAR(n.JcDate) = CAST(@Year AS int)) THEN 1 ELSE 0 END AS Kept
+      FROM (SELECT DISTINCT MONTH(p.JcDate) AS M, p.Ch FROM dbo.UT_X_Gh AS p WHERE p.Handno = @Handno AND p.GhState <> '作废'
+            AND YEAR(p.JcDate) = CAST(@Year AS int) - 1) AS a) AS k
+GROUP BY k.M
 ORDER BY 1
 GO
 
@@ -1001,12 +1012,12 @@ GO
 CREATE PROCEDURE [dbo].[sp_Analyze_Expire] @YwType varchar(50), @Handno varchar(100), @StartDate datetime, @EndDate datetime,
     @GName varchar(200), @HfPer varchar(100), @PHfState int, @JdState int, @ByDateCate varchar(50), @ByDateType int
 AS
-SELECT e.PlanHfPer, COUNT(*) AS Number,
-    SUM(CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Hf AS h WHERE h.Ch = e.Ch AND h.HfType = e.YwType
-        AND CONVERT(varchar(10), h.YwDate, 120) = CONVERT(varchar(10), e.YwDate, 120) AND h.HfPer <> '系统') THEN 1 ELSE 0 END) AS HfNumber
-FROM dbo.UT_X_CustomerYwExpire AS e LEFT JOIN dbo.UT_X_Customer AS c ON c.Ch = e.Ch
-WHERE e.YwType = @YwType AND (ISNULL(@Handno, '') = '' OR e.Handno = @Handno) AND e.YwDate >= @StartDate AND e.YwDate < @EndDate
-  AND (ISNULL(@GName, '') = '' OR c.GName = @GName) AND (ISNULL(@HfPer, '') = '' OR e.PlanHfPer = @HfPer)
-  AND (ISNULL(@ByDateCate, '') = '' OR c.ByDateCate = @ByDateCate)
-GROUP BY e.PlanHfPer
+SELECT k.PlanHfPer, COUNT(*) AS Number, SUM(k.Hf) AS HfNumber
+FROM (SELECT e.PlanHfPer, CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Hf AS h WHERE h.Ch = e.Ch AND h.HfType = e.YwType
+            AND CONVERT(varchar(10), h.YwDate, 120) = CONVERT(varchar(10), e.YwDate, 120) AND h.HfPer <> '系统') THEN 1 ELSE 0 END AS Hf
+      FROM dbo.UT_X_CustomerYwExpire AS e LEFT JOIN dbo.UT_X_Customer AS c ON c.Ch = e.Ch
+      WHERE e.YwType = @YwType AND (ISNULL(@Handno, '') = '' OR e.Handno = @Handno) AND e.YwDate >= @StartDate AND e.YwDate < @EndDate
+        AND (ISNULL(@GName, '') = '' OR c.GName = @GName) AND (ISNULL(@HfPer, '') = '' OR e.PlanHfPer = @HfPer)
+        AND (ISNULL(@ByDateCate, '') = '' OR c.ByDateCate = @ByDateCate)) AS k
+GROUP BY k.PlanHfPer
 GO
