@@ -6,7 +6,10 @@ SELECT a.*, b.ID AS CID, b.EngineType, b.Engine, b.QlSize, b.HlSize, b.Cp, b.CxN
     b.CxColor, b.BsxAssembly, b.BsxType, b.BsxCode, b.BsxSpeed, b.SaDate, b.SpDate, b.NsDate, b.XszCdDate, b.BxLtd,
     b.BxDate, b.BxNo, b.ByDate, b.NextKno, b.XszDate, b.CarNote, b.LinkmanAddr, b.CzName, b.CzMobile, b.CzTel,
     b.CzAddr, b.ZjCode, b.Area, b.City, b.KhNote, b.VipNo, b.VipTtype, b.VipTjGuName, b.CusFlags, b.CarType,
-    b.CarLevel, b.LastJcDate
+    b.CarLevel, b.LastJcDate,
+    ISNULL((SELECT TOP 1 x.XlBz FROM dbo.UT_X_GhXm AS x WHERE x.Gh = a.Gh AND x.XmType = '正式' AND x.XlBz > '' ORDER BY x.ID), '') AS XlBz,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh AS g WHERE g.Ch = a.Ch AND g.GhState <> '作废'), 0) AS JcNum,
+    ISNULL((SELECT SUM(g.JsJe) FROM dbo.UT_X_Gh AS g WHERE g.Ch = a.Ch AND g.GhState <> '作废' AND g.JsDate > ''), 0) AS XfAmount
 FROM dbo.UT_X_Gh AS a LEFT JOIN dbo.UT_X_Customer AS b ON a.Ch = b.Ch
 GO
 
@@ -94,7 +97,7 @@ GO
 -- Each vehicle with its first work order.
 CREATE VIEW [dbo].[UV_X_Customer_FirstJcDate] AS
 SELECT g.JcDate AS GhJcDate, g.Gh, g.JsJe, g.LessJe, g.SyJe, g.YsJe, g.WsJe, g.TjGuName AS GhTjGuName, g.KNo AS FirstKNo,
-    g.Wxlx, c.Ch, c.BxDate, c.Cp, c.CxName, c.JcNum, c.XfAmount, c.GName, c.Linkman, c.LinkmanMobile, c.LinkmanTel,
+    g.Wxlx, g.Kpfs, c.Ch, c.BxDate, c.Cp, c.CxName, c.JcNum, c.XfAmount, c.GName, c.Linkman, c.LinkmanMobile, c.LinkmanTel,
     c.LinkmanAddr, c.VinNo, c.VipLsYwy, c.VipTjGuName, c.Khly, c.CusFlags, c.KhNote, c.CarNote, c.BxLtd, c.ByDate,
     c.NsDate, c.XszCdDate, c.VipNo, c.VipFlags, g.Handno
 FROM dbo.UV_X_Customer AS c
