@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => ApplyAppearance();
             ApplyToolTip(label);
         }
-        public override string Text { get { return label.Text; } set { label.Text = value; base.Text = value; if (AutoSizeMode != LabelAutoSizeMode.None) FitText(); } }
+        public override string Text { get { return label.Text; } set { label.Text = value; base.Text = value; FitText(); } }
         LabelAutoSizeMode autoSizeMode;
         public LabelAutoSizeMode AutoSizeMode { get { return autoSizeMode; } set { autoSizeMode = value; FitText(); } }
         public bool AllowHtmlString { get; set; }
@@ -67,7 +67,7 @@ namespace DevExpress.XtraEditors
         }
         void FitText()
         {
-            if (autoSizeMode == LabelAutoSizeMode.None) return;
+            if (autoSizeMode != LabelAutoSizeMode.Horizontal && autoSizeMode != LabelAutoSizeMode.Vertical) return;
             var s = TextRenderer.MeasureText(label.Text ?? "", label.Font);
             if (autoSizeMode == LabelAutoSizeMode.Vertical) Height = TextRenderer.MeasureText(label.Text ?? "", label.Font, new Size(Width, 0), TextFormatFlags.WordBreak).Height + 2;
             else Size = new Size(s.Width + 2, s.Height + 2);

@@ -48,7 +48,7 @@ namespace DevExpress.XtraEditors
             box.PasswordChar = p.PasswordChar;
             box.BorderStyle = p.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
             box.BackColor = p.Appearance.Options.UseBackColor && !p.Appearance.BackColor.IsEmpty ? p.Appearance.BackColor : SystemColors.Window;
-            if (p.Appearance.Options.UseForeColor && !p.Appearance.ForeColor.IsEmpty) box.ForeColor = p.Appearance.ForeColor;
+            box.ForeColor = p.Appearance.Options.UseForeColor && !p.Appearance.ForeColor.IsEmpty ? p.Appearance.ForeColor : (ForeColor.IsEmpty ? SystemColors.WindowText : ForeColor);
             if (p.Appearance.Options.UseFont) box.Font = p.Appearance.Font;
             switch (p.Appearance.TextOptions.HAlignment)
             {

@@ -224,10 +224,12 @@ namespace DevExpress.XtraLayout
             if (children.Count == 0) return;
             var extent = new Rectangle(0, 0, children.Max(i => i.Bounds.Right), children.Max(i => i.Bounds.Bottom));
             var pad = group.Padding;
-            int border = Math.Max(0, (design.Width - extent.Width - pad.Left - pad.Right) / 2);
-            int left = border + pad.Left;
-            int top = Math.Max(0, design.Height - extent.Height - pad.Bottom - border);
-            if (top > design.Height - extent.Height) top = Math.Max(0, design.Height - extent.Height);
+            // The room the design leaves around the items is padding plus an even border; a group as
+            // large as its items (a tab page) starts them at its own corner.
+            int marginX = Math.Max(0, design.Width - extent.Width), marginY = Math.Max(0, design.Height - extent.Height);
+            int border = Math.Max(0, (marginX - pad.Left - pad.Right) / 2);
+            int left = marginX >= pad.Left + pad.Right ? border + pad.Left : marginX / 2;
+            int top = Math.Min(marginY, Math.Max(0, marginY - pad.Bottom - border));
             var content = new Rectangle(outer.X + left, outer.Y + top, Math.Max(0, outer.Width - (design.Width - extent.Width)), Math.Max(0, outer.Height - (design.Height - extent.Height)));
             var mapX = new AxisMap(children, content.Width, true);
             var mapY = new AxisMap(children, content.Height, false);
@@ -353,6 +355,8 @@ namespace DevExpress.XtraLayout
             }
             if (control == null) return;
             if (control.Parent != this && control.Parent == null) Controls.Add(control);
+            var labelControl = control as LabelControl;
+            if (labelControl != null && labelControl.AutoSizeMode != LabelAutoSizeMode.None && controlRect.Height > labelControl.Height) controlRect.Height = labelControl.Height;
             if (!controlRect.IsEmpty) control.Bounds = controlRect;
             Show(control, shown);
         }

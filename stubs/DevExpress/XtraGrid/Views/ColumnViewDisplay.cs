@@ -199,6 +199,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ap.Options.UseFont) e.CellStyle.Font = ap.Font;
             var al = ap.Alignment();
             if (al.HasValue) e.CellStyle.Alignment = al.Value;
+            if (c.ColumnEdit is RepositoryItemHyperLinkEdit)
+            {
+                e.CellStyle.ForeColor = Color.Blue;
+                e.CellStyle.Font = new Font(e.CellStyle.Font ?? GridControl.grid.Font, FontStyle.Underline);
+            }
         }
 
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
