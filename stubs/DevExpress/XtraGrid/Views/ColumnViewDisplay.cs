@@ -41,6 +41,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void OnRowClick(MouseEventArgs e, int rowHandle, GridColumn column) { }
         internal virtual void CalculateCustomSummary(GridSummaryItem item, CustomSummaryEventArgs e) { }
         internal virtual RepositoryItem EditItemFor(int rowHandle, GridColumn column) { return column.ColumnEdit; }
+        internal virtual void UpdateHeaderPanel() { }
 
         internal override void AttachTo(GridControl grid)
         {
@@ -155,6 +156,7 @@ namespace DevExpress.XtraGrid.Views.Base
             UpdateSortGlyphs();
             ApplyRowCount();
             UpdateFooter();
+            UpdateHeaderPanel();
             ApplyFocusToGrid();
             RaiseLayout();
         }
@@ -313,8 +315,9 @@ namespace DevExpress.XtraGrid.Views.Base
             var c = e.Column.Tag as GridColumn;
             if (c != null) c.SetWidthNoRefresh(e.Column.Width);
             footer?.Invalidate();
+            UpdateHeaderPanel();
         }
-        void OnGridScroll(object sender, ScrollEventArgs e) { CloseEditor(); footer?.Invalidate(); }
+        void OnGridScroll(object sender, ScrollEventArgs e) { CloseEditor(); footer?.Invalidate(); UpdateHeaderPanel(); }
         void OnGridPaint(object sender, PaintEventArgs e)
         {
             if (RowCount > 0) return;
@@ -494,7 +497,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 footer.Paint += OnFooterPaint;
                 grid.Controls.Add(footer);
             }
-            footer.Visible = true;
+            if (!footer.Visible) { footer.Visible = true; grid.PerformLayout(); }
             UpdateSummaries();
         }
         void OnFooterPaint(object sender, PaintEventArgs e)

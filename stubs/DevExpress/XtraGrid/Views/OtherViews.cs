@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -74,7 +75,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         internal IEnumerable<BandedGridColumn> OrderedColumns()
         {
             if (!visible) yield break;
-            foreach (var c in Columns.Cast<BandedGridColumn>().Where(c => c.Visible).OrderBy(c => c.RowIndex).ThenBy(c => c.ColVIndex).ThenBy(c => c.VisibleIndex)) yield return c;
+            foreach (var c in Columns.Cast<BandedGridColumn>().Where(c => c.Visible).OrderBy(c => c.RowIndex)) yield return c;
             foreach (GridBand child in Children) foreach (var c in child.OrderedColumns()) yield return c;
         }
         public override string ToString() { return Caption; }
@@ -105,6 +106,69 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public int BandPanelRowHeight { get; set; } = -1;
         public int MinBandPanelRowCount { get; set; }
         public event BandHeaderCustomDrawEventHandler CustomDrawBandHeader;
+        Panel bandPanel;
+        const int BandRowHeight = 22;
+
+        /// <summary>Shows the bands above the column headers, each over the columns it holds.</summary>
+        internal override void UpdateHeaderPanel()
+        {
+            var grid = GridControl;
+            if (grid == null) return;
+            int depth = OptionsView.ShowBands ? Depth(Bands.Cast<GridBand>()) : 0;
+            if (depth == 0) { if (bandPanel != null) bandPanel.Visible = false; return; }
+            if (bandPanel == null)
+            {
+                bandPanel = new Panel { Dock = DockStyle.Top, BackColor = SystemColors.Control, Height = depth * BandRowHeight };
+                bandPanel.Paint += OnBandPanelPaint;
+                bandPanel.Click += (s, e) => OnGridClick(s, e);
+                bandPanel.MouseDown += (s, e) => OnGridMouseDown(s, e);
+                bandPanel.MouseUp += (s, e) => OnGridMouseUp(s, e);
+                grid.Controls.Add(bandPanel);
+            }
+            bool resized = bandPanel.Height != depth * BandRowHeight || !bandPanel.Visible;
+            bandPanel.Height = depth * BandRowHeight;
+            bandPanel.Visible = true;
+            if (resized) grid.PerformLayout();
+            bandPanel.Invalidate();
+        }
+        static int Depth(IEnumerable<GridBand> bands) { int d = 0; foreach (var b in bands.Where(b => b.Visible)) d = Math.Max(d, 1 + Depth(b.Children.Cast<GridBand>())); return d; }
+        /// <summary>The band rectangles in the band panel, from the shown columns of each band.</summary>
+        List<KeyValuePair<GridBand, Rectangle>> BandRects()
+        {
+            var result = new List<KeyValuePair<GridBand, Rectangle>>();
+            var g = GridControl.grid;
+            int depth = Depth(Bands.Cast<GridBand>());
+            Action<IEnumerable<GridBand>, int> walk = null;
+            walk = (bands, level) =>
+            {
+                foreach (var b in bands.Where(b => b.Visible))
+                {
+                    var cols = b.OrderedColumns().ToList();
+                    var rects = g.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Where(dc => cols.Contains(dc.Tag as BandedGridColumn)).Select(dc => g.GetColumnDisplayRectangle(dc.Index, false)).Where(r => r.Width > 0).ToList();
+                    if (rects.Count > 0)
+                    {
+                        int rows = b.HasChildren ? 1 : depth - level;
+                        result.Add(new KeyValuePair<GridBand, Rectangle>(b, new Rectangle(rects.Min(r => r.Left), level * BandRowHeight, rects.Max(r => r.Right) - rects.Min(r => r.Left), rows * BandRowHeight)));
+                    }
+                    walk(b.Children.Cast<GridBand>(), level + 1);
+                }
+            };
+            walk(Bands.Cast<GridBand>(), 0);
+            return result;
+        }
+        void OnBandPanelPaint(object sender, PaintEventArgs e)
+        {
+            foreach (var kv in BandRects())
+            {
+                var args = new BandHeaderCustomDrawEventArgs(new Utils.Drawing.GraphicsCache(e.Graphics), kv.Value, kv.Key.AppearanceHeader, kv.Key);
+                CustomDrawBandHeader?.Invoke(this, args);
+                if (args.Handled) continue;
+                ControlPaint.DrawBorder3D(e.Graphics, kv.Value, Border3DStyle.Etched);
+                var ap = kv.Key.AppearanceHeader;
+                TextRenderer.DrawText(e.Graphics, kv.Key.OptionsBand.ShowCaption ? kv.Key.Caption : "", ap.Options.UseFont ? ap.Font : bandPanel.Font, kv.Value,
+                    ap.Options.UseForeColor ? ap.ForeColor : SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            }
+        }
         protected override GridColumn CreateColumnCore() { return new BandedGridColumn(); }
         internal override List<GridColumn> OrderedVisibleColumnsCore()
         {
@@ -114,6 +178,11 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         }
         public new ViewInfo.BandedGridHitInfo CalcHitInfo(Point pt)
         {
+            if (bandPanel != null && bandPanel.Visible && bandPanel.Bounds.Contains(pt))
+            {
+                var hit = BandRects().LastOrDefault(kv => kv.Value.Contains(pt.X - bandPanel.Left, pt.Y - bandPanel.Top));
+                return new ViewInfo.BandedGridHitInfo { HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.BandPanel, HitPoint = pt, Band = hit.Key };
+            }
             var h = base.CalcHitInfo(pt);
             var column = h.Column as BandedGridColumn;
             return new ViewInfo.BandedGridHitInfo { HitTest = h.HitTest, RowHandle = h.RowHandle, Column = h.Column, HitPoint = h.HitPoint, Band = column?.OwnerBand };
