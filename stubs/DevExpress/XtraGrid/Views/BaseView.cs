@@ -64,6 +64,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void InvalidateRect(Rectangle r) { Invalidate(); }
         public void Focus() { gridControl?.grid.Focus(); }
         public void Refresh() { RefreshData(); }
+        public void ShowLoadingPanel() { }
+        public void HideLoadingPanel() { }
         public void PopulateColumns(object dataSource) { PopulateColumnsCore(dataSource); }
         internal virtual void PopulateColumnsCore(object dataSource) { }
         public void Assign(BaseView view, bool copyEvents) { }
@@ -325,12 +327,21 @@ namespace DevExpress.XtraGrid.Views.Base
                 var cols = OrderedVisibleColumns();
                 rows = rows.Where(i => cols.Any(c => DisplayTextOfListRow(i, c).IndexOf(findText, StringComparison.OrdinalIgnoreCase) >= 0)).ToList();
             }
-            var sortColumn = Columns.Cast<GridColumn>().FirstOrDefault(c => c.SortOrder != ColumnSortOrder.None);
-            if (sortColumn != null)
+            // Grouped columns sort first, so the rows of a group stand together; then the sorted column.
+            var order = Columns.Cast<GridColumn>().Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex)
+                .Concat(Columns.Cast<GridColumn>().Where(c => c.GroupIndex < 0 && c.SortOrder != ColumnSortOrder.None).Take(1)).ToList();
+            if (order.Count > 0)
             {
-                int sign = sortColumn.SortOrder == ColumnSortOrder.Descending ? -1 : 1;
                 var keyed = rows.Select((r, pos) => new { r, pos }).ToList();
-                keyed.Sort((a, b) => { int c = CompareRows(sortColumn, a.r, b.r) * sign; return c != 0 ? c : a.pos.CompareTo(b.pos); });
+                keyed.Sort((a, b) =>
+                {
+                    foreach (var col in order)
+                    {
+                        int c = CompareRows(col, a.r, b.r) * (col.SortOrder == ColumnSortOrder.Descending ? -1 : 1);
+                        if (c != 0) return c;
+                    }
+                    return a.pos.CompareTo(b.pos);
+                });
                 rows = keyed.Select(k => k.r).ToList();
             }
         }

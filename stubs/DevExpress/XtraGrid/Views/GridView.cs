@@ -318,6 +318,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void BestFitColumns(bool visibleRowsOnly) { BestFitColumns(); }
         public int GetDataRowHandleByGroupRowHandle(int groupRowHandle) { return groupRowHandle; }
         public int GetChildRowCount(int groupRowHandle) { return 0; }
+        /// <summary>Detail views are not shown by the stand-in.</summary>
+        public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
         public int GetChildRowHandle(int groupRowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
         public int GetParentRowHandle(int rowHandle) { return GridControl.InvalidRowHandle; }
         public int GetRowLevel(int rowHandle) { return 0; }
