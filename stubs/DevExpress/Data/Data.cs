@@ -18,20 +18,16 @@ namespace DevExpress.Data
         }
         public int RowHandle { get; set; }
         public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
         public object FieldValue { get; set; }
         public int GroupRowHandle { get; set; }
         public int GroupLevel { get; set; }
         public CustomSummaryProcess SummaryProcess { get; set; }
         public object Item { get; set; }
-        public bool IsTotalSummary { get; set; } = true;
-        public bool IsGroupSummary { get { return !IsTotalSummary; } }
         public object GetValue(string fieldName) { return Row != null ? Row(fieldName) : null; }
         internal Func<string, object> Row;
     }
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 
-    public enum CollectionChangeActionEx { Add, Remove, Refresh }
     public class SelectionChangedEventArgs : EventArgs
     {
         public SelectionChangedEventArgs() { ControllerRow = -2147483648; }

@@ -12,17 +12,8 @@ namespace DevExpress.LookAndFeel
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; set; } = "DevExpress Style";
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
-        public bool UseDefaultLookAndFeel { get; set; } = true;
-        public bool UseWindowsXPTheme { get; set; }
-        public string ActiveSkinName { get { return SkinName; } }
-        public event EventHandler StyleChanged;
-        public void SetSkinStyle(string skinName) { SkinName = skinName; StyleChanged?.Invoke(this, EventArgs.Empty); }
-        public void SetDefaultStyle() { }
-        public void SetFlatStyle() { Style = LookAndFeelStyle.Flat; }
-        public void SetUltraFlatStyle() { Style = LookAndFeelStyle.UltraFlat; }
         public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel) { Style = style; }
         public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefaultLookAndFeel, string skinName) { Style = style; SkinName = skinName; }
-        public UserLookAndFeel ActiveLookAndFeel { get { return this; } }
         public void Assign(UserLookAndFeel source) { if (source != null) { SkinName = source.SkinName; Style = source.Style; } }
     }
 
@@ -39,14 +30,10 @@ namespace DevExpress.Skins
     public static class SkinManager
     {
         public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
-        public static void DisableFormSkins() { }
-        public static bool AllowFormSkins { get { return false; } }
     }
 }
 
 namespace DevExpress.UserSkins
 {
     public static class BonusSkins { public static void Register() { } }
-    public static class OfficeSkins { public static void Register() { } }
 }

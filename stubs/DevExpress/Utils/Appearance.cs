@@ -13,7 +13,6 @@ namespace DevExpress.Utils
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseImage { get; set; }
-        public bool HighPriority { get; set; }
     }
 
     public class TextOptions
@@ -22,7 +21,6 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
-        public HKeyPrefix HotkeyPrefix { get; set; }
     }
 
     public class AppearanceObject : IDisposable
@@ -43,7 +41,6 @@ namespace DevExpress.Utils
         public ContentAlignment ImageAlign { get; set; }
         public int FontHeight { get { return Font.Height; } }
         public Font Font { get { return font ?? System.Windows.Forms.Control.DefaultFont; } set { font = value; Options.UseFont = value != null; OnChanged(); } }
-        public float FontSizeDelta { get; set; }
         public FontStyle FontStyleDelta { get; set; }
         public AppearanceOptions Options { get; private set; }
         public TextOptions TextOptions { get; private set; }
@@ -86,7 +83,6 @@ namespace DevExpress.Utils
             if (backColor.IsEmpty) return;
             using (var b = new SolidBrush(backColor)) cache.Graphics.FillRectangle(b, bounds);
         }
-        public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds) { DrawBackground(cache, bounds); }
 
         internal System.Windows.Forms.DataGridViewContentAlignment? Alignment()
         {
@@ -124,15 +120,8 @@ namespace DevExpress.Utils.Drawing
         public GraphicsCache(Graphics g) { Graphics = g; }
         public GraphicsCache(System.Windows.Forms.PaintEventArgs e) { Graphics = e.Graphics; }
         public Graphics Graphics { get; private set; }
-        public Brush GetSolidBrush(Color color) { return new SolidBrush(color); }
-        public Pen GetPen(Color color) { return new Pen(color); }
-        public Pen GetPen(Color color, int width) { return new Pen(color, width); }
-        public void FillRectangle(Brush brush, Rectangle r) { Graphics.FillRectangle(brush, r); }
-        public void FillRectangle(Color color, Rectangle r) { using (var b = new SolidBrush(color)) Graphics.FillRectangle(b, r); }
-        public void DrawRectangle(Pen pen, Rectangle r) { Graphics.DrawRectangle(pen, r); }
         public void DrawString(string s, Font font, Brush brush, Rectangle r, StringFormat format) { Graphics.DrawString(s, font, brush, r, format); }
         public void DrawString(string s, Font font, Brush brush, Rectangle r) { Graphics.DrawString(s, font, brush, r); }
-        public void DrawImage(Image image, Rectangle r) { Graphics.DrawImage(image, r); }
         public void Dispose() { }
     }
 }

@@ -6,15 +6,12 @@ namespace DevExpress.Utils
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum HKeyPrefix { Default, None, Show, Hide }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum Locations { Default, Top, Bottom, Left, Right }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
     public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, Fixed }
     public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
     public enum ToolTipStyle { Default, Windows7, WindowsXP }
-    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
-    public enum ToolTipIconSize { Small, Large }
 }
 namespace DevExpress.Utils.Controls
 {

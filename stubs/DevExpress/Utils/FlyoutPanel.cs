@@ -16,30 +16,20 @@ namespace DevExpress.Utils
         public event EventHandler Hidden;
         public void ShowPopup() { Visible = true; BringToFront(); Shown?.Invoke(this, EventArgs.Empty); }
         public void ShowPopup(bool immediate) { ShowPopup(); }
-        public void ShowBeakForm() { ShowPopup(); }
-        public void ShowBeakForm(System.Drawing.Point p) { ShowPopup(); }
         public void HidePopup() { Visible = false; Hidden?.Invoke(this, EventArgs.Empty); }
         public void HidePopup(bool immediate) { HidePopup(); }
-        public void HideBeakForm() { HidePopup(); }
     }
     public class FlyoutPanelOptions
     {
         public DevExpress.Utils.Win.PopupToolWindowAnchor AnchorType { get; set; }
-        public bool CloseOnOuterClick { get; set; }
-        public int HorzIndent { get; set; }
-        public int VertIndent { get; set; }
         public System.Drawing.Point Location { get; set; }
-        public int AnimationType { get; set; }
     }
     public class FlyoutPanelBeakOptions
     {
-        public bool CloseOnOuterClick { get; set; }
         public System.Drawing.Color BackColor { get; set; }
         public System.Drawing.Color BorderColor { get; set; }
     }
     public class FlyoutPanelButtonOptions
     {
-        public bool ShowButtonPanel { get; set; }
-        public int ButtonPanelHeight { get; set; }
     }
 }

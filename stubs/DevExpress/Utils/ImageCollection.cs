@@ -12,8 +12,6 @@ namespace DevExpress.Utils
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public Size ImageSize { get; set; } = new Size(16, 16);
         public object ImageStream { get; set; }
-        public void AddImage(Image image) { Images.Add(image); }
-        public void AddImage(Image image, string name) { Images.Add(image, name); }
         public void BeginInit() { }
         public void EndInit() { }
     }

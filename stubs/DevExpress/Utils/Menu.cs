@@ -72,6 +72,5 @@ namespace DevExpress.Utils.Menu
     }
     public static class MenuManagerHelper
     {
-        public static void ShowMenu(DXPopupMenu menu, object lookAndFeel, object manager, Control control, Point pos) { menu.ShowPopup(control, pos); }
     }
 }

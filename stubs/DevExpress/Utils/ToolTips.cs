@@ -12,31 +12,18 @@ namespace DevExpress.Utils
         readonly ToolTip tip = new ToolTip();
         public ToolTipController() { Appearance = new AppearanceObject(); AppearanceTitle = new AppearanceObject(); }
         public ToolTipController(IContainer container) : this() { container?.Add(this); }
-        public static ToolTipController DefaultController { get; } = new ToolTipController();
         public AppearanceObject Appearance { get; private set; }
         public AppearanceObject AppearanceTitle { get; private set; }
         public int AutoPopDelay { get { return tip.AutoPopDelay; } set { tip.AutoPopDelay = value; } }
-        public int InitialDelay { get { return tip.InitialDelay; } set { tip.InitialDelay = value; } }
-        public int ReshowDelay { get { return tip.ReshowDelay; } set { tip.ReshowDelay = value; } }
         public bool Active { get { return tip.Active; } set { tip.Active = value; } }
         public bool ShowBeak { get; set; }
-        public bool Rounded { get; set; }
-        public bool AllowHtmlText { get; set; }
-        public bool KeepWhileHovered { get; set; }
         public ToolTipLocation ToolTipLocation { get; set; }
         public ToolTipStyle ToolTipStyle { get; set; }
-        public ToolTipType ToolTipType { get; set; }
-        public ToolTipIconType IconType { get; set; }
-        public ToolTipIconSize IconSize { get; set; }
         public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
         public event ToolTipControllerBeforeShowEventHandler BeforeShow;
 
         internal void SetTip(Control control, string text) { tip.SetToolTip(control, text); }
         public void SetToolTip(Control control, string text) { tip.SetToolTip(control, text); }
-        public string GetToolTip(Control control) { return tip.GetToolTip(control); }
-        public void SetTitle(Control control, string title) { tip.ToolTipTitle = title; }
-        public void SetToolTipIconType(Control control, ToolTipIconType type) { }
-        public void SetSuperTip(Control control, SuperToolTip superTip) { if (superTip != null) tip.SetToolTip(control, superTip.ToString()); }
 
         Control Owner() { return Form.ActiveForm; }
         public void ShowHint(string text) { ShowHint(text, Cursor.Position); }
@@ -64,8 +51,6 @@ namespace DevExpress.Utils
             if (args == null) return;
             ShowHint(args.ToolTip ?? (args.SuperTip != null ? args.SuperTip.ToString() : ""), screenPoint);
         }
-        public void HideHint() { var o = Owner(); if (o != null) tip.Hide(o); }
-        public ToolTipControllerShowEventArgs CreateShowArgs() { return new ToolTipControllerShowEventArgs(); }
 
         internal void RaiseGetActiveObjectInfo(ToolTipControllerGetActiveObjectInfoEventArgs e) { GetActiveObjectInfo?.Invoke(this, e); }
         internal void RaiseBeforeShow(ToolTipControllerShowEventArgs e) { BeforeShow?.Invoke(this, e); }
@@ -78,9 +63,6 @@ namespace DevExpress.Utils
         public string Title { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public ToolTipLocation ToolTipLocation { get; set; }
-        public ToolTipIconType IconType { get; set; }
-        public ToolTipType ToolTipType { get; set; }
-        public bool AutoHide { get; set; }
         public bool Show { get; set; } = true;
         public object SelectedObject { get; set; }
         public Control SelectedControl { get; set; }
@@ -97,8 +79,6 @@ namespace DevExpress.Utils
         public string Text { get; set; }
         public string Title { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public ToolTipType ToolTipType { get; set; }
-        public ToolTipIconType IconType { get; set; }
     }
     public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
     {
@@ -116,7 +96,6 @@ namespace DevExpress.Utils
         public string Text { get; set; }
         public Image Image { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool AllowHtmlText { get; set; }
     }
     public class ToolTipItem : BaseToolTipItem { public int LeftIndent { get; set; } }
     public class ToolTipTitleItem : ToolTipItem { }
@@ -125,8 +104,6 @@ namespace DevExpress.Utils
     public class ToolTipItemCollection : List<BaseToolTipItem>
     {
         public ToolTipItem Add(string text) { var i = new ToolTipItem { Text = text }; base.Add(i); return i; }
-        public ToolTipTitleItem AddTitle(string text) { var i = new ToolTipTitleItem { Text = text }; base.Add(i); return i; }
-        public ToolTipSeparatorItem AddSeparator() { var i = new ToolTipSeparatorItem(); base.Add(i); return i; }
     }
 
     public class SuperToolTip
@@ -134,8 +111,6 @@ namespace DevExpress.Utils
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
         public int MaxWidth { get; set; }
         public bool FixedTooltipWidth { get; set; }
-        public bool AllowHtmlText { get; set; }
-        public DefaultBoolean AllowHtmlTextDefault { get; set; }
         public void Setup(SuperToolTipSetupArgs args)
         {
             Items.Clear();
@@ -155,6 +130,5 @@ namespace DevExpress.Utils
         public ToolTipItem Title { get; } = new ToolTipItem();
         public ToolTipItem Contents { get; } = new ToolTipItem();
         public ToolTipItem Footer { get; } = new ToolTipItem();
-        public bool ShowFooterSeparator { get; set; }
     }
 }

@@ -17,7 +17,6 @@ namespace DevExpress.XtraBars
     public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
     public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
-    public enum BarItemLinkAlignment { Default, Left, Right }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -37,17 +36,12 @@ namespace DevExpress.XtraBars
     public class BarItemImageOptions
     {
         public Image Image { get; set; }
-        public Image LargeImage { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
-        public object SvgImage { get; set; }
     }
 
     public class BarItemAppearances
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
         public AppearanceObject Disabled { get; } = new AppearanceObject();
     }
 
@@ -69,27 +63,20 @@ namespace DevExpress.XtraBars
         public Image LargeGlyph { get; set; }
         public Image Image { get { return Glyph; } set { Glyph = value; } }
         public int ImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
         public BarItemImageOptions ImageOptions { get; private set; }
         public AppearanceObject Appearance { get; private set; }
         public BarItemAppearances ItemAppearance { get; private set; }
         public bool Enabled { get { return enabled; } set { enabled = value; Changed(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; Changed(); } }
         public BarItemPaintStyle PaintStyle { get; set; }
-        public BarShortcut ItemShortcut { get; set; }
         public BarManager Manager { get; set; }
-        public BarItemLinkAlignment Alignment { get; set; }
         public int Width { get; set; }
-        public bool AllowHtmlText { get; set; }
         public bool CausesValidation { get; set; }
         public BarManagerCategory Category { get; set; }
-        public object RibbonStyle { get; set; }
         public event ItemClickEventHandler ItemClick;
-        public event ItemClickEventHandler ItemDoubleClick;
         internal event EventHandler ItemChanged;
         void Changed() { ItemChanged?.Invoke(this, EventArgs.Empty); }
         /// <summary>Raises ItemClick on the item, then on its manager.</summary>
-        public void PerformClick() { PerformClick(null); }
         internal void PerformClick(BarItemLink link)
         {
             if (!enabled) return;
@@ -130,10 +117,8 @@ namespace DevExpress.XtraBars
     {
         public BarButtonStyle ButtonStyle { get; set; }
         public bool Down { get; set; }
-        public bool AllowAllUp { get; set; }
         public int GroupIndex { get; set; }
         public bool ActAsDropDown { get; set; }
-        public bool RememberLastCommand { get; set; }
     }
     public class BarButtonItem : BarBaseButtonItem
     {
@@ -141,7 +126,6 @@ namespace DevExpress.XtraBars
         public BarButtonItem(BarManager manager, string caption) { Caption = caption; manager?.Items.Add(this); }
         public BarButtonItem(BarManager manager, string caption, int imageIndex) : this(manager, caption) { ImageIndex = imageIndex; }
         public PopupControl DropDownControl { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
     }
     public class BarLargeButtonItem : BarButtonItem { }
     public class BarCheckItem : BarBaseButtonItem
@@ -152,7 +136,6 @@ namespace DevExpress.XtraBars
     public class BarStaticItem : BarItem
     {
         public bool AutoSize { get; set; } = true;
-        public StringAlignment TextAlignment { get; set; }
         internal override ToolStripItem CreateToolStripItem(BarItemLink link, bool inMenu) { return new ToolStripLabel(Caption, Glyph) { Visible = Visibility != BarItemVisibility.Never }; }
     }
     public class BarHeaderItem : BarStaticItem { }
@@ -163,8 +146,6 @@ namespace DevExpress.XtraBars
         public BarItemLinkCollection ItemLinks { get; private set; }
         public LinksInfo LinksPersistInfo { get; private set; }
         public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        public void ClearLinks() { ItemLinks.Clear(); }
         internal override ToolStripItem CreateToolStripItem(BarItemLink link, bool inMenu)
         {
             var t = new ToolStripMenuItem(link?.Caption ?? Caption, Glyph) { Enabled = Enabled, Visible = Visibility != BarItemVisibility.Never };
@@ -194,7 +175,6 @@ namespace DevExpress.XtraBars
         public System.Collections.Specialized.StringCollection Strings { get; private set; }
         public int ItemIndex { get; set; } = -1;
         public bool ShowChecks { get; set; }
-        public bool ShowNumbers { get; set; }
         public object DataSource { get; set; }
         public string DisplayMember { get; set; }
         public event ListItemClickEventHandler ListItemClick;
@@ -216,7 +196,6 @@ namespace DevExpress.XtraBars
     {
         public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
         public object EditValue { get; set; }
-        public int EditWidth { get; set; }
         public event EventHandler EditValueChanged;
     }
 
@@ -276,14 +255,7 @@ namespace DevExpress.XtraBars
     {
         public bool MultiLine { get; set; }
         public bool UseWholeRow { get; set; }
-        public bool DrawDragBorder { get; set; } = true;
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool DrawSizeGrip { get; set; }
-        public bool DisableClose { get; set; }
-        public bool DisableCustomization { get; set; }
-        public bool AllowRename { get; set; }
         public bool Hidden { get; set; }
-        public bool RotateWhenVertical { get; set; } = true;
     }
 
     public class Bar
@@ -302,11 +274,7 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; private set; }
         public BarManager Manager { get; internal set; }
         public bool Visible { get; set; } = true;
-        public Rectangle FloatLocation { get; set; }
-        public Size FloatSize { get; set; }
         public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        public void ClearLinks() { ItemLinks.Clear(); }
     }
 
     public class Bars : CollectionBase, IEnumerable<Bar>
@@ -330,7 +298,6 @@ namespace DevExpress.XtraBars
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public void Remove(BarItem item) { List.Remove(item); }
         public bool Contains(BarItem item) { return List.Contains(item); }
-        public BarItem FindById(int id) { foreach (BarItem b in List) if (b.Id == id) return b; return null; }
         IEnumerator<BarItem> IEnumerable<BarItem>.GetEnumerator() { foreach (BarItem b in List) yield return b; }
     }
     public class BarDockControls : List<BarDockControl>
@@ -369,26 +336,14 @@ namespace DevExpress.XtraBars
         public Control Form { get; set; }
         public int MaxItemId { get; set; }
         public Bar MainMenu { get; set; }
-        public Bar StatusBar { get; set; }
         public object Images { get; set; }
-        public object LargeImages { get; set; }
-        public bool AllowCustomization { get; set; } = true;
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
-        public bool ShowFullMenus { get; set; }
-        public bool ShowScreenTipsInToolbars { get; set; } = true;
-        public bool AllowMoveBarOnToolbar { get; set; } = true;
-        public bool CloseButtonAffectAllTabs { get; set; }
         public DevExpress.Utils.ToolTipController ToolTipController { get; set; }
         public event ItemClickEventHandler ItemClick;
-        public event ItemClickEventHandler HighlightedLinkChanged;
         internal void RaiseItemClick(ItemClickEventArgs e) { ItemClick?.Invoke(this, e); }
-        public int GetNewItemId() { return ++MaxItemId; }
         public void BeginInit() { initLock++; }
         public void EndInit() { if (initLock > 0) initLock--; if (initLock == 0) BuildBars(); }
         public void BeginUpdate() { initLock++; }
         public void EndUpdate() { EndInit(); }
-        public void ForceInitialize() { BuildBars(); }
 
         /// <summary>Shows each bar as a ToolStrip (the main menu as a MenuStrip) in the dock control of its edge.</summary>
         void BuildBars()
@@ -430,17 +385,13 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; private set; }
         public BarManager Manager { get; set; }
         public object Ribbon { get; set; }
-        public string MenuCaption { get; set; }
         public bool ShowCaption { get; set; }
-        public bool ShowNavigationHeader { get; set; }
         public bool Visible { get { return strip != null && strip.Visible; } }
         public bool Opened { get { return Visible; } }
         public event CancelEventHandler BeforePopup;
         public event EventHandler Popup;
         public event EventHandler CloseUp;
         public BarItemLink AddItem(BarItem item) { return ItemLinks.Add(item); }
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
-        public void ClearLinks() { ItemLinks.Clear(); }
         /// <summary>Shows the links in a ContextMenuStrip at a screen point.</summary>
         public void ShowPopup(Point screenPoint)
         {

@@ -27,7 +27,6 @@ namespace DevExpress.XtraBars.Ribbon
         public string Name { get; set; }
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public bool ShowCaptionButton { get; set; }
         public object Tag { get; set; }
         public BarItemLinkCollection ItemLinks { get; private set; }
         public RibbonPage Page { get; internal set; }
@@ -64,7 +63,6 @@ namespace DevExpress.XtraBars.Ribbon
         public void AddRange(RibbonPage[] pages) { foreach (var p in pages) { p.Ribbon = ribbon; base.Add(p); } ribbon.Rebuild(); }
         public RibbonPage this[string name] { get { return Find(p => p.Name == name); } }
     }
-    public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, Office2019, TabletOffice }
 
     public class RibbonControl : Control, ISupportInitialize
     {
@@ -86,15 +84,8 @@ namespace DevExpress.XtraBars.Ribbon
             set { int i = Pages.Where(p => p.Visible).ToList().IndexOf(value); if (i >= 0) tabs.SelectedIndex = i; }
         }
         public int MaxItemId { get; set; }
-        public RibbonControlStyle RibbonStyle { get; set; }
-        public bool ShowPageHeadersMode { get; set; }
-        public bool ShowApplicationButton { get; set; }
-        public bool ShowToolbarCustomizeItem { get; set; }
         public bool Minimized { get; set; }
-        public object ApplicationButtonDropDownControl { get; set; }
         public object Images { get; set; }
-        public object LargeImages { get; set; }
-        public RibbonStatusBar StatusBar { get; set; }
         public event ItemClickEventHandler ItemClick;
         public event EventHandler SelectedPageChanged;
         internal void RaiseItemClick(ItemClickEventArgs e) { ItemClick?.Invoke(this, e); }
@@ -166,8 +157,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonGallery
     {
         public GalleryItemGroupCollection Groups { get; } = new GalleryItemGroupCollection();
-        public int ColumnCount { get; set; }
-        public bool AllowHoverImages { get; set; }
         public Size ImageSize { get; set; }
     }
     public class GalleryItemClickEventArgs : EventArgs
@@ -244,7 +233,6 @@ namespace DevExpress.XtraBars.Ribbon
         public BackstageViewItemCollection Items { get; private set; }
         public object Ribbon { get; set; }
         public object OwnerControl { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowImage { get; set; }
         public BackstageViewTabItem SelectedTab
         {
             get { return selected; }
@@ -257,7 +245,6 @@ namespace DevExpress.XtraBars.Ribbon
                 SelectedTabChanged?.Invoke(this, new BackstageViewItemEventArgs(value));
             }
         }
-        public int SelectedTabIndex { get { return Items.IndexOf(selected); } set { SelectedTab = value >= 0 && value < Items.Count ? Items[value] as BackstageViewTabItem : null; } }
         public event BackstageViewItemEventHandler ItemPressed;
         public event BackstageViewItemEventHandler ItemClick;
         public event BackstageViewItemEventHandler SelectedTabChanged;
@@ -337,11 +324,7 @@ namespace DevExpress.XtraTabbedMdi
         public XtraTabbedMdiManager(IContainer container) : this() { container?.Add(this); }
         public Form MdiParent { get; set; }
         public XtraMdiTabPageCollection Pages { get; private set; }
-        public DevExpress.XtraTab.ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public DevExpress.XtraTab.TabButtons HeaderButtons { get; set; }
-        public DevExpress.XtraTab.TabButtons HeaderButtonsShowMode { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowHeaderFocus { get; set; }
-        public DevExpress.Utils.DefaultBoolean ShowToolTips { get; set; }
         public DevExpress.XtraTab.PageAppearance AppearancePage { get; } = new DevExpress.XtraTab.PageAppearance();
         public XtraMdiTabPage SelectedPage
         {
@@ -349,8 +332,6 @@ namespace DevExpress.XtraTabbedMdi
             set { value?.MdiChild.Activate(); }
         }
         public event EventHandler SelectedPageChanged;
-        public event EventHandler PageAdded;
-        public event EventHandler PageRemoved;
         internal List<XtraMdiTabPage> PageList()
         {
             var children = MdiParent != null ? MdiParent.MdiChildren : new Form[0];

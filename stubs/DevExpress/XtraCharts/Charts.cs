@@ -24,7 +24,6 @@ namespace DevExpress.XtraCharts
     {
         public PointView PointView { get; set; }
         public NumericOptions ValueNumericOptions { get; } = new NumericOptions();
-        public NumericOptions ArgumentNumericOptions { get; } = new NumericOptions();
         public string Pattern { get; set; }
     }
     public class SeriesLabelBase
@@ -77,7 +76,6 @@ namespace DevExpress.XtraCharts
         public ChartControl() { SetStyle(ControlStyles.ResizeRedraw, true); BackColor = Color.White; }
         public SeriesCollection Series { get; } = new SeriesCollection();
         public Legend Legend { get; } = new Legend();
-        public object Diagram { get; set; }
         public object DataSource { get; set; }
         public void BeginInit() { }
         public void EndInit() { }

@@ -90,13 +90,11 @@ namespace DevExpress.XtraEditors
         protected virtual void OnPropertiesChanged() { }
 
         public RepositoryItem Properties { get { return properties; } }
-        public virtual string EditorTypeName { get { return GetType().Name; } }
         public bool EnterMoveNextControl { get; set; }
         public bool InplaceType { get; internal set; }
         public object OldEditValue { get; private set; }
         public bool IsModified { get { return isModified; } set { isModified = value; } }
         public bool IsEditorActive { get { return ContainsFocus; } }
-        public bool CausesValidationInplace { get; set; }
         public BorderStyles BorderStyle { get { return properties.BorderStyle; } set { properties.BorderStyle = value; } }
         public bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
 
@@ -150,9 +148,7 @@ namespace DevExpress.XtraEditors
             properties.RaiseValidating(this, e);
             return !e.Cancel;
         }
-        public virtual bool DoValidate(PopupCloseMode mode) { return DoValidate(); }
         public virtual void SelectAll() { }
-        public virtual void SendKey(object message, KeyPressEventArgs e) { }
         public virtual void Reset() { EditValue = null; }
 
         string errorText;
@@ -162,13 +158,10 @@ namespace DevExpress.XtraEditors
             get { return errorText; }
             set { errorText = value; errors.SetError(this, value ?? ""); }
         }
-        public Image ErrorIcon { get; set; }
-        public ErrorIconAlignment ErrorIconAlignment { get; set; }
 
         public event EventHandler EditValueChanged { add { properties.EditValueChanged += value; } remove { properties.EditValueChanged -= value; } }
         public event ChangingEventHandler EditValueChanging { add { properties.EditValueChanging += value; } remove { properties.EditValueChanging -= value; } }
         public event ConvertEditValueEventHandler ParseEditValue { add { properties.ParseEditValue += value; } remove { properties.ParseEditValue -= value; } }
-        public event ConvertEditValueEventHandler FormatEditValue { add { properties.FormatEditValue += value; } remove { properties.FormatEditValue -= value; } }
         public event CustomDisplayTextEventHandler CustomDisplayText { add { properties.CustomDisplayText += value; } remove { properties.CustomDisplayText -= value; } }
         public event EventHandler Modified;
         internal void RaiseModified() { Modified?.Invoke(this, EventArgs.Empty); }

@@ -15,10 +15,8 @@ namespace DevExpress.XtraEditors
     public enum FormBorderEffect { Default, None, Shadow, Glow }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
     public enum LineLocation { Default, None, Top, Bottom, Left, Right, Center }
-    public enum LineOrientation { Default, Horizontal, Vertical }
     public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
-    public enum ResizeMode { Default, FrameResize, LiveResize }
 }
 
 namespace DevExpress.XtraEditors.Controls
@@ -29,10 +27,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum EditValueChangedFiringMode { Default, Buffered }
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
-    public enum PopupFilterMode { Default, StartsWith, Contains }
-    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
-    public enum HighlightStyle { Default, Standard, Skinned }
-    public enum CheckStyles { Standard, Radio, UserDefined }
 
     public class EditorButton
     {
@@ -58,10 +52,8 @@ namespace DevExpress.XtraEditors.Controls
         public object Tag { get; set; }
         public string ToolTip { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public KeyShortcut Shortcut { get; set; }
         public SerializableAppearanceObject Appearance { get; private set; }
         public ImageLocation ImageLocation { get; set; }
-        public ImageAlignToText ImageToTextAlignment { get; set; }
         public int Index { get { return Collection != null ? Collection.IndexOf(this) : -1; } }
         internal EditorButtonCollection Collection;
         void Changed() { Collection?.RaiseChanged(); }
@@ -109,7 +101,6 @@ namespace DevExpress.XtraEditors.Controls
         public void Remove(EditorButton button) { List.Remove(button); RaiseChanged(); }
         public int IndexOf(EditorButton button) { return List.IndexOf(button); }
         public bool Contains(EditorButton button) { return List.Contains(button); }
-        public int VisibleCount { get { int n = 0; foreach (EditorButton b in List) if (b.Visible) n++; return n; } }
         protected override void OnClearComplete() { OnlyDefault = false; RaiseChanged(); }
         internal void AddDefault(EditorButton b) { b.Collection = this; b.IsDefaultButton = true; InnerList.Add(b); OnlyDefault = true; }
         public void Assign(EditorButtonCollection source) { InnerList.Clear(); foreach (EditorButton b in source) { var c = new EditorButton(b.Kind) { Caption = b.Caption, Image = b.Image, Visible = b.Visible, Enabled = b.Enabled, Tag = b.Tag, IsLeft = b.IsLeft, Width = b.Width, ToolTip = b.ToolTip }; c.Collection = this; InnerList.Add(c); } RaiseChanged(); }
@@ -292,7 +283,6 @@ namespace DevExpress.XtraEditors.Controls
         {
             get { foreach (CheckedListBoxItem i in List) if (Equals(i.Value, value)) return i; return null; }
         }
-        public IEnumerable<CheckedListBoxItem> GetCheckedValues() { foreach (CheckedListBoxItem i in List) if (i.CheckState == System.Windows.Forms.CheckState.Checked) yield return i; }
     }
 
     public class ImageComboBoxItem : ListBoxItem
@@ -318,11 +308,7 @@ namespace DevExpress.XtraEditors.Mask
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool BeepOnError { get; set; }
         public bool IgnoreMaskBlank { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
         public AutoCompleteType AutoComplete { get; set; }
-        public System.Globalization.CultureInfo Culture { get; set; }
         public void Assign(MaskProperties m)
         {
             if (m == null) return;

@@ -16,7 +16,6 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
 }
 
 namespace DevExpress.XtraEditors
@@ -38,19 +37,14 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return label.Text; } set { label.Text = value; base.Text = value; FitText(); } }
         LabelAutoSizeMode autoSizeMode;
         public LabelAutoSizeMode AutoSizeMode { get { return autoSizeMode; } set { autoSizeMode = value; FitText(); } }
-        public bool AllowHtmlString { get; set; }
         public bool LineVisible { get; set; }
         public LineLocation LineLocation { get; set; }
-        public LineOrientation LineOrientation { get; set; }
-        public Color LineColor { get; set; }
         public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
         public bool AutoEllipsis { get { return label.AutoEllipsis; } set { label.AutoEllipsis = value; } }
         public ImageAlignToText ImageAlignToText { get; set; }
         public Image Image { get { return label.Image; } set { label.Image = value; } }
         public int ImageIndex { get; set; } = -1;
         public object ImageList { get; set; }
-        public bool UseMnemonic { get { return label.UseMnemonic; } set { label.UseMnemonic = value; } }
-        public event EventHandler HyperlinkClick;
         void ApplyAppearance()
         {
             var a = Appearance;
@@ -113,9 +107,7 @@ namespace DevExpress.XtraEditors
         }
         public bool AllowFocus { get { return button.TabStop; } set { button.TabStop = value; } }
         public BorderStyles ButtonStyle { get; set; }
-        public bool AllowHtmlDraw { get; set; }
         public bool AutoWidthInLayoutControl { get; set; }
-        public bool ShowFocusRectangle { get; set; }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); button.Focus(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); button.Font = Font; }
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); button.ForeColor = ForeColor; }
@@ -129,8 +121,6 @@ namespace DevExpress.XtraEditors
         public Image Image { get { return button.Image; } set { button.Image = value; ApplyImageLocation(); } }
         public SimpleButtonImageOptions ImageOptions { get; private set; }
         public ImageLocation ImageLocation { get { return imageLocation; } set { imageLocation = value; ApplyImageLocation(); } }
-        public ImageAlignToText ImageToTextAlignment { get; set; }
-        public int ImageToTextIndent { get; set; }
         public object ImageList { get; set; }
         public int ImageIndex { get; set; } = -1;
         public new bool AllowFocus { get { return base.AllowFocus; } set { base.AllowFocus = value; } }
@@ -173,7 +163,6 @@ namespace DevExpress.XtraEditors
         }
         DropDownArrowStyle arrowStyle;
         public bool ActAsDropDown { get; set; }
-        public bool IsOpened { get; private set; }
         public event CancelEventHandler ShowDropDownControl;
         public event EventHandler ArrowButtonClick;
         protected override void OnClick(EventArgs e) { if (ActAsDropDown) ShowDropDown(); else base.OnClick(e); }
@@ -188,7 +177,6 @@ namespace DevExpress.XtraEditors
             var strip = DropDownControl as ContextMenuStrip;
             if (strip != null) strip.Show(this, new Point(0, Height));
         }
-        public void HideDropDown() { (DropDownControl as DevExpress.XtraBars.PopupMenu)?.HidePopup(); }
     }
 
     public class XtraPanel : Panel { }
@@ -210,7 +198,6 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public bool ContentImageAlignment { get; set; }
         public Image ContentImage { get; set; }
-        public bool AllowTouchScroll { get; set; }
         public bool ShowCaption { get; set; }
         public object MenuManager { get; set; }
         public string ToolTip { get; set; }
@@ -232,7 +219,6 @@ namespace DevExpress.XtraEditors
             ApplyPadding();
         }
         public AppearanceObject AppearanceCaption { get; private set; }
-        public Locations CaptionLocation { get; set; }
         public Image CaptionImage { get; set; }
         public new bool ShowCaption { get { return showCaption; } set { showCaption = value; ApplyPadding(); Invalidate(); } }
         public HorzAlignment CaptionImagePadding { get; set; }
@@ -260,13 +246,6 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; private set; }
         public AppearanceObject Appearance { get; private set; }
         public FormBorderEffect FormBorderEffect { get; set; }
-        public bool AllowFormSkin { get; set; } = true;
-        public bool AllowMdiBar { get; set; }
-        public DefaultBoolean ShowMdiChildCaptionInParentTitle { get; set; }
-        public DefaultBoolean IconOptions { get; set; }
-        public Color ActiveGlowColor { get; set; }
-        public Color InactiveGlowColor { get; set; }
-        public bool IsMdiChildManagerRoot { get; set; }
     }
 
     public class XtraUserControl : UserControl
@@ -281,10 +260,8 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl() { AutoScroll = true; LookAndFeel = new UserLookAndFeel(); Appearance = new AppearanceObject(); }
         public UserLookAndFeel LookAndFeel { get; private set; }
         public AppearanceObject Appearance { get; private set; }
-        public bool FireScrollEventOnMouseWheel { get; set; }
     }
 
-    public enum SplitFixedPanel { None, Panel1, Panel2 }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
     public class SplitContainerControl : SplitContainer
     {
@@ -293,14 +270,11 @@ namespace DevExpress.XtraEditors
         /// <summary>True when the two panels stand side by side.</summary>
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         public int SplitterPosition { get { return SplitterDistance; } set { if (value > 0) SplitterDistance = value; } }
-        public new SplitFixedPanel FixedPanel { get { return (SplitFixedPanel)(int)base.FixedPanel; } set { base.FixedPanel = (System.Windows.Forms.FixedPanel)(int)value; } }
         public SplitPanelVisibility PanelVisibility
         {
             get { return Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both; }
             set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
         }
-        public bool Collapsed { get; set; }
-        public SplitFixedPanel CollapsePanel { get; set; }
         public bool ShowCaption { get; set; }
     }
 
@@ -365,7 +339,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemToggleSwitch(); }
         public new RepositoryItemToggleSwitch Properties { get { return (RepositoryItemToggleSwitch)base.Properties; } }
         public bool IsOn { get { return Checked; } set { Checked = value; } }
-        public event EventHandler Toggled { add { Properties.CheckedChanged += value; } remove { Properties.CheckedChanged -= value; } }
         protected internal override void UpdateDisplay()
         {
             base.UpdateDisplay();
@@ -461,7 +434,6 @@ namespace DevExpress.XtraEditors
             else picture.Image = null;
         }
         public void LoadImage() { }
-        public void ShowImageEditorDialog() { }
     }
 
     public class BaseListBoxControl : BaseStyleControl
@@ -498,12 +470,10 @@ namespace DevExpress.XtraEditors
         public bool MultiColumn { get { return list.MultiColumn; } set { list.MultiColumn = value; } }
         public int ColumnWidth { get { return list.ColumnWidth; } set { list.ColumnWidth = value; } }
         public int ItemHeight { get { return list.ItemHeight; } set { } }
-        public bool HotTrackItems { get; set; }
         public SelectionMode SelectionMode { get { return list.SelectionMode; } set { list.SelectionMode = value; } }
         public bool HorizontalScrollbar { get { return list.HorizontalScrollbar; } set { list.HorizontalScrollbar = value; } }
         public virtual object GetItemValue(int index) { return list.Items[index]; }
         public virtual string GetItemText(int index) { return Convert.ToString(list.Items[index]); }
-        public int IndexFromPoint(Point p) { return list.IndexFromPoint(p); }
         public void BeginUpdate() { list.BeginUpdate(); }
         public void EndUpdate() { list.EndUpdate(); }
         public override string Text { get { return list.Text; } set { } }
@@ -546,8 +516,6 @@ namespace DevExpress.XtraEditors
         }
         public CheckedListBoxItemCollection Items { get; private set; }
         public bool CheckOnClick { get { return Box.CheckOnClick; } set { Box.CheckOnClick = value; } }
-        public CheckStyles CheckStyle { get; set; }
-        public string CheckMember { get; set; }
         public event ItemCheckEventHandler ItemCheck;
         public event ItemCheckingEventHandler ItemChecking;
         protected override void OnDataSourceChanged()
@@ -579,10 +547,8 @@ namespace DevExpress.XtraEditors
             Items[index].CheckState = state;
             filling = true; Box.SetItemCheckState(index, state); filling = false;
         }
-        public CheckState GetItemCheckState(int index) { return Items[index].CheckState; }
         public void CheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, true); }
         public void UnCheckAll() { for (int i = 0; i < Items.Count; i++) SetItemChecked(i, false); }
-        public void CheckSelected() { foreach (int i in Box.SelectedIndices) SetItemChecked(i, true); }
         public CheckedItemCollection CheckedItems { get { return new CheckedItemCollection(Items.Cast<CheckedListBoxItem>().Where(i => i.CheckState == CheckState.Checked)); } }
         public int CheckedItemsCount { get { return CheckedIndices.Count; } }
         public bool ItemAutoHeight { get; set; }

@@ -154,7 +154,6 @@ namespace DevExpress.XtraEditors
             }
             set { EditValue = value; }
         }
-        public DateTime DateTimeOffset { get { return DateTime; } }
         public event EventHandler DateTimeChanged;
         public override object EditValue
         {
@@ -247,7 +246,6 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEditBase(); }
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
-        public object GetSelectedDataRow() { return Properties.GetRowByKeyValue(EditValue); }
         internal override bool TextEditorDisabled() { return true; }
     }
 

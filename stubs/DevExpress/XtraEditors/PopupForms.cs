@@ -102,7 +102,6 @@ namespace DevExpress.XtraEditors.Popup
             list.MouseClick += (s, e) => { if (list.IndexFromPoint(e.Location) >= 0) OwnerEdit.ClosePopup(PopupCloseMode.Normal); };
         }
         public new ComboBoxEdit OwnerEdit { get { return (ComboBoxEdit)base.OwnerEdit; } }
-        public ListBox ListBox { get { return list; } }
         public override object ResultValue { get { return list.SelectedIndex >= 0 ? list.SelectedItem : OwnerEdit.EditValue; } }
         protected override Size DefaultPopupSize
         {
@@ -206,7 +205,6 @@ namespace DevExpress.XtraEditors.Popup
             };
         }
         public new CheckedComboBoxEdit OwnerEdit { get { return (CheckedComboBoxEdit)base.OwnerEdit; } }
-        public CheckedListBox CheckedListBox { get { return list; } }
         protected override Control EmbeddedControl { get { return list; } }
         public override object ResultValue { get { return OwnerEdit.ValueOfChecks(items); } }
         protected override Size DefaultPopupSize
@@ -392,7 +390,6 @@ namespace DevExpress.XtraEditors.Calendar
         }
         public RepositoryItemDateEdit Properties { get; private set; }
         public DateTime DateTime { get; set; }
-        public DateTime EditDate { get { return DateTime; } }
         public DateEditCalendarViewType View { get { return view; } set { view = value; UpdateView(); } }
         void UpdateView()
         {

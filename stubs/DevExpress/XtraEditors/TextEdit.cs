@@ -32,7 +32,6 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
-        public TextBox MaskBox { get { return box; } }
         internal virtual bool IsPopupKeepingFocus() { return false; }
         internal virtual object ParseTextForUser(string text) { return Properties.ParseText(text); }
 
@@ -103,14 +102,10 @@ namespace DevExpress.XtraEditors
         public int SelectionLength { get { return box.SelectionLength; } set { box.SelectionLength = value; } }
         public string SelectedText { get { return box.SelectedText; } set { box.SelectedText = value; } }
         public override void SelectAll() { box.SelectAll(); }
-        public void DeselectAll() { box.DeselectAll(); }
         public void Select(int start, int length) { box.Select(start, length); }
         public void ScrollToCaret() { box.ScrollToCaret(); }
         public void Copy() { box.Copy(); }
-        public void Cut() { box.Cut(); }
-        public void Paste() { box.Paste(); }
         public void Undo() { box.Undo(); }
-        public bool CanUndo { get { return box.CanUndo; } }
         internal override void FocusInner() { box.Focus(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); box.Font = Font; }
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); box.ForeColor = ForeColor; }
@@ -181,7 +176,6 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Raises ButtonPressed and ButtonClick as a click on the editor button does.</summary>
-        public void PerformClick(EditorButton button) { PerformButtonClick(button); }
         internal virtual void PerformButtonClick(EditorButton button)
         {
             if (!Enabled) return;
@@ -241,7 +235,6 @@ namespace DevExpress.XtraEditors
             get { try { return EditValue == null ? 0m : Convert.ToDecimal(EditValue); } catch (FormatException) { return 0m; } }
             set { EditValue = value; }
         }
-        public event EventHandler ValueChanged { add { EditValueChanged += value; } remove { EditValueChanged -= value; } }
         public event SpinEventHandler Spin { add { Properties.Spin += value; } remove { Properties.Spin -= value; } }
         protected override void DoSpin(bool up)
         {

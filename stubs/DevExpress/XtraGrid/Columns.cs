@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 namespace DevExpress.XtraGrid.Columns
 {
     public enum FixedStyle { None, Left, Right }
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith }
     public enum FilterPopupMode { Default, List, CheckedList, DateSmart, Date, DateAlt, Excel }
 
     public class OptionsColumn
@@ -21,30 +20,17 @@ namespace DevExpress.XtraGrid.Columns
         public bool ReadOnly { get; set; }
         public bool AllowFocus { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public DefaultBoolean AllowSortDefault { get; set; }
-        public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
-        public DefaultBoolean AllowMerge { get; set; }
         public bool FixedWidth { get; set; }
         public bool ShowCaption { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool ShowInExpressionEditor { get; set; } = true;
         public bool TabStop { get; set; } = true;
-        public bool AllowShowHide { get; set; } = true;
-        public bool Printable { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; }
-        public bool AllowIncrementalSearch { get; set; } = true;
     }
     public class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
-        public bool AllowAutoFilter { get; set; } = true;
         public FilterPopupMode FilterPopupMode { get; set; }
-        public AutoFilterCondition AutoFilterCondition { get; set; }
-        public bool ImmediateUpdateAutoFilter { get; set; } = true;
-        public bool ShowEmptyDateFilter { get; set; }
-        public bool AllowFilterModeChanging { get; set; }
     }
 
     public class GridColumn : Component
@@ -65,9 +51,7 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView View { get; internal set; }
         public string Name { get; set; } = "";
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
-        public string CustomizationCaption { get; set; }
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(); } }
-        public string FieldNameSortGroup { get; set; }
         public bool Visible
         {
             get { return visible; }
@@ -88,12 +72,9 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get { return width; } set { width = value; Changed(); } }
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
-        public int VisibleWidth { get { return width; } }
         public int AbsoluteIndex { get { return View != null ? View.Columns.IndexOf(this) : -1; } set { } }
-        public int ColumnHandle { get { return AbsoluteIndex; } }
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
         public RepositoryItem RealColumnEdit { get { return columnEdit; } }
-        public string ColumnEditName { get; set; }
         public FormatInfo DisplayFormat { get; private set; }
         public FormatInfo GroupFormat { get; private set; }
         public AppearanceObjectEx AppearanceCell { get; private set; }
@@ -112,16 +93,12 @@ namespace DevExpress.XtraGrid.Columns
         }
         public string SummaryText { get { return Summary.Count > 0 ? Summary[0].ToString() : ""; } }
         public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
-        public bool ShowUnboundExpressionMenu { get; set; }
         ColumnSortOrder sortOrder;
         public ColumnSortOrder SortOrder { get { return sortOrder; } set { sortOrder = value; if (value != ColumnSortOrder.None && View != null) View.SortBy(this); else View?.RefreshData(); } }
-        public int SortIndex { get { return sortOrder == ColumnSortOrder.None ? -1 : 0; } set { if (value < 0) SortOrder = ColumnSortOrder.None; else if (sortOrder == ColumnSortOrder.None) SortOrder = ColumnSortOrder.Ascending; } }
         public ColumnSortMode SortMode { get; set; }
         public int GroupIndex { get; set; } = -1;
         public ColumnGroupInterval GroupInterval { get; set; }
         public ColumnFilterMode FilterMode { get; set; }
-        public string FilterInfo { get; set; }
         public FixedStyle Fixed { get { return fixedStyle; } set { fixedStyle = value; Changed(); } }
         FixedStyle fixedStyle;
         public ShowButtonModeEnum ShowButtonMode { get; set; }
@@ -130,16 +107,11 @@ namespace DevExpress.XtraGrid.Columns
         public int ImageIndex { get; set; } = -1;
         public System.Drawing.StringAlignment ImageAlignment { get; set; }
         public bool ReadOnly { get { return OptionsColumn.ReadOnly; } }
-        public bool AllowSummaryMenu { get; set; }
         public int Image { get; set; }
         public Type ColumnType { get { return View != null ? View.GetColumnType(this) : typeof(object); } }
-        public bool IsUnbound { get { return UnboundType != UnboundColumnType.Bound; } }
 
         public string GetCaption() { return string.IsNullOrEmpty(caption) ? SplitName(fieldName) : caption; }
-        public string GetTextCaption() { return GetCaption(); }
         static string SplitName(string name) { return name ?? ""; }
-        public void BestFit() { View?.BestFitColumn(this); }
-        public void ClearFilter() { }
         internal void Changed() { View?.ColumnSettingChanged(this); }
         internal void SortOrderNoRefresh() { sortOrder = ColumnSortOrder.None; }
         internal void SetSortOrderNoRefresh(ColumnSortOrder order) { sortOrder = order; }
@@ -182,12 +154,9 @@ namespace DevExpress.XtraGrid.Columns
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
         public void Insert(int index, GridColumn column) { column.View = view; List.Insert(index, column); view.ColumnSettingChanged(column); }
         public GridColumn AddField(string fieldName) { var c = view.CreateColumn(); c.FieldName = fieldName; c.Name = "col" + fieldName; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
         public void Remove(GridColumn column) { List.Remove(column); }
         public bool Contains(GridColumn column) { return List.Contains(column); }
         public int IndexOf(GridColumn column) { return List.IndexOf(column); }
-        public int VisibleCount { get { int n = 0; foreach (GridColumn c in List) if (c.Visible) n++; return n; } }
         protected override void OnRemoveComplete(int index, object value) { view.ColumnSettingChanged(null); }
         protected override void OnClearComplete() { view.ColumnSettingChanged(null); }
         IEnumerator<GridColumn> IEnumerable<GridColumn>.GetEnumerator() { foreach (GridColumn c in List) yield return c; }
@@ -212,6 +181,5 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
         public void Add(GridColumn column, ColumnSortOrder order) { column.SortOrder = order; }
         public new void Clear() { view.ClearSorting(); }
-        public void ClearAndAddRange(GridColumnSortInfo[] infos) { view.ClearSorting(); foreach (var i in infos) i.Column.SortOrder = i.SortOrder; }
     }
 }

@@ -48,7 +48,6 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>The DataGridView that shows the main view.</summary>
-        public DataGridView InnerGrid { get { return grid; } }
         public object DataSource
         {
             get { return dataSource; }
@@ -80,17 +79,11 @@ namespace DevExpress.XtraGrid
             }
         }
         public BaseView DefaultView { get { return mainView; } }
-        public BaseView FocusedView { get { return mainView; } set { } }
         public ViewRepositoryCollection ViewCollection { get; private set; }
         public RepositoryItemCollection RepositoryItems { get; private set; }
-        public PersistentRepository ExternalRepository { get; set; }
         public GridLevelTree LevelTree { get; private set; }
-        public bool UseEmbeddedNavigator { get; set; }
         public DefaultBoolean AllowRestoreSelectionAndFocusedRow { get; set; }
         public ControlNavigator EmbeddedNavigator { get; private set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public bool UseDisabledStatePainter { get; set; }
-        public bool IsPrintingAvailable { get { return false; } }
         public BaseView[] Views { get { var l = new List<BaseView>(); foreach (BaseView v in ViewCollection) l.Add(v); return l.ToArray(); } }
 
         public override void BeginInit() { initLock++; }
@@ -103,18 +96,12 @@ namespace DevExpress.XtraGrid
         public void BeginUpdate() { mainView?.BeginUpdate(); }
         public void EndUpdate() { mainView?.EndUpdate(); }
         public void RefreshDataSource() { mainView?.RefreshData(); }
-        public void ForceInitialize() { mainView?.LayoutChanged(); }
-        public BaseView CreateView(string name) { return name == "BandedGridView" ? new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView() : (BaseView)new DevExpress.XtraGrid.Views.Grid.GridView(); }
-        public BaseView GetViewAt(Point p) { return mainView; }
 
         /// <summary>Writes the main view's visible rows as a tab-separated text file; the stand-in has no Excel writer.</summary>
         public void ExportToXls(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
         public void ExportToXlsx(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
         public void ExportToXls(string filePath, object options) { ExportToXls(filePath); }
         public void ExportToXlsx(string filePath, object options) { ExportToXlsx(filePath); }
-        public void ExportToCsv(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
-        public void ShowPrintPreview() { }
-        public void ShowRibbonPrintPreview() { }
         public void Print() { }
 
         public event KeyEventHandler ProcessGridKey;
@@ -156,16 +143,12 @@ namespace DevExpress.XtraGrid
     public class ControlNavigator
     {
         public NavigatorButtons Buttons { get; } = new NavigatorButtons();
-        public bool TextStringFormatVisible { get; set; }
-        public string TextStringFormat { get; set; }
     }
     public class NavigatorButtons
     {
         public NavigatorButton Append { get; } = new NavigatorButton();
         public NavigatorButton Remove { get; } = new NavigatorButton();
         public NavigatorButton Edit { get; } = new NavigatorButton();
-        public NavigatorButton EndEdit { get; } = new NavigatorButton();
-        public NavigatorButton CancelEdit { get; } = new NavigatorButton();
     }
     public class NavigatorButton { public bool Visible { get; set; } = true; public bool Enabled { get; set; } = true; }
 

@@ -20,11 +20,6 @@ namespace DevExpress.XtraLayout
     public class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
-        public bool ShowLoadButton { get; set; } = true;
-        public bool ShowSaveButton { get; set; } = true;
-        public bool ShowUndoButton { get; set; } = true;
-        public bool ShowRedoButton { get; set; } = true;
-        public bool ShowPropertyGrid { get; set; }
     }
     public class LayoutOptionsView
     {
@@ -32,39 +27,20 @@ namespace DevExpress.XtraLayout
         public bool UseSkinIndents { get; set; } = true;
         public bool HighlightFocusedItem { get; set; }
         public bool HighlightDisabledItem { get; set; } = true;
-        public bool AllowItemSkinning { get; set; } = true;
-        public bool DrawItemBorders { get; set; }
-        public bool EnableIndentsInGroupsWithoutBorders { get; set; }
-        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
-        public bool UseDefaultDragAndDropRendering { get; set; } = true;
-        public bool AutoSizeInLayoutControl { get; set; }
         public bool AllowHotTrack { get; set; } = true;
     }
     public class OptionsFocus
     {
         public bool EnableAutoTabOrder { get; set; } = true;
-        public bool AllowFocusGroups { get; set; } = true;
-        public bool AllowFocusControlOnLabelClick { get; set; }
-        public bool AllowFocusTabbedGroups { get; set; } = true;
-        public bool AllowFocusReadonlyEditors { get; set; } = true;
-        public int MoveFocusDirection { get; set; }
     }
     public class OptionsItemText
     {
         public int TextToControlDistance { get; set; } = 5;
         public TextAlignModeCItem TextAlignMode { get; set; }
-        public bool AllowHtmlString { get; set; }
     }
     public class LayoutAppearanceCollection
     {
         public AppearanceObject Control { get; } = new AppearanceObject();
-        public AppearanceObject ControlFocused { get; } = new AppearanceObject();
-        public AppearanceObject ControlReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject ControlDisabled { get; } = new AppearanceObject();
-        public AppearanceObject ControlDropDown { get; } = new AppearanceObject();
-        public AppearanceObject ControlDropDownHeader { get; } = new AppearanceObject();
-        public AppearanceObject DisabledLayoutGroupCaption { get; } = new AppearanceObject();
-        public AppearanceObject DisabledLayoutItem { get; } = new AppearanceObject();
     }
 
     public class LayoutControl : ContainerControl, ISupportInitialize, IStyleController
@@ -93,11 +69,8 @@ namespace DevExpress.XtraLayout
         public OptionsItemText OptionsItemText { get; private set; }
         public LayoutAppearanceCollection Appearance { get; private set; }
         public HiddenItemsCollection HiddenItems { get; private set; }
-        public bool AllowCustomization { get; set; } = true;
-        public bool AllowCustomizationMenu { get; set; } = true;
         public object MenuManager { get; set; }
         public IStyleController StyleController { get; set; }
-        public bool IsUpdateLocked { get { return lockCount > 0; } }
 
         public LayoutControlGroup Root
         {
@@ -112,9 +85,6 @@ namespace DevExpress.XtraLayout
             var t = g as TabbedGroup;
             if (t != null) foreach (LayoutGroup p in t.TabPages) { l.Add(p); Collect(p, l); }
         }
-        public LayoutControlItem GetItemByControl(Control control) { return Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control); }
-        public BaseLayoutItem GetItemByControl(Control control, LayoutControlGroup group) { return GetItemByControl(control); }
-        public LayoutControlGroup AddGroup(string text) { return Root.AddGroup(text); }
         public LayoutControlItem AddItem(string text, Control control) { EnsureChild(control); return Root.AddItem(text, control); }
         internal void EnsureChild(Control control) { if (control != null && control.Parent != this) Controls.Add(control); }
 
@@ -122,20 +92,7 @@ namespace DevExpress.XtraLayout
         public void EndInit() { if (lockCount > 0) lockCount--; PerformItemLayout(); }
         public void BeginUpdate() { lockCount++; }
         public void EndUpdate() { if (lockCount > 0) lockCount--; PerformItemLayout(); }
-        public void BestFit() { PerformItemLayout(); }
         public void Refresh(bool all) { PerformItemLayout(); }
-        public void ShowCustomizationForm() { }
-        public void HideCustomizationForm() { }
-        public void RestoreDefaultLayout() { }
-        public void SetDefaultLayout() { }
-        public void SaveLayoutToXml(string path) { }
-        public void RestoreLayoutFromXml(string path) { }
-        public void SaveLayoutToStream(System.IO.Stream stream) { }
-        public void RestoreLayoutFromStream(System.IO.Stream stream) { }
-        public LayoutControlItem CreateLayoutItem(LayoutGroup parent) { var i = new LayoutControlItem(); parent?.Items.Add(i); return i; }
-        public event EventHandler ItemAdded;
-        public event EventHandler ItemRemoved;
-        public event EventHandler GroupExpandChanged;
 
         internal void ItemChanged() { if (lockCount == 0 && !layingOut) PerformItemLayout(); }
         protected override void OnLayout(LayoutEventArgs levent) { base.OnLayout(levent); PerformItemLayout(); }

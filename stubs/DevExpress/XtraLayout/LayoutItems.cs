@@ -32,7 +32,6 @@ namespace DevExpress.XtraLayout.Utils
     }
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
     public enum InsertType { Left, Right, Top, Bottom }
-    public enum LayoutType { Horizontal, Vertical }
 
     public class BaseItemCollection : CollectionBase, IEnumerable<BaseLayoutItem>
     {
@@ -47,7 +46,6 @@ namespace DevExpress.XtraLayout.Utils
         public void Remove(BaseLayoutItem item) { List.Remove(item); owner?.Changed(); }
         public bool Contains(BaseLayoutItem item) { return List.Contains(item); }
         public int IndexOf(BaseLayoutItem item) { return List.IndexOf(item); }
-        public BaseLayoutItem FindByName(string name) { return this[name]; }
         public int ItemCount { get { return Count; } }
         IEnumerator<BaseLayoutItem> IEnumerable<BaseLayoutItem>.GetEnumerator() { foreach (BaseLayoutItem i in List) yield return i; }
         public BaseLayoutItem[] ToArray() { return List.Cast<BaseLayoutItem>().ToArray(); }
@@ -58,7 +56,6 @@ namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, SupportHorizontalAlignment = SupportHorzAlignment, Custom }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
     public enum TextAlignModeCItem { AutoSize, CustomSize, AlignInGroups, AlignInLayoutControl }
     public enum TextLocation { Default, Left, Top, Right, Bottom }
 
@@ -67,8 +64,6 @@ namespace DevExpress.XtraLayout
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
-        public bool EnableIconToolTip { get; set; }
-        public string IconToolTip { get; set; }
         public Locations ToolTipLocation { get; set; }
     }
 
@@ -113,22 +108,17 @@ namespace DevExpress.XtraLayout
         public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Changed(); } }
         /// <summary>True when the item is shown: its visibility allows it and its group is shown.</summary>
         public bool Visible { get { return IsShown; } }
-        public bool ContentVisible { get; set; } = true;
         public bool IsHidden { get { return Owner != null && Owner.HiddenItems.Contains(this); } }
         public bool AllowHotTrack { get; set; } = true;
-        public bool AllowHtmlStringInCaption { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
         public Image Image { get; set; }
         public ContentAlignment ImageAlignment { get; set; }
-        public int ImageToTextDistance { get; set; }
         public int ImageIndex { get; set; } = -1;
         public object Tag { get; set; }
         public bool Selected { get; set; }
-        public bool IsGroup { get { return this is LayoutGroup; } }
         public LayoutGroup Parent { get; set; }
         public LayoutControl Owner { get { for (var p = this; p != null; p = p.Parent) if (p.ownerControl != null) return p.ownerControl; return null; } }
         internal LayoutControl ownerControl;
-        public virtual string TypeName { get { return GetType().Name; } }
 
         internal bool IsShown
         {
@@ -140,9 +130,6 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        public void HideToCustomization() { Owner?.HiddenItems.Add(this); Changed(); }
-        public void RestoreFromCustomization() { Owner?.HiddenItems.Remove(this); Changed(); }
-        public void RestoreFromCustomization(BaseLayoutItem baseItem, InsertType insertType) { RestoreFromCustomization(); }
         public bool Move(BaseLayoutItem baseItem, InsertType type) { return true; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -170,9 +157,6 @@ namespace DevExpress.XtraLayout
         public ContentAlignment ControlAlignment { get; set; }
         public int EditorPreferredWidth { get; set; }
         public bool TrimClientAreaToControl { get; set; } = true;
-        public bool FillControlToClientArea { get; set; } = true;
-        public int ControlMaxSize { get; set; }
-        public string ControlName { get { return control?.Name; } }
     }
     public class LayoutItem : LayoutControlItem { }
     public class EmptySpaceItem : LayoutControlItem
@@ -190,9 +174,6 @@ namespace DevExpress.XtraLayout
     public class SplitterItem : BaseLayoutItem
     {
         protected override DevExpress.XtraLayout.Utils.Padding DefaultPadding { get { return new DevExpress.XtraLayout.Utils.Padding(0); } }
-        public bool IsVertical { get { return Size.Height > Size.Width; } }
-        public bool ResizeMode { get; set; }
-        public bool IsCollapsible { get; set; }
         public event EventHandler Moved;
     }
 
@@ -215,7 +196,6 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraLayout.Utils.Padding CaptionImagePadding { get; set; }
         public GroupElementLocation CaptionImageLocation { get; set; }
         public int CaptionImageIndex { get; set; } = -1;
-        public bool CaptionImageVisible { get; set; } = true;
         public bool ExpandButtonVisible { get; set; }
         public GroupElementLocation ExpandButtonLocation { get; set; }
         public DevExpress.Utils.Controls.ExpandButtonMode ExpandButtonMode { get; set; }
@@ -230,10 +210,6 @@ namespace DevExpress.XtraLayout
         public bool BackgroundImageVisible { get; set; }
         public ContentAlignment ContentImageAlignment { get; set; }
         public Image ContentImage { get; set; }
-        public LayoutType DefaultLayoutType { get; set; }
-        public TextAlignModeGroup TextAlignModeGroup { get; set; }
-        public GroupElementLocation HeaderButtonsLocation { get; set; }
-        public bool AllowDrawBackground { get; set; } = true;
         public DevExpress.XtraEditors.ButtonPanel.ButtonCollection CustomHeaderButtons { get; } = new DevExpress.XtraEditors.ButtonPanel.ButtonCollection();
         public int ItemCount { get { return Items.Count; } }
 
@@ -259,15 +235,10 @@ namespace DevExpress.XtraLayout
             return item;
         }
         public BaseLayoutItem AddItem(BaseLayoutItem item, BaseLayoutItem baseItem, InsertType insertType) { return AddItem(item); }
-        public LayoutControlGroup AddGroup() { var g = new LayoutControlGroup(); AddItem(g); return g; }
-        public LayoutControlGroup AddGroup(string text) { var g = AddGroup(); g.Text = text; return g; }
-        public TabbedControlGroup AddTabbedGroup() { var g = new TabbedControlGroup(); AddItem(g); return g; }
         public void Remove(BaseLayoutItem item) { Items.Remove(item); }
         public void Clear() { Items.Clear(); Changed(); }
         public void BeginUpdate() { expandedLock++; }
         public void EndUpdate() { if (--expandedLock <= 0) { expandedLock = 0; Changed(); } }
-        public void BestFit() { }
-        public bool CanMove(object item) { return true; }
         internal IEnumerable<BaseLayoutItem> Children { get { return Items.Cast<BaseLayoutItem>(); } }
     }
 
@@ -275,9 +246,7 @@ namespace DevExpress.XtraLayout
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
         public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
     public class LayoutControlGroup : LayoutGroup
@@ -321,7 +290,6 @@ namespace DevExpress.XtraLayout
         public DevExpress.XtraTab.TabPageImagePosition PageImagePosition { get; set; }
         public void RemoveTabPage(LayoutGroup page) { TabPages.Remove(page); }
         public bool MultiLine { get; set; }
-        public Orientation HeaderOrientation { get; set; }
         public int SelectedTabPageIndex
         {
             get { return TabPages.Count == 0 ? -1 : Math.Min(selectedIndex, TabPages.Count - 1); }
@@ -352,7 +320,6 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup AddTabPage(string text) { var g = AddTabPage(); g.Text = text; return g; }
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
         public event LayoutTabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CustomHeaderButtonClick;
     }
     public class TabbedControlGroup : TabbedGroup
     {

@@ -9,9 +9,6 @@ namespace DevExpress.XtraWaitForm
     public class WaitForm : DevExpress.XtraEditors.XtraForm
     {
         public WaitForm() { FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; }
-        public virtual void SetCaption(string caption) { Text = caption; }
-        public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 }
 
@@ -24,8 +21,6 @@ namespace DevExpress.XtraSplashScreen
         SplashScreenManager(Form form) { this.form = form; }
         /// <summary>The manager of the form shown now; null when none is shown.</summary>
         public static SplashScreenManager Default { get { return current; } }
-        public Form ActiveSplashForm { get { return form; } }
-        public bool IsSplashFormVisible { get { return form != null && form.Visible; } }
 
         public static void ShowForm(Type formType) { Show(null, formType); }
         public static void ShowForm(Form parentForm, Type formType, bool useFadeIn, bool useFadeOut) { Show(parentForm, formType); }
@@ -52,8 +47,5 @@ namespace DevExpress.XtraSplashScreen
             if (c != null && !c.form.IsDisposed) c.form.Close();
         }
         public static void CloseForm(bool throwExceptionIfAlreadyClosed, int closingDelay, Form parentForm) { CloseForm(); }
-        public void SetWaitFormCaption(string caption) { (form as DevExpress.XtraWaitForm.WaitForm)?.SetCaption(caption); }
-        public void SetWaitFormDescription(string description) { (form as DevExpress.XtraWaitForm.WaitForm)?.SetDescription(description); }
-        public void SendCommand(Enum cmd, object arg) { (form as DevExpress.XtraWaitForm.WaitForm)?.ProcessCommand(cmd, arg); }
     }
 }

@@ -14,8 +14,6 @@ namespace DevExpress.XtraTab
 {
     [Flags] public enum TabButtons { None = 0, Prev = 1, Next = 2, Close = 4, Default = 8, DropDown = 16, Custom = 32 }
     public enum TabPageImagePosition { None, Near, Far, Center }
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InTabControlHeader, InAllTabPagesAndTabControlHeader, InActiveTabPageHeaderAndOnMouseHover }
     public enum TabPageChangeAction { SelectedPageChanging, SelectedPageChanged }
 
     public class TabPageChangedEventArgs : EventArgs
@@ -44,9 +42,7 @@ namespace DevExpress.XtraTab
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
-        public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
         public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
     public class XtraTabPage : TabPage
@@ -56,12 +52,8 @@ namespace DevExpress.XtraTab
         public XtraTabPage(string text) : this() { Text = text; }
         public PageAppearance Appearance { get; private set; }
         public bool PageVisible { get { return pageVisible; } set { if (pageVisible == value) return; pageVisible = value; Owner?.SyncPages(); } }
-        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
         public DefaultBoolean ShowCloseButton { get; set; }
         public Image Image { get; set; }
-        public int TabPageWidth { get; set; }
-        public Padding ImagePadding { get; set; }
-        public string Tooltip { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public XtraTabControl TabControl { get { return Owner; } }
         internal XtraTabControl Owner;
@@ -107,14 +99,11 @@ namespace DevExpress.XtraTab
         public UserLookAndFeel LookAndFeel { get; private set; }
         public Buttons.CustomHeaderButtonCollection CustomHeaderButtons { get; private set; }
         public TabButtons HeaderButtons { get; set; }
-        public TabButtons HeaderButtonsShowMode { get; set; }
         public TabPageImagePosition PageImagePosition { get; set; }
-        public TabHeaderLocation HeaderLocation { get { return (TabHeaderLocation)(int)Alignment; } set { Alignment = (TabAlignment)(int)value; } }
         public DefaultBoolean ShowTabHeader { get { return showTabHeader; } set { showTabHeader = value; } }
         DefaultBoolean showTabHeader;
         public DefaultBoolean HeaderAutoFill { get; set; }
         public DefaultBoolean MultiLine { get { return base.Multiline ? DefaultBoolean.True : DefaultBoolean.False; } set { base.Multiline = value == DefaultBoolean.True; } }
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
         public string SelectedTabPageName { get { return SelectedTabPage?.Name; } }
@@ -179,8 +168,6 @@ namespace DevExpress.XtraTab
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
         public new event TabPageCancelEventHandler Selecting;
-        public event EventHandler CloseButtonClick;
-        public event EventHandler CustomHeaderButtonClick;
     }
 }
 

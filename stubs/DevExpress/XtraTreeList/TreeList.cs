@@ -25,27 +25,13 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsView
     {
         public bool ShowCheckBoxes { get; set; }
-        public bool ShowColumns { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
         public bool ShowIndentAsRowStyle { get; set; }
-        public bool ShowFocusedFrame { get; set; } = true;
         public bool ShowRoot { get; set; } = true;
         public bool ShowButtons { get; set; } = true;
-        public bool ShowSummaryFooter { get; set; }
-        public bool ShowFilterPanelMode { get; set; }
-        public bool AutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-        public bool ShowTreeLines { get; set; }
-        public DefaultBoolean ShowTreeLinesDefault { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool ShowPreview { get; set; }
         public int FocusRectStyle { get; set; }
-        public bool ShowHierarchyIndentationLines { get; set; }
-        public DefaultBoolean CheckBoxStyle { get; set; }
-        public bool RootCheckBoxStyle { get; set; }
     }
     public class TreeListOptionsBehavior
     {
@@ -55,25 +41,14 @@ namespace DevExpress.XtraTreeList
         public bool AllowRecursiveNodeChecking { get; set; }
         public bool AllowIndeterminateCheckState { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool ImmediateEditor { get; set; } = true;
         public bool AllowExpandOnDblClick { get; set; } = true;
-        public bool ExpandNodesOnIncrementalSearch { get; set; }
-        public bool AllowIncrementalSearch { get; set; }
         public bool PopulateServiceColumns { get; set; }
-        public bool CloseEditorOnLostFocus { get; set; } = true;
-        public bool ExpandNodeOnDrag { get; set; }
-        public bool AllowCopyToClipboard { get; set; } = true;
-        public bool SmartMouseHover { get; set; }
-        public bool AutoNodeHeight { get; set; } = true;
     }
     public class TreeListOptionsSelection
     {
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool InvertSelection { get; set; }
-        public bool UseIndicatorForSelection { get; set; }
-        public bool SelectNodesOnRightClick { get; set; }
     }
     public class TreeListOptionsFind
     {
@@ -84,15 +59,10 @@ namespace DevExpress.XtraTreeList
         public bool ShowClearButton { get; set; } = true;
         public bool ShowCloseButton { get; set; } = true;
         public int FindDelay { get; set; } = 1000;
-        public string FindNullPrompt { get; set; }
-        public bool HighlightFindResults { get; set; } = true;
-        public FilterMode ExpandNodesOnSearch { get; set; }
     }
     public class TreeListOptionsFilter
     {
         public FilterMode FilterMode { get; set; }
-        public bool AllowFilterEditor { get; set; } = true;
-        public bool ShowAllValuesInFilterPopup { get; set; }
     }
     public class TreeListOptionsMenu
     {
@@ -103,8 +73,6 @@ namespace DevExpress.XtraTreeList
     {
         public bool AllowSort { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
     }
     public class TreeListAppearanceCollection
     {
@@ -120,7 +88,6 @@ namespace DevExpress.XtraTreeList
         public AppearanceObject OddRow { get { return Get("OddRow"); } }
         public AppearanceObject HeaderPanel { get { return Get("HeaderPanel"); } }
         public AppearanceObject Empty { get { return Get("Empty"); } }
-        public AppearanceObject TreeLine { get { return Get("TreeLine"); } }
         public AppearanceObject HorzLine { get { return Get("HorzLine"); } }
         public AppearanceObject VertLine { get { return Get("VertLine"); } }
         public AppearanceObject Preview { get { return Get("Preview"); } }
@@ -184,7 +151,6 @@ namespace DevExpress.XtraTreeList
             view.KeyUp += (s, e) => OnKeyUp(e);
             view.KeyPress += (s, e) => OnKeyPress(e);
         }
-        public TreeView InnerTreeView { get { return view; } }
         public TreeListColumnCollection Columns { get; private set; }
         public TreeListNodes Nodes { get; private set; }
         public TreeListOptionsView OptionsView { get; private set; }
@@ -199,23 +165,16 @@ namespace DevExpress.XtraTreeList
         public TreeListMultiSelection Selection { get; private set; }
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
-        public object RootValue { get; set; }
         public string PreviewFieldName { get; set; }
-        public string ImageIndexFieldName { get; set; }
-        public string CheckBoxFieldName { get; set; }
         public int RowHeight { get; set; } = -1;
         public int TreeLevelWidth { get; set; } = 18;
         public int ColumnPanelRowHeight { get; set; } = -1;
         public object StateImageList { get; set; }
         public object SelectImageList { get; set; }
-        public object ColumnsImageList { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public TreeListColumn FocusedColumn { get; set; }
         public string FindFilterText { get { return findText; } set { ApplyFindFilter(value); } }
-        public int AllNodesCount { get { return GetNodeList().Count; } }
-        public int VisibleNodesCount { get { return GetNodeList().Count(n => n.Visible); } }
         public DevExpress.XtraEditors.BaseEdit ActiveEditor { get { return null; } }
-        public object EditingValue { get; set; }
         internal int NextId() { return nextId++; }
         internal event Action<TreeListNode> NodeClicked;
 
@@ -274,8 +233,6 @@ namespace DevExpress.XtraTreeList
             return node;
         }
         public TreeListNode AppendNode(object nodeData, int parentNodeId) { return AppendNode(nodeData, FindNodeByID(parentNodeId)); }
-        public void DeleteNode(TreeListNode node) { if (node == null) return; (node.ParentNode != null ? node.ParentNode.Nodes : Nodes).Remove(node); }
-        public void ClearNodes() { Nodes.Clear(); }
 
         public void BeginUpdate() { updateLock++; }
         public void EndUpdate() { if (updateLock > 0) updateLock--; if (updateLock == 0) RebuildView(); }
@@ -284,8 +241,6 @@ namespace DevExpress.XtraTreeList
         public void BeginInit() { BeginUpdate(); }
         public void EndInit() { EndUpdate(); }
         public void LayoutChanged() { RebuildView(); }
-        public void ForceInitialize() { RebuildView(); }
-        public void PopulateColumns() { if (dataSource != null) LoadFromDataSource(); }
         internal void NodesChanged() { if (updateLock == 0) RebuildView(); }
 
         /// <summary>Fills the TreeView from the nodes that pass the find text, keeping expansion, checks and focus.</summary>
@@ -360,7 +315,6 @@ namespace DevExpress.XtraTreeList
             FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, node));
             AfterFocusNode?.Invoke(this, new NodeEventArgs(node));
         }
-        public void MakeNodeVisible(TreeListNode node) { node?.treeNode?.EnsureVisible(); }
 
         void OnBeforeCheck(object sender, TreeViewCancelEventArgs e)
         {
@@ -410,33 +364,21 @@ namespace DevExpress.XtraTreeList
         static void Collect(TreeListNodes nodes, List<TreeListNode> l) { foreach (TreeListNode n in nodes) { l.Add(n); Collect(n.Nodes, l); } }
         public TreeListNode FindNode(Predicate<TreeListNode> match) { return GetNodeList().FirstOrDefault(n => match(n)); }
         public TreeListNode FindNodeByID(int id) { return GetNodeList().FirstOrDefault(n => n.Id == id); }
-        public TreeListNode FindNodeByKeyID(object key) { return FindNodeByFieldValue(KeyFieldName, key); }
         public TreeListNode FindNodeByFieldValue(string fieldName, object value)
         {
             return GetNodeList().FirstOrDefault(n => { var v = n.GetValue(fieldName); return Equals(v, value) || (v != null && value != null && v.ToString() == value.ToString()); });
         }
         public void ExpandAll() { foreach (var n in GetNodeList()) n.expanded = true; syncing = true; try { view.ExpandAll(); } finally { syncing = false; } }
-        public void CollapseAll() { foreach (var n in GetNodeList()) n.expanded = false; syncing = true; try { view.CollapseAll(); } finally { syncing = false; } }
-        public void ExpandToLevel(int level) { foreach (var n in GetNodeList()) if (n.Level < level) n.Expanded = true; }
         public void ApplyFindFilter(string text) { findText = (text ?? "").Trim(); RebuildView(); }
-        public void FilterNodes() { RebuildView(); }
-        public void RefreshNode(TreeListNode node) { NodeChanged(node); }
-        public void PostEditor() { }
-        public void CloseEditor() { }
         public void ShowEditor() { }
         public void HideEditor() { }
-        public void ExpandAllNodes() { ExpandAll(); }
         public TreeListHitInfo CalcHitInfo(Point pt)
         {
             var tn = view.GetNodeAt(view.PointToClient(PointToScreen(pt)));
             return new TreeListHitInfo { Node = tn?.Tag as TreeListNode, HitInfoType = tn != null ? HitInfoType.Cell : HitInfoType.None };
         }
-        public TreeListNode GetNodeAt(Point pt) { return CalcHitInfo(pt).Node; }
-        public TreeListNode GetNodeAt(int x, int y) { return GetNodeAt(new Point(x, y)); }
         public void ExportToXls(string path) { }
         public void ExportToXlsx(string path) { }
-        public void ShowPrintPreview() { }
-        public void BestFitColumns() { }
 
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public event BeforeFocusNodeEventHandler BeforeFocusNode;
@@ -449,16 +391,9 @@ namespace DevExpress.XtraTreeList
         public event BeforeCollapseEventHandler BeforeCollapse;
         public event CustomDrawNodeCheckBoxEventHandler CustomDrawNodeCheckBox;
         public event GetNodeDisplayValueEventHandler CustomColumnDisplayText;
-        public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
-        public event CustomDrawNodeCellEventHandler CustomDrawNodeCell;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event GetSelectImageEventHandler GetSelectImage;
-        public event GetStateImageEventHandler GetStateImage;
         public event EventHandler SelectionChanged;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
-        public event CompareNodeValuesEventHandler CompareNodeValues;
-        public event FilterNodeEventHandler FilterNode;
-        public event NodeChangedEventHandler NodeChanged2;
         internal string RaiseCustomColumnDisplayText(TreeListNode node, TreeListColumn column, object value, string text)
         {
             if (CustomColumnDisplayText == null) return text;
@@ -546,12 +481,10 @@ namespace DevExpress.XtraTreeList
         public TreeListColumn Column { get; private set; }
         public AppearanceObject Appearance { get; private set; }
     }
-    public delegate void GetCustomNodeCellStyleEventHandler(object sender, GetCustomNodeCellStyleEventArgs e);
     public class CustomDrawNodeCellEventArgs : EventArgs
     {
         public TreeListNode Node { get; set; }
         public TreeListColumn Column { get; set; }
-        public string CellText { get; set; }
         public object CellValue { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public Rectangle Bounds { get; set; }
@@ -559,7 +492,6 @@ namespace DevExpress.XtraTreeList
         public GraphicsCache Cache { get; set; }
         public bool Handled { get; set; }
     }
-    public delegate void CustomDrawNodeCellEventHandler(object sender, CustomDrawNodeCellEventArgs e);
     public class CellValueChangedEventArgs : NodeEventArgs
     {
         public CellValueChangedEventArgs(TreeListNode node, TreeListColumn column, object value) : base(node) { Column = column; Value = value; }
@@ -568,9 +500,7 @@ namespace DevExpress.XtraTreeList
     }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
     public class GetSelectImageEventArgs : NodeEventArgs { public GetSelectImageEventArgs(TreeListNode node) : base(node) { } public int NodeImageIndex { get; set; } public bool FocusedNode { get; set; } }
-    public delegate void GetSelectImageEventHandler(object sender, GetSelectImageEventArgs e);
     public class GetStateImageEventArgs : NodeEventArgs { public GetStateImageEventArgs(TreeListNode node) : base(node) { } public int NodeImageIndex { get; set; } }
-    public delegate void GetStateImageEventHandler(object sender, GetStateImageEventArgs e);
     public class PopupMenuShowingEventArgs : EventArgs
     {
         public DevExpress.Utils.Menu.DXPopupMenu Menu { get; set; }
@@ -581,18 +511,11 @@ namespace DevExpress.XtraTreeList
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
     public class CompareNodeValuesEventArgs : EventArgs
     {
-        public TreeListNode Node1 { get; set; }
-        public TreeListNode Node2 { get; set; }
         public TreeListColumn Column { get; set; }
-        public object NodeValue1 { get; set; }
-        public object NodeValue2 { get; set; }
         public int Result { get; set; }
     }
-    public delegate void CompareNodeValuesEventHandler(object sender, CompareNodeValuesEventArgs e);
     public class FilterNodeEventArgs : NodeEventArgs { public FilterNodeEventArgs(TreeListNode node) : base(node) { } public bool Handled { get; set; } }
-    public delegate void FilterNodeEventHandler(object sender, FilterNodeEventArgs e);
     public class NodeChangedEventArgs : NodeEventArgs { public NodeChangedEventArgs(TreeListNode node) : base(node) { } }
-    public delegate void NodeChangedEventHandler(object sender, NodeChangedEventArgs e);
 }
 
 namespace DevExpress.Utils.Drawing
@@ -628,11 +551,9 @@ namespace DevExpress.XtraTreeList.Columns
         public bool ReadOnly { get; set; }
         public bool AllowFocus { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool FixedWidth { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool AllowMoveToCustomizationForm { get; set; } = true;
     }
     public class TreeListOptionsColumnFilter { public bool AllowFilter { get; set; } = true; public bool AllowAutoFilter { get; set; } = true; }
 
@@ -657,11 +578,9 @@ namespace DevExpress.XtraTreeList.Columns
         public FormatInfo Format { get; private set; }
         public RepositoryItem ColumnEdit { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
         public object Tag { get; set; }
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
         public string GetCaption() { return string.IsNullOrEmpty(caption) ? fieldName : caption; }
-        public void BestFit() { }
         public override string ToString() { return GetCaption(); }
     }
     public class TreeListColumnCollection : CollectionBase, IEnumerable<TreeListColumn>
@@ -675,8 +594,6 @@ namespace DevExpress.XtraTreeList.Columns
         public int Add(TreeListColumn column) { column.TreeList = tree; int i = List.Add(column); tree.NodesChanged(); return i; }
         public TreeListColumn Add() { var c = new TreeListColumn(); Add(c); return c; }
         public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Name = "col" + fieldName }; Add(c); return c; }
-        public TreeListColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public TreeListColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
         public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) { c.TreeList = tree; List.Add(c); } tree.NodesChanged(); }
         public void Remove(TreeListColumn column) { List.Remove(column); }
         public int IndexOf(TreeListColumn column) { return List.IndexOf(column); }
@@ -699,14 +616,10 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Id { get; private set; }
         public TreeListNodes Nodes { get; private set; }
         public TreeListNode ParentNode { get; internal set; }
-        public TreeListNode RootNode { get { var n = this; while (n.ParentNode != null) n = n.ParentNode; return n; } }
         public int Level { get { int l = 0; for (var p = ParentNode; p != null; p = p.ParentNode) l++; return l; } }
         public bool HasChildren { get { return Nodes.Count > 0; } }
-        public bool HasAsParent(TreeListNode node) { for (var p = ParentNode; p != null; p = p.ParentNode) if (p == node) return true; return false; }
         public object Tag { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public int SelectImageIndex { get; set; } = -1;
-        public int StateImageIndex { get; set; } = -1;
         public bool Selected { get { return TreeList != null && TreeList.FocusedNode == this; } set { if (value && TreeList != null) TreeList.FocusedNode = this; } }
         public bool Focused { get { return Selected; } }
         public bool Visible { get { return visible; } set { if (visible == value) return; visible = value; TreeList?.NodesChanged(); } }
@@ -716,15 +629,8 @@ namespace DevExpress.XtraTreeList.Nodes
         internal object Row;
         internal PropertyDescriptorCollection Props;
         public int Index { get { var owner = ParentNode != null ? ParentNode.Nodes : TreeList?.Nodes; return owner != null ? owner.IndexOf(this) : -1; } }
-        public TreeListNode FirstNode { get { return Nodes.FirstNode; } }
-        public TreeListNode LastNode { get { return Nodes.LastNode; } }
-        public TreeListNode NextNode { get { var owner = ParentNode != null ? ParentNode.Nodes : TreeList?.Nodes; int i = Index; return owner != null && i + 1 < owner.Count ? owner[i + 1] : null; } }
-        public TreeListNode PrevNode { get { var owner = ParentNode != null ? ParentNode.Nodes : TreeList?.Nodes; int i = Index; return owner != null && i > 0 ? owner[i - 1] : null; } }
-        public TreeListNode NextVisibleNode { get { return NextNode; } }
         public void ExpandAll() { Expanded = true; foreach (TreeListNode c in Nodes) c.ExpandAll(); }
         public void Expand() { Expanded = true; }
-        public void Collapse() { Expanded = false; }
-        public void CollapseAll() { Expanded = false; foreach (TreeListNode c in Nodes) c.CollapseAll(); }
         public void CheckAll() { Checked = true; foreach (TreeListNode c in Nodes) c.CheckAll(); }
         public void UncheckAll() { Checked = false; foreach (TreeListNode c in Nodes) c.UncheckAll(); }
 
@@ -791,8 +697,6 @@ namespace DevExpress.XtraTreeList.Nodes
         internal TreeListNodes(TreeList tree, TreeListNode parent) { this.tree = tree; this.parent = parent; }
         public int Count { get { return nodes.Count; } }
         public TreeListNode this[int index] { get { return nodes[index]; } }
-        public TreeListNode FirstNode { get { return nodes.Count > 0 ? nodes[0] : null; } }
-        public TreeListNode LastNode { get { return nodes.Count > 0 ? nodes[nodes.Count - 1] : null; } }
         public TreeListNode ParentNode { get { return parent; } }
         public TreeList TreeList { get { return tree; } }
         internal void AddSilently(TreeListNode node) { node.ParentNode = parent; nodes.Add(node); }

@@ -11,7 +11,6 @@ namespace DevExpress.XtraEditors.Repository
 {
     public enum ExportMode { Default, Value, DisplayText }
     public enum CalendarView { Default, Classic, Vista, TouchUI, Fluent }
-    public enum VistaCalendarViewStyle { Default, MonthView, YearView, YearsGroupView, CenturyView, All }
 
     public class RepositoryItem : Component, ISupportInitialize
     {
@@ -35,12 +34,10 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
         public bool AllowFocused { get; set; } = true;
         public bool AllowMouseWheel { get; set; } = true;
-        public DefaultBoolean AllowHtmlDraw { get; set; }
         public bool UseReadOnlyAppearance { get; set; } = true;
         public string NullText { get; set; } = "";
         public ExportMode ExportMode { get; set; }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public int EditValueChangedDelay { get; set; }
         public AppearanceObject Appearance { get; private set; }
         public AppearanceObject AppearanceFocused { get; private set; }
         public AppearanceObject AppearanceReadOnly { get; private set; }
@@ -49,8 +46,6 @@ namespace DevExpress.XtraEditors.Repository
         public FormatInfo EditFormat { get; private set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public string AccessibleName { get; set; }
-        public string AccessibleDescription { get; set; }
-        public virtual string EditorTypeName { get { return GetType().Name.Replace("RepositoryItem", ""); } }
         public BaseEdit OwnerEdit { get; internal set; }
         public bool IsLoading { get { return loading > 0; } }
 
@@ -108,7 +103,6 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler MouseLeave { add { mouseLeave += value; } remove { mouseLeave -= value; } }
         public event CancelEventHandler Validating { add { validating += value; } remove { validating -= value; } }
         public event ConvertEditValueEventHandler ParseEditValue { add { parseEditValue += value; } remove { parseEditValue -= value; } }
-        public event ConvertEditValueEventHandler FormatEditValue { add { formatEditValue += value; } remove { formatEditValue -= value; } }
         public event CustomDisplayTextEventHandler CustomDisplayText { add { customDisplayText += value; } remove { customDisplayText -= value; } }
 
         internal void RaiseEditValueChanged(object sender) { editValueChanged?.Invoke(sender, EventArgs.Empty); }

@@ -27,7 +27,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ValidateOnEnterKey { get; set; }
         public bool HideSelection { get; set; } = true;
         public DefaultBoolean AllowNullInput { get; set; }
-        public Image ContextImage { get; set; }
         public bool AutoComplete { get; set; }
         public event BeforeShowMenuEventHandler BeforeShowMenu;
         internal void RaiseBeforeShowMenu(object sender, BeforeShowMenuEventArgs e) { BeforeShowMenu?.Invoke(sender, e); }
@@ -70,7 +69,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public BeforeShowMenuEventArgs(DXPopupMenu menu) { Menu = menu; }
         public DXPopupMenu Menu { get; private set; }
-        public bool RestoreMenu { get; set; }
         public Point Location { get; set; }
     }
     public delegate void BeforeShowMenuEventHandler(object sender, BeforeShowMenuEventArgs e);
@@ -107,14 +105,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected override void CreateDefaultButton() { Buttons.AddDefault(new EditorButton(ButtonPredefines.Combo)); }
         public bool PopupSizeable { get; set; } = true;
-        public bool ShowPopupShadow { get; set; } = true;
         public bool CloseOnOuterMouseClick { get; set; } = true;
         public bool ImmediatePopup { get; set; }
         public ShowDropDown ShowDropDown { get; set; }
         public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
-        public BorderStyles PopupBorderStyle { get; set; }
-        public int ActionButtonIndex { get; set; }
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
@@ -134,14 +128,8 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemComboBox() { Items = new ComboBoxItemCollection(this); Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public ComboBoxItemCollection Items { get; private set; }
         public int DropDownRows { get; set; } = 7;
-        public int DropDownItemHeight { get; set; }
-        public bool Sorted { get; set; }
-        public bool CaseSensitiveSearch { get; set; }
-        public HighlightStyle HighlightedItemStyle { get; set; }
-        public bool UseCtrlScroll { get; set; }
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
-        public event ListBoxDrawItemEventHandler DrawItem;
         internal void RaiseSelectedIndexChanged(object s) { SelectedIndexChanged?.Invoke(s, EventArgs.Empty); SelectedValueChanged?.Invoke(s, EventArgs.Empty); }
         public override BaseEdit CreateEditor() { return new ComboBoxEdit(); }
         public override void Assign(RepositoryItem item)
@@ -162,12 +150,9 @@ namespace DevExpress.XtraEditors.Repository
         public bool Handled { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-    public delegate void ListBoxDrawItemEventHandler(object sender, ListBoxDrawItemEventArgs e);
 
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
-        public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
         public override BaseEdit CreateEditor() { return new ImageComboBoxEdit(); }
     }
 
@@ -179,15 +164,8 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime NullDate { get; set; } = DateTime.MinValue;
         public CalendarView CalendarView { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
-        public DefaultBoolean CalendarTimeEditing { get; set; }
-        public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
-        public VistaCalendarViewStyle VistaCalendarInitialViewStyle { get; set; }
         public RepositoryItemTimeEdit CalendarTimeProperties { get; private set; }
         public bool ShowClear { get; set; } = true;
-        public bool ShowToday { get; set; } = true;
-        public bool ShowWeekNumbers { get; set; }
-        public DayOfWeek FirstDayOfWeek { get; set; }
         public override BaseEdit CreateEditor() { return new DateEdit(); }
 
         internal override object ParseText(string text)
@@ -222,7 +200,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1m;
-        public bool IsFloatValue { get; set; } = true;
         public override BaseEdit CreateEditor() { return new SpinEdit(); }
         internal override object ParseText(string text)
         {
@@ -232,10 +209,8 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public enum TimeEditStyle { SpinButtons, TouchUI }
     public class RepositoryItemTimeEdit : RepositoryItemBaseSpinEdit
     {
-        public TimeEditStyle TimeEditStyle { get; set; }
         public override BaseEdit CreateEditor() { return new TimeEdit(); }
         internal override object ParseText(string text)
         {
@@ -269,7 +244,6 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() { return new MemoExEdit(); }
     }
 
-    public enum CheckBoxState { Normal, Checked }
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         string caption = "";
@@ -278,13 +252,7 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
         public bool AllowGrayed { get; set; }
-        public CheckStyles CheckStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
-        public HorzAlignment GlyphVAlignment { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
-        public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
-        public Image ImageChecked { get; set; }
-        public Image ImageUnchecked { get; set; }
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         internal void RaiseCheckedChanged(object s) { CheckedChanged?.Invoke(s, EventArgs.Empty); CheckStateChanged?.Invoke(s, EventArgs.Empty); }
@@ -317,7 +285,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemRadioGroup() { Items = new RadioGroupItemCollection(); Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; private set; }
         public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object s) { SelectedIndexChanged?.Invoke(s, EventArgs.Empty); }
@@ -332,14 +299,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
-        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
-        public bool ShowMenu { get; set; } = true;
-        public DefaultBoolean ShowCameraMenuItem { get; set; }
-        public DefaultBoolean ShowZoomSubMenu { get; set; }
         public int ZoomPercent { get; set; } = 100;
-        public float ZoomAccelerationFactor { get; set; }
-        public bool ShowScrollBars { get; set; }
-        public int PictureStoreMode { get; set; }
         public override BaseEdit CreateEditor() { return new PictureEdit(); }
         public override string GetDisplayText(FormatInfo format, object editValue) { return ""; }
     }
@@ -377,7 +337,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PopupContainerControl PopupControl { get; set; }
         public bool ShowPopupCloseButton { get; set; } = true;
-        public bool CloseOnLostFocus { get; set; } = true;
         public event QueryResultValueEventHandler QueryResultValue;
         public event QueryDisplayTextEventHandler QueryDisplayText;
         internal object RaiseQueryResultValue(object s, object value)
@@ -394,7 +353,6 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() { return new PopupContainerEdit(); }
     }
 
-    public enum EditValueTypeCollection { CSV, List }
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupContainerEdit
     {
         public RepositoryItemCheckedComboBoxEdit() { Items = new CheckedListBoxItemCollection(); }
@@ -406,12 +364,7 @@ namespace DevExpress.XtraEditors.Repository
         public string SelectAllItemCaption { get; set; } = "(Select All)";
         public bool SelectAllItemVisible { get; set; } = true;
         public bool ShowButtons { get; set; } = true;
-        public bool IncrementalSearch { get; set; }
         public int DropDownRows { get; set; } = 7;
-        public bool AllowMultiSelect { get; set; }
-        public bool ShowAllItemCaption { get; set; }
-        public EditValueTypeCollection EditValueType { get; set; }
-        public bool ForceUpdateEditValue { get; set; }
         public event ItemCheckEventHandler ItemCheck;
         internal void RaiseItemCheck(object s, ItemCheckEventArgs e) { ItemCheck?.Invoke(s, e); }
         public override BaseEdit CreateEditor() { return new CheckedComboBoxEdit(); }
@@ -431,7 +384,6 @@ namespace DevExpress.XtraEditors.Repository
             }
             return result;
         }
-        public void SetFlags(Type enumType) { Items.Clear(); foreach (var v in Enum.GetValues(enumType)) Items.Add(new CheckedListBoxItem(v, v.ToString())); }
     }
 
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
@@ -441,9 +393,6 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get; set; } = "";
         public int PopupWidth { get; set; }
         public BestFitMode BestFitMode { get; set; }
-        public TextEditStyles LookUpTextEditStyle { get; set; }
-        public bool TextEditStyleDisable { get; set; }
-        public event EventHandler EditValueChangedLookup;
 
         /// <summary>The row of DataSource whose ValueMember equals the value.</summary>
         public object GetRowByKeyValue(object keyValue)
@@ -457,7 +406,6 @@ namespace DevExpress.XtraEditors.Repository
             }
             return null;
         }
-        public object GetDataSourceRowByKeyValue(object keyValue) { return GetRowByKeyValue(keyValue); }
         public object GetDisplayValueByKeyValue(object keyValue)
         {
             var row = GetRowByKeyValue(keyValue);
@@ -487,7 +435,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridView();
-        public DevExpress.XtraGrid.Views.Base.ColumnView PopupView { get { return View; } }
     }
     public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
     {
@@ -496,7 +443,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase
     {
         public bool ShowClearButton { get; set; } = true;
-        public bool ShowAddNewButton { get; set; }
         public override BaseEdit CreateEditor() { return new SearchLookUpEdit(); }
     }
 
@@ -534,17 +480,13 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemMRUEdit : RepositoryItemComboBox
     {
         public bool AllowRemoveMRUItems { get; set; } = true;
-        public int MaxItemCount { get; set; } = 10;
     }
 
     public class RepositoryItemSearchControl : RepositoryItemMRUEdit
     {
         protected override void CreateDefaultButton() { Buttons.AddDefault(new SearchButton()); Buttons.AddDefault(new ClearButton()); }
         public DevExpress.Data.Filtering.FilterCondition FilterCondition { get; set; }
-        public bool ShowSearchButton { get; set; } = true;
         public bool ShowClearButton { get; set; } = true;
-        public bool ShowMRUButton { get; set; }
-        public bool ShowDefaultButtonsMode { get; set; }
         public int FindDelay { get; set; } = 1000;
         public override BaseEdit CreateEditor() { return new SearchControl(); }
     }
@@ -580,5 +522,4 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum StyleIndeterminate { Unchecked, Inactive, Grayed }
 }

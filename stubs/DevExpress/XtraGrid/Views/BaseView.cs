@@ -29,14 +29,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void SetGridControl(GridControl grid) { gridControl = grid; }
         public string Name { get; set; } = "";
         public object Tag { get; set; }
-        public string ViewCaption { get; set; }
-        public int DetailHeight { get; set; }
-        public bool IsDetailView { get { return false; } }
-        public BaseView ParentView { get { return null; } }
         public DevExpress.Utils.Menu.DXPopupMenu Menu { get; set; }
         public bool IsLoading { get { return updateLock > 0; } }
-        public bool IsFocusedView { get { return gridControl != null && gridControl.ContainsFocus; } }
-        public BaseViewAppearanceCollection BaseAppearance { get; } = new BaseViewAppearanceCollection();
 
         /// <summary>The data source of the grid the view shows.</summary>
         public object DataSource { get { return gridControl?.DataSource; } }
@@ -54,31 +48,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public void CancelUpdate() { if (updateLock > 0) updateLock--; }
         public void BeginDataUpdate() { BeginUpdate(); }
         public void EndDataUpdate() { if (updateLock > 0) updateLock--; if (updateLock == 0) { RefreshData(); LayoutChanged(); } }
-        public void BeginSort() { BeginUpdate(); }
-        public void EndSort() { EndDataUpdate(); }
-        public void BeginSelection() { }
-        public void EndSelection() { }
         public virtual void LayoutChanged() { }
         public virtual void RefreshData() { }
-        public void Invalidate() { gridControl?.grid.Invalidate(); }
-        public void InvalidateRect(Rectangle r) { Invalidate(); }
         public void Focus() { gridControl?.grid.Focus(); }
         public void Refresh() { RefreshData(); }
-        public void ShowLoadingPanel() { }
         public void HideLoadingPanel() { }
-        public void PopulateColumns(object dataSource) { PopulateColumnsCore(dataSource); }
         internal virtual void PopulateColumnsCore(object dataSource) { }
         public void Assign(BaseView view, bool copyEvents) { }
-        public void SaveLayoutToXml(string path) { }
-        public void RestoreLayoutFromXml(string path) { }
-        public void SaveLayoutToStream(System.IO.Stream stream) { }
-        public void RestoreLayoutFromStream(System.IO.Stream stream) { }
-        public void SaveLayoutToRegistry(string path) { }
-        public void RestoreLayoutFromRegistry(string path) { }
-        public void ShowPrintPreview() { }
-        public void ShowRibbonPrintPreview() { }
         public void Print() { }
-        public bool IsPrintingAvailable { get { return false; } }
         public virtual void ExportToXls(string filePath) { }
         public virtual void ExportToXlsx(string filePath) { }
         public void ExportToXls(string filePath, object options) { ExportToXls(filePath); }
@@ -129,25 +106,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public DefaultBoolean AllowAddRows { get; set; }
         public DefaultBoolean AllowDeleteRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool AllowIncrementalSearch { get; set; }
-        public bool AutoUpdateTotalSummary { get; set; } = true;
-        public bool CacheValuesOnRowUpdating { get; set; }
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
-        public bool KeepFocusedRowOnUpdate { get; set; } = true;
-        public bool KeepGroupExpandedOnSorting { get; set; } = true;
-        public bool AllowFixedGroups { get; set; }
-        public bool AllowPartialGroups { get; set; }
-        public bool AllowPixelScrolling { get; set; }
-        public bool AutoExpandAllGroups { get; set; }
         public bool AllowExpandOnDblClick { get; set; }
         public bool PopulateServiceColumns { get; set; }
-        public bool SmartVertScrollBar { get; set; }
-        public bool CopyToClipboardWithColumnHeaders { get; set; }
         public EditorShowMode EditorShowMode { get; set; }
         public bool EnableFiltering { get; set; }
-        public bool AllowValidationErrors { get; set; }
     }
     public class ColumnViewOptionsSelection
     {
@@ -155,13 +117,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool EnableAppearanceHideSelection { get; set; } = true;
-        public bool InvertSelection { get; set; }
-        public bool UseIndicatorForSelection { get; set; } = true;
-        public DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode MultiSelectMode { get; set; }
-        public bool ShowCheckBoxSelectorInColumnHeader { get; set; }
-        public DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; }
-        public bool CheckBoxSelectorColumnWidth { get; set; }
-        public bool ResetSelectionClickOutsideCheckboxSelector { get; set; }
     }
     public enum FindMode { Default, Always, FindClick }
     public class ColumnViewOptionsFind
@@ -173,30 +128,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool ShowCloseButton { get; set; } = true;
         public int FindDelay { get; set; } = 1000;
         public FindMode FindMode { get; set; }
-        public string FindNullPrompt { get; set; }
-        public bool HighlightFindResults { get; set; } = true;
-        public string FindFilterColumns { get; set; } = "*";
         public DevExpress.Data.Filtering.FilterCondition Condition { get; set; }
     }
     public class ColumnViewOptionsFilter
     {
-        public bool AllowFilterEditor { get; set; } = true;
-        public bool AllowColumnMRUFilterList { get; set; } = true;
-        public bool AllowMRUFilterList { get; set; } = true;
-        public bool AllowMultiSelectInCheckedFilterPopup { get; set; } = true;
         public DevExpress.XtraGrid.Columns.FilterPopupMode FilterPopupMode { get; set; }
-        public bool ShowAllTableValuesInFilterPopup { get; set; }
-        public bool UseNewCustomFilterDialog { get; set; }
         public int FilterMode { get; set; }
-        public bool ShowAllTableValuesInCheckedFilterPopup { get; set; }
     }
     public class ColumnViewOptionsView
     {
-        public bool ShowViewCaption { get; set; }
         public bool ShowButtons { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-        public bool AnimationType { get; set; }
     }
 
     public class ViewFilter : IEnumerable
@@ -206,7 +149,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int Count { get { return string.IsNullOrEmpty(view.ActiveFilterString) ? 0 : 1; } }
         public void Clear() { view.ActiveFilterString = ""; }
         public bool IsEmpty { get { return Count == 0; } }
-        public CriteriaOperator Criteria { get { return view.ActiveFilterCriteria; } }
         public IEnumerator GetEnumerator() { return new object[0].GetEnumerator(); }
     }
 
@@ -242,9 +184,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnSortInfoCollection SortInfo { get; private set; }
         public bool ActiveFilterEnabled { get; set; } = true;
         public string FindFilterText { get { return findText; } }
-        public int SortedColumnsCount { get { return Columns.Cast<GridColumn>().Count(c => c.SortOrder != ColumnSortOrder.None); } }
-        public virtual int GroupCount { get { return 0; } }
-        public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(OrderedVisibleColumns()); } }
         public GridColumnReadOnlyCollection GroupedColumns { get { return new GridColumnReadOnlyCollection(); } }
         public DataController DataController { get { return new DataController(this); } }
 
@@ -256,7 +195,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             return Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.Fixed == FixedStyle.Left ? 0 : c.Fixed == FixedStyle.Right ? 2 : 1).ThenBy(c => c.VisibleIndex).ThenBy(c => c.AbsoluteIndex).ToList();
         }
-        public GridColumn GetVisibleColumn(int visibleIndex) { var l = OrderedVisibleColumns(); return visibleIndex >= 0 && visibleIndex < l.Count ? l[visibleIndex] : null; }
 
         DataGridView Grid { get { return GridControl?.grid; } }
 
@@ -379,20 +317,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rows[rowHandle] : GridControl.InvalidRowHandle; }
         public int GetRowHandle(int dataSourceIndex) { int i = rows.IndexOf(dataSourceIndex); return i >= 0 ? i : GridControl.InvalidRowHandle; }
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < rows.Count; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
-        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
-        public bool IsFilterRow(int rowHandle) { return rowHandle == GridControl.AutoFilterRowHandle; }
         public virtual bool IsGroupRow(int rowHandle) { return false; }
-        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
-        public int GetVisibleRowHandle(int visibleIndex) { return IsValidRowHandle(visibleIndex) ? visibleIndex : GridControl.InvalidRowHandle; }
-        public bool IsRowVisible(int rowHandle) { return IsValidRowHandle(rowHandle); }
 
         /// <summary>The row object: a DataRowView for a DataTable or DataView, the item for a list.</summary>
         public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? list[rows[rowHandle]] : null; }
         public DataRow GetDataRow(int rowHandle) { var drv = GetRow(rowHandle) as DataRowView; return drv != null ? drv.Row : null; }
         public object GetFocusedRow() { return GetRow(focusedRowHandle); }
         public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
-        public object GetListSourceRow(int listSourceRowIndex) { return list != null && listSourceRowIndex >= 0 && listSourceRowIndex < list.Count ? list[listSourceRowIndex] : null; }
 
         internal Type GetColumnType(GridColumn column)
         {
@@ -449,7 +380,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c == null ? Convert.ToString(GetRowCellValue(rowHandle, fieldName)) : GetRowCellDisplayText(rowHandle, c); }
         public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(focusedRowHandle, column); }
         public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(focusedRowHandle, fieldName); }
-        public string GetFocusedDisplayText() { return focusedColumn != null ? GetFocusedRowCellDisplayText(focusedColumn) : ""; }
 
         /// <summary>The text a cell shows: the column's display format or editor, then CustomColumnDisplayText.</summary>
         internal string DisplayTextOfListRow(int listIndex, GridColumn column)
@@ -529,7 +459,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedRowHandle, fieldName, value); }
-        public void SetFocusedValue(object value) { if (focusedColumn != null) SetFocusedRowCellValue(focusedColumn, value); }
         static object ConvertTo(object value, Type type, bool dataRow)
         {
             if (value == null || value is DBNull) return dataRow ? DBNull.Value : null;
@@ -595,11 +524,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, value));
             }
         }
-        public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = rows.Count - 1; }
-        public void MoveNext() { if (focusedRowHandle + 1 < rows.Count) FocusedRowHandle = focusedRowHandle + 1; }
-        public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = Math.Max(0, Math.Min(rows.Count - 1, focusedRowHandle + delta)); }
         public void MakeRowVisible(int rowHandle) { var g = Grid; if (g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount) try { g.FirstDisplayedScrollingRowIndex = rowHandle; } catch (InvalidOperationException) { } }
         public void MakeRowVisible(int rowHandle, bool invalidate) { MakeRowVisible(rowHandle); }
         public int TopRowIndex
@@ -616,14 +540,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 return IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0];
             return g.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Where(IsValidRowHandle).OrderBy(i => i).ToArray();
         }
-        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
         public bool IsRowSelected(int rowHandle) { return GetSelectedRows().Contains(rowHandle); }
         public void SelectRow(int rowHandle) { var g = Grid; if (g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount) { g.Rows[rowHandle].Selected = true; RaiseSelectionChanged(); } }
         public void UnselectRow(int rowHandle) { var g = Grid; if (g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount) { g.Rows[rowHandle].Selected = false; RaiseSelectionChanged(); } }
-        public void SelectRange(int startRowHandle, int endRowHandle) { for (int i = Math.Min(startRowHandle, endRowHandle); i <= Math.Max(startRowHandle, endRowHandle); i++) SelectRow(i); }
         public void SelectAll() { Grid?.SelectAll(); RaiseSelectionChanged(); }
         public void ClearSelection() { Grid?.ClearSelection(); RaiseSelectionChanged(); }
-        public void InvertRowSelection(int rowHandle) { if (IsRowSelected(rowHandle)) UnselectRow(rowHandle); else SelectRow(rowHandle); }
         void RaiseSelectionChanged() { SelectionChanged?.Invoke(this, new SelectionChangedEventArgs()); }
 
         // ---- rows ----
@@ -636,7 +557,6 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (!list.IsFixedSize && !list.IsReadOnly) list.RemoveAt(listIndex);
             RefreshData();
         }
-        public void DeleteSelectedRows() { foreach (var h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h); }
         public void AddNewRow()
         {
             if (list == null) return;
@@ -651,10 +571,7 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowHandle = h;
         }
         public bool UpdateCurrentRow() { CloseEditor(); var drv = GetFocusedRow() as DataRowView; if (drv != null && drv.IsEdit) drv.EndEdit(); return true; }
-        public void CancelUpdateCurrentRow() { var drv = GetFocusedRow() as DataRowView; if (drv != null && drv.IsEdit) drv.CancelEdit(); }
         public void RefreshRow(int rowHandle) { var g = Grid; if (g != null && IsValidRowHandle(rowHandle) && rowHandle < g.RowCount) g.InvalidateRow(rowHandle); }
-        public int LocateByValue(string fieldName, object value) { return LocateByValue(0, Columns.ColumnByFieldName(fieldName), value, fieldName); }
-        public int LocateByValue(int startRowHandle, GridColumn column, object value) { return LocateByValue(startRowHandle, column, value, column?.FieldName); }
         int LocateByValue(int start, GridColumn column, object value, string fieldName)
         {
             for (int h = Math.Max(0, start); h < rows.Count; h++)
@@ -711,9 +628,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         public CriteriaOperator ActiveFilterCriteria { get { return CriteriaOperator.Parse(filterString); } set { ActiveFilterString = CriteriaOperator.ToString(value); } }
-        public void ClearColumnsFilter() { ActiveFilterString = ""; }
         public void ApplyFindFilter(string text) { findText = (text ?? "").Trim(); RefreshData(); }
-        public void ClearFindFilter() { ApplyFindFilter(""); }
         internal void SortBy(GridColumn column)
         {
             foreach (GridColumn c in Columns) if (c != column && c.SortOrder != ColumnSortOrder.None) c.SortOrderNoRefresh();
@@ -721,9 +636,7 @@ namespace DevExpress.XtraGrid.Views.Base
             UpdateSortGlyphs();
         }
         public void ClearSorting() { foreach (GridColumn c in Columns) c.SortOrderNoRefresh(); RefreshData(); UpdateSortGlyphs(); }
-        public void ClearGrouping() { foreach (GridColumn c in Columns) c.GroupIndex = -1; }
         public virtual void ExpandAllGroups() { }
-        public virtual void CollapseAllGroups() { }
 
         // ---- events ----
         public event FocusedRowChangedEventHandler FocusedRowChanged;
@@ -740,11 +653,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public event EventHandler HiddenEditor;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event InvalidValueExceptionEventHandler InvalidValueException;
-        public event ValidateRowEventHandler ValidateRow;
-        public event RowObjectEventHandler RowUpdated;
         public event InitNewRowEventHandler InitNewRow;
         public event EventHandler ColumnFilterChanged;
-        public event EventHandler ColumnChanged;
         public event EventHandler ColumnWidthChanged;
         public event EventHandler EndSorting;
         public event EventHandler StartSorting;
@@ -793,7 +703,6 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { CancelUpdate(); }
             layoutDirty = true;
         }
-        public void PopulateColumns() { PopulateColumnsCore(DataSource); LayoutChanged(); }
     }
 
     public class DataController
@@ -801,12 +710,7 @@ namespace DevExpress.XtraGrid.Views.Base
         readonly ColumnView view;
         internal DataController(ColumnView view) { this.view = view; }
         public int RowCount { get { return view.RowCount; } }
-        public int ListSourceRowCount { get { var l = view.ResolveList(); return l != null ? l.Count : 0; } }
         public object GetRow(int rowHandle) { return view.GetRow(rowHandle); }
-        public object GetListSourceRow(int listSourceRowIndex) { return view.GetListSourceRow(listSourceRowIndex); }
-        public object GetRowValue(int rowHandle, string fieldName) { return view.GetRowCellValue(rowHandle, fieldName); }
-        public object GetListSourceRowValue(int listSourceRowIndex, string fieldName) { return view.GetListSourceRowCellValue(listSourceRowIndex, fieldName); }
-        public int GetListSourceRowIndex(int rowHandle) { return view.GetDataSourceRowIndex(rowHandle); }
         /// <summary>The rows that pass the filters, in their shown order.</summary>
         public IList GetAllFilteredAndSortedRows() { var l = new ArrayList(); for (int h = 0; h < view.RowCount; h++) l.Add(view.GetRow(h)); return l; }
         public object DataSource { get { return view.DataSource; } }

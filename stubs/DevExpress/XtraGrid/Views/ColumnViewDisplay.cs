@@ -344,13 +344,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- in-place editing ----
         public BaseEdit ActiveEditor { get { return activeEditor; } }
-        public bool IsEditing { get { return activeEditor != null; } }
         public object EditingValue
         {
             get { return activeEditor?.EditValue; }
             set { if (activeEditor != null) activeEditor.EditValue = value; }
         }
-        public bool EditingValueModified { get { return activeEditor != null && activeEditor.IsModified; } }
         /// <summary>Places the focused column's editor over the focused cell with the cell's value.</summary>
         public void ShowEditor()
         {
@@ -438,7 +436,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { closingEditor = false; }
         }
-        public void CancelEditor() { HideEditor(); }
 
         // ---- summaries ----
         /// <summary>Computes each column summary over the visible rows.</summary>

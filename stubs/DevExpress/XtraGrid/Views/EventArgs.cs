@@ -13,21 +13,18 @@ namespace DevExpress.XtraGrid.Views.Base
     public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
     public enum ScrollVisibility { Auto, Always, Never }
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
-    public enum NewItemRowPosition { None, Top, Bottom }
 
     public class RowEventArgs : EventArgs
     {
         public RowEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; private set; }
     }
-    public delegate void RowEventHandler(object sender, RowEventArgs e);
 
     public class RowObjectEventArgs : RowEventArgs
     {
         public RowObjectEventArgs(int rowHandle, object row) : base(rowHandle) { Row = row; }
         public object Row { get; private set; }
     }
-    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
@@ -72,7 +69,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; private set; }
         public int GroupRowHandle { get; private set; }
-        public bool IsForGroupRow { get { return false; } }
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -83,7 +79,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int ListSourceRowIndex { get; private set; }
         public object Value { get; set; }
         public bool IsGetData { get; private set; }
-        public bool IsSetData { get { return !IsGetData; } }
         public object Row { get; internal set; }
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
@@ -114,7 +109,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public AppearanceObject Appearance { get; private set; }
         public bool Handled { get; set; }
         internal bool DefaultDrawn;
-        public void DefaultDraw() { DefaultDrawn = true; }
     }
     public delegate void CustomDrawEventHandler(object sender, CustomDrawEventArgs e);
 
@@ -156,7 +150,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool Valid { get; set; }
         public string ErrorText { get; set; }
     }
-    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 
     public class InitNewRowEventArgs : RowEventArgs { public InitNewRowEventArgs(int rowHandle) : base(rowHandle) { } }
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
@@ -166,7 +159,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnEventArgs(GridColumn column) { Column = column; }
         public GridColumn Column { get; private set; }
     }
-    public delegate void ColumnEventHandler(object sender, ColumnEventArgs e);
 }
 
 namespace DevExpress.XtraEditors.Controls
@@ -180,14 +172,11 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
-    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
     public class ExceptionEventArgs : EventArgs
     {
         public ExceptionEventArgs(string errorText, Exception exception) { ErrorText = errorText; Exception = exception; }
         public string ErrorText { get; set; }
         public Exception Exception { get; private set; }
-        public ExceptionMode ExceptionMode { get; set; }
-        public string WindowCaption { get; set; }
     }
     public class InvalidValueExceptionEventArgs : ExceptionEventArgs
     {
@@ -220,7 +209,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; private set; }
         public GridRowCellState State { get; private set; }
         public AppearanceObject Appearance { get; private set; }
-        public bool HighPriority { get; set; }
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -300,7 +288,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; private set; }
         public int RowHeight { get; set; }
     }
-    public delegate void RowHeightEventHandler(object sender, RowHeightEventArgs e);
 
     public class CustomMasterRowEventArgs : EventArgs
     {

@@ -17,9 +17,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
-    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
 
     public class GridOptionsView : ColumnViewOptionsView
     {
@@ -28,31 +25,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFooter { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ColumnAutoWidth { get; set; } = true;
-        public bool ShowAutoFilterRow { get; set; }
-        public bool RowAutoHeight { get; set; }
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public DefaultBoolean ShowHorizontalLinesDefault { get; set; }
         public bool ShowGroupExpandCollapseButtons { get; set; } = true;
-        public bool ShowGroupedColumns { get; set; }
         public bool AllowCellMerge { get; set; }
-        public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowPreview { get; set; }
-        public bool ShowChildrenInGroupPanel { get; set; }
-        public bool ColumnHeaderAutoHeight { get; set; }
         public bool AllowHtmlDrawHeaders { get; set; }
-        public bool AllowHtmlDrawGroups { get; set; }
         public bool ShowBands { get; set; } = true;
-        public bool ShowErrorPanel { get; set; }
-        public bool WaitAnimationOptions { get; set; }
-        public bool BestFitMaxRowCount { get; set; }
         public bool ShareLookAndFeelWithChildren { get; set; }
         public bool EnableAppearanceFocusedRow { get; set; }
-        public GroupFooterShowMode GroupFooterShowMode { get; set; }
-        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public DevExpress.XtraGrid.Views.Base.NewItemRowPosition NewItemRowPosition { get; set; }
-        public int GroupDrawMode { get; set; }
-        public int AnimationTypeView { get; set; }
     }
     public class GridOptionsBehavior : ColumnViewOptionsBehavior { }
     public class GridOptionsSelection : ColumnViewOptionsSelection { }
@@ -61,72 +39,34 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowSort { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
         public bool AllowRowSizing { get; set; }
-        public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowBandMoving { get; set; } = true;
-        public bool AllowBandResizing { get; set; } = true;
-        public bool AllowChangeColumnParent { get; set; }
-        public bool AllowChangeBandParent { get; set; }
-        public bool ShowBandsInCustomizationForm { get; set; } = true;
     }
     public class GridOptionsMenu
     {
         public bool EnableColumnMenu { get; set; } = true;
         public bool EnableFooterMenu { get; set; } = true;
         public bool EnableGroupPanelMenu { get; set; } = true;
-        public bool ShowAutoFilterRowItem { get; set; } = true;
-        public bool ShowGroupSortSummaryItems { get; set; } = true;
-        public bool ShowDateTimeGroupIntervalItems { get; set; } = true;
-        public bool ShowAddNewSummaryItem { get; set; }
-        public bool ShowSplitItem { get; set; }
     }
     public class GridOptionsPrint
     {
-        public bool AutoWidth { get; set; } = true;
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
-        public bool PrintGroupFooter { get; set; } = true;
-        public bool PrintHorzLines { get; set; } = true;
-        public bool PrintVertLines { get; set; } = true;
-        public bool ExpandAllDetails { get; set; }
-        public bool PrintDetails { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
-        public bool UsePrintStyles { get; set; }
-        public bool PrintSelectedRowsOnly { get; set; }
-        public bool AllowMultilineHeaders { get; set; }
     }
     public class GridOptionsNavigation
     {
-        public bool EnterMoveNextColumn { get; set; }
-        public bool AutoMoveRowFocus { get; set; } = true;
-        public bool AutoFocusNewRow { get; set; }
-        public bool UseTabKey { get; set; } = true;
     }
     public class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; } = true;
-        public bool ShowDetailTabs { get; set; } = true;
-        public bool AllowZoomDetail { get; set; } = true;
-        public bool SmartDetailExpand { get; set; } = true;
-        public bool AllowExpandEmptyDetails { get; set; }
     }
     public class GridOptionsClipboard
     {
-        public DefaultBoolean CopyColumnHeaders { get; set; }
-        public DefaultBoolean AllowCopy { get; set; }
     }
     public class GridOptionsEditForm
     {
         public int EditFormColumnCount { get; set; } = 3;
-        public int PopupEditFormWidth { get; set; }
     }
     public class GridOptionsHint
     {
-        public bool ShowCellHints { get; set; } = true;
-        public bool ShowColumnHeaderHints { get; set; } = true;
-        public bool ShowFooterHints { get; set; } = true;
     }
 
     public class GridViewAppearances : BaseViewAppearanceCollection
@@ -139,28 +79,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject FocusedCell { get { return Get("FocusedCell"); } }
         public AppearanceObject SelectedRow { get { return Get("SelectedRow"); } }
         public AppearanceObject HideSelectionRow { get { return Get("HideSelectionRow"); } }
-        public AppearanceObject FooterPanel { get { return Get("FooterPanel"); } }
-        public AppearanceObject GroupFooter { get { return Get("GroupFooter"); } }
-        public AppearanceObject GroupRow { get { return Get("GroupRow"); } }
-        public AppearanceObject GroupPanel { get { return Get("GroupPanel"); } }
         public AppearanceObject Empty { get { return Get("Empty"); } }
-        public AppearanceObject ViewCaption { get { return Get("ViewCaption"); } }
         public AppearanceObject Preview { get { return Get("Preview"); } }
         public AppearanceObject HorzLine { get { return Get("HorzLine"); } }
         public AppearanceObject VertLine { get { return Get("VertLine"); } }
-        public AppearanceObject TopNewRow { get { return Get("TopNewRow"); } }
-        public AppearanceObject BandPanel { get { return Get("BandPanel"); } }
-        public AppearanceObject HeaderPanelBackground { get { return Get("HeaderPanelBackground"); } }
         public AppearanceObject FilterPanel { get { return Get("FilterPanel"); } }
-        public AppearanceObject FixedLine { get { return Get("FixedLine"); } }
-        public AppearanceObject RowSeparator { get { return Get("RowSeparator"); } }
-        public AppearanceObject DetailTip { get { return Get("DetailTip"); } }
-        public AppearanceObject ColumnFilterButton { get { return Get("ColumnFilterButton"); } }
-        public AppearanceObject ColumnFilterButtonActive { get { return Get("ColumnFilterButtonActive"); } }
-        public AppearanceObject CustomizationFormHint { get { return Get("CustomizationFormHint"); } }
         public AppearanceObject FocusedCardCaption { get { return Get("FocusedCardCaption"); } }
         public AppearanceObject CardCaption { get { return Get("CardCaption"); } }
-        public AppearanceObject FieldCaption { get { return Get("FieldCaption"); } }
         public AppearanceObject FieldValue { get { return Get("FieldValue"); } }
         public AppearanceObject Card { get { return Get("Card"); } }
         public AppearanceObject SelectedCardCaption { get { return Get("SelectedCardCaption"); } }
@@ -196,25 +121,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight { get; set; } = -1;
         public int IndicatorWidth { get; set; } = -1;
         public int ColumnPanelRowHeight { get; set; } = -1;
-        public int FooterPanelHeight { get; set; } = -1;
-        public int GroupRowHeight { get; set; } = -1;
-        public int RowSeparatorHeight { get; set; }
-        public int LevelIndent { get; set; } = -1;
-        public int PreviewIndent { get; set; } = -1;
-        public int PreviewLineCount { get; set; } = -1;
-        public int HorzScrollStep { get; set; }
         public string PreviewFieldName { get; set; }
         public string PaintStyleName { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
-        public string GroupPanelText { get; set; }
         public string GroupFormat { get; set; } = "{0}: [#image]{1} {2}";
-        public string NewItemRowText { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.CellFocus;
-        public ScrollVisibility HorzScrollVisibility { get; set; }
         public ScrollVisibility VertScrollVisibility { get; set; }
-        public ScrollStyleFlags ScrollStyle { get; set; }
-        public DevExpress.XtraGrid.Views.Grid.GridViewCustomization CustomizationForm { get { return null; } }
-        public bool IsEditorFocused { get { return ActiveEditor != null && ActiveEditor.ContainsFocus; } }
 
         internal override bool ShowIndicatorCore { get { return OptionsView.ShowIndicator; } }
         internal override int IndicatorWidthCore { get { return IndicatorWidth; } }
@@ -230,26 +142,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
-        public event RowObjectCustomDrawEventHandler CustomDrawFooter;
-        public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;
-        public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
         public event CustomDrawEventHandler CustomDrawEmptyForeground;
         public event RowClickEventHandler RowClick;
         public event RowCellClickEventHandler RowCellClick;
         public event CellMergeEventHandler CellMerge;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
-        public event CustomSummaryExistEventHandler CustomSummaryExists;
         public event RowAllowEventHandler GroupRowCollapsing;
-        public event RowAllowEventHandler GroupRowExpanding;
-        public event RowEventHandler GroupRowCollapsed;
-        public event RowEventHandler GroupRowExpanded;
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
-        public event RowHeightEventHandler CalcRowHeight;
-        public event EventHandler TopRowChanged;
         public event CustomMasterRowEventHandler MasterRowExpanded;
-        public event CustomMasterRowEventHandler MasterRowGetChildList;
 
         internal override void StyleCell(int rowHandle, GridColumn column, AppearanceObject appearance, object value)
         {
@@ -314,28 +216,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
         GridColumn ColumnOf(int index) { var g = GridControl?.grid; return g != null && index >= 0 && index < g.ColumnCount ? g.Columns[index].Tag as GridColumn : null; }
 
-        public void BestFitColumns() { foreach (var c in OrderedVisibleColumns()) BestFitColumn(c); }
-        public void BestFitColumns(bool visibleRowsOnly) { BestFitColumns(); }
         public int GetDataRowHandleByGroupRowHandle(int groupRowHandle) { return groupRowHandle; }
-        public int GetChildRowCount(int groupRowHandle) { return 0; }
         /// <summary>Detail views are not shown by the stand-in.</summary>
         public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
-        public int GetChildRowHandle(int groupRowHandle, int childIndex) { return GridControl.InvalidRowHandle; }
-        public int GetParentRowHandle(int rowHandle) { return GridControl.InvalidRowHandle; }
-        public int GetRowLevel(int rowHandle) { return 0; }
-        public bool GetRowExpanded(int rowHandle) { return true; }
-        public void SetRowExpanded(int rowHandle, bool expanded) { }
-        public void SetRowExpanded(int rowHandle, bool expanded, bool recursive) { }
-        public object GetGroupRowValue(int rowHandle) { return null; }
-        public object GetGroupRowValue(int rowHandle, GridColumn column) { return null; }
-        public string GetGroupRowDisplayText(int rowHandle) { return ""; }
-        public object GetGroupSummaryValue(int rowHandle, GridGroupSummaryItem item) { return item.SummaryValue; }
-        public void ShowCustomization() { }
-        public void HideCustomization() { }
-        public void ShowFilterEditor(GridColumn column) { }
-        public void ShowFindPanel() { }
         public void ShowEditorByMouse() { ShowEditor(); }
-        public void HideFindPanel() { }
         public void CopyToClipboard()
         {
             var cols = OrderedVisibleColumns();
@@ -343,22 +227,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             var text = string.Join(Environment.NewLine, lines);
             if (text.Length > 0) Clipboard.SetText(text);
         }
-        public bool IsLastVisibleRow { get { return FocusedRowHandle == RowCount - 1; } }
-        public bool IsFirstRow { get { return FocusedRowHandle == 0; } }
-        public bool IsLastRow { get { return FocusedRowHandle == RowCount - 1; } }
         public ViewInfo.GridViewInfo GetViewInfo() { return new ViewInfo.GridViewInfo(this); }
         public void UpdateSummary() { UpdateSummaries(); }
         public void UpdateTotalSummary() { UpdateSummaries(); }
-        public void UpdateGroupSummary() { UpdateSummaries(); }
-        public void ShowPopupEditForm() { }
-        public void CloseEditForm() { }
-        public void SynchronizeVisual(BaseView view) { }
-        public void FocusInvalidRow() { }
-        public void InvalidateRow(int rowHandle) { RefreshRow(rowHandle); }
-        public void InvalidateRowCell(int rowHandle, GridColumn column) { RefreshRow(rowHandle); }
-        public void InvalidateRowIndicator(int rowHandle) { RefreshRow(rowHandle); }
-        public void InvalidateFooter() { UpdateSummaries(); }
-        public void InvalidateColumnHeader(GridColumn column) { Invalidate(); }
     }
 
     [Flags] public enum ScrollStyleFlags { None = 0, LiveVertScroll = 1, LiveHorzScroll = 2 }
@@ -371,21 +242,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHandle { get; private set; }
         public object Info { get; set; }
     }
-    public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
     public class ColumnHeaderCustomDrawEventArgs : CustomDrawObjectEventArgs
     {
         public ColumnHeaderCustomDrawEventArgs(Utils.Drawing.GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, GridColumn column) : base(cache, bounds, appearance) { Column = column; }
         public GridColumn Column { get; private set; }
         public object Info { get; set; }
     }
-    public delegate void ColumnHeaderCustomDrawEventHandler(object sender, ColumnHeaderCustomDrawEventArgs e);
     public class CustomSummaryExistEventArgs : EventArgs
     {
         public bool Exists { get; set; } = true;
-        public bool IsGroupSummary { get; set; }
         public object Item { get; set; }
     }
-    public delegate void CustomSummaryExistEventHandler(object sender, CustomSummaryExistEventArgs e);
     public delegate void CustomMasterRowEventHandler(object sender, CustomMasterRowEventArgs e);
 }
 
@@ -401,8 +268,6 @@ namespace DevExpress.XtraGrid
         public object Tag { get; set; }
         public object Value1 { get; set; }
         public object Value2 { get; set; }
-        public string Expression { get; set; }
-        public bool ApplyToRow { get; set; }
         public AppearanceObjectEx Appearance { get; } = new AppearanceObjectEx();
     }
     public class StyleFormatConditionCollection : List<StyleFormatCondition>
@@ -413,7 +278,6 @@ namespace DevExpress.XtraGrid
     {
         public string Name { get; set; }
         public DevExpress.XtraGrid.Columns.GridColumn Column { get; set; }
-        public bool ApplyToRow { get; set; }
         public object Rule { get; set; }
     }
     public class GridFormatRuleCollection : List<GridFormatRule> { }
@@ -433,12 +297,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow { get { return HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.Row; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
         public bool InDataRow { get { return InRow && RowHandle >= 0; } }
-        public bool InGroupRow { get { return false; } }
-        public bool InColumn { get { return HitTest == GridHitTest.Column; } }
-        public bool InColumnPanel { get { return HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel; } }
-        public bool InFooter { get { return HitTest == GridHitTest.Footer || HitTest == GridHitTest.FooterPanel; } }
-        public bool InGroupPanel { get { return HitTest == GridHitTest.GroupPanel; } }
-        public bool InFilterPanel { get { return false; } }
         public override bool IsValid { get { return HitTest != GridHitTest.None; } }
     }
 
@@ -446,10 +304,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public int RowHandle { get; set; }
         public string GroupText { get; set; }
-        public object GroupValueText { get; set; }
         public object EditValue { get; set; }
         public GridColumn Column { get; set; }
-        public bool ButtonBounds { get; set; }
         public Rectangle Bounds { get; set; }
     }
 
@@ -457,10 +313,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         readonly GridView view;
         internal GridViewInfo(GridView view) { this.view = view; }
-        public Rectangle ViewRects { get { return view.GridControl != null ? view.GridControl.ClientRectangle : Rectangle.Empty; } }
         public GridHitInfo CalcHitInfo(Point pt) { return view.CalcHitInfo(pt); }
-        public int ColumnRowHeight { get { return view.GridControl != null ? view.GridControl.grid.ColumnHeadersHeight : 0; } }
-        public int CalcRowHeight() { return view.GridControl != null ? view.GridControl.grid.RowTemplate.Height : 0; }
         /// <summary>The row's place in the grid control; null when it is not shown.</summary>
         public GridDataRowInfo GetGridRowInfo(int rowHandle)
         {

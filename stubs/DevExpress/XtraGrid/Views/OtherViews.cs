@@ -19,9 +19,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBand OwnerBand { get { return ownerBand; } set { if (ownerBand != value) { ownerBand?.Columns.RemoveSilently(this); ownerBand = value; value?.Columns.Add(this); } } }
         internal void SetOwnerBand(GridBand band) { ownerBand = band; }
         public int RowIndex { get; set; }
-        public int ColVIndex { get; set; }
         public int RowCount { get; set; } = 1;
-        public bool AutoFillDown { get; set; }
     }
 
     public class BandedGridColumnCollection : CollectionBase
@@ -34,17 +32,14 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public void Remove(BandedGridColumn column) { List.Remove(column); band.Changed(); }
         internal void RemoveSilently(BandedGridColumn column) { List.Remove(column); }
         public bool Contains(BandedGridColumn column) { return List.Contains(column); }
-        public int VisibleColumnCount { get { int n = 0; foreach (BandedGridColumn c in List) if (c.Visible) n++; return n; } }
     }
 
     public class OptionsBand
     {
-        public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool AllowHotTrack { get; set; } = true;
         public bool ShowCaption { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool AllowPress { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
     }
 
@@ -53,7 +48,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         bool visible = true;
         public GridBand() { Columns = new BandedGridColumnCollection(this); Children = new GridBandCollection(null, this); AppearanceHeader = new AppearanceObjectEx(); OptionsBand = new OptionsBand(); }
         public string Caption { get; set; } = "";
-        public string CustomizationCaption { get; set; }
         public string Name { get; set; } = "";
         public BandedGridColumnCollection Columns { get; private set; }
         public GridBandCollection Children { get; private set; }
@@ -88,7 +82,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBand this[int index] { get { return (GridBand)List[index]; } }
         public GridBand this[string name] { get { foreach (GridBand b in List) if (b.Name == name) return b; return null; } }
         public int Add(GridBand band) { band.ParentBand = parent; band.View = view ?? parent?.View; SetView(band); return List.Add(band); }
-        public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
         public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); }
         public void Remove(GridBand band) { List.Remove(band); }
         public bool Contains(GridBand band) { return List.Contains(band); }
@@ -103,8 +96,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public BandedGridView() { Bands = new GridBandCollection(this, null); }
         public BandedGridView(GridControl grid) : this() { GridControl = grid; }
         public GridBandCollection Bands { get; private set; }
-        public int BandPanelRowHeight { get; set; } = -1;
-        public int MinBandPanelRowCount { get; set; }
         public event BandHeaderCustomDrawEventHandler CustomDrawBandHeader;
         Panel bandPanel;
         const int BandRowHeight = 22;
@@ -205,7 +196,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo
     public class BandedGridHitInfo : DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo
     {
         public GridBand Band { get; set; }
-        public bool InBandPanel { get { return HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.BandPanel; } }
     }
 }
 
@@ -214,12 +204,6 @@ namespace DevExpress.XtraGrid.Views.Card
     public class CardOptionsView : ColumnViewOptionsView
     {
         public bool ShowCardCaption { get; set; } = true;
-        public bool ShowQuickCustomizeButton { get; set; }
-        public bool ShowLines { get; set; } = true;
-        public bool ShowFieldCaptions { get; set; } = true;
-        public bool ShowEmptyFields { get; set; } = true;
-        public bool ShowHorzScrollBar { get; set; } = true;
-        public bool ShowFieldHints { get; set; }
         public bool ShowCardExpandButton { get; set; } = true;
     }
     public class CardView : ColumnView
@@ -227,11 +211,6 @@ namespace DevExpress.XtraGrid.Views.Card
         public CardView() { OptionsView = new CardOptionsView(); Appearance = new GridViewAppearances(); }
         public CardOptionsView OptionsView { get; private set; }
         public GridViewAppearances Appearance { get; private set; }
-        public string CardCaptionFormat { get; set; }
-        public int CardWidth { get; set; } = 200;
-        public int MaximumCardColumns { get; set; } = -1;
-        public int MaximumCardRows { get; set; } = -1;
-        public int CardInterval { get; set; }
         public ScrollVisibility VertScrollVisibility { get; set; }
     }
 }
@@ -248,19 +227,11 @@ namespace DevExpress.XtraGrid.Views.Layout
         public bool ShowCardCaption { get; set; } = true;
         public bool ShowCardLines { get; set; } = true;
         public bool ShowCardExpandButton { get; set; } = true;
-        public bool ShowHeaderPanel { get; set; } = true;
-        public bool ShowCardFieldBorders { get; set; }
-        public bool ShowFieldHints { get; set; }
-        public bool ShowFilterPanelMode { get; set; }
         public DefaultBoolean PartialCardsSimpleScrolling { get; set; }
         public bool AllowHotTrackFields { get; set; } = true;
         public bool AllowHtmlDrawHeaders { get; set; }
-        public bool ShowFieldCaptions { get; set; } = true;
         public FocusRectStyle FocusRectStyle { get; set; }
         public CardsAlignment CardsAlignment { get; set; }
-        public DefaultBoolean ShowCardFieldBordersDefault { get; set; }
-        public Size CardArrangeRule { get; set; }
-        public int DefaultColumnCount { get; set; }
     }
     public class LayoutViewOptionsBehavior : ColumnViewOptionsBehavior { public bool AllowExpandCollapse { get; set; } = true; public bool AllowRuntimeCustomization { get; set; } = true; }
     public class LayoutViewOptionsItemText { public int TextToControlDistance { get; set; } = 5; }
@@ -294,9 +265,7 @@ namespace DevExpress.XtraGrid.Views.Layout
         public LayoutViewCard TemplateCard { get; set; }
         public DevExpress.XtraLayout.Utils.BaseItemCollection Items { get; private set; }
         public Size CardMinSize { get; set; }
-        public int CardHorzInterval { get; set; }
         public int CardVertInterval { get; set; }
-        public string CardCaptionFormat { get; set; }
         public DevExpress.XtraGrid.Views.Layout.ViewInfo.LayoutViewHitInfo CalcHitInfo(Point pt)
         {
             var info = new DevExpress.XtraGrid.Views.Layout.ViewInfo.LayoutViewHitInfo();
@@ -309,9 +278,6 @@ namespace DevExpress.XtraGrid.Views.Layout
             if (info.RowHandle >= 0) { TemplateCard.Size = g.GetRowDisplayRectangle(info.RowHandle, false).Size; TemplateCard.RowHandle = info.RowHandle; info.HitCard = TemplateCard; }
             return info;
         }
-        public event DevExpress.XtraGrid.Views.Layout.Events.LayoutViewCustomDrawCardCaptionEventHandler CustomDrawCardCaption;
-        public event DevExpress.XtraGrid.Views.Layout.Events.LayoutViewFieldValueStyleEventHandler CustomFieldValueStyle;
-        public event DevExpress.XtraGrid.Views.Layout.Events.LayoutViewCardCaptionImageEventHandler CustomCardCaptionImage;
         protected override GridColumn CreateColumnCore() { return new LayoutViewColumn(); }
         public new LayoutViewColumnCollection Columns { get { return (LayoutViewColumnCollection)base.Columns; } }
         internal override GridColumnCollection CreateColumnCollection() { return new LayoutViewColumnCollection(this); }
@@ -337,9 +303,6 @@ namespace DevExpress.XtraGrid.Views.Layout.ViewInfo
         public Point HitPoint { get; set; }
         public LayoutViewCard HitCard { get; set; }
         public bool InCard { get { return RowHandle >= 0; } }
-        public bool InField { get { return Column != null; } }
-        public bool InFieldValue { get { return Column != null; } }
-        public bool InCardCaption { get { return false; } }
         public override bool IsValid { get { return RowHandle >= 0; } }
     }
 }
@@ -352,19 +315,16 @@ namespace DevExpress.XtraGrid.Views.Layout.Events
         public int RowHandle { get; private set; }
         public string CardCaption { get; set; }
     }
-    public delegate void LayoutViewCustomDrawCardCaptionEventHandler(object sender, LayoutViewCustomDrawCardCaptionEventArgs e);
     public class LayoutViewFieldValueStyleEventArgs : EventArgs
     {
         public int RowHandle { get; set; }
         public GridColumn Column { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
-    public delegate void LayoutViewFieldValueStyleEventHandler(object sender, LayoutViewFieldValueStyleEventArgs e);
     public class LayoutViewCardCaptionImageEventArgs : EventArgs
     {
         public int RowHandle { get; set; }
         public Image Image { get; set; }
         public int ImageIndex { get; set; }
     }
-    public delegate void LayoutViewCardCaptionImageEventHandler(object sender, LayoutViewCardCaptionImageEventArgs e);
 }
