@@ -5,7 +5,7 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 namespace ObvoZa.YZApi
 {
-    public static class Json
+    internal static class Json
     {
         /// <summary>
         /// A null string returns null and is not parsed. The result is an untyped JToken graph.

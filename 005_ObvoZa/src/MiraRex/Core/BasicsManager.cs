@@ -1223,7 +1223,7 @@ namespace MiraRex.Core {
         public void SendToSms(SendMsmInfo info) {
             try {
                 List<SysSetInfo> smsArgs = this.GetUserArg(info.Handno, "短信配置");
-                SmsConfigInfo config = XmlConvertor.XmlToObject<SmsConfigInfo>(smsArgs[0].SysValueC);
+                SmsConfigInfo config = ObvoZa.SmsApi.XmlConvertor.XmlToObject<SmsConfigInfo>(smsArgs[0].SysValueC);
                 SmsRequestInfo request = DxSender.GetSmsRequestInfo(info);
                 if (config == null || !config.AccEnable) throw new Exception("账号未启用");
                 if (string.IsNullOrWhiteSpace(request.Message)) throw new Exception("消息内容未空");

@@ -332,12 +332,12 @@ namespace MiraRex.Core
                 {
                     // The map is recreated for each customer. ID and Note are skipped so the
                     // assignment's own values are not overwritten by the customer record.
-                    AutoMapper.Mapper.CreateMap(vip.GetType().UnderlyingSystemType, vipAndHkeeperInfo.GetType())
+                    var mapper = new AutoMapper.MapperConfiguration(cfg => cfg.CreateMap(vip.GetType().UnderlyingSystemType, vipAndHkeeperInfo.GetType())
                         .ForMember("ID", x => x.Ignore())
-                        .ForMember("Note", x => x.Ignore());
+                        .ForMember("Note", x => x.Ignore())).CreateMapper();
                     // Assigning to the lambda parameter has no effect on the list. The list
                     // entries change only because Map fills the existing object.
-                    vipAndHkeeperInfo = (VipAndHkeeperInfo)AutoMapper.Mapper.Map(vip, vipAndHkeeperInfo, vip.GetType(), vipAndHkeeperInfo.GetType());
+                    vipAndHkeeperInfo = (VipAndHkeeperInfo)mapper.Map(vip, vipAndHkeeperInfo, vip.GetType(), vipAndHkeeperInfo.GetType());
                 }
             });
 

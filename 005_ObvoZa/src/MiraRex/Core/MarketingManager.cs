@@ -11,6 +11,7 @@ using ObvoZa.Shop;
 using MiraRex.Data;
 using MiraRex.Entity;
 using MiraRex.Model;
+using MemberInfo = MiraRex.Entity.MemberInfo;
 
 namespace MiraRex.Core
 {

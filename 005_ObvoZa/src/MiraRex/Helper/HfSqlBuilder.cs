@@ -8,7 +8,6 @@ using MiraRex.Data;
 using MiraRex.Entity;
 using MiraRex.Model;
 using ObvoZa.Framework;
-using ObvoZa.Framework.DataBase;
 
 namespace MiraRex.Helper
 {

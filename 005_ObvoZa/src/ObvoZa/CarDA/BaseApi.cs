@@ -50,7 +50,7 @@ namespace ObvoZa.CarDA
             return RestClientHelper.CreateRestRequest(method, format);
         }
 
-        protected RestRequest CreateRequestHttps(Method method, DataFormat format)
+        protected RestRequest CreateRequestHttps(Method method, DataFormat format = DataFormat.Json)
         {
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls | System.Net.SecurityProtocolType.Tls12;
             var request = RestClientHelper.CreateRestRequest(Method.POST, DataFormat.Json);

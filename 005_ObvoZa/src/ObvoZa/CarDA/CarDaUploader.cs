@@ -5,7 +5,6 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using System;
 using System.Text;
-using ObvoZa.Framework.WCFClient;
 using System.IO;
 using System.ServiceModel;
 using System.Threading.Tasks;

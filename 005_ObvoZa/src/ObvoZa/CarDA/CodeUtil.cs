@@ -49,6 +49,16 @@ namespace ObvoZa.CarDA
 
 
     /// <summary>
+    /// 转发数据的类别（ApiDataWapper.dataType）
+    /// </summary>
+    public enum DataType
+    {
+        Config = 1,
+        Gh = 2,
+        Im = 3
+    }
+
+    /// <summary>
     /// ApiDataWapper
     /// </summary>
     public class ApiDataWapper
@@ -95,6 +105,10 @@ namespace ObvoZa.CarDA
     public class RequestGhData
     {
         public RequestGhInfo Info { get; set; }
+        /// <summary>
+        /// 配置的签名串
+        /// </summary>
+        public string Config { get; set; }
     }
 
 
