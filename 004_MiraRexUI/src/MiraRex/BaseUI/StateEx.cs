@@ -19,7 +19,7 @@ namespace MiraRex.BaseUI
         /// <summary>
         /// 信息发布样式
         /// </summary>
-        public static void ShowActionState(this Form form, StateMessage message)
+        public static void ShowActionState(this Form form, StateMessage message = null)
         {
             try
             {
