@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Net.Mail;
+using ObvoZa.CommUtility;
 
 namespace MiraRex.UI
 {
