@@ -1,5 +1,4 @@
 using ObvoZa.Framework;
-using MiraRex.UI.Base;
 
 namespace MiraRex.UI.Maintenance
 {

@@ -1,13 +1,8 @@
 using System;
-using MiraRex.DataAccess;
-using MiraRex.Entity.Pro;
-using MiraRex.Entity.Res;
-using MiraRex.Entity.BaseInfo;
 using ObvoZa.Framework;
 using MiraRex;
 using MiraRex.Services;
 using MiraRex.UI;
-using MiraRex.UI.Sim;
 using MiraRex.Entity;
 
 namespace MiraRex.UI.Maintenance

@@ -16,7 +16,6 @@ using MiraRex.Services;
 using ObvoZa.Framework;
 using MiraRex.UI.Properties;
 using ObvoZa.WinControls;
-using ColumnWidthParam = MiraRex.BaseUI.ColumnWidthParam;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

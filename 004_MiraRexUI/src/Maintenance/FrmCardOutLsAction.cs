@@ -9,13 +9,10 @@ using MiraRex.Entity;
 using DevExpress.XtraTreeList;
 using MiraRex.BaseUI;
 using System.Data;
-using MiraRex.QueryCondition;
 using MiraRex.Model;
 using ObvoZa.Framework;
 using DevExpress.Data;
-using ObvoZa.Framework.WinFormExt;
 using DevExpress.XtraGrid.Columns;
-using MiraRex.Entity.Extend;
 
 namespace MiraRex.UI.Maintenance
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System;
 using ObvoZa.WinControls;
 using System.Windows.Forms;
-using ObvoZa.Framework.Log;
 using ObvoZa.Framework;
 using MiraRex.Entity;
 using MiraRex.Model;
@@ -15,9 +14,7 @@ using DevExpress.Utils;
 using System.Collections.Generic;
 using MiraRex.BaseUI;
 using MiraRex.UI.Pay;
-using ObvoZa.Service.Transport.Net;
 using MiraRex.UI.Finance;
-using MiraRex.UI.Maintenance.WXLR;
 
 
 namespace MiraRex.UI.Maintenance

@@ -14,10 +14,6 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraBars.Docking2010.Customization;
-using MiraRex.Module.Pager;
-using MiraRex.UI.H5;
-using MiraRex.Services.WsMdl;
 
 namespace MiraRex.UI.Maintenance
 {

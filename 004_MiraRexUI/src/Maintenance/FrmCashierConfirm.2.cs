@@ -8,7 +8,6 @@ using MiraRex.BaseUI;
 using ObvoZa.Framework;
 using MiraRex.Model;
 using MiraRex.Entity;
-using MiraRex.Services.EntityService;
 using MiraRex.Services;
 using MiraRex.UI.Member;
 using System.Windows.Forms;

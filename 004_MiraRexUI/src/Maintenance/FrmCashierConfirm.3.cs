@@ -9,10 +9,7 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using DevExpress.Spreadsheet;
-using MiraRex.Utils;
 using FastReport;
-using MiraRex.Model.cuschemas;
 #endregion
 
 namespace MiraRex.UI.Maintenance

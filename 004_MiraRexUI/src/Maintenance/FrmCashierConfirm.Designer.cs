@@ -1,6 +1,4 @@
 using MiraRex.UI;
-using MiraRex.Core.Common;
-using MiraRex.UI.Style;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
@@ -12,7 +10,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Collections.Generic;
 using MiraRex.Services;
-using ObvoZa.Framework.Log;
 using MiraRex.Entity;
 using MiraRex.BaseUI;
 using MiraRex.UI.Maintenance;

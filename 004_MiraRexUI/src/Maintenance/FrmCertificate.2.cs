@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using ObvoZa.CommUtility;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Service.Master;
 using FastReport;
-using MiraRex.Service;
 using ObvoZa.Framework;
 using Aspose.Cells;
 using DevExpress.XtraEditors;
@@ -16,7 +14,6 @@ using GenerateHtml;
 using MiraRex.Services;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using Aspose.Cells.Rendering;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace MiraRex.UI.Maintenance

@@ -4,14 +4,8 @@ using FastReport;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ObvoZa.Utils;
 using MiraRex.BaseUI;
-using MiraRex.BihuApi;
-using MiraRex.BihuApi.Arg;
-using MiraRex.Core.Business;
 using MiraRex.Entity;
-using MiraRex.Entity.ModelView;
-using MiraRex.Services.Interfaces;
 using MiraRex.UI.Properties;
 
 namespace MiraRex.UI.Maintenance

@@ -9,9 +9,7 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.UI.Caller;
 using MiraRex.UI.Common;
-using MiraRex.UI.DataReport;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace MiraRex.UI.Maintenance

@@ -13,10 +13,7 @@ using ObvoZa.WinControls;
 using MiraRex.Services;
 using ObvoZa.Framework;
 using MiraRex.Model;
-using MiraRex.Services.Utility;
 using MiraRex.UI.Maintenance;
-using MiraRex.UI.Report;
-using MiraRex.UI.Setting;
 using DevExpress.XtraEditors.Controls;
 
 namespace MiraRex.UI.Maintenance

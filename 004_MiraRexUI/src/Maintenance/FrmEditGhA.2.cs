@@ -464,11 +464,5 @@ namespace MiraRex.UI.Maintenance
         }
         #endregion
 
-        /// <summary>
-        /// Shared by every instance of this form and starts false. The linked handlers in
-        /// InitProcessAutoGlf do nothing while it is false, so it is switched off around
-        /// assignments that must not cascade.
-        /// </summary>
-        static bool syncFlag = false;
     }
 }

@@ -1,27 +1,20 @@
 using System;
 using System.Collections.Generic;
 using MiraRex.BaseUI;
-using MiraRex.Service;
 using MiraRex.Core;
 using System.Windows.Forms;
 using MiraRex.Entity;
 using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
 using System.Drawing;
-using MiraRex.UI.Helpers;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
-using MiraRex.Service.Data;
-using MiraRex.UI.BillReportForms;
-using ObvoZa.ForceLogin;
-using MiraRex.UI.WebController;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using MiraRex.Service.GongGao;
 using ObvoZa.CommUtility;
 
 

@@ -4,17 +4,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using ObvoZa.Framework.DataBase;
-using ObvoZa.Framework.DataBase.MsSql.DbEntity;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Repository;
-using ObvoZa.Framework.Api.Collections;
-using ObvoZa.Framework.Api.Ext;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraBars;
-using Service.CBLL.ThirdDmAPI;
-using Entity.ThirdDmAPI;
 
 namespace MiraRex.UI.Maintenance
 {

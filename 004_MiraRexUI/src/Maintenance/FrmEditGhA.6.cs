@@ -3,12 +3,8 @@ using DevExpress.XtraEditors;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using DevExpress.XtraEditors.DXErrorProvider;
-using MiraRex.DAO;
 using System.Web.UI;
-using MiraRex.UI.ToolWindow;
-using MiraRex.Entity.Customize;
 using DevExpress.XtraBars;
-using MiraRex.Common;
 
 namespace MiraRex.UI.Maintenance
 {

@@ -7,8 +7,6 @@ using MiraRex.Services;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using MiraRex.Entity;
-using MiraRex.Common;
-using MiraRex.Model.ParamModel;
 using MiraRex.BaseUI;
 using DevExpress.XtraBars;
 using System.Drawing;

@@ -12,8 +12,6 @@ using MiraRex.Services;
 using MiraRex.Entity;
 using ObvoZa.Framework;
 using DevExpress.XtraLayout;
-using MiraRex.Util;
-using MiraRex.Entity.Basic;
 
 namespace MiraRex.UI.Maintenance
 {

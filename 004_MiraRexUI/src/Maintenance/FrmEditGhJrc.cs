@@ -6,14 +6,11 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using ObvoZa.Framework;
-using ObvoZa.Framework.SchemeModel.Table;
 
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.UI.Customer;
-using MiraRex.UI.StaticFile;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace MiraRex.UI.Maintenance

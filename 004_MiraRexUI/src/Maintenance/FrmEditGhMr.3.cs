@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using ObvoZa.Framework;
 using MiraRex.BaseUI;
-using MiraRex.Client;
 using MiraRex.Entity;
 using MiraRex.Helper;
 using MiraRex.Model;

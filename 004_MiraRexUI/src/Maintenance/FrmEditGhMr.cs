@@ -14,7 +14,6 @@ using ObvoZa.Framework;
 using ObvoZa.SmsApi;
 using ObvoZa.WinControls;
 using MiraRex.BaseUI;
-using MiraRex.Core.Extensions;
 using MiraRex.Model;
 using MiraRex.Services;
 using AutoMapper;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.XtraRichEdit;
 using System.Drawing;
 using MiraRex.UI.Properties;
 using System.Collections.Generic;

@@ -10,17 +10,10 @@ using System.Linq;
 using System.Windows.Forms;
 using ObvoZa.BihuApi.Entity;
 using ObvoZa.Framework;
-using ObvoZa.Model;
-using ObvoZa.Service;
-using ObvoZa.Service.Model;
-using ObvoZa.UI.BaseUI;
-using ObvoZa.Utility;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.UI.Maintenance.FrmManage.FrmBillManage;
-using MiraRex.UI.Maintenance.Model;
 
 namespace MiraRex.UI.Maintenance
 {

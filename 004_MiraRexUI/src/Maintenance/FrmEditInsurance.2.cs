@@ -5,21 +5,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using ObvoZa.BusiBase;
-using ObvoZa.Framework.EPFunc;
-using ObvoZa.WordProcess;
-using MiraRex.Service.Interface;
-using MiraRex.ExtractCenter.SceneBusi;
 using MiraRex.Entity;
 using ObvoZa.Framework;
 using ObvoZa.OcrApi;
-using MiraRex.Entity.Enum;
 using MiraRex.BaseUI;
-using UIHelper = MiraRex.BaseUI.Controller.UIHelper;
-using UIExtension = MiraRex.BaseUI.Controller.UIExtension;
 using DevExpress.XtraEditors.Controls;
 using MiraRex.UI.BasicsData;
-using MiraRex.UI.BasicsObj;
 
 namespace MiraRex.UI.Maintenance
 {

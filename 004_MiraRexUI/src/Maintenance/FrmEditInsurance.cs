@@ -7,7 +7,6 @@ using MiraRex.Entity;
 using MiraRex.Services;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MiraRex.UI.Cus;
 using DevExpress.Utils.Menu;
 using ObvoZa.CommUtility;
 using ObvoZa.BihuApi.Entity;

@@ -11,11 +11,9 @@ using ObvoZa.Framework;
 using ObvoZa.WinControls;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Facade;
 using MiraRex.Helper;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.UI.Util;
 
 namespace MiraRex.UI.Maintenance
 {

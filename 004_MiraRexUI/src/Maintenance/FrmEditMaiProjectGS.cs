@@ -5,7 +5,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.GlobalResources;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI.Controls;

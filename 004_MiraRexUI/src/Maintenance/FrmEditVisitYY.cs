@@ -12,10 +12,7 @@ using MiraRex.Services;
 using System.Data;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using MiraRex.UI.Customer;
 using ObvoZa.Framework;
-using MiraRex.UI.Report;
-using MiraRex.UI.B2B;
 
 namespace MiraRex.UI.Maintenance {
     public partial class FrmEditVisitYY : CusBaseEditForm {

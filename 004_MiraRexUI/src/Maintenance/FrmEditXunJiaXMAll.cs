@@ -9,8 +9,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using MiraRex.UI.Library;
-using MiraRex.UI.Util;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Helper;

@@ -10,15 +10,12 @@ using MiraRex.BaseUI;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Entity;
-using MiraRex.ServicesCom;
 using System.Threading.Tasks;
 using ObvoZa.Framework;
 using MiraRex.Helper;
-using DevExpress.Data.PLinq.Helpers;
 using DevExpress.XtraGrid;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Tab;
 using DevExpress.Utils;
 using DevExpress.XtraLayout;
 namespace MiraRex.UI.Maintenance

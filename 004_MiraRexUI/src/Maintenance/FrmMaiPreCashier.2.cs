@@ -14,7 +14,6 @@ using MiraRex.Model;
 using DevExpress.XtraEditors.Controls;
 using MiraRex.UI;
 using MiraRex.Helper;
-using MiraRex.BaseUI.Helper;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;

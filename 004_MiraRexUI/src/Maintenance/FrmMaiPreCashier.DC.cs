@@ -7,7 +7,6 @@ using MiraRex.Entity;
 using MiraRex.UI.Properties;
 using DevExpress.XtraGrid.Views.Grid;
 using MiraRex.BaseUI;
-using MiraRex.UI.SysManager;
 
 namespace MiraRex.UI.Maintenance
 {

@@ -9,11 +9,9 @@ using DevExpress.XtraLayout.Utils;
 
 using System.Data;
 using MiraRex.BaseUI;
-using MiraRex.UI.Customers;
 using MiraRex.Services;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.Services.Purview;
 using DevExpress.XtraBars;
 
 namespace MiraRex.UI.Maintenance

@@ -2,9 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.Layout;
 using MiraRex.BaseUI;
-using MiraRex.BaseUI.Components;
 using MiraRex.Helper;
 using MiraRex.Model;
 using MiraRex.Services;
@@ -12,12 +10,6 @@ using ObvoZa.Framework;
 using ObvoZa.Message;
 using MiraRex.UI.BasicsData;
 using MiraRex.Entity;
-using MiraRex.UI.Alipay;
-using MiraRex.UI.WeXin;
-using MiraRex.UI.AliPayNoAcop;
-using MiraRex.UI.FastSalesStock;
-using MiraRex.UI.GhPhotos;
-using EvaluateHelper = MiraRex.UI.MainFrame.EvaluateHelper;
 using System.Threading.Tasks;
 
 namespace MiraRex.UI.Maintenance {

@@ -12,15 +12,10 @@ using ObvoZa.Framework;
 using ObvoZa.WinControls;
 using MiraRex.UI.BasicsData;
 using MiraRex.Core;
-using MiraRex.UI.BasicsData.Vip;
 using System.Runtime.Remoting.Messaging;
 using DevExpress.XtraBars;
 using System.Drawing;
-using MiraRex.Properties;
-using MiraRex.UI.XtraReportCore.Maintenance;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraExport;
-using MiraRex.UI.UserManage;
 
 namespace MiraRex.UI.Maintenance
 {

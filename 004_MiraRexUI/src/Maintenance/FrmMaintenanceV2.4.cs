@@ -2,10 +2,8 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operation;
 using System;
 using System.Linq;
 using System.Data;
@@ -20,18 +18,8 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.BaseUI;
-using MiraRex.BaseUI.OnlineStore;
-using MiraRex.UI.Weixiu;
 using MiraRex.UI.Accessory;
-using MiraRex.BaseUI.Phone;
-using ScintillaNET;
-using ScintillaNET.Extension;
-using MiraRex.BaseUI.SAP;
-using MiraRex.Common;
-using DevExpress.XtraRichEdit.Model;
-using MiraRex.Entity.QueryModel;
 using DevExpress.Utils;
-using MiraRex.Model.Enums;
 
 namespace MiraRex.UI.Maintenance
 {

@@ -6,38 +6,17 @@ using MiraRex.BaseUI;
 using ObvoZa.WinControls;
 using MiraRex.Model;
 using MiraRex.Entity;
-using ObvoZa.WinControls.DevExpress;
 using AutoMapper;
 using MiraRex.Services;
 using DevExpress.XtraEditors.Repository;
-using MiraRex.Entity.Vehicle;
-using MiraRex.Entity.QueryModel;
 using ObvoZa.Framework;
-using MiraRex.UI.Authorization;
-using MiraRex.Services.System;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using MiraRex.UI.Vehicle;
-using MiraRex.UI.FromIdToText;
-using ObvoZa.XmlConfig;
 using DevExpress.XtraEditors.Mask;
 
-using Media = MiraRex.Model.Media;
 using DevExpress.XtraGrid;
-using MiraRex.UI.XmlDataSource;
-using MiraRex.Services.MaintenanceWx;
-using MiraRex.Services.MaintenanceWxFtTwo;
-using MiraRex.UI.Maintenance.Report;
-using MiraRex.BaseUI.Property;
-using MiraRex.UI.Maintenance.Business;
 using DevExpress.XtraGrid.Views.Grid;
-using MiraRex.Entity.VehicleArch;
-using DevExpress.XtraSpreadsheet.Import.OpenXml;
-using MiraRex.BaseUI.HideCols.ColumnCode;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using ObvoZa.Framework.Data;
-using MiraRex.Entity.QueryModel.Bizz;
-using MiraRex.UI.Maintenance.OtherForm;
 namespace MiraRex.UI.Maintenance
 {
     public partial class FrmMaintenanceV2 : BaseDock

@@ -11,24 +11,11 @@ using ObvoZa.Framework;
 using ObvoZa.WinControls;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.EntityExt;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI.Common;
-using MiraRex.UI.JXC;
-using MiraRex.UI.Maintenance.ShowUI;
-using MiraRex.UI.SJ;
-using MiraRex.UI.SJ.KeySj;
-using MiraRex.UI.YG;
-using MiraRex.UI.Wash.Index;
-using MiraRex.BaseUI.Navigation;
-using MiraRex.Report;
-using MiraRex.Services.Lib;
 using DevExpress.XtraEditors;
 using FastReport;
-using MiraRex.UI.Report.PrintForms;
-using MiraRex.UI.Maintenance.Ess;
-using MiraRex.UI.Maintenance.Wx;
 
 namespace MiraRex.UI.Maintenance
 {

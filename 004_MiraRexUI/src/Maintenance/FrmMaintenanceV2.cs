@@ -7,27 +7,19 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using MiraRex.Entity;
 using MiraRex.Services;
-using MiraRex.UI.BaseInfo;
 using ObvoZa.WinControls;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using ObvoZa.BihuApi;
 using System.Drawing.Drawing2D;
-using MiraRex.UI.Log;
 using MiraRex.BaseUI;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using MiraRex.Model;
-using MiraRex.UI.Customer;
-using MiraRex.UI.OpenWin;
-using MiraRex.UI.BaseInfo.Gh;
 using System.Collections.Concurrent;
 
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using MiraRex.Utility;
-using MiraRex.UI.Ad;
-using MiraRex.UI.Wh;
 
 namespace MiraRex.UI.Maintenance
 {

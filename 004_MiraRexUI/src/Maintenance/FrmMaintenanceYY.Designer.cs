@@ -6,8 +6,6 @@ namespace MiraRex.UI.Maintenance
     using MiraRex.Model;
     using ObvoZa.Framework;
     using ObvoZa.WinControls;
-    using DriverData.Query;
-    using MiraRex.BaseUI.Query;
 
     partial class FrmMaintenanceYY
     {

@@ -12,14 +12,13 @@ namespace MiraRex.UI.Maintenance
     using MiraRex.Services;
     using DevExpress.XtraGrid.Views.Base;
     using MiraRex.Model;
+    using MiraRex.Entity;
     using DevExpress.XtraTab;
     using ObvoZa.Framework;
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout.Utils;
     using ObvoZa.WinControls;
-    using DriverData.Query;
     using ObvoZa.BihuApi;
-    using MiraRex.BaseUI.Query;
 
     public partial class FrmMaintenanceYY : BaseDock
     {

@@ -18,8 +18,6 @@ using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.BaseUI;
 using MiraRex.UI;
-using ObvoZa.CommUtility.Common;
-using ObvoZa.CommUtility.Helper;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 

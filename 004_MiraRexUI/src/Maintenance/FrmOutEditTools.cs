@@ -16,13 +16,10 @@ using DevExpress.XtraTreeList.Nodes;
 using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.Helper;
-using DevExpress.XtraEditors.Container;
 using CliUtils;
 using DevExpress.XtraGrid.Views.Grid;
 using MiraRex.BaseUI;
-using MiraRex.BaseUI.CustomizeFieldMage.FormExt;
 using DevExpress.XtraEditors.Controls;
-using MiraRex.BaseUI.CustomizeFieldMage;
 
 namespace MiraRex.UI.Maintenance
 {

@@ -17,7 +17,6 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI.Stock;
-using ObvoZa.WinControls.Helper;
 
 #endregion
 

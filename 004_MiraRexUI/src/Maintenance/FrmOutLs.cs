@@ -7,12 +7,9 @@ using ObvoZa.Framework;
 using ObvoZa.WinControls;
 using DevExpress.Data;
 using MiraRex.BaseUI;
-using MiraRex.BaseUI.CustomControl;
-using MiraRex.BaseUI.CustomForm;
 using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.Model;
-using ObvoZa.Framework.Utility;
 using DevExpress.XtraEditors.Controls;
 
 namespace MiraRex.UI.Maintenance

@@ -1,5 +1,4 @@
 using MiraRex.BaseUI;
-using MiraRex.UI.BasicService;
 
 namespace MiraRex.UI.Maintenance
 {

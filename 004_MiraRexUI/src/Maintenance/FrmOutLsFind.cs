@@ -12,7 +12,6 @@ using MiraRex.Entity;
 using ObvoZa.WinControls;
 using System.Threading.Tasks;
 using DevExpress.Utils.Menu;
-using MiraRex.UI.BasicService;
 
 namespace MiraRex.UI.Maintenance
 {

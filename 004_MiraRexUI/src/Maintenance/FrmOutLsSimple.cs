@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ObvoZa.Framework;
-using ObvoZa.UI;
 using ObvoZa.WinControls;
 using MiraRex.BaseUI;
 using MiraRex.Entity;

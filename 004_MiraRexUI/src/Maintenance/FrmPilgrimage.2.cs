@@ -11,23 +11,12 @@ using DevExpress.XtraTab;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
 using MiraRex.BaseUI;
-using MiraRex.BllProxy;
-using MiraRex.Def;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI;
 using MiraRex.UI.Common;
-using MiraRex.UI.CusSup;
-using MiraRex.UI.Param;
-using MiraRex.UI.Sale;
-using MiraRex.UI.UserMan;
-using MiraRex.UI.WebApp;
-using ObvoZa.Insurance.ViewModel;
-using SelectData;
 using ObvoZa.Insurance;
-using Australia;
-using MiraRex.BaseUI.Business;
 
 namespace MiraRex.UI.Maintenance
 {

@@ -17,11 +17,8 @@ using MiraRex.Helper;
 using MiraRex.Model;
 using ObvoZa.WinControls;
 using MiraRex.Services;
-using MiraRex.UI.SysManager;
 using MiraRex.UI.Member;
 using AxWMPLib;
-using MiraRex.Common;
-using ObvoZa.Framework.Common.Model;
 
 namespace MiraRex.UI.Maintenance
 {

@@ -1,4 +1,3 @@
-using DevExpress.Entity;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
@@ -9,21 +8,13 @@ using System.Windows.Forms;
 using ObvoZa.CommUtility;
 using ObvoZa.Framework;
 using ObvoZa.Insurance;
-using ObvoZa.Tx.CallWebServices;
-using ObvoZa.Tx.YmWechat;
 using ObvoZa.WinControls;
 using MiraRex.BaseUI;
-using MiraRex.Core.Extends;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.Notice;
 using MiraRex.Services;
 using MiraRex.UI.BasicsData;
-using MiraRex.UI.System;
 using MiraRex.UI.Utils;
-using ObjTypeEnum = MiraRex.Model.ObjTypeEnum;
-using MiraRex.Infrastructure;
-using CommonLibrary.Tx;
 using Aspose.Cells;
 
 namespace MiraRex.UI.Maintenance
@@ -618,11 +609,6 @@ namespace MiraRex.UI.Maintenance
             }
         }
 
-        /// <summary>
-        /// The configuration is read once per process and shared by all instances and the static
-        /// helpers.
-        /// </summary>
-        private static bool isYlLh = XmlConfig.IsEvmeTia();
 
     }
 }

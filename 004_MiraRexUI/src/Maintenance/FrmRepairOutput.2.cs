@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
-using ObvoZa.WinControls.Utils;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;

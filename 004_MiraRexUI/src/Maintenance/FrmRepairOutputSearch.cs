@@ -11,8 +11,6 @@ using MiraRex.Entity;
 using System.ServiceModel;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
-using DevExpress.XtraNavBar;
-using MiraRex.Service.ExtendUtility;
 using DevExpress.XtraEditors.Controls;
 using MiraRex.Model;
 

@@ -18,7 +18,6 @@ using ObvoZa.Framework;
 using ObvoZa.WinControls;
 using MiraRex.BaseUI;
 using MiraRex.Model;
-using MiraRex.ReportUtils;
 using MiraRex.Services;
 
 

@@ -14,7 +14,6 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.UI.Print;
 using System.Text.RegularExpressions;
 
 namespace MiraRex.UI.Maintenance

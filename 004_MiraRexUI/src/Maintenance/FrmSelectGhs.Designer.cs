@@ -1,7 +1,4 @@
 using MiraRex.UI.Common;
-using MiraRex.UI.Expand;
-using MiraRex.UI.Maintenance.Selector;
-using MiraRex.UI.Selector;
 
 namespace MiraRex.UI.Maintenance
 {

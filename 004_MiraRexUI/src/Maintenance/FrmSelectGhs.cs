@@ -14,10 +14,7 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using ObvoZa.CommUtility;
-using MiraRex.UI.Maintenance.Selector;
-using MiraRex.UI.Selector;
 using MiraRex.UI.Common;
-using MiraRex.UI.Expand;
 using DevExpress.Data;
 using ObvoZa.WinControls;
 

@@ -17,7 +17,6 @@ using MiraRex.BaseUI;
 using MiraRex.UI.Member;
 using ObvoZa.WinControls;
 using ObvoZa.Framework;
-using MiraRex.UI.Accounting;
 
 namespace MiraRex.UI.Maintenance
 {

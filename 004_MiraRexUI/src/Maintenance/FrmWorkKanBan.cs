@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.ButtonPanel;
-using ObvoZa.Validate;
 using ObvoZa.Framework;
 using DevExpress.XtraGrid.Views.Grid;
 using MiraRex.Entity;

@@ -14,15 +14,11 @@ using MiraRex.UI.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
-using MiraRex.Utility;
-using MiraRex.Maintenance.Reception.Common;
 using DevExpress.XtraTab;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using MiraRex.UI.Print;
-using DevExpress.XtraBars.Docking;
 using DevExpress.Utils;
 using ObvoZa.Framework;
 namespace MiraRex.UI.Maintenance

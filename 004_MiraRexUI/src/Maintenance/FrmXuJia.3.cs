@@ -2,7 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
-using FastReport.Table;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

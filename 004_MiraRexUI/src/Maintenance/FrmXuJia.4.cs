@@ -8,12 +8,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Threading;
-using DevExpress.XtraRichEdit;
 using System.Threading.Tasks;
 using MiraRex.Entity;
 using System.ServiceModel;
 using System.Linq;
-using MiraRex.BLL.WcfService;
 using MiraRex.BaseUI;
 
 namespace MiraRex.UI.Maintenance

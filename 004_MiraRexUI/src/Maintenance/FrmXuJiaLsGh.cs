@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTab.ViewInfo;
 using Newtonsoft.Json;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
@@ -19,7 +18,6 @@ using DevExpress.Data;
 using DevExpress.XtraEditors.ButtonPanel;
 using System.Collections.Generic;
 using MiraRex.Core;
-using MiraRex.Api;
 using System.Data;
 
 namespace MiraRex.UI.Maintenance

@@ -3,7 +3,6 @@ using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Entity;
 using MiraRex.BaseUI;
-using ObvoZa.Framework.Date;
 using ObvoZa.Framework;
 
 namespace MiraRex.UI.Maintenance

@@ -7,30 +7,11 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ObvoZa.BihuApi.Common;
-using ObvoZa.BihuApi.Entity.Res;
-using ObvoZa.BihuApi.ModelBoundApi.Binding;
-using MiraRex.AppFrame.Common;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Services.Maintenance.Basic;
-using MiraRex.Shared.Utils;
-using MiraRex.AppFrame;
-using MiraRex.Controls;
 using MiraRex.Services;
-using MiraRex.Shared;
-using MiraRex.Shared.EntityValidator;
-using MiraRex.Shared.Helpers;
-using MiraRex.UI.Api.LocalRes;
-using MiraRex.UI.Core;
 using MiraRex.UI.Properties;
-using MiraRex.UI.wxDevice;
-using MiraRex.WebServices;
-using MiraRex.WebServices.Common;
 using Newtonsoft.Json.Linq;
-using MiraRex.UI.QqTools;
-using MiraRex.Shared.Core;
-using MiraRex.WebServices.Entity;
 
 namespace MiraRex.UI.Maintenance
 {
