@@ -1,6 +1,4 @@
-using MiraRex.CommUtils;
 using MiraRex.Entity;
-using MiraRex.UI.BasicsData.BasicsDataControl;
 
 namespace MiraRex.UI.BasicsData
 {

@@ -3,15 +3,10 @@ using DevExpress.XtraLayout;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ObvoZa.BihuApi.Own;
 using ObvoZa.CommUtility;
 using ObvoZa.Framework;
-using ObvoZa.SmartHelp;
 using MiraRex.BaseUI;
 using MiraRex.Model;
-using MiraRex.Model.About;
-using MiraRex.Model.SmProject;
-using MiraRex.Model.SmService;
 using MiraRex.Services;
 
 namespace MiraRex.UI.BasicsData
@@ -262,15 +257,6 @@ namespace MiraRex.UI.BasicsData
         private void txtVipTjGuName_EditValueChanged(object sender, EventArgs e)
         {
 
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -10,22 +10,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using MiraRex.BaseUI;
-using MiraRex.BaseUI.BaseEdit;
 using MiraRex.Entity;
-using MiraRex.Entity.ViewModels;
 using MiraRex.Services;
 using MiraRex.UI;
-using MiraRex.UI.Utility;
 using MiraRex.Core;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraEditors.DXErrorProvider;
-using MiraRex.UI.ChgDetails;
 using System.Windows.Forms;
 using System.Runtime.Remoting.Contexts;
 using System.Data.SqlTypes;
 using System.Media;
-using MiraRex.Services.Custom;
-using MiraRex.UI.Wx;
 
 namespace MiraRex.UI.BasicsData
 {

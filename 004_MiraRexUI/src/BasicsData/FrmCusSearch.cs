@@ -7,12 +7,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using MiraRex.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using MiraRex.BaseUI;
 using DevExpress.XtraLayout;
-using MiraRex.Cache;
 using ObvoZa.Framework;
 using MiraRex.Services;
 using MiraRex.Entity;
@@ -210,7 +208,6 @@ namespace MiraRex.UI.BasicsData
 
         private IBasicMgService basicService = CallerFactory<IBasicMgService>.Instance;
         public SearchCondition Condition = null;
-        private IContainer components = null;
         public FrmCusSearch(SearchCondition Condition)
         {
             InitializeComponent();

@@ -13,13 +13,10 @@ using DevExpress.XtraLayout.Utils;
 using ObvoZa.Framework;
 using DevExpress.XtraEditors.Repository;
 using ObvoZa.BihuApi;
-using MiraRex.UI.Applications;
 using MiraRex.Entity;
 using System.Runtime.Serialization.Json;
 using MiraRex.Services;
 using AutoMapper;
-using MiraRex.UI.SysSettings;
-using ObvoZa.Framework.DataAccess;
 
 namespace MiraRex.UI.BasicsData
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using ObvoZa.Framework;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Entity.ViewModels;
 using MiraRex.Services;
 
 namespace MiraRex.UI.BasicsData

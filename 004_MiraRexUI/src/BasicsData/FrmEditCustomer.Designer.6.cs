@@ -1,4 +1,3 @@
-using Common.WebCam;
 namespace MiraRex.UI.BasicsData
 {
     public partial class FrmEditCustomer

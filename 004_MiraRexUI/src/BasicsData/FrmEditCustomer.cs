@@ -11,7 +11,6 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.UI.Services;
 namespace MiraRex.UI.BasicsData
 {
     public partial class FrmEditCustomer : MiraRex.BaseUI.BaseEditForm

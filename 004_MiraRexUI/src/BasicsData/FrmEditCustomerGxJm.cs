@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -12,31 +11,15 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using ObvoZa.Framework.Base;
-using ObvoZa.Framework.Entity;
-using ObvoZa.Framework.Utility;
-using ObvoZa.Framework.Utility.Config;
-using ObvoZa.UI.UserControls.SConfig;
-using ObvoZa.UI.UserControls.SConfig.Rp;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Entity.Type;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI;
-using MiraRex.UI.UserControls;
-using MiraRex.UI.Format;
-using MiraRex.Entity.Temp;
-using MiraRex.Entity.SimpleModel;
 using DevExpress.XtraCharts;
 using ObvoZa.BihuApi.Entity;
 using ObvoZa.BihuApi;
-using MiraRex.UI.Common;
-using MiraRex.UI.PubComponent;
 using ObvoZa.Framework;
-using ObvoZa.Framework.BaseData.Entity;
-using MiraRex.Services.Entity;
-using MiraRex.Enum.baseData;
 
 namespace MiraRex.UI.BasicsData
 {
@@ -213,7 +196,6 @@ namespace MiraRex.UI.BasicsData
             BxHelper.RegisterBxSearch(btnBx, () => txtCh.Text, (r, c) => SetCusInfo(c));
         }
 
-        private System.ComponentModel.IContainer components = null;
         private LayoutControl layoutControl1;
         private LayoutControlGroup layoutControlGroup1;
         private TextEdit txtCh;

@@ -1,5 +1,3 @@
-using MiraRex.Core.Utility;
-using MiraRex.Services.SSOT;
 
 namespace MiraRex.UI.BasicsData
 {

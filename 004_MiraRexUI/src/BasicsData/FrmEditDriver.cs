@@ -11,9 +11,7 @@ using MiraRex.Model;
 using ObvoZa.Framework;
 using System.ServiceModel;
 using MiraRex.Entity;
-using MiraRex.UI.XL;
 using DevExpress.XtraEditors;
-using MiraRex.UI.Car;
 
 namespace MiraRex.UI.BasicsData
 {

@@ -1,6 +1,5 @@
 using MiraRex.BaseUI;
 using MiraRex.Core;
-using MiraRex.UI.Pirce;
 
 namespace MiraRex.UI.BasicsData
 {

@@ -10,7 +10,6 @@ using MiraRex.UI.Properties;
 using MiraRex.Entity;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using MiraRex.UI.Pirce;
 
 namespace MiraRex.UI.BasicsData
 {

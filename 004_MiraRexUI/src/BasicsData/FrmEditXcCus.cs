@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
-using MiraRex.Common.TAG;
 
 namespace MiraRex.UI.BasicsData
 {

@@ -10,7 +10,6 @@ using ObvoZa.Framework;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
 using MiraRex.Services;
-using ObvoZa.BihuApi.WebConfig;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout.Utils;

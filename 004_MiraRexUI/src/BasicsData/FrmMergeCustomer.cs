@@ -11,19 +11,12 @@ using System.Text;
 using System.Windows.Forms;
 using ObvoZa.Framework;
 using MiraRex.BaseUI;
-using MiraRex.BaseUI.Common;
-using MiraRex.BaseUI.Common.Export;
-using MiraRex.BaseUI.Common.Search;
 using MiraRex.Entity;
-using MiraRex.Entity.Constant;
 using MiraRex.Model;
-using MiraRex.Model.Special;
-using MiraRex.Model.WeChat;
 using MiraRex.Services;
 using ObvoZa.WinControls;
 using DevExpress.XtraTab;
 using DevExpress.XtraLayout;
-using MiraRex.Model.RoleDataFun;
 
 namespace MiraRex.UI.BasicsData
 {

@@ -13,7 +13,6 @@ using MiraRex.Model;
 using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.Core;
-using MiraRex.CoreSpace;
 using ObvoZa.Framework;
 
 namespace MiraRex.UI.BasicsData

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using MiraRex.UI.Reports;
 using DevExpress.XtraEditors.Controls;
 using MiraRex.BaseUI;
 using MiraRex.Entity;

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using MiraRex.Model;
 using ObvoZa.CommUtility;
-using ObvoZa.CommUtility.Utils;
 
 namespace MiraRex.UI.BasicsData
 {

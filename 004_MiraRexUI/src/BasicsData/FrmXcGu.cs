@@ -14,7 +14,6 @@ using MiraRex.BaseUI;
 using MiraRex.Core;
 using MiraRex.Entity;
 using MiraRex.Services;
-using MiraRex.Services.User;
 
 namespace MiraRex.UI.BasicsData
 {

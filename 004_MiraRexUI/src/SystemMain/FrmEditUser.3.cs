@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using MiraRex.BLL.ProjectionInterface;
 using MiraRex.Entity;
 
 namespace MiraRex.UI.SystemMain

@@ -5,14 +5,11 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Entity.Common;
 using MiraRex.Services;
 using ObvoZa.Framework;
 using DevExpress.XtraEditors.DXErrorProvider;
 using MiraRex.UI.SystemMain;
-using MiraRex.BaseUI.Common;
 using System.Drawing.Imaging;
-using DevExpress.Data.ImportExport;
 using DevExpress.UserSkins;
 
 
@@ -21,7 +18,6 @@ namespace MiraRex.UI.SystemMain
 {
     public partial class FrmEditUser : BaseEditForm
     {
-        private static string defPwd;
         public UserInfo SaveInfo;
         private ImageList imageList1;
         private ImageList imageList2;
