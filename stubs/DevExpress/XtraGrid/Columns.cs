@@ -109,6 +109,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool ReadOnly { get { return OptionsColumn.ReadOnly; } }
         public int Image { get; set; }
         public Type ColumnType { get { return View != null ? View.GetColumnType(this) : typeof(object); } }
+        public bool IsUnbound { get { return UnboundType != UnboundColumnType.Bound; } }
 
         public string GetCaption() { return string.IsNullOrEmpty(caption) ? SplitName(fieldName) : caption; }
         static string SplitName(string name) { return name ?? ""; }

@@ -9,6 +9,8 @@ namespace DevExpress.XtraWaitForm
     public class WaitForm : DevExpress.XtraEditors.XtraForm
     {
         public WaitForm() { FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; }
+        public virtual void SetCaption(string caption) { Text = caption; }
+        public virtual void SetDescription(string description) { }
     }
 }
 

@@ -380,6 +380,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { var c = Columns[fieldName]; return c == null ? Convert.ToString(GetRowCellValue(rowHandle, fieldName)) : GetRowCellDisplayText(rowHandle, c); }
         public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(focusedRowHandle, column); }
         public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(focusedRowHandle, fieldName); }
+        public string GetFocusedDisplayText() { return focusedColumn != null ? GetFocusedRowCellDisplayText(focusedColumn) : ""; }
 
         /// <summary>The text a cell shows: the column's display format or editor, then CustomColumnDisplayText.</summary>
         internal string DisplayTextOfListRow(int listIndex, GridColumn column)

@@ -214,6 +214,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return info;
         }
         public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
+        public void BestFitColumns() { foreach (var c in OrderedVisibleColumns()) BestFitColumn(c); }
         GridColumn ColumnOf(int index) { var g = GridControl?.grid; return g != null && index >= 0 && index < g.ColumnCount ? g.Columns[index].Tag as GridColumn : null; }
 
         public int GetDataRowHandleByGroupRowHandle(int groupRowHandle) { return groupRowHandle; }
@@ -297,6 +298,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow { get { return HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.Row; } }
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
         public bool InDataRow { get { return InRow && RowHandle >= 0; } }
+        public bool InColumn { get { return HitTest == GridHitTest.Column; } }
         public override bool IsValid { get { return HitTest != GridHitTest.None; } }
     }
 
