@@ -17,12 +17,6 @@ namespace DevExpress.LookAndFeel
         public void Assign(UserLookAndFeel source) { if (source != null) { SkinName = source.SkinName; Style = source.Style; } }
     }
 
-    public class DefaultLookAndFeel : Component
-    {
-        public DefaultLookAndFeel() { }
-        public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
-        public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
-    }
 }
 
 namespace DevExpress.Skins

@@ -103,13 +103,6 @@ namespace DevExpress.Utils
         public SerializableAppearanceObject() { }
         public SerializableAppearanceObject(AppearanceObject parent) { }
     }
-    public class AppearanceDefault
-    {
-        public AppearanceDefault() { }
-        public AppearanceDefault(Color foreColor, Color backColor) { ForeColor = foreColor; BackColor = backColor; }
-        public Color ForeColor { get; set; }
-        public Color BackColor { get; set; }
-    }
 }
 
 namespace DevExpress.Utils.Drawing

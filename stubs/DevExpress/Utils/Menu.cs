@@ -28,20 +28,6 @@ namespace DevExpress.Utils.Menu
             return t;
         }
     }
-    public class DXMenuCheckItem : DXMenuItem
-    {
-        public DXMenuCheckItem() { }
-        public DXMenuCheckItem(string caption) : base(caption) { }
-        public DXMenuCheckItem(string caption, bool check) : base(caption) { Checked = check; }
-        public bool Checked { get; set; }
-        public event EventHandler CheckedChanged;
-        internal override ToolStripItem ToToolStripItem()
-        {
-            var t = new ToolStripMenuItem(Caption, Image) { Checked = Checked, CheckOnClick = true, Enabled = Enabled, Visible = Visible };
-            t.Click += (s, e) => { Checked = t.Checked; CheckedChanged?.Invoke(this, EventArgs.Empty); PerformClick(); };
-            return t;
-        }
-    }
     public class DXMenuItemCollection : List<DXMenuItem> { }
     public class DXSubMenuItem : DXMenuItem
     {
@@ -69,8 +55,5 @@ namespace DevExpress.Utils.Menu
             }
             strip.Show(control, pos);
         }
-    }
-    public static class MenuManagerHelper
-    {
     }
 }

@@ -99,7 +99,6 @@ namespace DevExpress.Utils
     }
     public class ToolTipItem : BaseToolTipItem { public int LeftIndent { get; set; } }
     public class ToolTipTitleItem : ToolTipItem { }
-    public class ToolTipSeparatorItem : BaseToolTipItem { }
 
     public class ToolTipItemCollection : List<BaseToolTipItem>
     {

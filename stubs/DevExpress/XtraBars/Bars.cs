@@ -98,14 +98,6 @@ namespace DevExpress.XtraBars
         public override string ToString() { return caption; }
     }
 
-    public class BarShortcut
-    {
-        public BarShortcut() { }
-        public BarShortcut(Keys key) { Key = key; }
-        public BarShortcut(Keys key1, Keys key2) { Key = key1 | key2; }
-        public Keys Key { get; set; }
-        public static readonly BarShortcut Empty = new BarShortcut();
-    }
     public class BarManagerCategory
     {
         public BarManagerCategory() { }
@@ -127,18 +119,11 @@ namespace DevExpress.XtraBars
         public BarButtonItem(BarManager manager, string caption, int imageIndex) : this(manager, caption) { ImageIndex = imageIndex; }
         public PopupControl DropDownControl { get; set; }
     }
-    public class BarLargeButtonItem : BarButtonItem { }
-    public class BarCheckItem : BarBaseButtonItem
-    {
-        public bool Checked { get { return Down; } set { Down = value; CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
-        public event ItemClickEventHandler CheckedChanged;
-    }
     public class BarStaticItem : BarItem
     {
         public bool AutoSize { get; set; } = true;
         internal override ToolStripItem CreateToolStripItem(BarItemLink link, bool inMenu) { return new ToolStripLabel(Caption, Glyph) { Visible = Visibility != BarItemVisibility.Never }; }
     }
-    public class BarHeaderItem : BarStaticItem { }
 
     public class BarLinkContainerItem : BarItem
     {
@@ -192,12 +177,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarEditItem : BarItem
-    {
-        public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
-        public object EditValue { get; set; }
-        public event EventHandler EditValueChanged;
-    }
 
     public class BarItemLink
     {

@@ -129,12 +129,6 @@ namespace DevExpress.XtraBars.Ribbon
         public void AddRange(BarItem[] items) { base.AddRange(items); }
         public BarItem this[string name] { get { return Find(i => i.Name == name); } }
     }
-    public class RibbonStatusBar : Control
-    {
-        public RibbonStatusBar() { Dock = DockStyle.Bottom; Height = 24; ItemLinks = new BarItemLinkCollection(); }
-        public BarItemLinkCollection ItemLinks { get; private set; }
-        public RibbonControl Ribbon { get; set; }
-    }
 
     public class GalleryItem
     {
@@ -199,7 +193,6 @@ namespace DevExpress.XtraBars.Ribbon
         public BackstageViewControl Owner { get; internal set; }
     }
     public class BackstageViewItem : BackstageViewItemBase { }
-    public class BackstageViewButtonItem : BackstageViewItem { public event BackstageViewItemEventHandler ItemClick; }
     public class BackstageViewItemSeparator : BackstageViewItemBase { }
     public class BackstageViewTabItem : BackstageViewItem
     {

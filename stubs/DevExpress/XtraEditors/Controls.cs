@@ -188,12 +188,6 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);
 
-    public class QueryCheckStateByValueEventArgs : EventArgs
-    {
-        public object Value { get; set; }
-        public System.Windows.Forms.CheckState CheckState { get; set; }
-        public bool Handled { get; set; }
-    }
 
     public class RadioGroupItem
     {
@@ -285,15 +279,6 @@ namespace DevExpress.XtraEditors.Controls
         }
     }
 
-    public class ImageComboBoxItem : ListBoxItem
-    {
-        public ImageComboBoxItem() { }
-        public ImageComboBoxItem(string description, object value) : base(value) { Description = description; }
-        public ImageComboBoxItem(string description, object value, int imageIndex) : this(description, value) { ImageIndex = imageIndex; }
-        public string Description { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public override string ToString() { return Description; }
-    }
 }
 
 namespace DevExpress.XtraEditors.Mask

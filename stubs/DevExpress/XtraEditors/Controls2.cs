@@ -136,14 +136,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class CheckButton : SimpleButton
-    {
-        bool isChecked;
-        public bool Checked { get { return isChecked; } set { if (isChecked == value) return; isChecked = value; button.FlatStyle = value ? FlatStyle.Flat : FlatStyle.Standard; CheckedChanged?.Invoke(this, EventArgs.Empty); } }
-        public int GroupIndex { get; set; } = -1;
-        public event EventHandler CheckedChanged;
-        protected override void OnClick(EventArgs e) { Checked = !Checked; base.OnClick(e); }
-    }
 
     /// <summary>A button with an arrow part that opens its DropDownControl (a PopupMenu or a ContextMenuStrip).</summary>
     public class DropDownButton : SimpleButton
@@ -255,12 +247,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; private set; }
     }
 
-    public class XtraScrollableControl : ScrollableControl
-    {
-        public XtraScrollableControl() { AutoScroll = true; LookAndFeel = new UserLookAndFeel(); Appearance = new AppearanceObject(); }
-        public UserLookAndFeel LookAndFeel { get; private set; }
-        public AppearanceObject Appearance { get; private set; }
-    }
 
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
     public class SplitContainerControl : SplitContainer
@@ -479,16 +465,6 @@ namespace DevExpress.XtraEditors
         public override string Text { get { return list.Text; } set { } }
     }
 
-    public class ListBoxControl : BaseListBoxControl
-    {
-        public ListBoxControl() : base(new ListBox()) { }
-        public ListBox.ObjectCollection Items { get { return list.Items; } }
-        protected override void OnDataSourceChanged()
-        {
-            if (DataSource == null) return;
-            list.DisplayMember = DisplayMember; list.ValueMember = ValueMember; list.DataSource = DataSource;
-        }
-    }
 
     public class BaseCheckedListBoxControl : BaseListBoxControl
     {

@@ -123,11 +123,6 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); if (EditValue != null) lastIndex = SelectedIndex; }
     }
 
-    public class ImageComboBoxEdit : ComboBoxEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
-        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
-    }
 
     public class MRUEdit : ComboBoxEdit
     {
@@ -255,11 +250,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemGridLookUpEditBase Properties { get { return (RepositoryItemGridLookUpEditBase)base.Properties; } }
         protected override PopupBaseForm CreatePopupForm() { return new PopupGridLookUpEditForm(this); }
     }
-    public class GridLookUpEdit : GridLookUpEditBase
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEdit(); }
-        public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
-    }
     public class SearchLookUpEdit : GridLookUpEditBase
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSearchLookUpEdit(); }
@@ -274,12 +264,6 @@ namespace DevExpress.XtraEditors
         protected override PopupBaseForm CreatePopupForm() { return new TreeListLookUpEditPopupForm(this); }
     }
 
-    public class MemoExEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoExEdit(); }
-        public new RepositoryItemMemoExEdit Properties { get { return (RepositoryItemMemoExEdit)base.Properties; } }
-        protected override PopupBaseForm CreatePopupForm() { return new MemoExPopupForm(this); }
-    }
 
     public class SearchControl : MRUEdit
     {

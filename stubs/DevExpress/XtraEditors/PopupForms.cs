@@ -324,13 +324,6 @@ namespace DevExpress.XtraEditors.Popup
         }
     }
 
-    public class MemoExPopupForm : PopupBaseForm
-    {
-        readonly TextBox memo = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Vertical };
-        public MemoExPopupForm(MemoExEdit ownerEdit) : base(ownerEdit) { Controls.Add(memo); AddOkCancel(); memo.BringToFront(); }
-        public override object ResultValue { get { return memo.Text; } }
-        public override void ShowPopupForm() { memo.Text = Convert.ToString(OwnerEdit.EditValue); base.ShowPopupForm(); }
-    }
 
     internal static class ListHelperAccess
     {

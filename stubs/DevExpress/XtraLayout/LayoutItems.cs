@@ -158,7 +158,6 @@ namespace DevExpress.XtraLayout
         public int EditorPreferredWidth { get; set; }
         public bool TrimClientAreaToControl { get; set; } = true;
     }
-    public class LayoutItem : LayoutControlItem { }
     public class EmptySpaceItem : LayoutControlItem
     {
         protected override DevExpress.XtraLayout.Utils.Padding DefaultPadding { get { return new DevExpress.XtraLayout.Utils.Padding(0); } }

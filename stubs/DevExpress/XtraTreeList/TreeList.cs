@@ -475,23 +475,6 @@ namespace DevExpress.XtraTreeList
         public string DisplayText { get; set; }
     }
     public delegate void GetNodeDisplayValueEventHandler(object sender, GetNodeDisplayValueEventArgs e);
-    public class GetCustomNodeCellStyleEventArgs : NodeEventArgs
-    {
-        public GetCustomNodeCellStyleEventArgs(TreeListNode node, TreeListColumn column, AppearanceObject appearance) : base(node) { Column = column; Appearance = appearance; }
-        public TreeListColumn Column { get; private set; }
-        public AppearanceObject Appearance { get; private set; }
-    }
-    public class CustomDrawNodeCellEventArgs : EventArgs
-    {
-        public TreeListNode Node { get; set; }
-        public TreeListColumn Column { get; set; }
-        public object CellValue { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public Rectangle Bounds { get; set; }
-        public Graphics Graphics { get; set; }
-        public GraphicsCache Cache { get; set; }
-        public bool Handled { get; set; }
-    }
     public class CellValueChangedEventArgs : NodeEventArgs
     {
         public CellValueChangedEventArgs(TreeListNode node, TreeListColumn column, object value) : base(node) { Column = column; Value = value; }
@@ -499,8 +482,6 @@ namespace DevExpress.XtraTreeList
         public object Value { get; private set; }
     }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
-    public class GetSelectImageEventArgs : NodeEventArgs { public GetSelectImageEventArgs(TreeListNode node) : base(node) { } public int NodeImageIndex { get; set; } public bool FocusedNode { get; set; } }
-    public class GetStateImageEventArgs : NodeEventArgs { public GetStateImageEventArgs(TreeListNode node) : base(node) { } public int NodeImageIndex { get; set; } }
     public class PopupMenuShowingEventArgs : EventArgs
     {
         public DevExpress.Utils.Menu.DXPopupMenu Menu { get; set; }
@@ -509,13 +490,6 @@ namespace DevExpress.XtraTreeList
         public Point Point { get; set; }
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
-    public class CompareNodeValuesEventArgs : EventArgs
-    {
-        public TreeListColumn Column { get; set; }
-        public int Result { get; set; }
-    }
-    public class FilterNodeEventArgs : NodeEventArgs { public FilterNodeEventArgs(TreeListNode node) : base(node) { } public bool Handled { get; set; } }
-    public class NodeChangedEventArgs : NodeEventArgs { public NodeChangedEventArgs(TreeListNode node) : base(node) { } }
 }
 
 namespace DevExpress.Utils.Drawing

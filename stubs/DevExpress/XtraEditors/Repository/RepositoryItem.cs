@@ -149,10 +149,4 @@ namespace DevExpress.XtraEditors.Repository
         public int IndexOf(RepositoryItem item) { return List.IndexOf(item); }
     }
 
-    public class PersistentRepository : Component
-    {
-        public PersistentRepository() { }
-        public PersistentRepository(IContainer container) { container?.Add(this); }
-        public RepositoryItemCollection Items { get; } = new RepositoryItemCollection();
-    }
 }

@@ -140,21 +140,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class ListBoxDrawItemEventArgs : EventArgs
-    {
-        public ListBoxDrawItemEventArgs(Graphics g, Rectangle bounds, int index, object item) { Graphics = g; Bounds = bounds; Index = index; Item = item; }
-        public Graphics Graphics { get; private set; }
-        public Rectangle Bounds { get; private set; }
-        public int Index { get; private set; }
-        public object Item { get; private set; }
-        public bool Handled { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
 
-    public class RepositoryItemImageComboBox : RepositoryItemComboBox
-    {
-        public override BaseEdit CreateEditor() { return new ImageComboBoxEdit(); }
-    }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
@@ -236,13 +222,6 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() { return new MemoEdit(); }
     }
 
-    public class RepositoryItemMemoExEdit : RepositoryItemPopupBase
-    {
-        public ScrollBars ScrollBars { get; set; }
-        public bool WordWrap { get; set; } = true;
-        public bool ShowIcon { get; set; }
-        public override BaseEdit CreateEditor() { return new MemoExEdit(); }
-    }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
@@ -436,10 +415,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; } = new DevExpress.XtraGrid.Views.Grid.GridView();
     }
-    public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
-    {
-        public override BaseEdit CreateEditor() { return new GridLookUpEdit(); }
-    }
     public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase
     {
         public bool ShowClearButton { get; set; } = true;
@@ -475,7 +450,6 @@ namespace DevExpress.XtraEditors.Repository
         public SearchButton(int width, ImageLocation imageLocation, Image image, bool isLeft, bool visible) : this() { Width = width; Image = image; IsLeft = isLeft; Visible = visible; }
     }
     public class ClearButton : EditorButton { public ClearButton() : base(ButtonPredefines.Clear) { } }
-    public class MRUButton : EditorButton { public MRUButton() : base(ButtonPredefines.DropDown) { } }
 
     public class RepositoryItemMRUEdit : RepositoryItemComboBox
     {

@@ -20,11 +20,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowHandle { get; private set; }
     }
 
-    public class RowObjectEventArgs : RowEventArgs
-    {
-        public RowObjectEventArgs(int rowHandle, object row) : base(rowHandle) { Row = row; }
-        public object Row { get; private set; }
-    }
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
@@ -144,21 +139,10 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void RowAllowEventHandler(object sender, RowAllowEventArgs e);
 
-    public class ValidateRowEventArgs : RowObjectEventArgs
-    {
-        public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { Valid = true; }
-        public bool Valid { get; set; }
-        public string ErrorText { get; set; }
-    }
 
     public class InitNewRowEventArgs : RowEventArgs { public InitNewRowEventArgs(int rowHandle) : base(rowHandle) { } }
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 
-    public class ColumnEventArgs : EventArgs
-    {
-        public ColumnEventArgs(GridColumn column) { Column = column; }
-        public GridColumn Column { get; private set; }
-    }
 }
 
 namespace DevExpress.XtraEditors.Controls
@@ -282,12 +266,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
 
-    public class RowHeightEventArgs : EventArgs
-    {
-        public RowHeightEventArgs(int rowHandle, int rowHeight) { RowHandle = rowHandle; RowHeight = rowHeight; }
-        public int RowHandle { get; private set; }
-        public int RowHeight { get; set; }
-    }
 
     public class CustomMasterRowEventArgs : EventArgs
     {

@@ -32,8 +32,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShareLookAndFeelWithChildren { get; set; }
         public bool EnableAppearanceFocusedRow { get; set; }
     }
-    public class GridOptionsBehavior : ColumnViewOptionsBehavior { }
-    public class GridOptionsSelection : ColumnViewOptionsSelection { }
     public class GridOptionsCustomization
     {
         public bool AllowSort { get; set; } = true;
@@ -233,26 +231,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     [Flags] public enum ScrollStyleFlags { None = 0, LiveVertScroll = 1, LiveHorzScroll = 2 }
-    public class GridViewCustomization : Form { }
 
-    public class FooterCellCustomDrawEventArgs : CustomDrawObjectEventArgs
-    {
-        public FooterCellCustomDrawEventArgs(Utils.Drawing.GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, GridColumn column, int rowHandle) : base(cache, bounds, appearance) { Column = column; RowHandle = rowHandle; }
-        public GridColumn Column { get; private set; }
-        public int RowHandle { get; private set; }
-        public object Info { get; set; }
-    }
-    public class ColumnHeaderCustomDrawEventArgs : CustomDrawObjectEventArgs
-    {
-        public ColumnHeaderCustomDrawEventArgs(Utils.Drawing.GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, GridColumn column) : base(cache, bounds, appearance) { Column = column; }
-        public GridColumn Column { get; private set; }
-        public object Info { get; set; }
-    }
-    public class CustomSummaryExistEventArgs : EventArgs
-    {
-        public bool Exists { get; set; } = true;
-        public object Item { get; set; }
-    }
     public delegate void CustomMasterRowEventHandler(object sender, CustomMasterRowEventArgs e);
 }
 

@@ -179,7 +179,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             return new ViewInfo.BandedGridHitInfo { HitTest = h.HitTest, RowHandle = h.RowHandle, Column = h.Column, HitPoint = h.HitPoint, Band = column?.OwnerBand };
         }
     }
-    public class AdvBandedGridView : BandedGridView { }
 
     public class BandHeaderCustomDrawEventArgs : CustomDrawObjectEventArgs
     {
@@ -309,22 +308,4 @@ namespace DevExpress.XtraGrid.Views.Layout.ViewInfo
 
 namespace DevExpress.XtraGrid.Views.Layout.Events
 {
-    public class LayoutViewCustomDrawCardCaptionEventArgs : CustomDrawObjectEventArgs
-    {
-        public LayoutViewCustomDrawCardCaptionEventArgs(Utils.Drawing.GraphicsCache cache, Rectangle bounds, AppearanceObject appearance, int rowHandle) : base(cache, bounds, appearance) { RowHandle = rowHandle; }
-        public int RowHandle { get; private set; }
-        public string CardCaption { get; set; }
-    }
-    public class LayoutViewFieldValueStyleEventArgs : EventArgs
-    {
-        public int RowHandle { get; set; }
-        public GridColumn Column { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-    }
-    public class LayoutViewCardCaptionImageEventArgs : EventArgs
-    {
-        public int RowHandle { get; set; }
-        public Image Image { get; set; }
-        public int ImageIndex { get; set; }
-    }
 }
