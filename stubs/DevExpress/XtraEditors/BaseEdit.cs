@@ -49,7 +49,6 @@ namespace DevExpress.XtraEditors
         public bool UseOptimizedRendering { get; set; }
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
-        public bool IsLoading { get { return false; } }
         public virtual void Reset() { }
         public new bool Focused { get { return ContainsFocus; } }
     }
@@ -128,9 +127,7 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged()
         {
             properties.RaiseEditValueChanged(this);
-            RaiseEditValueChangedForBinding();
         }
-        void RaiseEditValueChangedForBinding() { }
 
         /// <summary>Shows EditValue in the editor's controls.</summary>
         protected internal virtual void UpdateDisplay() { }

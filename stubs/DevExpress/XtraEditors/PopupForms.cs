@@ -245,7 +245,7 @@ namespace DevExpress.XtraEditors.Popup
             {
                 var row = grid.CurrentRow != null ? grid.CurrentRow.DataBoundItem : null;
                 if (row == null) return OwnerEdit.EditValue;
-                return string.IsNullOrEmpty(OwnerEdit.Properties.ValueMember) ? row : ListHelperAccess.GetValue(row, OwnerEdit.Properties.ValueMember);
+                return string.IsNullOrEmpty(OwnerEdit.Properties.ValueMember) ? row : DevExpress.XtraEditors.Repository.ListHelper.GetValue(row, OwnerEdit.Properties.ValueMember);
             }
         }
         protected override Size DefaultPopupSize { get { return new Size(Math.Max(OwnerEdit.Width, OwnerEdit.Properties.PopupWidth > 0 ? OwnerEdit.Properties.PopupWidth : 300), 240); } }
@@ -325,16 +325,6 @@ namespace DevExpress.XtraEditors.Popup
     }
 
 
-    internal static class ListHelperAccess
-    {
-        public static object GetValue(object row, string member)
-        {
-            var drv = row as System.Data.DataRowView;
-            if (drv != null) return drv.Row.Table.Columns.Contains(member) ? drv[member] : null;
-            var p = System.ComponentModel.TypeDescriptor.GetProperties(row).Find(member, true);
-            return p != null ? p.GetValue(row) : null;
-        }
-    }
 }
 
 namespace DevExpress.XtraEditors.Calendar

@@ -110,7 +110,7 @@ namespace DevExpress.XtraLayout
                 var decorations = new List<KeyValuePair<Control, int>>();
                 var size = ClientSize;
                 var design = root.Size.IsEmpty ? size : root.Size;
-                var outer = new Rectangle(0, 0, Math.Max(size.Width, Math.Min(design.Width, MinimumLayoutWidth(design))), Math.Max(size.Height, 0));
+                var outer = new Rectangle(0, 0, size.Width, size.Height);
                 if (size.Width == 0 || size.Height == 0) outer = new Rectangle(Point.Empty, design);
                 outer.Offset(AutoScrollPosition);
                 PlaceGroup(root, outer, true, true, 0, used, decorations);
@@ -120,7 +120,6 @@ namespace DevExpress.XtraLayout
             }
             finally { ResumeLayout(false); layingOut = false; }
         }
-        static int MinimumLayoutWidth(Size design) { return design.Width; }
 
         Label CaptionLabel(BaseLayoutItem item)
         {
