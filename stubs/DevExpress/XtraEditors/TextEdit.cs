@@ -191,7 +191,7 @@ namespace DevExpress.XtraEditors
     {
         public MemoEdit()
         {
-            box.Multiline = true; box.AcceptsReturn = true; box.ScrollBars = ScrollBars.Vertical; box.WordWrap = true;
+            box.AutoSize = false; box.Multiline = true; box.AcceptsReturn = true; box.ScrollBars = ScrollBars.Vertical; box.WordWrap = true;
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
@@ -203,6 +203,8 @@ namespace DevExpress.XtraEditors
             box.Multiline = true; box.ScrollBars = p.ScrollBars; box.WordWrap = p.WordWrap; box.AcceptsTab = p.AcceptsTab; box.AcceptsReturn = p.AcceptsReturn;
         }
         public string[] Lines { get { return box.Lines; } set { box.Lines = value; } }
+        /// <summary>Mono keeps a text box at its one-line height under Dock.Fill, so the memo sizes it itself.</summary>
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); if (box != null) box.Bounds = ClientRectangle; }
         protected override Size DefaultSize { get { return new Size(100, 96); } }
     }
 
