@@ -2,11 +2,14 @@
 
 -- Work orders with their vehicle and owner.
 CREATE VIEW [dbo].[UV_X_GhCustomer] AS
-SELECT a.*, b.ID AS CID, b.EngineType, b.Engine, b.QlSize, b.HlSize, b.Cp, b.CxName, b.CxCode, b.CxYear, b.CxPql,
-    b.CxColor, b.BsxAssembly, b.BsxType, b.BsxCode, b.BsxSpeed, b.SaDate, b.SpDate, b.NsDate, b.XszCdDate, b.BxLtd,
-    b.BxDate, b.BxNo, b.ByDate, b.NextKno, b.XszDate, b.CarNote, b.LinkmanAddr, b.CzName, b.CzMobile, b.CzTel,
-    b.CzAddr, b.ZjCode, b.Area, b.City, b.KhNote, b.VipNo, b.VipTtype, b.VipTjGuName, b.CusFlags, b.CarType,
-    b.CarLevel, b.LastJcDate,
+SELECT a.*, b.ID AS CID, b.EngineType, b.Engine, b.QlSize, b.HlSize, b.Cp, b.CxName, b.CxCode, b.CxYear, b.CxPql, b.CxColor,
+    b.BsxAssembly, b.BsxType, b.BsxCode, b.BsxSpeed, b.QqzcCode, b.HqZcCode, b.CrDate, b.SaDate, b.SaGname, b.SaYwy,
+    b.SaisMy, b.SpDate, b.NsDate, b.XszCdDate, b.BxLtd, b.BxDate, b.BxNo, b.ByDate, b.NextKno, b.JszDate, b.XszDate,
+    b.CarNote, b.LinkmanAddr, b.CzName, b.CzMobile, b.CzTel, b.CzAddr, b.LinkmanSex, b.ZjCode, b.Area, b.City,
+    b.Educational, b.KhHy, b.LinkmanEmail, b.KhNote, b.IsGz, b.GzName, b.VipNo, b.VipTtype, b.VipBirthday, b.VipTjID,
+    b.VipTjGuName, b.VipLsGs, b.VipLsBm, b.CreateDate, b.UpdateDate, b.LastJcDate, b.EjWhDate, b.DjPdDate, b.Mark,
+    b.ByIntervalDay, b.ByIntervalKno, b.CusFlags, b.DayKno, b.OppNote, b.VipNextHfDate, b.CarType, b.UseType,
+    b.SjDate, b.SbDate, b.ByDateCate, b.CarLevel, b.CarPrice, b.BxTeam,
     ISNULL((SELECT TOP 1 x.XlBz FROM dbo.UT_X_GhXm AS x WHERE x.Gh = a.Gh AND x.XmType = '正式' AND x.XlBz > '' ORDER BY x.ID), '') AS XlBz,
     ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh AS g WHERE g.Ch = a.Ch AND g.GhState <> '作废'), 0) AS JcNum,
     ISNULL((SELECT SUM(g.JsJe) FROM dbo.UT_X_Gh AS g WHERE g.Ch = a.Ch AND g.GhState <> '作废' AND g.JsDate > ''), 0) AS XfAmount
