@@ -136,8 +136,11 @@ GO
 -- Service-card uses booked on work orders.
 CREATE VIEW [dbo].[UV_X_GhCardUse] AS
 SELECT x.ID, x.Gh, x.CardNo, x.XlCode, x.XlXm, x.Number, x.XlFy, x.WgDate, g.Ch, g.JcDate, g.JsDate, g.GhState,
-    g.GName, g.Handno, b.VipNo, b.CardName
+    g.GName, g.GName AS XfName, g.Linkman, g.Jcr, g.Handno, b.VipNo, b.CardName,
+    ISNULL(u.ItemType, '') AS ItemType, ISNULL(u.Unit, '') AS Unit, ISNULL(m.VipBh, '') AS VipBh, ISNULL(m.VipTtype, '') AS VipTtype
 FROM dbo.UT_X_GhXm AS x JOIN dbo.UT_X_Gh AS g ON x.Gh = g.Gh JOIN dbo.UT_X_CardBuy AS b ON x.CardNo = b.CardNo
+LEFT JOIN dbo.UT_X_CardUse AS u ON u.CardNo = x.CardNo AND u.XlXm = x.XlXm
+LEFT JOIN dbo.UT_G_Member AS m ON m.VipNo = b.VipNo
 WHERE x.CardNo > '' AND x.XmType = '正式'
 GO
 
@@ -275,24 +278,38 @@ FROM dbo.UT_B_Putin
 GROUP BY Rkno, Handno, RkType, Gyno, Gyname
 GO
 
--- Parts issue lines with line amounts, the work order and the return numbers.
+-- Parts issue lines with their amounts (0 = list price, 1 = charged, B/C = cost, ML/MLL = margin
+-- and its rate), the work order, the return numbers, the branch and the stock now on hand.
 CREATE VIEW [dbo].[UV_D_OutLsGhLL] AS
 SELECT a.*, a.Price_S * a.Ckamount AS S0,
     CASE WHEN a.SflxType = '免费类' THEN 0 ELSE a.Price_S * a.Ckamount * (1 - a.Yhl) END AS S1,
     a.Price_S * a.Ckamount * (1 - a.Yhl) AS S2,
     CASE WHEN a.SflxType = '免费类' THEN a.Price_S * a.Ckamount ELSE a.Price_S * a.Ckamount * a.Yhl END AS YhJe,
     a.Price_B * a.Ckamount AS B1, a.Price_C * a.Ckamount AS C1,
+    a.Price_S * a.Ckamount AS Price_S0,
+    CASE WHEN a.SflxType = '免费类' THEN 0 ELSE a.Price_S * a.Ckamount * (1 - a.Yhl) END AS Price_S1,
+    a.Price_S * a.Ckamount * (1 - a.Yhl) / (1 + a.TaxRate) AS Price_S_BHS,
+    a.Price_B * a.Ckamount AS Price_B_sum, a.Price_C * a.Ckamount AS Price_C_sum,
+    CASE WHEN a.SflxType = '免费类' THEN 0 ELSE a.Price_S * a.Ckamount * (1 - a.Yhl) END - a.Price_B * a.Ckamount AS Price_B_ML,
+    CASE WHEN a.SflxType = '免费类' THEN 0 ELSE a.Price_S * a.Ckamount * (1 - a.Yhl) END - a.Price_C * a.Ckamount AS Price_C_ML,
+    CASE WHEN a.SflxType = '免费类' OR a.Price_S * a.Ckamount * (1 - a.Yhl) = 0 THEN 0
+        ELSE (a.Price_S * a.Ckamount * (1 - a.Yhl) - a.Price_B * a.Ckamount) / (a.Price_S * a.Ckamount * (1 - a.Yhl)) END AS Price_B_MLL,
+    CASE WHEN a.SflxType = '免费类' OR a.Price_S * a.Ckamount * (1 - a.Yhl) = 0 THEN 0
+        ELSE (a.Price_S * a.Ckamount * (1 - a.Yhl) - a.Price_C * a.Ckamount) / (a.Price_S * a.Ckamount * (1 - a.Yhl)) END AS Price_C_MLL,
+    a.Ckamount * a.Price_T * (1 - a.Yhl) AS Price_T_sum, a.Ckamount * a.SaPrice_T AS SaPrice_T_sum,
     ISNULL(STUFF((SELECT ',' + t.OutNo FROM dbo.UT_D_OutLs AS t WHERE t.PID = a.ID AND t.ID <> a.ID FOR XML PATH('')), 1, 1, ''), '') AS ThNo,
+    ISNULL((SELECT MAX(i.Rkno) FROM dbo.UT_B_Inls AS i WHERE i.Gypaper = a.OutNo AND a.OutNo > ''), '') AS DbRkNo,
+    ISNULL((SELECT MAX(o.Name) FROM dbo.T_ACL_OU AS o WHERE o.HandNo = a.Handno), '') AS OuName,
+    ISNULL((SELECT SUM(s.Kcamount) FROM dbo.UT_E_Stock AS s WHERE s.Handno = a.Handno AND s.Nno = a.Nno), 0) AS NewKcamount,
+    ISNULL((SELECT SUM(s.Kcamount * s.Price_B) FROM dbo.UT_E_Stock AS s WHERE s.Handno = a.Handno AND s.Nno = a.Nno), 0) AS NewKcamountPrice_B_sum,
     g.ID AS GhId, g.Ch, g.VinNo, g.GName AS ghgname, g.GhType, g.HNo, g.Jcr, g.KNo, g.Wxlx, g.JcDate, g.WgDate,
     g.JsDate, g.JzDate, g.GhState, g.Zjy, g.Linkman, g.LinkmanMobile, c.Cp, c.CxName, c.Engine
 FROM dbo.UT_D_OutLs AS a LEFT JOIN dbo.UT_X_Gh AS g ON a.Gh = g.Gh AND a.Gh > '' LEFT JOIN dbo.UT_X_Customer AS c ON g.Ch = c.Ch
 GO
 
+-- The same lines; the client picks this name when the user asks for the stock on hand.
 CREATE VIEW [dbo].[UV_D_OutLsGhLL_NewKcamount] AS
-SELECT a.*,
-    ISNULL((SELECT SUM(s.Kcamount) FROM dbo.UT_E_Stock AS s WHERE s.Handno = a.Handno AND s.Nno = a.Nno), 0) AS NewKcamount,
-    ISNULL((SELECT SUM(s.Kcamount * s.Price_B) FROM dbo.UT_E_Stock AS s WHERE s.Handno = a.Handno AND s.Nno = a.Nno), 0) AS NewKcamountPrice_B_sum
-FROM dbo.UV_D_OutLsGhLL AS a
+SELECT * FROM dbo.UV_D_OutLsGhLL
 GO
 
 CREATE VIEW [dbo].[UV_D_OutlsMX] AS
@@ -300,7 +317,7 @@ SELECT * FROM dbo.UV_D_OutLsGhLL
 GO
 
 CREATE VIEW [dbo].[UV_D_OutlsMX_NewKcamount] AS
-SELECT * FROM dbo.UV_D_OutLsGhLL_NewKcamount
+SELECT * FROM dbo.UV_D_OutLsGhLL
 GO
 
 -- Issue slips: one row per slip with its totals.
@@ -445,14 +462,27 @@ FROM dbo.UT_H_Ysyf AS a LEFT JOIN dbo.T_ACL_OU AS o ON o.HandNo = a.Handno AND o
 GROUP BY a.GName, a.Handno
 GO
 
--- Car sales.
+-- Vehicles in stock with their sale (sale columns that the stock also has carry an S prefix;
+-- the ...Lr columns are income less cost of each fee, ZLr the whole profit).
 CREATE VIEW [dbo].[UV_S_CarStockAndSale] AS
-SELECT k.*, ISNULL(s.ID, 0) AS SaleID, ISNULL(s.GuNo, '') AS GuNo, ISNULL(s.GuName, '') AS GuName,
-    ISNULL(s.Gutel, '') AS Gutel, ISNULL(s.Linkman, '') AS Linkman, ISNULL(s.LinkmanTel, '') AS LinkmanTel,
-    ISNULL(s.OrderNo, '') AS SaOrderNo, ISNULL(s.SaNo, '') AS SaNo, ISNULL(s.SaDate, '1900-01-01') AS SaDate,
-    ISNULL(s.SaBm, '') AS SaBm, ISNULL(s.SaYwy, '') AS SaYwy, ISNULL(s.Price_S, 0) AS SaPrice_S,
-    ISNULL(s.HjJe, 0) AS HjJe, ISNULL(s.YsJe, 0) AS YsJe, ISNULL(s.CwState, '') AS SaCwState,
-    ISNULL(s.Review, 0) AS SaReview
+SELECT k.*, k.Per AS RPer, ISNULL(s.ID, 0) AS SaleID,
+    s.GuNo, s.GuName, s.Gutel, s.Linkman, s.LinkmanTel, s.LinkmanAddr, s.ZjCode, s.Birthday, s.JsPer, s.GcQk,
+    s.CusType, s.Khly, s.GNoZ, s.GNameZ, s.SaNo, s.SaDate, s.SaBm, s.SaYwy, s.ZsFy, s.ZsCbFy, s.BxFy, s.BxHkFy,
+    s.SpFy, s.SpCbFy, s.DjGzFy, s.DjGzCbFy, s.DbZzzFy, s.DbZzzCbFy, s.DbYyzFy, s.DbYyzCbFy, s.HxFy, s.HxCbFy,
+    s.DkSxFy, s.DkSxCbFy, s.QtFy, s.LpCbFy, s.DkFdJe, s.DkFdCbFy, s.CjFlFy, s.CjFlCbFy, s.ExtCbFy, s.HjJe, s.DjJe,
+    s.YkJe, s.YsJe, s.Dkje, s.DkQs, s.Dkdbgs, s.YjJcDate, s.ThDate, s.JcPer, s.StockID, s.YsDjJFy, s.YsDjJCbFy,
+    s.ByFy, s.ByCbFy, s.TxFy, s.TxCbFy, s.GpsFy, s.GpsCbFy, s.ZhFy, s.ZhCbFy, s.ZjsCbFy, s.BxFdJe,
+    s.OrderNo AS SOrderNo, s.Price_S AS SPrice_S, s.QtCbFy AS SQtCbFy, s.YsCbFy AS SYsCbFy, s.GlCbFy AS SGlCbFy,
+    s.Fkfs AS SFkfs, s.KpFs AS SKpFs, s.FpNo AS SFpNo, s.Kpdate AS SKpdate, s.Kpje AS SKpje, s.CwDate AS SCwDate,
+    s.CwState AS SCwState, s.JzDate AS SJzDate, s.Per AS SPer, s.Note AS SNote, s.Review AS SReview,
+    s.ZsFy - s.ZsCbFy AS ZsLr, s.SpFy - s.SpCbFy AS SpLr, s.DjGzFy - s.DjGzCbFy AS DjGzLr,
+    s.DbZzzFy - s.DbZzzCbFy AS DbZzzLr, s.DbYyzFy - s.DbYyzCbFy AS DbYyzLr, s.HxFy - s.HxCbFy AS HxLr,
+    s.DkSxFy - s.DkSxCbFy AS DkSxLr, s.QtFy - s.QtCbFy AS QtLr, s.YsDjJFy - s.YsDjJCbFy AS YsDjJLr,
+    s.ByFy - s.ByCbFy AS ByLr, s.TxFy - s.TxCbFy AS TxLr, s.GpsFy - s.GpsCbFy AS GpsLr, s.ZhFy - s.ZhCbFy AS ZhLr,
+    s.DkFdJe - s.DkFdCbFy AS DkFdLr, s.CjFlFy - s.CjFlCbFy AS CjFlLr, s.BxHkFy AS BxLr, s.HjJe AS SrJe,
+    s.ZsCbFy+s.SpCbFy+s.DjGzCbFy+s.DbZzzCbFy+s.DbYyzCbFy+s.HxCbFy+s.DkSxCbFy+s.QtCbFy+s.YsCbFy+s.GlCbFy+s.LpCbFy+s.DkFdCbFy+s.CjFlCbFy+s.ExtCbFy+s.YsDjJCbFy+s.ByCbFy+s.TxCbFy+s.GpsCbFy+s.ZhCbFy+s.ZjsCbFy AS HjCbFy,
+    s.HjJe - (s.ZsCbFy+s.SpCbFy+s.DjGzCbFy+s.DbZzzCbFy+s.DbYyzCbFy+s.HxCbFy+s.DkSxCbFy+s.QtCbFy+s.YsCbFy+s.GlCbFy+s.LpCbFy+s.DkFdCbFy+s.CjFlCbFy+s.ExtCbFy+s.YsDjJCbFy+s.ByCbFy+s.TxCbFy+s.GpsCbFy+s.ZhCbFy+s.ZjsCbFy) - k.Price_B AS ZLr,
+    s.Price_S - k.Price_B AS Zlr1
 FROM dbo.UT_S_CarStock AS k LEFT JOIN dbo.UT_S_CarSale AS s ON s.StockID = k.ID
 GO
 
@@ -464,11 +494,29 @@ FROM dbo.UT_S_CarSale AS s LEFT JOIN dbo.UT_S_CarStock AS k ON s.StockID = k.ID
 GO
 
 CREATE VIEW [dbo].[UV_S_CarOrderAndSale] AS
-SELECT o.*, ISNULL(s.ID, 0) AS SaleID, ISNULL(s.GuName, '') AS GuName, ISNULL(s.Linkman, '') AS Linkman,
-    ISNULL(s.SaNo, '') AS SaNo, ISNULL(s.SaNo, o.OrderNo) AS YwNo, ISNULL(s.BxFy, 0) AS BxFy,
-    ISNULL(s.YjJcDate, '1900-01-01') AS YjJcDate, ISNULL(s.DjJe, 0) AS DjJe, ISNULL(s.HjJe, 0) AS HjJe,
-    ISNULL(s.YsJe, 0) AS YsJe, ISNULL(s.YkJe, 0) AS YkJe, ISNULL(s.Price_S, 0) AS Price_S, ISNULL(s.Fkfs, '') AS Fkfs
+SELECT o.*, ISNULL(s.ID, 0) AS SaleID, ISNULL(s.SaNo, o.OrderNo) AS YwNo,
+    k.Rkno, k.Gyno, k.Gyname, k.Indate, k.Posi, k.Hgz, k.HgzDate, k.HgzBg, k.ScDate, k.Price_B, k.YsCbFy, k.QtCbFy,
+    k.GlCbFy, k.Price_S, k.Fkfs, k.Kpfs, k.FpNo, k.Kpdate, k.Kpje, k.JzDate, k.CwState, k.CwDate, k.Fkr, k.YfJe,
+    k.WfJe, k.CarState, k.Ch, k.EngineType, k.Wlgs, k.Posi2, k.PlanDealer, k.RkState, k.CarNote, k.Price_Z, k.Review,
+    s.GuNo, s.GuName, s.Gutel, s.Linkman, s.LinkmanTel, s.LinkmanAddr, s.ZjCode, s.Birthday, s.JsPer, s.GcQk,
+    s.CusType, s.Khly, s.GNoZ, s.GNameZ, s.SaNo, s.SaDate, s.SaBm, s.SaYwy, s.ZsFy, s.ZsCbFy, s.BxFy, s.BxHkFy,
+    s.SpFy, s.SpCbFy, s.DjGzFy, s.DjGzCbFy, s.DbZzzFy, s.DbZzzCbFy, s.DbYyzFy, s.DbYyzCbFy, s.HxFy, s.HxCbFy,
+    s.DkSxFy, s.DkSxCbFy, s.QtFy, s.LpCbFy, s.DkFdJe, s.DkFdCbFy, s.CjFlFy, s.CjFlCbFy, s.ExtCbFy, s.HjJe, s.DjJe,
+    s.YkJe, s.YsJe, s.Dkje, s.DkQs, s.Dkdbgs, s.YjJcDate, s.ThDate, s.JcPer, s.StockID, s.YsDjJFy, s.YsDjJCbFy,
+    s.ByFy, s.ByCbFy, s.TxFy, s.TxCbFy, s.GpsFy, s.GpsCbFy, s.ZhFy, s.ZhCbFy, s.ZjsCbFy, s.BxFdJe,
+    s.OrderNo AS SOrderNo, s.Price_S AS SPrice_S, s.QtCbFy AS SQtCbFy, s.YsCbFy AS SYsCbFy, s.GlCbFy AS SGlCbFy,
+    s.Fkfs AS SFkfs, s.KpFs AS SKpFs, s.FpNo AS SFpNo, s.Kpdate AS SKpdate, s.Kpje AS SKpje, s.CwDate AS SCwDate,
+    s.CwState AS SCwState, s.JzDate AS SJzDate, s.Per AS SPer, s.Note AS SNote, s.Review AS SReview,
+    s.ZsFy - s.ZsCbFy AS ZsLr, s.SpFy - s.SpCbFy AS SpLr, s.DjGzFy - s.DjGzCbFy AS DjGzLr,
+    s.DbZzzFy - s.DbZzzCbFy AS DbZzzLr, s.DbYyzFy - s.DbYyzCbFy AS DbYyzLr, s.HxFy - s.HxCbFy AS HxLr,
+    s.DkSxFy - s.DkSxCbFy AS DkSxLr, s.QtFy - s.QtCbFy AS QtLr, s.YsDjJFy - s.YsDjJCbFy AS YsDjJLr,
+    s.ByFy - s.ByCbFy AS ByLr, s.TxFy - s.TxCbFy AS TxLr, s.GpsFy - s.GpsCbFy AS GpsLr, s.ZhFy - s.ZhCbFy AS ZhLr,
+    s.DkFdJe - s.DkFdCbFy AS DkFdLr, s.CjFlFy - s.CjFlCbFy AS CjFlLr, s.BxHkFy AS BxLr, s.HjJe AS SrJe,
+    s.ZsCbFy+s.SpCbFy+s.DjGzCbFy+s.DbZzzCbFy+s.DbYyzCbFy+s.HxCbFy+s.DkSxCbFy+s.QtCbFy+s.YsCbFy+s.GlCbFy+s.LpCbFy+s.DkFdCbFy+s.CjFlCbFy+s.ExtCbFy+s.YsDjJCbFy+s.ByCbFy+s.TxCbFy+s.GpsCbFy+s.ZhCbFy+s.ZjsCbFy AS HjCbFy,
+    s.HjJe - (s.ZsCbFy+s.SpCbFy+s.DjGzCbFy+s.DbZzzCbFy+s.DbYyzCbFy+s.HxCbFy+s.DkSxCbFy+s.QtCbFy+s.YsCbFy+s.GlCbFy+s.LpCbFy+s.DkFdCbFy+s.CjFlCbFy+s.ExtCbFy+s.YsDjJCbFy+s.ByCbFy+s.TxCbFy+s.GpsCbFy+s.ZhCbFy+s.ZjsCbFy) - k.Price_B AS ZLr,
+    s.Price_S - k.Price_B AS Zlr1
 FROM dbo.UT_S_CarSaleOrder AS o LEFT JOIN dbo.UT_S_CarSale AS s ON s.OrderNo = o.OrderNo
+LEFT JOIN dbo.UT_S_CarStock AS k ON k.ID = s.StockID
 GO
 
 -- Car sales with their buyer record.
