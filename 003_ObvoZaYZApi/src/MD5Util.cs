@@ -7,7 +7,7 @@ namespace ObvoZa.YZApi
     using System.Security.Cryptography;
     using System.Text;
 
-    public class MD5Util
+    internal class MD5Util
     {
         private MD5Util()
         { }
@@ -16,19 +16,6 @@ namespace ObvoZa.YZApi
         /// </summary>
         /// <param name="input">The input.</param>
         /// <returns>MD5的Hash字符串</returns>
-        /// <summary>
-        /// 32位小写MD5，按给定编码取字节
-        /// </summary>
-        public static string GetMD5_32(string input, Encoding encoding)
-        {
-            using (MD5 md5 = MD5.Create())
-            {
-                StringBuilder ret = new StringBuilder();
-                foreach (byte b in md5.ComputeHash(encoding.GetBytes(input))) ret.Append(b.ToString("x2"));
-                return ret.ToString();
-            }
-        }
-
         public static string Hash(string input)
         {
             // The UTF-8 bytes are hashed, so the same text always gives the same digest. A null

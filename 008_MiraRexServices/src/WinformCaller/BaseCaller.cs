@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using MiraRex.Core;
 using MiraRex.Entity;
 using ObvoZa.Framework;
 

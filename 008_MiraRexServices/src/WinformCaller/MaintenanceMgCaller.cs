@@ -5,14 +5,12 @@ using System.Data.Common;
 using System.Dynamic;
 using System.Linq;
 using ObvoZa.Framework;
-using ObvoZa.Framework.Data;
 using MiraRex.Core;
 using MiraRex.Model;
 using MiraRex.Entity;
 using System.Transactions;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using ObvoZa.Framework.Configuration;
 
 namespace MiraRex.Services.WinformCaller
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using MiraRex.Entity;
+using ObvoZa.Framework;
 
 namespace ObvoZa.CarJc
 {

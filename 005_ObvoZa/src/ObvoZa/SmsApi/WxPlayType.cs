@@ -9,5 +9,12 @@ namespace ObvoZa.SmsApi
         WHF=1,
         RJK=2,
         QTF=3,
+        SmsNum = 4,
+        Reg = 5,
+        增加端口数 = 6,
+        ServiceBuy = 7,
+        OtherBuy = 8,
+        DmsVersionUpgrade = 9,
+        DmsQtf = 10,
     }
 }
