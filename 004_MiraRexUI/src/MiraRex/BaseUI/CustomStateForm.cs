@@ -34,8 +34,8 @@ namespace MiraRex.BaseUI
             this.Controls.Add(labCaption);
             this.Controls.Add(labDescription);
             if (message == null) message = StateManager.ActionMessag;
-            SetCaption(message.Caption);
-            SetDescription(message.Description);
+            this.Text = labCaption.Text = message.Caption;
+            labDescription.Text = message.Description;
             if (!string.IsNullOrEmpty(message.Icon))
                 picture.Image = MiraRex.UI.Properties.Resources.ResourceManager.GetObject(message.Icon) as Image;
 
@@ -46,17 +46,6 @@ namespace MiraRex.BaseUI
                 this.Shown += (s, e) => timer.Start();
                 this.Click += (s, e) => Close();
             }
-        }
-
-        public override void SetCaption(string caption)
-        {
-            base.SetCaption(caption);
-            labCaption.Text = caption;
-        }
-
-        public override void SetDescription(string description)
-        {
-            labDescription.Text = description;
         }
 
         protected override void Dispose(bool disposing)
