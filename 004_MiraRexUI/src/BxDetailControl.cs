@@ -9,7 +9,6 @@ namespace MiraRex.UI
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
     using ObvoZa.Framework;
-    using MiraRex.Config;
     using MiraRex.Entity;
     using MiraRex.UI.Maintenance;
     using ObvoZa.OcrApi;

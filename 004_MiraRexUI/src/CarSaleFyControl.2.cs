@@ -2,7 +2,6 @@ using AutoMapper;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using ObvoZa.Framework;
-using ObvoZa.Framework.Common;
 using MiraRex.Entity;
 using MiraRex.UI.SaleCar;
 
@@ -85,14 +84,5 @@ namespace MiraRex.UI
             }
         }
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using ObvoZa.BihuApi.Model;
 using ObvoZa.Framework;
 using MiraRex.BaseUI;
 using MiraRex.Entity;

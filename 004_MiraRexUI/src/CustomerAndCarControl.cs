@@ -10,8 +10,6 @@ using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI.BasicsData;
 using ObvoZa.Framework;
-using MiraRex.BaseUI.Extensions;
-using MiraRex.BaseUI.UIControls.KeyValueBoxs;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace MiraRex.UI

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ObvoZa.Framework;
-using DevExpress.XtraBars.Docking2010.Views.Widget;
-using DevExpress.XtraBars.Docking2010.Views;
 
 namespace MiraRex.UI
 {

@@ -10,8 +10,6 @@ using System.IO;
 using MiraRex.Model;
 using MiraRex.Services;
 using Aspose.Cells;
-using MiraRex.BaseUI.Print;
-using MiraRex.EntLib;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Drawing;

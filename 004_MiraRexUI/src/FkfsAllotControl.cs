@@ -8,17 +8,12 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 
 using FastReport;
-using FastReport.Export.Image;
 using MiraRex.Entity;
 using ObvoZa.BihuApi;
 using DevExpress.XtraEditors;
 using ObvoZa.Framework;
-using MiraRex.Common;
-using MiraRex.ApplicationService;
 using DevExpress.XtraEditors.Repository;
 using ObvoZa.CommUtility;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;

@@ -11,7 +11,6 @@ using ObvoZa.OcrApi;
 using MiraRex.Entity;
 using ObvoZa.Framework;
 using MiraRex.UI;
-using MiraRex.UI.Forms.BX;
 
 namespace MiraRex.UI
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.BaseUI;
-using MiraRex.XmlHelper;
 using MiraRex.Model;
 using System.ServiceModel;
 using ObvoZa.BihuApi;

@@ -5,10 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using CefSharp;
 using MiraRex.Entity;
-using DeviceApi.Ccs;
 using MiraRex.Services;
-using zy.Data;
-using MiraRex.UI.UserControls;
 using ObvoZa.CommUtility;
 using System.IO;
 using Newtonsoft.Json;
@@ -326,7 +323,6 @@ namespace MiraRex.UI
         private DevExpress.XtraEditors.SimpleButton btnBillNoOpen;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
-        private DevExpress.XtraEditors.PictureEdit picClose;
         private DevExpress.XtraEditors.TextEdit textCh;
         private DevExpress.XtraLayout.SimpleSeparator simpleSeparator2;
         private DevExpress.XtraLayout.SimpleSeparator simpleSeparator3;

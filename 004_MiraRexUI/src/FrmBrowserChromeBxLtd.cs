@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.UI.UCef;
 
 namespace MiraRex.UI
 {

@@ -1,5 +1,4 @@
 using System;
-using MiraRex.Entity.BxXszInfo;
 namespace MiraRex.UI
 {
     public partial class FrmBrowserChromeBxXz : MiraRex.BaseUI.BaseDock

@@ -17,22 +17,12 @@ namespace MiraRex.UI
     using ObvoZa.BihuApi;
     using ObvoZa.BihuApi.Entity;
     using ObvoZa.CommUtility;
-    using ObvoZa.CryptoUtils;
     using ObvoZa.Framework;
-    using ObvoZa.iSoft.UI.BaseUI;
-    using ObvoZa.IVSApi;
     using ObvoZa.OcrApi;
     using ObvoZa.SmsApi;
-    using ObvoZa.Utils;
-    using ObvoZa.Utils.Extensions;
     using MiraRex.BaseUI;
     using MiraRex.Entity;
-    using MiraRex.Entity.PdaEntity;
-    using MiraRex.Entity.UI.Report;
-    using MiraRex.EntityR;
     using MiraRex.Services;
-    using MiraRex.Utils.BiHuUtils;
-    using MiraRex.Utils.UiBll;
 
     /// <summary>
     /// 面对面OCR识别

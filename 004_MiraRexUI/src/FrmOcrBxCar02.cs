@@ -7,15 +7,12 @@ using System.Windows.Forms;
 using System.Web.Script.Serialization;
 using MiraRex.UI;
 using System.Collections.Generic;
-using PdfiumViewer;
 using ObvoZa.CommUtility;
 using ObvoZa.Framework;
 using System.Drawing;
 using MiraRex.Entity;
 using System.Linq;
 using MiraRex.BaseUI;
-using MiraRex.Entity.Para;
-using MiraRex.Entity.VehBizLists;
 using System.Threading.Tasks;
 
 namespace MiraRex.UI

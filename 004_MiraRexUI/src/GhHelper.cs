@@ -17,7 +17,6 @@ using MiraRex.Services;
 using MiraRex.UI.CustomerOpp;
 using MiraRex.UI.Finance;
 using MiraRex.UI.Maintenance;
-using MiraRex.UI.Report.MemberData;
 
 namespace MiraRex.UI
 {

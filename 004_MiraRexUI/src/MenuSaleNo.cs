@@ -15,7 +15,6 @@ using MiraRex.Services;
 using MiraRex.UI.Properties;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.ViewInfo;
-using ObvoZa.Winform;
 
 namespace MiraRex.UI
 {

@@ -2,23 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Navigation;
-using MiraRex.BLL;
 using MiraRex.Model;
-using MiraRex.DAL;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraLayout;
 using System.Drawing.Printing;
 using MiraRex.Entity;
-using MiraRex.Common;
 using MiraRex.BaseUI;
 using System.Linq;
 using DevExpress.XtraBars.Ribbon;
 using System.Diagnostics;
 using System.Threading.Tasks;
 using FastReport;
-using MiraRex.CommUtility;
 using MiraRex.Services;
 
 namespace MiraRex.UI

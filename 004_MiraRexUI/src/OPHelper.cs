@@ -13,7 +13,6 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Helper;
 using MiraRex.Services;
-using MiraRex.UI.UIForms.ZgywForms;
 using MiraRex.Model;
 using System.Threading.Tasks;
 using System.Web;

@@ -12,15 +12,13 @@ using DevExpress.XtraTreeList.Columns;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.Services.BaseData;
-using MiraRex.Services.Incidental;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using DevExpress.XtraEditors.ViewInfo;using System.Web.Script.Serialization;using System.Data;using ObvoZa.Framework.Query;using MiraRex.Services.Reception;using System.Diagnostics;using MiraRex.UI.Appointment;
+using DevExpress.XtraEditors.ViewInfo;using System.Web.Script.Serialization;using System.Data;using System.Diagnostics;using MiraRex.UI.Appointment;
 
 namespace MiraRex.UI
 {

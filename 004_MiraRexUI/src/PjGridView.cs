@@ -4,7 +4,6 @@ using System.Linq;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting.Preview;
 using ObvoZa.WinControls;
 using System.Data;
 using DevExpress.XtraGrid.Views.Base;

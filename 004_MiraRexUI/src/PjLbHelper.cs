@@ -12,8 +12,6 @@ using DevExpress.XtraTreeList.Columns;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.Services.BaseData;
-using MiraRex.Services.Incidental;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
 using DevExpress.XtraGrid.Views.Grid;

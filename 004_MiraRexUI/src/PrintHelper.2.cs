@@ -4,8 +4,6 @@ using System.Collections.Specialized;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using ObvoZa.Com;
-using ObvoZa.Com.BarCode;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;

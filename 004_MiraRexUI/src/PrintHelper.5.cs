@@ -15,16 +15,12 @@ using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.BaseUI;
 using MiraRex.Model;
-using MiraRex.UI.Report.MemberData;
 using MiraRex.UI.Maintenance;
 using FastReport;
 using System.Collections.Specialized;
 using ObvoZa.Framework;
 using DevExpress.XtraCharts;
-using MiraRex.UI.Report.CusOpp;
-using MiraRex.UI.Report.GhData;
 using DevExpress.XtraEditors.Repository;
-using MiraRex.UI.Report.Wx;
 namespace MiraRex.UI
 {
     /// <summary>

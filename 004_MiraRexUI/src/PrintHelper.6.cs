@@ -7,7 +7,6 @@ using ObvoZa.Framework;
 using System.Collections.Specialized;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
-using MiraRex.BaseUI.ReportViewer;
 using MiraRex.Services;
 using MiraRex.Model;
 

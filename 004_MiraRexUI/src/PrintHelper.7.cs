@@ -494,13 +494,6 @@ namespace MiraRex.UI {
             }
         }
 
-        /// <summary>
-        /// Doubles single quotes so a value cannot end the quoted SQL literal it is placed in; null
-        /// passes through unchanged.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value) {
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
  
 }

@@ -11,7 +11,6 @@ using ObvoZa.Framework;
 using ObvoZa.JdyApi;
 using MiraRex.Core;
 using System.Windows;
-using MiraRex.Services.Response;
 using System.Text.RegularExpressions;
 
 namespace MiraRex.UI

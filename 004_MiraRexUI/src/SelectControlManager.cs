@@ -7,12 +7,8 @@ using System.Windows.Forms;
 
 using System.Reflection;
 using DevExpress.XtraGrid.Columns;
-using ObvoZa.Entity;
-using ObvoZa.Entity.RefelectionClass;
-using ObvoZa.EntityComponet;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
-using MiraRex.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;

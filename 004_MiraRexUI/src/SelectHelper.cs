@@ -5,9 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MiraRex.Entity;
-using MiraRex.Facade;
-using MiraRex.UI.P_Print;
-using MiraRex.UI.Purchase;
 using System.Data;
 
 namespace MiraRex.UI

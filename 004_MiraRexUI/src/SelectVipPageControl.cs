@@ -7,9 +7,6 @@ using MiraRex.Entity;
 using MiraRex.Services;
 using ObvoZa.CommUtility;
 using System.Reflection;
-using MiraRex.Core.Helpers;
-using MiraRex.Core.Constants;
-using MiraRex.UI.Maps;
 using MiraRex.Model;
 
 namespace MiraRex.UI

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using MiraRex.Entity;
-using ObvoZa.Framework.Valid;
 using ObvoZa.Framework;
 using System.Data;
 using ObvoZa.WinControls;

@@ -15,9 +15,6 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using ObvoZa.Framework;
-using ObvoZa.Framework.Entity;
-using ObvoZa.Framework.Valid;
-using ObvoZa.Framework.Web;
 using ObvoZa.WinControls;
 
 namespace MiraRex.UI

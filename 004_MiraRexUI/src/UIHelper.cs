@@ -14,8 +14,6 @@ using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.BaseUI;
 using MiraRex.Model;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using Newtonsoft.Json;
 
 namespace MiraRex.UI

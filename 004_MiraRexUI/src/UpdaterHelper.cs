@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ObvoZa.Framework;
 using MiraRex.BaseUI;
-using UtilCommon.Updater;
 
 namespace MiraRex.UI
 {

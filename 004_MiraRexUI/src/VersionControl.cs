@@ -4,7 +4,6 @@ using System;
 using System.Windows.Forms;
 using ObvoZa.SmsApi;
 using MiraRex.BaseUI;
-using MiraRex.DataSql;
 using MiraRex.UI.OnLinePay;
 
 namespace MiraRex.UI

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MiraRex.Entity;
 using DevExpress.XtraEditors.Repository;
-using MiraRex.RptService;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using MiraRex.BLL;
 using MiraRex.Model;
 using ObvoZa.Framework;
 using DevExpress.XtraEditors.Controls;
@@ -12,7 +11,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using AutoMapper;
-using ObvoZa.Auth;
 using ObvoZa.WinControls;
 using DevExpress.XtraGrid.Views.Grid;
 

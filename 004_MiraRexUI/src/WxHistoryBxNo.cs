@@ -21,7 +21,6 @@ using Newtonsoft.Json;
 using ObvoZa.Framework.Json;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
-using ObvoZa.Framework.Serialize;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data;
 

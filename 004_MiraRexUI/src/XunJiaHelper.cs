@@ -5,7 +5,6 @@ using MiraRex.Services;
 using MiraRex.Entity;
 using MiraRex.BaseUI;
 using ObvoZa.Framework;
-using ObvoZa.Framework.Exceptions;
 
 namespace MiraRex.UI
 {

@@ -5,9 +5,7 @@ using DevExpress.Utils;
 using MiraRex.Services;
 
 using System.Drawing.Design;
-using MiraRex.ClientServices;
 using System.ServiceModel;
-using MiraRex.ClientServices.Workflow;
 using System.Security.Cryptography;
 
 namespace MiraRex.UI

@@ -8,7 +8,6 @@ using DevExpress.XtraLayout;
 using MiraRex.Entity;
 using MiraRex.BaseUI;
 using System.Windows;
-using MiraRex.BaseUI.Controls;
 using System.Drawing;
 namespace MiraRex.UI
 {

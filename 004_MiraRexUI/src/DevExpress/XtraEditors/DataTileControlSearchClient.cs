@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Helpers;
 using DevExpress.Utils;
 using System;
 using System.Collections;

@@ -1,15 +1,11 @@
 using System;
 using DevExpress.Utils;
-using DevExpress.Utils.Serializing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.Utils.Drawing;
-using DevExpress.XtraEditors.Serializing;
-using DevExpress.Utils.Serializing.Helpers;
 using DevExpress.Data;
-using DevExpress.Utils.Design;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
