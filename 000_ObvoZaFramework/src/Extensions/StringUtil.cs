@@ -8,6 +8,14 @@ namespace ObvoZa.Framework
     public static class StringUtil
     {
         /// <summary>
+        /// 去掉全部空格；null返回空字符串
+        /// </summary>
+        public static string ReplaceSpace(this string str)
+        {
+            return (str ?? string.Empty).Replace(" ", "");
+        }
+
+        /// <summary>
         /// 把中文括号（）换成英文括号()；null返回空字符串
         /// </summary>
         public static string ReplaceZwKh(this string str)

@@ -70,5 +70,24 @@ namespace ObvoZa.Framework
         {
             return targetType.IsValueType ? Activator.CreateInstance(targetType) : null;
         }
+        /// <summary>
+        /// 去掉对象某事件（如Click）的全部处理程序：在对象的类型及其基类中找该事件的键（Event+名称或名称+Event），
+        /// 从组件的Events列表中移除；找不到时不做任何事
+        /// </summary>
+        public static void RemoveObjEvent<T>(object obj, string eventName)
+        {
+            if (obj == null || string.IsNullOrEmpty(eventName)) return;
+            BindingFlags flags = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+            object key = null;
+            for (Type type = obj.GetType(); type != null && key == null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField("Event" + eventName, flags) ?? type.GetField(eventName + "Event", flags);
+                if (field != null) key = field.GetValue(null);
+            }
+            EventHandlerList events = obj.GetProperty("Events") as EventHandlerList;
+            if (key == null || events == null) return;
+            Delegate handler = events[key];
+            if (handler != null) events.RemoveHandler(key, handler);
+        }
     }
 }
