@@ -356,12 +356,12 @@ namespace MiraRex.UI.Maintenance
             // added.
             int count = 0;
             string dateField = GhInfo.S.JcDate;
-            if (ghState == GhState.在厂)
+            if (ghState == GhState.在修)
             {
                 count = SysArg.ShowZxMaxNum;
                 dateField = GhInfo.S.JcDate;
             }
-            else if (ghState == GhState.完工)
+            else if (ghState == GhState.已完工)
             {
                 count = SysArg.ShowWgMaxNum;
                 dateField = GhInfo.S.WgDate;
@@ -404,15 +404,15 @@ namespace MiraRex.UI.Maintenance
                 switch (tabGD.SelectedTabPage.Name)
                 {
                     case "tabGDZX":
-                        condition.AddCondition(GhInfo.S.GhState.ToString(), GhState.在厂.ToString());
-                        AddShowCountCondition(condition, GhState.在厂);
+                        condition.AddCondition(GhInfo.S.GhState.ToString(), GhState.在修.ToString());
+                        AddShowCountCondition(condition, GhState.在修);
                         break;
                     case "tabGDWG":
-                        condition.AddCondition(GhInfo.S.GhState.ToString(), GhState.完工.ToString());
-                        AddShowCountCondition(condition, GhState.完工);
+                        condition.AddCondition(GhInfo.S.GhState.ToString(), GhState.已完工.ToString());
+                        AddShowCountCondition(condition, GhState.已完工);
                         break;
                     case "tabGDJS":
-                        condition.AddCondition(GhInfo.S.GhState.ToString(), GhState.结算.ToString());
+                        condition.AddCondition(GhInfo.S.GhState.ToString(), GhState.已结算.ToString());
                         break;
                     case "tabGDQB":
                         break;

@@ -532,7 +532,7 @@ namespace MiraRex.UI.Maintenance
         {
             Using(() =>
             {
-                GhHelper.PrintXyd(winGridGD.GetRCValue("Gh"), XmType.正修, winGridPJ);
+                GhHelper.PrintXyd(winGridGD.GetRCValue("Gh"), XmType.正式, winGridPJ);
             });
         }
         /// <summary>
@@ -580,7 +580,7 @@ namespace MiraRex.UI.Maintenance
         {
             Using(() =>
             {
-                GhHelper.PrintSgd(winGridGD.GetRCValue("Gh"), XmType.正修);
+                GhHelper.PrintSgd(winGridGD.GetRCValue("Gh"), XmType.正式);
             });
         }
 
@@ -622,7 +622,7 @@ namespace MiraRex.UI.Maintenance
 
             Using(() =>
             {
-                GhHelper.PrintJsd(winGridGD.GetRCValue("Gh"), XmType.正修, winGridPJ);
+                GhHelper.PrintJsd(winGridGD.GetRCValue("Gh"), XmType.正式, winGridPJ);
             });
         }
 
@@ -653,11 +653,11 @@ namespace MiraRex.UI.Maintenance
                     var gh = winGridGD.GetRCValue("Gh");
                     // Each item type is paired with its own part source: 正修 with 领料出库, 估算 with
                     // 估价出库, and A单 with A单出库.
-                    var listZSXM = GhHelper.GetListGhXm(XmType.正修, gh); 
+                    var listZSXM = GhHelper.GetListGhXm(XmType.正式, gh); 
                     var listZSPJ = GhHelper.GetGroupListPj(OutType.领料出库, gh);
                     ExportHelper.ExportGH(
 
-                        XmType.正修,
+                        XmType.正式,
                         GhHelper.GetGhDt(gh),
                         listZSXM,
                         listZSPJ);
@@ -676,7 +676,7 @@ namespace MiraRex.UI.Maintenance
                 {
                     var gh = winGridGD.GetRCValue("Gh");
                     var listGSXM = GhHelper.GetListGhXm(XmType.估算, gh);
-                    var listGSPJ = GhHelper.GetGroupListPj(OutType.估价出库, gh);
+                    var listGSPJ = GhHelper.GetGroupListPj(OutType.维修估算, gh);
                     ExportHelper.ExportGH(XmType.估算,
                         GhHelper.GetGhDt(gh),
                         listGSXM,
@@ -694,7 +694,7 @@ namespace MiraRex.UI.Maintenance
                 {
                     var gh = winGridGD.GetRCValue("Gh");
                     var listAXM = GhHelper.GetListGhXm(XmType.A单, gh);
-                    var listAPJ = GhHelper.GetGroupListPj(OutType.A单出库, gh);
+                    var listAPJ = GhHelper.GetGroupListPj(OutType.维修A材料, gh);
                     ExportHelper.ExportGH(XmType.A单,
                         GhHelper.GetGhDt(gh),
                         listAXM,
@@ -812,7 +812,7 @@ namespace MiraRex.UI.Maintenance
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     // The 在修 state is checked again after the dialog, and only for 正修.
-                    if (xmType == XmType.正修 && !GhHelper.CheckGhState(gh, GhState.在修.ToString())) return;
+                    if (xmType == XmType.正式 && !GhHelper.CheckGhState(gh, GhState.在修.ToString())) return;
                     // The user's "班组" setting, empty by default, is applied to both items and
                     // parts before saving.
                     GhCommHelper.SetDefaultOneBz(Context.GetUserArg("班组", ""), frm.listGhXm, frm.listOutLs);
@@ -828,7 +828,7 @@ namespace MiraRex.UI.Maintenance
                     {
                         // For 正修 without DirectLL, parts are not added, and returning here also
                         // skips UpdateGhRow below.
-                        if (xmType == XmType.正修 && !SysArg.DirectLL) return;
+                        if (xmType == XmType.正式 && !SysArg.DirectLL) return;
                         wxService.AddParts(frm.listOutLs, outType, false);
                         LogDbHelper.SaveLog(() => frm.listOutLs.Select(item => GenerDbLog.CKAdd(item)).ToList());
                         BindDataPJ(false);
@@ -849,7 +849,7 @@ namespace MiraRex.UI.Maintenance
                 Control editControl = null;
                 switch (this.xmType)
                 {
-                    case XmType.正修:
+                    case XmType.正式:
                         editControl = btnZSEditXM;
                         break;
                     case XmType.估算:

@@ -37,11 +37,11 @@ namespace MiraRex.UI.Maintenance
                 Control tmpBtn = null;
                 switch (xmType)
                 {
-                    case MiraRex.Model.XmType.ZSxiuli: tmpBtn = btnZSDeleteXM;
+                    case MiraRex.Model.XmType.正式: tmpBtn = btnZSDeleteXM;
                         break;
-                    case MiraRex.Model.XmType.GSxiuli: tmpBtn = btnGSDeleteXM;
+                    case MiraRex.Model.XmType.估算: tmpBtn = btnGSDeleteXM;
                         break;
-                    case MiraRex.Model.XmType.Axiuli:
+                    case MiraRex.Model.XmType.A单:
                         {
                             tmpBtn = btnADeleteXM;
                             var OutType = UIExtension.GetRCValue(winGridXM, "XmType", -1);
@@ -221,9 +221,9 @@ namespace MiraRex.UI.Maintenance
                 Control tmpBtn = null;
                 switch (outType)
                 {
-                    case Model.OutType.WXBJ: tmpBtn = btnZSDeletePJ; break;
-                    case Model.OutType.GSBJ: tmpBtn = btnGSDeletePJ; break;
-                    case Model.OutType.WXAC:
+                    case Model.OutType.领料出库: tmpBtn = btnZSDeletePJ; break;
+                    case Model.OutType.维修估算: tmpBtn = btnGSDeletePJ; break;
+                    case Model.OutType.维修A材料:
                         {
                             tmpBtn = btnADeletePJ;
                             var OutType = UIExtension.GetRCValue(winGridPJ, "OutType", -1);
@@ -524,10 +524,10 @@ namespace MiraRex.UI.Maintenance
                     // price Price_S.
                     outInfo.Ckamount = inInfo.Inamount;
                     outInfo.Price_S = inInfo.Price_R;
-                    outInfo.OutType = OutType.GSBJ.ToString();//库存需显示估算配件
+                    outInfo.OutType = OutType.维修估算.ToString();//库存需显示估算配件
                     outList.Add(outInfo);
                 });
-                wxService.AddParts(outList, OutType.GSBJ, false);
+                wxService.AddParts(outList, OutType.维修估算, false);
                 BindDataPJ(false);
             });
             // The form is shown modeless, so the parts grid is refreshed inside the import
@@ -612,7 +612,7 @@ namespace MiraRex.UI.Maintenance
         private void btnKCPartGS_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var gh = UIExtension.GetRCValue(winGridGD, "Gh", -1);
-            FrmEditMaiPartsStock frm = new FrmEditMaiPartsStock(gh, Model.OutType.GSBJ);
+            FrmEditMaiPartsStock frm = new FrmEditMaiPartsStock(gh, Model.OutType.维修估算);
             frm.ShowDialog(this);
             BindDataPJ(false);
         }
@@ -675,9 +675,9 @@ namespace MiraRex.UI.Maintenance
                 frm.Gh = gh;
                 // XmType follows the selected tab. If none of the three tabs is selected it is
                 // left as the form sets it.
-                if (tabInfo.SelectedTabPage == tabInfoZS) frm.XmType = MiraRex.Model.XmType.ZSxiuli;
-                else if (tabInfo.SelectedTabPage == tabInfoGS) frm.XmType = MiraRex.Model.XmType.GSxiuli;
-                else if (tabInfo.SelectedTabPage == tabInfoA) frm.XmType = MiraRex.Model.XmType.Axiuli;
+                if (tabInfo.SelectedTabPage == tabInfoZS) frm.XmType = MiraRex.Model.XmType.正式;
+                else if (tabInfo.SelectedTabPage == tabInfoGS) frm.XmType = MiraRex.Model.XmType.估算;
+                else if (tabInfo.SelectedTabPage == tabInfoA) frm.XmType = MiraRex.Model.XmType.A单;
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     BindDataXM(false);
@@ -747,7 +747,7 @@ namespace MiraRex.UI.Maintenance
         private void btnAddAPartKc_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var gh = UIExtension.GetRCValue(winGridGD, "Gh", -1);
-            FrmEditMaiPartsStock frm = new FrmEditMaiPartsStock(gh, Model.OutType.WXAC);
+            FrmEditMaiPartsStock frm = new FrmEditMaiPartsStock(gh, Model.OutType.维修A材料);
             frm.ShowDialog(this);
             BindDataPJ(false);
         }

@@ -60,7 +60,7 @@ namespace MiraRex.UI.Maintenance
             {
                 switch (state)
                 {
-                    case GhState.待修:
+                    case GhState.在修:
                         fwg = "&W.完工";
                         wg = true;
                         fwgEdit = true;

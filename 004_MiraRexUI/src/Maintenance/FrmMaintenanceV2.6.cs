@@ -417,7 +417,7 @@ namespace MiraRex.UI.Maintenance
 
                 // Each part line is restamped with the order number as OutNo and with OutType set
                 // to OutOther before printing.
-                List<OutLsInfo> parts = wxService.GetParts(gh, OutType.OutGh);
+                List<OutLsInfo> parts = wxService.GetParts(gh, OutType.维修A材料);
                 parts.ForEach(info =>
                 {
                     info.OutNo = gh;

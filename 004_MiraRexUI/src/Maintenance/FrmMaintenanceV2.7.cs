@@ -43,14 +43,14 @@ namespace MiraRex.UI.Maintenance
             string gh = winGridGD.GetRCValue("Gh", -1);
             string id = winGridGD.GetRCValue("ID", -1);
             string state = winGridGD.GetRCValue("GhState", -1);
-            if (state == GhState.待领.ToString())
+            if (state == GhState.已完工.ToString())
             {
                 ChangeTabInfo(tabInfoZS);
                 GhUIBusiness control = new GhUIBusiness(gh,
                     winGridGD.gridView1.GetFocusedDataRow(), this);
                 control.UnCompletion(FwgCallBack, true);
             }
-            else if (state == GhState.开单.ToString())
+            else if (state == GhState.在修.ToString())
             {
                 // Completion stops silently when CjDmsSync refuses it. Any message comes from that
                 // call.
@@ -119,7 +119,7 @@ namespace MiraRex.UI.Maintenance
                     // The row and button state are refreshed to 待领 before any follow-up handler
                     // runs, so those handlers see the completed order.
                     UpdateGhRow(gh, false);
-                    ResetEnable(GhState.待领);
+                    ResetEnable(GhState.已完工);
                     // processLc chooses a follow-up handler after completion. Any value other than
                     // 1 or 2 stops here.
                     if (frm.processLc == 1)
@@ -180,10 +180,10 @@ namespace MiraRex.UI.Maintenance
             Control btnee = null;
             switch (outType)
             {
-                case OutType.维修ZS材料:
+                case OutType.领料出库:
                     btnee = btnZSEditPJ;
                     break;
-                case OutType.维修GS材料:
+                case OutType.维修估算:
                     btnee = btnGSEditPJ;
                     break;
                 case OutType.维修A材料:
@@ -213,7 +213,7 @@ namespace MiraRex.UI.Maintenance
             {
                 // Rows with a maintenance card number take Name from the database, overwriting the
                 // grid value. Rows the query does not return keep the grid Name.
-                if (outType == OutType.维修ZS材料 && infos.Exists(x => !string.IsNullOrWhiteSpace(x.CardNo)))
+                if (outType == OutType.领料出库 && infos.Exists(x => !string.IsNullOrWhiteSpace(x.CardNo)))
                 {
                     //保养卡的数据要去数据库重新查询
                     var tmpDataBase = CallerFactory<IOutLsService>.Instance;
@@ -287,7 +287,7 @@ namespace MiraRex.UI.Maintenance
                     if (winGridPJ.GetRCValue("IsJXC", -1).ToBoolean())
                     {
                         // Return records are never editable here.
-                        if (OutType.退货领用.ToString().Equals(winGridPJ.GetRCValue("OutType", -1)))
+                        if (OutType.领料退货.ToString().Equals(winGridPJ.GetRCValue("OutType", -1)))
                         {
                             MessageDxUtil.ShowTips("退货记录不能修改！");
                             return;
