@@ -6,7 +6,10 @@ SELECT a.*, b.ID AS CID, b.EngineType, b.Engine, b.QlSize, b.HlSize, b.Cp, b.CxN
     b.CxColor, b.BsxAssembly, b.BsxType, b.BsxCode, b.BsxSpeed, b.SaDate, b.SpDate, b.NsDate, b.XszCdDate, b.BxLtd,
     b.BxDate, b.BxNo, b.ByDate, b.NextKno, b.XszDate, b.CarNote, b.LinkmanAddr, b.CzName, b.CzMobile, b.CzTel,
     b.CzAddr, b.ZjCode, b.Area, b.City, b.KhNote, b.VipNo, b.VipTtype, b.VipTjGuName, b.CusFlags, b.CarType,
-    b.CarLevel, b.LastJcDate
+    b.CarLevel, b.LastJcDate,
+    ISNULL((SELECT TOP 1 x.XlBz FROM dbo.UT_X_GhXm AS x WHERE x.Gh = a.Gh AND x.XmType = '正式' AND x.XlBz > '' ORDER BY x.ID), '') AS XlBz,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh AS g WHERE g.Ch = a.Ch AND g.GhState <> '作废'), 0) AS JcNum,
+    ISNULL((SELECT SUM(g.JsJe) FROM dbo.UT_X_Gh AS g WHERE g.Ch = a.Ch AND g.GhState <> '作废' AND g.JsDate > ''), 0) AS XfAmount
 FROM dbo.UT_X_Gh AS a LEFT JOIN dbo.UT_X_Customer AS b ON a.Ch = b.Ch
 GO
 
@@ -94,7 +97,7 @@ GO
 -- Each vehicle with its first work order.
 CREATE VIEW [dbo].[UV_X_Customer_FirstJcDate] AS
 SELECT g.JcDate AS GhJcDate, g.Gh, g.JsJe, g.LessJe, g.SyJe, g.YsJe, g.WsJe, g.TjGuName AS GhTjGuName, g.KNo AS FirstKNo,
-    g.Wxlx, c.Ch, c.BxDate, c.Cp, c.CxName, c.JcNum, c.XfAmount, c.GName, c.Linkman, c.LinkmanMobile, c.LinkmanTel,
+    g.Wxlx, g.Kpfs, c.Ch, c.BxDate, c.Cp, c.CxName, c.JcNum, c.XfAmount, c.GName, c.Linkman, c.LinkmanMobile, c.LinkmanTel,
     c.LinkmanAddr, c.VinNo, c.VipLsYwy, c.VipTjGuName, c.Khly, c.CusFlags, c.KhNote, c.CarNote, c.BxLtd, c.ByDate,
     c.NsDate, c.XszCdDate, c.VipNo, c.VipFlags, g.Handno
 FROM dbo.UV_X_Customer AS c
@@ -223,10 +226,13 @@ GO
 
 -- Booked work orders with their last phone follow-up.
 CREATE VIEW [dbo].[UV_X_YyGhData] AS
-SELECT g.*, c.Cp, c.CxName,
-    ISNULL((SELECT MAX(h.HfDate) FROM dbo.UT_X_Hf AS h WHERE h.Gh = g.Gh), '1900-01-01') AS PhoneHfDate,
-    g.JcDate AS GhJcDate, DATEDIFF(day, g.YyDjDate, GETDATE()) AS DjDay, DATEDIFF(day, GETDATE(), g.YyDate) AS YyDay
+SELECT g.*, c.Cp, c.CxName, c.CusFlags, c.CarLevel, g.SyJe AS GhSyJe, g.JcDate AS GhJcDate,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh AS n WHERE n.Ch = g.Ch AND n.GhState <> '作废' AND n.GhType <> '预约'), 0) AS JcNum,
+    ISNULL(h.HfDate, '1900-01-01') AS PhoneHfDate, ISNULL(h.NextHfDate, '1900-01-01') AS PhoneNextHfDate,
+    ISNULL(h.HfStateMx, '') AS PhoneHfStateMx, ISNULL(h.HfNote, '') AS PhoneHfNote, ISNULL(h.Id, 0) AS PhoneState,
+    DATEDIFF(day, g.YyDjDate, GETDATE()) AS DjDay, DATEDIFF(day, GETDATE(), g.YyDate) AS YyDay
 FROM dbo.UT_X_Gh AS g LEFT JOIN dbo.UT_X_Customer AS c ON g.Ch = c.Ch
+LEFT JOIN dbo.UT_X_Hf AS h ON h.Id = (SELECT MAX(x.Id) FROM dbo.UT_X_Hf AS x WHERE x.Gh = g.Gh AND x.Gh > '')
 WHERE g.YyOrderNo > '' OR g.YyDate > ''
 GO
 
@@ -239,7 +245,7 @@ GO
 -- Parts receipts: lines and headers.
 CREATE VIEW [dbo].[UV_B_inlsMX] AS
 SELECT a.*, a.Inamount * a.Price_B AS Price_B_sum, a.Inamount * a.Price_C AS Price_C_sum,
-    a.Inamount - a.Withdraw AS KtAmount
+    a.Inamount - a.Withdraw AS KtAmount, ISNULL((SELECT s.Kcamount FROM dbo.UT_E_Stock AS s WHERE s.ID = a.StockID), 0) AS Kcamount
 FROM dbo.UT_B_Inls AS a
 GO
 
@@ -275,7 +281,7 @@ SELECT a.*, a.Price_S * a.Ckamount AS S0,
     a.Price_B * a.Ckamount AS B1, a.Price_C * a.Ckamount AS C1,
     ISNULL(STUFF((SELECT ',' + t.OutNo FROM dbo.UT_D_OutLs AS t WHERE t.PID = a.ID AND t.ID <> a.ID FOR XML PATH('')), 1, 1, ''), '') AS ThNo,
     g.ID AS GhId, g.Ch, g.VinNo, g.GName AS ghgname, g.GhType, g.HNo, g.Jcr, g.KNo, g.Wxlx, g.JcDate, g.WgDate,
-    g.JsDate, g.JzDate, g.GhState, g.Zjy, g.Linkman, g.LinkmanMobile, c.Cp, c.CxName
+    g.JsDate, g.JzDate, g.GhState, g.Zjy, g.Linkman, g.LinkmanMobile, c.Cp, c.CxName, c.Engine
 FROM dbo.UT_D_OutLs AS a LEFT JOIN dbo.UT_X_Gh AS g ON a.Gh = g.Gh AND a.Gh > '' LEFT JOIN dbo.UT_X_Customer AS c ON g.Ch = c.Ch
 GO
 
@@ -331,7 +337,8 @@ GO
 -- Member point and stored-value records with the member.
 CREATE VIEW [dbo].[UV_G_IntegralMX] AS
 SELECT a.*, ISNULL(m.VipBh, '') AS VipBh, ISNULL(m.VipName, '') AS VipName, ISNULL(m.VipMobile, '') AS VipMobile,
-    ISNULL(m.VipTtype, '') AS VipTtype, ISNULL(m.VipZt, '') AS VipZt
+    ISNULL(m.VipTtype, '') AS VipTtype, ISNULL(m.VipZt, '') AS VipZt,
+    ISNULL((SELECT SUM(b.Integral) FROM dbo.UT_G_Integral AS b WHERE b.VipNo = a.VipNo AND b.[Type] = a.[Type] AND b.ID <= a.ID), 0) AS LiJe
 FROM dbo.UT_G_Integral AS a LEFT JOIN dbo.UT_G_Member AS m ON a.VipNo = m.VipNo
 GO
 
@@ -418,15 +425,21 @@ CREATE VIEW [dbo].[UV_H_YsyfMX] AS
 SELECT y.*, y.Ys - y.Skje AS WsJe, y.Yf - y.Skje AS WfJe FROM dbo.UT_H_Ysyf AS y
 GO
 
--- Receivables and payables summed per account and branch.
+-- Receivables and payables summed per account and branch, with the advance balances the way
+-- the finance code sums them (advances carry negative amounts).
 CREATE VIEW [dbo].[UV_H_YsyfSum] AS
-SELECT MIN(ID) AS ID, GName, Handno, MAX(GuType) AS GuType, MAX(YsyfDate) AS YsyfDate, MAX(UseHandnos) AS UseHandnos,
-    MAX(Lj) AS Lj, MAX(Xe) AS Xe, MAX(Xq) AS Xq, MAX(IsCuntomer) AS IsCuntomer,
-    SUM(Ys) AS Ys, SUM(Yf) AS Yf, SUM(Skje) AS Skje,
-    SUM(CASE WHEN YsyfType = '预收款' THEN Ys WHEN Fkfs = '冲预收' THEN -Ys ELSE 0 END) AS YskCysSum,
-    SUM(CASE WHEN YsyfType = '预付款' THEN Yf WHEN Fkfs = '冲预付' THEN -Yf ELSE 0 END) AS YfkCyfSum
-FROM dbo.UT_H_Ysyf
-GROUP BY GName, Handno
+SELECT MIN(a.ID) AS ID, a.GName, a.Handno, MAX(a.GuType) AS GuType, MAX(a.YsyfDate) AS YsyfDate,
+    MAX(a.UseHandnos) AS UseHandnos, MAX(a.ContractDate) AS ContractDate, CAST(MAX(CAST(a.IsCuntomer AS int)) AS bit) AS IsCuntomer,
+    SUM(a.Ys) AS Ys, SUM(a.Yf) AS Yf, SUM(a.Ys) - SUM(a.Yf) AS Lj, MAX(a.Xe) AS Xe, MAX(a.Xq) AS Xq, SUM(a.Skje) AS Skje,
+    ISNULL(MAX(o.Name), '') AS HandName, ISNULL(MAX(o.NameJC), '') AS HandNameJC,
+    SUM(CASE WHEN a.YsyfType = '预收款' THEN -a.Ys ELSE 0 END) AS YskSum,
+    SUM(CASE WHEN a.Fkfs = '冲预收' THEN a.Ys ELSE 0 END) AS CysSum,
+    SUM(CASE WHEN a.YsyfType = '预收款' OR a.Fkfs = '冲预收' THEN -a.Ys ELSE 0 END) AS YskCysSum,
+    SUM(CASE WHEN a.YsyfType = '预付款' THEN -a.Yf ELSE 0 END) AS YfkSum,
+    SUM(CASE WHEN a.Fkfs = '冲预付' THEN a.Yf ELSE 0 END) AS CyfSum,
+    SUM(CASE WHEN a.YsyfType = '预付款' OR a.Fkfs = '冲预付' THEN -a.Yf ELSE 0 END) AS YfkCyfSum
+FROM dbo.UT_H_Ysyf AS a LEFT JOIN dbo.T_ACL_OU AS o ON o.HandNo = a.Handno AND o.Category = '公司'
+GROUP BY a.GName, a.Handno
 GO
 
 -- Car sales.
@@ -441,7 +454,7 @@ FROM dbo.UT_S_CarStock AS k LEFT JOIN dbo.UT_S_CarSale AS s ON s.StockID = k.ID
 GO
 
 CREATE VIEW [dbo].[UV_S_CarSale] AS
-SELECT s.*, s.SaNo AS YwNo, s.SaDate AS YwDate, ISNULL(k.Cp, '') AS Cp, ISNULL(k.CxName, '') AS CxName,
+SELECT s.*, s.SaNo AS YwNo, s.SaDate AS YwDate, ISNULL(k.Cp, '') AS Cp, ISNULL(k.CxName, '') AS CxName, ISNULL(k.CarState, '') AS CarState,
     ISNULL(k.CxColor, '') AS CxColor, ISNULL(k.Engine, '') AS Engine, ISNULL(k.Price_B, 0) AS Price_B,
     ISNULL((SELECT SUM(l.Ys - l.Yf) FROM dbo.UT_H_Lsz AS l WHERE l.YwNo = s.SaNo), 0) AS SkJe
 FROM dbo.UT_S_CarSale AS s LEFT JOIN dbo.UT_S_CarStock AS k ON s.StockID = k.ID
@@ -450,7 +463,8 @@ GO
 CREATE VIEW [dbo].[UV_S_CarOrderAndSale] AS
 SELECT o.*, ISNULL(s.ID, 0) AS SaleID, ISNULL(s.GuName, '') AS GuName, ISNULL(s.Linkman, '') AS Linkman,
     ISNULL(s.SaNo, '') AS SaNo, ISNULL(s.SaNo, o.OrderNo) AS YwNo, ISNULL(s.BxFy, 0) AS BxFy,
-    ISNULL(s.YjJcDate, '1900-01-01') AS YjJcDate, ISNULL(s.DjJe, 0) AS DjJe, ISNULL(s.HjJe, 0) AS HjJe
+    ISNULL(s.YjJcDate, '1900-01-01') AS YjJcDate, ISNULL(s.DjJe, 0) AS DjJe, ISNULL(s.HjJe, 0) AS HjJe,
+    ISNULL(s.YsJe, 0) AS YsJe, ISNULL(s.YkJe, 0) AS YkJe, ISNULL(s.Price_S, 0) AS Price_S, ISNULL(s.Fkfs, '') AS Fkfs
 FROM dbo.UT_S_CarSaleOrder AS o LEFT JOIN dbo.UT_S_CarSale AS s ON s.OrderNo = o.OrderNo
 GO
 
@@ -487,7 +501,7 @@ CREATE VIEW [dbo].[UV_A_JdyKmTree] AS
 SELECT a.SysName AS ID,
     ISNULL((SELECT TOP 1 b.SysName FROM dbo.UT_A_SysSet AS b WHERE b.Type = 'user' AND b.SysLb = '会计科目'
         AND b.Handno = a.Handno AND b.SysName <> a.SysName AND a.SysName LIKE b.SysName + '%' ORDER BY LEN(b.SysName) DESC), '-1') AS PID,
-    a.SysValueC AS Name, a.Note AS Remark, a.SysName AS Seq, '' AS Editor, a.SysValueD AS LastUpdated, a.Handno
+    a.SysValueC AS Name, a.Note AS Remark, a.SysName AS Seq, '' AS Editor, a.SysValueD AS LastUpdated, 0 AS InputType, a.Handno
 FROM dbo.UT_A_SysSet AS a
 WHERE a.Type = 'user' AND a.SysLb = '会计科目'
 GO

@@ -256,59 +256,108 @@ AS
 DELETE FROM dbo.UT_X_Customer_back WHERE Handno = @Handno
 GO
 
--- Stock movement of a period per part (or per the given grouping columns): opening, in, out,
--- closing quantities and amounts.
+-- Purchase-sales-stock statistics of a period per part and the grouping columns the screen checks
+-- (@GroupFields like '|Nno|Brand|Depot|'): opening and closing stock, receipts (regular and
+-- transfer), issues (requisition, sale, transfer) and the difference to the stock on hand; costs
+-- with and without tax. @Depot filters the store.
 CREATE PROCEDURE [dbo].[MiraRexStockStatistics] @StartDate nvarchar(30), @EndDate nvarchar(30), @Handno nvarchar(100),
-    @Nno nvarchar(100), @Name nvarchar(100), @Gyno nvarchar(100), @Gyname nvarchar(100), @Brand nvarchar(100),
+    @Nno nvarchar(100), @Name nvarchar(100), @Depot nvarchar(100), @Gyname nvarchar(100), @Brand nvarchar(100),
     @Xl nvarchar(100), @Lb1 nvarchar(100), @GroupFields nvarchar(500)
 AS
-DECLARE @g nvarchar(500), @sql nvarchar(max)
-SET @g = CASE WHEN ISNULL(@GroupFields, '') = '' THEN N'Nno,Name' ELSE @GroupFields END
-SET @sql = N'SELECT ' + @g + N',
-    SUM(CASE WHEN DDate < @s THEN Qty ELSE 0 END) AS QcAmount, SUM(CASE WHEN DDate < @s THEN Je ELSE 0 END) AS QcJe,
-    SUM(CASE WHEN DDate >= @s AND DDate < @e AND Qty > 0 THEN Qty ELSE 0 END) AS RkAmount,
-    SUM(CASE WHEN DDate >= @s AND DDate < @e AND Qty > 0 THEN Je ELSE 0 END) AS RkJe,
-    SUM(CASE WHEN DDate >= @s AND DDate < @e AND Qty < 0 THEN -Qty ELSE 0 END) AS CkAmount,
-    SUM(CASE WHEN DDate >= @s AND DDate < @e AND Qty < 0 THEN -Je ELSE 0 END) AS CkJe,
-    SUM(CASE WHEN DDate < @e THEN Qty ELSE 0 END) AS QmAmount, SUM(CASE WHEN DDate < @e THEN Je ELSE 0 END) AS QmJe
-FROM (SELECT Nno, Name, Brand, Xl, Lb1, Gyno, Gyname, Depot, Handno, Indate AS DDate, Inamount AS Qty, Inamount * Price_B AS Je
-        FROM dbo.UT_B_Inls
+DECLARE @g nvarchar(500), @extra nvarchar(500), @sql nvarchar(max)
+SET @g = REPLACE(SUBSTRING(ISNULL(@GroupFields, ''), 2, 500), '|', ',')
+IF RIGHT(@g, 1) = ',' SET @g = LEFT(@g, LEN(@g) - 1)
+IF @g = '' SET @g = N'Nno'
+SET @extra = N''
+IF CHARINDEX(',Name,', ',' + @g + ',') = 0 SET @extra = @extra + N'MAX(Name) AS Name,'
+IF CHARINDEX(',Ty,', ',' + @g + ',') = 0 SET @extra = @extra + N'MAX(Ty) AS Ty,'
+SET @sql = N'SELECT ' + @g + N',' + @extra + N' MAX(Lb1) AS Lb1,
+    SUM(CASE WHEN K = 0 AND DDate < @s THEN Qty ELSE 0 END) AS 期初库存,
+    SUM(CASE WHEN K = 0 AND DDate < @s THEN Qty * Price_B ELSE 0 END) AS 期初成本含税,
+    SUM(CASE WHEN K = 0 AND DDate < @s THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 期初成本不含税,
+    SUM(CASE WHEN K = 1 AND DDate >= @s AND DDate < @e THEN Qty ELSE 0 END) AS 常规入库数量,
+    SUM(CASE WHEN K = 1 AND DDate >= @s AND DDate < @e THEN Qty * Price_B ELSE 0 END) AS 常规入库成本含税,
+    SUM(CASE WHEN K = 1 AND DDate >= @s AND DDate < @e THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 常规入库成本不含税,
+    SUM(CASE WHEN K = 2 AND DDate >= @s AND DDate < @e THEN Qty ELSE 0 END) AS 调拨入库数量,
+    SUM(CASE WHEN K = 2 AND DDate >= @s AND DDate < @e THEN Qty * Price_B ELSE 0 END) AS 调拨入库成本含税,
+    SUM(CASE WHEN K = 2 AND DDate >= @s AND DDate < @e THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 调拨入库成本不含税,
+    SUM(CASE WHEN K IN (1, 2) AND DDate >= @s AND DDate < @e THEN Qty ELSE 0 END) AS 总入库数量,
+    SUM(CASE WHEN K IN (1, 2) AND DDate >= @s AND DDate < @e THEN Qty * Price_B ELSE 0 END) AS 总入库成本含税,
+    SUM(CASE WHEN K IN (1, 2) AND DDate >= @s AND DDate < @e THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 总入库成本不含税,
+    SUM(CASE WHEN K = 3 AND DDate >= @s AND DDate < @e THEN -Qty ELSE 0 END) AS 领料出库数量,
+    SUM(CASE WHEN K = 3 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B ELSE 0 END) AS 领料出库成本含税,
+    SUM(CASE WHEN K = 3 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 领料出库成本不含税,
+    SUM(CASE WHEN K = 4 AND DDate >= @s AND DDate < @e THEN -Qty ELSE 0 END) AS 销售出库数量,
+    SUM(CASE WHEN K = 4 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B ELSE 0 END) AS 销售出库成本含税,
+    SUM(CASE WHEN K = 4 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 销售出库成本不含税,
+    SUM(CASE WHEN K = 5 AND DDate >= @s AND DDate < @e THEN -Qty ELSE 0 END) AS 调拨出库数量,
+    SUM(CASE WHEN K = 5 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B ELSE 0 END) AS 调拨出库成本含税,
+    SUM(CASE WHEN K = 5 AND DDate >= @s AND DDate < @e THEN -Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 调拨出库成本不含税,
+    SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN -Qty ELSE 0 END) AS 总出库数量,
+    SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN Je ELSE 0 END) AS 总出库金额,
+    SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN -Qty * Price_B ELSE 0 END) AS 总出库成本,
+    SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN -Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 总出库成本不含税,
+    SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN Je + Qty * Price_B ELSE 0 END) AS 总出库毛利,
+    SUM(CASE WHEN K BETWEEN 1 AND 5 AND DDate < @e OR K = 0 AND DDate < @e THEN Qty ELSE 0 END) AS 期末库存,
+    SUM(CASE WHEN K BETWEEN 1 AND 5 AND DDate < @e OR K = 0 AND DDate < @e THEN Qty * Price_B ELSE 0 END) AS 期末成本含税,
+    SUM(CASE WHEN K BETWEEN 1 AND 5 AND DDate < @e OR K = 0 AND DDate < @e THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 期末成本不含税,
+    SUM(CASE WHEN K = 9 THEN Qty WHEN K BETWEEN 0 AND 5 THEN -Qty ELSE 0 END) AS 相差数量,
+    SUM(CASE WHEN K = 9 THEN Qty * Price_B WHEN K BETWEEN 0 AND 5 THEN -Qty * Price_B ELSE 0 END) AS 相差金额,
+    MAX(Handno) AS Handno
+FROM (SELECT CASE WHEN Indate < @s THEN 0 WHEN RkType LIKE ''%调拨%'' THEN 2 ELSE 1 END AS K, Nno, Name, Ty, Chandi, Gyname AS GyName,
+        Brand, Xl, Depot, Posi, Lb1, Handno, Indate AS DDate, Inamount AS Qty, Price_B, 0 AS Je, TaxRate FROM dbo.UT_B_Inls
       UNION ALL
-      SELECT Nno, Name, Brand, Xl, Lb1, Gyno, Gyname, Depot, Handno, OutDate, -Ckamount, -Ckamount * Price_B
-        FROM dbo.UT_D_OutLs WHERE IsJXC = 1) AS t
+      SELECT CASE WHEN OutDate < @s THEN 0 WHEN OutType LIKE ''领料%'' THEN 3 WHEN Fkfs = ''调拨'' OR SflxType = ''调拨'' THEN 5 ELSE 4 END,
+        Nno, Name, Ty, Chandi, Gyname, Brand, Xl, Depot, Posi, Lb1, Handno, OutDate, -Ckamount, Price_B,
+        Ckamount * Price_S * (1 - Yhl), TaxRate FROM dbo.UT_D_OutLs WHERE IsJXC = 1
+      UNION ALL
+      SELECT 9, Nno, Name, Ty, Chandi, Gyname, Brand, Xl, Depot, Posi, Lb1, Handno, GETDATE(), Kcamount, Price_B, 0, TaxRate
+        FROM dbo.UT_E_Stock) AS t
 WHERE Handno = @h AND (@nno = '''' OR Nno LIKE @nno + ''%'') AND (@name = '''' OR Name LIKE ''%'' + @name + ''%'')
-  AND (@gyno = '''' OR Gyno = @gyno) AND (@gyname = '''' OR Gyname = @gyname) AND (@brand = '''' OR Brand = @brand)
+  AND (@depot = '''' OR Depot = @depot) AND (@gyname = '''' OR GyName = @gyname) AND (@brand = '''' OR Brand = @brand)
   AND (@xl = '''' OR Xl = @xl) AND (@lb1 = '''' OR Lb1 = @lb1)
 GROUP BY ' + @g
 EXEC sp_executesql @sql, N'@s datetime, @e datetime, @h nvarchar(100), @nno nvarchar(100), @name nvarchar(100),
-    @gyno nvarchar(100), @gyname nvarchar(100), @brand nvarchar(100), @xl nvarchar(100), @lb1 nvarchar(100)',
-    @StartDate, @EndDate, @Handno, @Nno, @Name, @Gyno, @Gyname, @Brand, @Xl, @Lb1
+    @depot nvarchar(100), @gyname nvarchar(100), @brand nvarchar(100), @xl nvarchar(100), @lb1 nvarchar(100)',
+    @StartDate, @EndDate, @Handno, @Nno, @Name, @Depot, @Gyname, @Brand, @Xl, @Lb1
 GO
 
--- Merges the stock rows of one part and branch that agree on the given columns into one row.
+-- Stock rows of a branch for merging duplicates in a stock-take: the rows that agree on the chosen
+-- columns (@FielsGroupStr, e.g. 'Nno,Depot,Price_B'; ',IsFilterNno' keeps parts held in more than
+-- one row) form a batch (PcID); its first row carries the batch's whole quantity in PdKcamount.
+-- @IsKcamount 1 keeps rows with stock, 2 rows without, 0 all.
 CREATE PROCEDURE [dbo].[sp_MergeStockKcamount] @Handno nvarchar(100), @Nno nvarchar(100), @Name nvarchar(100),
-    @Depot nvarchar(100), @Posi nvarchar(100), @Price_B nvarchar(50), @Price_W nvarchar(50), @Price_R nvarchar(50),
-    @Gyname nvarchar(100), @Per nvarchar(100)
+    @Gyname nvarchar(100), @Brand nvarchar(100), @Depot nvarchar(100), @Posi nvarchar(100), @Ty nvarchar(100),
+    @IsKcamount nvarchar(10), @FielsGroupStr nvarchar(500)
 AS
-DECLARE @Keep int
-SELECT @Keep = MIN(ID) FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno
-IF @Keep IS NOT NULL
+DECLARE @f nvarchar(500), @key nvarchar(max), @one nvarchar(100), @p int, @dup int, @sql nvarchar(max)
+SET @dup = CASE WHEN CHARINDEX('IsFilterNno', @FielsGroupStr) > 0 THEN 1 ELSE 0 END
+SET @f = REPLACE(ISNULL(@FielsGroupStr, ''), 'IsFilterNno', '') + ','
+SET @key = N''
+WHILE CHARINDEX(',', @f) > 0
 BEGIN
-    UPDATE dbo.UT_E_Stock SET Kcamount = (SELECT SUM(Kcamount) FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno),
-        Name = CASE WHEN @Name > '' THEN @Name ELSE Name END, Depot = CASE WHEN @Depot > '' THEN @Depot ELSE Depot END,
-        Posi = CASE WHEN @Posi > '' THEN @Posi ELSE Posi END,
-        Price_B = CASE WHEN ISNUMERIC(@Price_B) = 1 THEN CAST(@Price_B AS decimal(18, 2)) ELSE Price_B END,
-        Price_W = CASE WHEN ISNUMERIC(@Price_W) = 1 THEN CAST(@Price_W AS decimal(18, 2)) ELSE Price_W END,
-        Price_R = CASE WHEN ISNUMERIC(@Price_R) = 1 THEN CAST(@Price_R AS decimal(18, 2)) ELSE Price_R END,
-        Gyname = CASE WHEN @Gyname > '' THEN @Gyname ELSE Gyname END, Per = @Per
-    WHERE ID = @Keep
-    UPDATE dbo.UT_D_OutLs SET DisTrigger = 1, StockID = @Keep
-    WHERE StockID IN (SELECT ID FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno AND ID <> @Keep)
-    UPDATE dbo.UT_B_Inls SET StockID = @Keep
-    WHERE StockID IN (SELECT ID FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno AND ID <> @Keep)
-    DELETE FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno AND ID <> @Keep
+    SET @p = CHARINDEX(',', @f)
+    SET @one = LTRIM(RTRIM(LEFT(@f, @p - 1)))
+    SET @f = SUBSTRING(@f, @p + 1, 500)
+    IF @one IN ('Nno', 'Name', 'Gyname', 'Brand', 'Depot', 'Posi', 'Ty', 'Xl', 'Chandi', 'Price_B', 'Price_C', 'Price_W', 'Price_R')
+        SET @key = @key + CASE WHEN @key = '' THEN N'' ELSE N' + ''|'' + ' END + N'CAST(' + @one + N' AS nvarchar(200))'
 END
-SELECT * FROM dbo.UT_E_Stock WHERE Handno = @Handno AND Nno = @Nno
+IF @key = '' SET @key = N'Nno'
+SET @sql = N'SELECT t.ID, t.Nno, t.Name, t.Gyname, t.Brand, t.Depot, t.Posi, t.Ty, t.Kcamount,
+    CASE WHEN t.ID = g.MinID THEN g.Qty ELSE 0 END AS PdKcamount, t.Price_B, t.Price_C, t.Price_W, t.Price_R, t.Price_H,
+    t.Handno, t.PcID, @fields AS GroupField
+FROM (SELECT *, ' + @key + N' AS PcID FROM dbo.UT_E_Stock
+      WHERE Handno = @h AND (@nno = '''' OR Nno LIKE @nno + ''%'') AND (@name = '''' OR Name LIKE ''%'' + @name + ''%'')
+        AND (@gyname = '''' OR Gyname = @gyname) AND (@brand = '''' OR Brand = @brand) AND (@depot = '''' OR Depot = @depot)
+        AND (@posi = '''' OR Posi = @posi) AND (@ty = '''' OR Ty LIKE ''%'' + @ty + ''%'')
+        AND (@kc NOT IN (''1'', ''2'') OR (@kc = ''1'' AND Kcamount <> 0) OR (@kc = ''2'' AND Kcamount = 0))) AS t
+JOIN (SELECT ' + @key + N' AS PcID, MIN(ID) AS MinID, SUM(Kcamount) AS Qty FROM dbo.UT_E_Stock WHERE Handno = @h
+      GROUP BY ' + @key + N') AS g ON g.PcID = t.PcID
+WHERE @dup = 0 OR (SELECT COUNT(*) FROM dbo.UT_E_Stock AS x WHERE x.Handno = t.Handno AND x.Nno = t.Nno) > 1
+ORDER BY t.Nno, t.PcID, t.ID'
+EXEC sp_executesql @sql, N'@h nvarchar(100), @nno nvarchar(100), @name nvarchar(100), @gyname nvarchar(100),
+    @brand nvarchar(100), @depot nvarchar(100), @posi nvarchar(100), @ty nvarchar(100), @kc nvarchar(10), @dup int,
+    @fields nvarchar(500)', @Handno, @Nno, @Name, @Gyname, @Brand, @Depot, @Posi, @Ty, @IsKcamount, @dup, @FielsGroupStr
 GO
 
 -- Part categories (Lb2) of the parts issued on a work order, for linking them to labour items.
@@ -341,11 +390,12 @@ GO
 -- The same for several work orders ('|' separated), one row per order and charge type.
 CREATE PROCEDURE [dbo].[sp_GetGhSflxDatas] @Ghs nvarchar(max), @Type nvarchar(50)
 AS
-SELECT Gh, SflxType, Sflx, CAST(SUM(BaseAmount) AS decimal(18, 2)) AS BaseAmount, CAST(SUM(zfy) AS decimal(18, 2)) AS zfy
-FROM (SELECT Gh, SflxType, Sflx, XlFy AS BaseAmount, XlFy * (1 - WxYhl) AS zfy FROM dbo.UT_X_GhXm
+SELECT Gh, SflxType, Sflx, CAST(SUM(BaseAmount) AS decimal(18, 2)) AS BaseAmount, CAST(SUM(zfy) AS decimal(18, 2)) AS zfy,
+    CAST(SUM(zfy) AS decimal(18, 2)) AS Zfy2, MAX(IsCard) AS IsCard
+FROM (SELECT Gh, SflxType, Sflx, XlFy AS BaseAmount, XlFy * (1 - WxYhl) AS zfy, CASE WHEN CardNo > '' THEN 1 ELSE 0 END AS IsCard FROM dbo.UT_X_GhXm
         WHERE CHARINDEX('|' + Gh + '|', '|' + @Ghs + '|') > 0 AND XmType = CASE WHEN @Type IN ('A单', 'Ad') THEN 'A单' ELSE '正式' END
       UNION ALL
-      SELECT Gh, SflxType, Sflx, Ckamount * Price_S, Ckamount * Price_S * (1 - Yhl) FROM dbo.UT_D_OutLs
+      SELECT Gh, SflxType, Sflx, Ckamount * Price_S, Ckamount * Price_S * (1 - Yhl), CASE WHEN CardNo > '' THEN 1 ELSE 0 END FROM dbo.UT_D_OutLs
         WHERE CHARINDEX('|' + Gh + '|', '|' + @Ghs + '|') > 0
         AND OutType IN (CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料出库' END, CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料退货' END)) AS t
 GROUP BY Gh, SflxType, Sflx
@@ -484,39 +534,68 @@ WHERE CHARINDEX(',' + CAST(g.ID AS varchar(20)) + ',', ',' + @Ids + ',') > 0 AND
 GROUP BY o.Gh, o.XlGz
 GO
 
--- Business report by charge type: labour and parts income, cost and margin per Sflx.
+-- Business report by charge type (收费类型): per Sflx the orders (ZTc), income, cost and margin in
+-- all, of parts (Pj_) and of labour (Xm_), their shares and averages; the totals over all charge
+-- types ride on every row (RealZTc, TotalAvgKNo, TotalAvgChYear).
 CREATE PROCEDURE [dbo].[sp_RepairSflx] @handnos varchar(max), @dateStart datetime, @dateEnd datetime, @dateType int,
     @cbType varchar(10), @pjCbType int, @Ext nvarchar(100), @containsMf bit,
     @Sflx nvarchar(100) = '', @XlGz nvarchar(100) = '', @XlBz nvarchar(100) = '', @Jcr nvarchar(100) = '', @SaPer nvarchar(100) = ''
 AS
-SELECT t.Sflx, t.SflxType, COUNT(DISTINCT t.Gh) AS GhNum, SUM(t.XmFy) AS XmFy, SUM(t.ClFy) AS ClFy,
-    SUM(t.XmFy + t.ClFy) AS HjFy, SUM(t.ClCb) AS ClCb, SUM(t.XmFy + t.ClFy - t.ClCb) AS Ml
-FROM (SELECT x.Gh, x.Sflx, x.SflxType, x.XlFy * (1 - x.WxYhl) AS XmFy, 0 AS ClFy, x.Price_B AS ClCb, x.XlGz, x.XlBz, x.SaPer
+DECLARE @t TABLE (Gh nvarchar(200), Sflx nvarchar(200), SflxType nvarchar(200), XmFy decimal(18, 2), XmCb decimal(18, 2),
+    XmTc decimal(18, 2), XlTime decimal(18, 2), Ckamount decimal(18, 2), ClFy decimal(18, 2), ClCb decimal(18, 2),
+    ClTc decimal(18, 2), KNo decimal(18, 2), ChYear decimal(18, 2))
+INSERT INTO @t
+SELECT t.Gh, t.Sflx, t.SflxType, t.XmFy, t.XmCb, t.XmTc, t.XlTime, t.Ckamount, t.ClFy, t.ClCb, t.ClTc,
+    CASE WHEN ISNUMERIC(g.KNo) = 1 THEN CAST(g.KNo AS decimal(18, 2)) ELSE 0 END,
+    CASE WHEN c.SpDate > '1900-01-01' THEN DATEDIFF(day, c.SpDate, g.JcDate) / 365.0 ELSE 0 END
+FROM (SELECT x.Gh, x.Sflx, x.SflxType, x.XlFy * (1 - x.WxYhl) AS XmFy, x.Price_B AS XmCb, x.XlKhFy AS XmTc, x.XlTime,
+        0 AS Ckamount, 0 AS ClFy, 0 AS ClCb, 0 AS ClTc, x.XlGz, x.XlBz, x.SaPer
         FROM dbo.UT_X_GhXm AS x WHERE x.XmType = '正式'
       UNION ALL
-      SELECT o.Gh, o.Sflx, o.SflxType, 0, o.Ckamount * o.Price_S * (1 - o.Yhl),
-        o.Ckamount * CASE WHEN @pjCbType = 1 THEN o.Price_C ELSE o.Price_B END, o.XlGz, o.XlBz, o.SaPer
+      SELECT o.Gh, o.Sflx, o.SflxType, 0, 0, 0, 0, o.Ckamount, o.Ckamount * o.Price_S * (1 - o.Yhl),
+        o.Ckamount * CASE WHEN @pjCbType = 1 THEN o.Price_C ELSE o.Price_B END, o.Ckamount * o.Price_T, o.XlGz, o.XlBz, o.SaPer
         FROM dbo.UT_D_OutLs AS o WHERE o.OutType IN ('领料出库', '领料退货')) AS t
 JOIN dbo.UT_X_Gh AS g ON g.Gh = t.Gh
+LEFT JOIN dbo.UT_X_Customer AS c ON c.Ch = g.Ch
 WHERE g.GhState <> '作废' AND CHARINDEX(',' + g.Handno + ',', ',' + @handnos + ',') > 0
   AND CASE @dateType WHEN 1 THEN g.JcDate WHEN 2 THEN g.WgDate ELSE g.JsDate END >= @dateStart
   AND CASE @dateType WHEN 1 THEN g.JcDate WHEN 2 THEN g.WgDate ELSE g.JsDate END < @dateEnd
   AND (@containsMf = 1 OR t.SflxType <> '免费类')
-  AND (@Sflx = '' OR t.Sflx = @Sflx) AND (@XlGz = '' OR t.XlGz = @XlGz) AND (@XlBz = '' OR t.XlBz = @XlBz)
-  AND (@Jcr = '' OR g.Jcr = @Jcr) AND (@SaPer = '' OR t.SaPer = @SaPer)
-GROUP BY t.Sflx, t.SflxType
+  AND (ISNULL(@Sflx, '') = '' OR t.Sflx = @Sflx) AND (ISNULL(@XlGz, '') = '' OR t.XlGz = @XlGz)
+  AND (ISNULL(@XlBz, '') = '' OR t.XlBz = @XlBz) AND (ISNULL(@Jcr, '') = '' OR g.Jcr = @Jcr)
+  AND (ISNULL(@SaPer, '') = '' OR t.SaPer = @SaPer)
+SELECT s.*,
+    CASE WHEN s.ZAmount = 0 THEN 0 ELSE s.ZMl / s.ZAmount END AS ZMll,
+    CASE WHEN s.Pj_Amount = 0 THEN 0 ELSE s.Pj_ML / s.Pj_Amount END AS PjMll,
+    CASE WHEN s.Xm_Amount = 0 THEN 0 ELSE s.Xm_Ml / s.Xm_Amount END AS XmMll,
+    CASE WHEN a.Amount = 0 THEN 0 ELSE s.ZAmount / a.Amount END AS CzPercent,
+    CASE WHEN a.RealZTc = 0 THEN 0 ELSE s.ZTc * 1.0 / a.RealZTc END AS TcPercent,
+    CASE WHEN s.ZTc = 0 THEN 0 ELSE s.ZAmount / s.ZTc END AS DcCz,
+    CASE WHEN s.ZAmount = 0 THEN 0 ELSE s.Pj_Amount / s.ZAmount END AS Pj_SflxCzPercent,
+    CASE WHEN s.ZAmount = 0 THEN 0 ELSE s.Xm_Amount / s.ZAmount END AS Xm_SflxCzPercent,
+    a.RealZTc, a.TotalAvgKNo, a.TotalAvgChYear
+FROM (SELECT Sflx, MAX(SflxType) AS SflxType, COUNT(DISTINCT Gh) AS ZTc, SUM(XmFy + ClFy) AS ZAmount, SUM(XmCb + ClCb) AS ZCb,
+        SUM(XmFy + ClFy - XmCb - ClCb) AS ZMl, SUM(Ckamount) AS Pj_Ckamount, SUM(ClFy) AS Pj_Amount, SUM(ClCb) AS Pj_Cb,
+        SUM(ClTc) AS Pj_Tc, SUM(ClFy - ClCb) AS Pj_ML, SUM(XmFy) AS Xm_Amount, SUM(XmCb) AS Xm_Cb, SUM(XmFy - XmCb) AS Xm_Ml,
+        SUM(XmTc) AS Xm_Tc, SUM(XlTime) AS Xm_XlTime, CAST(AVG(KNo) AS decimal(18, 2)) AS AvgKNo,
+        CAST(AVG(ChYear) AS decimal(18, 2)) AS AvgChYear
+      FROM @t GROUP BY Sflx) AS s
+CROSS JOIN (SELECT COUNT(DISTINCT Gh) AS RealZTc, ISNULL(SUM(XmFy + ClFy), 0) AS Amount,
+        CAST(ISNULL(AVG(KNo), 0) AS decimal(18, 2)) AS TotalAvgKNo, CAST(ISNULL(AVG(ChYear), 0) AS decimal(18, 2)) AS TotalAvgChYear
+      FROM @t) AS a
+ORDER BY s.ZAmount DESC
 GO
 
--- Visits of vehicles in a period (optionally one vehicle), with an extra filter on the orders.
+-- Visits of vehicles in a period (optionally one vehicle); @filter 1 counts repair orders only.
 CREATE PROCEDURE [dbo].[sp_GetCarJcData] @handno nvarchar(100), @startDate datetime, @endDate datetime,
-    @ch nvarchar(100), @filter nvarchar(max)
+    @ch nvarchar(100), @filter int
 AS
 SELECT g.Ch, MAX(c.Cp) AS Cp, MAX(c.CxName) AS CxName, MAX(g.GName) AS GName, MAX(g.LinkmanMobile) AS LinkmanMobile,
     COUNT(*) AS JcNum, SUM(g.JsJe) AS JsJe, MIN(g.JcDate) AS FirstJcDate, MAX(g.JcDate) AS LastJcDate
 FROM dbo.UT_X_Gh AS g LEFT JOIN dbo.UT_X_Customer AS c ON c.Ch = g.Ch
 WHERE g.GhState <> '作废' AND (ISNULL(@handno, '') = '' OR g.Handno = @handno)
   AND g.JcDate >= @startDate AND g.JcDate < @endDate AND (ISNULL(@ch, '') = '' OR g.Ch = @ch)
-  AND (ISNULL(@filter, '') = '' OR g.Wxlx = @filter OR g.GhType = @filter)
+  AND (ISNULL(@filter, 0) <> 1 OR g.GhType = '维修')
 GROUP BY g.Ch
 GO
 
@@ -555,8 +634,10 @@ GO
 -- interval rules when none is open yet) and the items of its last work order.
 CREATE PROCEDURE [dbo].[sp_GetCustomerOppsV2] @Ch nvarchar(100)
 AS
-SELECT c.XszCdDate, c.DayKno, c.KNo AS LastKno, c.LastJcDate,
-    ISNULL((SELECT TOP 1 KNo FROM dbo.UT_X_Gh WHERE Ch = @Ch AND GhState <> '作废' AND JcDate < c.LastJcDate ORDER BY JcDate DESC), '') AS PreKno,
+SELECT c.XszCdDate, c.DayKno, CASE WHEN ISNUMERIC(c.KNo) = 1 THEN CAST(CAST(c.KNo AS decimal(18, 2)) AS int) ELSE 0 END AS LastKno,
+    c.LastJcDate,
+    ISNULL((SELECT TOP 1 CASE WHEN ISNUMERIC(KNo) = 1 THEN CAST(CAST(KNo AS decimal(18, 2)) AS int) ELSE 0 END FROM dbo.UT_X_Gh
+        WHERE Ch = @Ch AND GhState <> '作废' AND JcDate < c.LastJcDate ORDER BY JcDate DESC), 0) AS PreKno,
     ISNULL((SELECT TOP 1 JcDate FROM dbo.UT_X_Gh WHERE Ch = @Ch AND GhState <> '作废' AND JcDate < c.LastJcDate ORDER BY JcDate DESC), '1900-01-01') AS PreJcDate,
     c.DayKno AS LongDayKno, c.DayKno AS ShortDayKno, GETDATE() AS CurrentDate, c.Handno, 0 AS ExpireSubDay, c.OppNote,
     '' AS Nos, c.VipBirthday, c.BxDate
@@ -684,15 +765,27 @@ AS
 SELECT Fkfs, SUM(Ys - Yf) AS Je FROM dbo.UT_H_Lsz WHERE YwNo = @YwNo GROUP BY Fkfs HAVING SUM(Ys - Yf) <> 0
 GO
 
--- Open receivables (挂账) by account, contact and vehicle.
-CREATE PROCEDURE [dbo].[sp_GetGzData] @GName nvarchar(200), @Linkman nvarchar(100), @Ch nvarchar(100), @Handno nvarchar(100)
+-- Credit (挂账) state of a customer at a branch for the cashier: its credit limit, what is still
+-- unpaid and the IDs of those records; the account is found by name, else by the vehicle's orders
+-- (CheckType tells which).
+CREATE PROCEDURE [dbo].[sp_GetGzData] @GName nvarchar(200), @Linkman nvarchar(200), @Ch nvarchar(100), @Handno nvarchar(200)
 AS
-SELECT y.*, y.Ys - y.Skje AS WsJe, ISNULL(g.Ch, '') AS Ch, ISNULL(g.Linkman, '') AS Linkman
-FROM dbo.UT_H_Ysyf AS y LEFT JOIN dbo.UT_X_Gh AS g ON g.Gh = y.YwNo
-WHERE y.Ys - y.Skje > 0 AND (ISNULL(@GName, '') = '' OR y.GName = @GName)
-  AND (ISNULL(@Linkman, '') = '' OR g.Linkman = @Linkman) AND (ISNULL(@Ch, '') = '' OR g.Ch = @Ch)
-  AND (ISNULL(@Handno, '') = '' OR y.Handno = @Handno)
-ORDER BY y.YsyfDate
+DECLARE @Type nvarchar(20)
+SET @Type = ''
+IF ISNULL(@GName, '') > '' AND EXISTS (SELECT 1 FROM dbo.UT_H_Ysyf WHERE GName = @GName AND Handno = @Handno)
+    SET @Type = 'GName'
+ELSE IF ISNULL(@Ch, '') > '' AND EXISTS (SELECT 1 FROM dbo.UT_H_Ysyf WHERE Handno = @Handno AND YwNo IN (SELECT Gh FROM dbo.UT_X_Gh WHERE Ch = @Ch))
+    SET @Type = 'Ch'
+SELECT ISNULL(@GName, '') AS GName,
+    ISNULL((SELECT MAX(Xe) FROM dbo.UT_H_Ysyf WHERE Handno = @Handno AND ((@Type = 'GName' AND GName = @GName)
+        OR (@Type = 'Ch' AND YwNo IN (SELECT Gh FROM dbo.UT_X_Gh WHERE Ch = @Ch)))), 0) AS Xe,
+    ISNULL(SUM(y.Ys - y.Skje), 0) AS Ys, @Type AS CheckType,
+    ISNULL(STUFF((SELECT ',' + CAST(z.ID AS varchar(20)) FROM dbo.UT_H_Ysyf AS z WHERE z.Handno = @Handno AND z.Ys - z.Skje > 0
+        AND ((@Type = 'GName' AND z.GName = @GName) OR (@Type = 'Ch' AND z.YwNo IN (SELECT Gh FROM dbo.UT_X_Gh WHERE Ch = @Ch)))
+        FOR XML PATH('')), 1, 1, ''), '') AS Ids
+FROM dbo.UT_H_Ysyf AS y
+WHERE y.Handno = @Handno AND y.Ys - y.Skje > 0
+  AND ((@Type = 'GName' AND y.GName = @GName) OR (@Type = 'Ch' AND y.YwNo IN (SELECT Gh FROM dbo.UT_X_Gh WHERE Ch = @Ch)))
 GO
 
 -- Income and expense totals of a branch in a period, by type or by payment method.
@@ -759,24 +852,37 @@ SELECT '卡券收入' AS Cate, CardName AS LszfType, SUM(Price_S) AS Amount, CAS
 WHERE IsReturn = 0 AND Saledate >= @StartDate AND Saledate < @EndDate AND CHARINDEX(',' + Handno + ',', ',' + @Handnos + ',') > 0 GROUP BY CardName
 GO
 
--- Cash/bank reconciliation of one branch per payment method and day (@ToBak = 1 stores the
--- system balances as period rows).
+-- Cash/bank balances of one branch per payment method (DataType 1 = opening balance, 2 = balance
+-- at the end of each day with records, dated the next day, 3 = the same per month, 4 = the
+-- period's movement); @ToBak = 1 also stores the closing balances as period rows.
 CREATE PROCEDURE [dbo].[sp_GetSzlsPeriodData] @StartDate datetime, @EndDate datetime, @Handno nvarchar(100), @Fkfs nvarchar(100), @ToBak int
 AS
 IF @ToBak = 1
     INSERT INTO dbo.UT_H_SzlsPeriod (FkFs, SysBalance, SetBalance, PeriodDate, UpdateDate, Handno, Per)
     SELECT Fkfs, SUM(Ys - Yf), SUM(Ys - Yf), @EndDate, GETDATE(), @Handno, '系统'
-    FROM dbo.UT_H_Szls WHERE Handno = @Handno AND LszfDate <= @EndDate AND (ISNULL(@Fkfs, '') = '' OR Fkfs = @Fkfs)
+    FROM dbo.UT_H_Szls WHERE Handno = @Handno AND LszfDate < DATEADD(day, 1, @EndDate) AND (ISNULL(@Fkfs, '') = '' OR Fkfs = @Fkfs)
     GROUP BY Fkfs
-SELECT '流水' AS DataType, Fkfs AS FkFs, CONVERT(varchar(10), LszfDate, 120) AS DataDate, SUM(Ys - Yf) AS Amount,
+SELECT 1 AS DataType, Fkfs AS FkFs, CONVERT(varchar(10), @StartDate, 120) AS DataDate, SUM(Ys - Yf) AS Amount,
     SUM(Ys - Yf) AS SysAmount, @Handno AS Handno
+FROM dbo.UT_H_Szls WHERE Handno = @Handno AND LszfDate < @StartDate AND (ISNULL(@Fkfs, '') = '' OR Fkfs = @Fkfs)
+GROUP BY Fkfs
+UNION ALL
+SELECT 2, s.Fkfs, CONVERT(varchar(10), DATEADD(day, 1, d.D), 120), SUM(s.Ys - s.Yf), SUM(s.Ys - s.Yf), @Handno
+FROM (SELECT DISTINCT CONVERT(varchar(10), LszfDate, 120) AS D FROM dbo.UT_H_Szls
+        WHERE Handno = @Handno AND LszfDate >= @StartDate AND LszfDate < DATEADD(day, 1, @EndDate)) AS d
+JOIN dbo.UT_H_Szls AS s ON s.Handno = @Handno AND s.LszfDate < DATEADD(day, 1, d.D) AND (ISNULL(@Fkfs, '') = '' OR s.Fkfs = @Fkfs)
+GROUP BY s.Fkfs, d.D
+UNION ALL
+SELECT 3, s.Fkfs, CONVERT(varchar(10), DATEADD(month, 1, m.M + '-01'), 120), SUM(s.Ys - s.Yf), SUM(s.Ys - s.Yf), @Handno
+FROM (SELECT DISTINCT CONVERT(varchar(7), LszfDate, 120) AS M FROM dbo.UT_H_Szls
+        WHERE Handno = @Handno AND LszfDate >= @StartDate AND LszfDate < DATEADD(day, 1, @EndDate)) AS m
+JOIN dbo.UT_H_Szls AS s ON s.Handno = @Handno AND s.LszfDate < DATEADD(month, 1, m.M + '-01') AND (ISNULL(@Fkfs, '') = '' OR s.Fkfs = @Fkfs)
+GROUP BY s.Fkfs, m.M
+UNION ALL
+SELECT 4, Fkfs, CONVERT(varchar(10), @EndDate, 120), SUM(Ys - Yf), SUM(Ys - Yf), @Handno
 FROM dbo.UT_H_Szls WHERE Handno = @Handno AND LszfDate >= @StartDate AND LszfDate < DATEADD(day, 1, @EndDate)
   AND (ISNULL(@Fkfs, '') = '' OR Fkfs = @Fkfs)
-GROUP BY Fkfs, CONVERT(varchar(10), LszfDate, 120)
-UNION ALL
-SELECT '期末', FkFs, CONVERT(varchar(10), PeriodDate, 120), SetBalance, SysBalance, Handno
-FROM dbo.UT_H_SzlsPeriod WHERE Handno = @Handno AND PeriodDate >= @StartDate AND PeriodDate < DATEADD(day, 1, @EndDate)
-  AND (ISNULL(@Fkfs, '') = '' OR FkFs = @Fkfs)
+GROUP BY Fkfs
 GO
 
 -------------------------------------------------------------------------------------------------
@@ -882,23 +988,22 @@ SELECT TOP 20 c.Cp, SUM(g.JsJe) AS Number FROM dbo.UT_X_Gh AS g JOIN dbo.UT_X_Cu
 WHERE g.Handno = @Handno AND g.GhState <> '作废' AND g.JsDate >= @StartDate AND g.JsDate < @EndDate GROUP BY c.Cp ORDER BY SUM(g.JsJe) DESC
 GO
 
--- Customer loss rate (Lcl) of a year per year and per month: the share of last year's visitors
--- who did not come back.
+-- Customer loss rate (Lcl, %) of a year, for the year and per month: the share of the vehicles
+-- that visited in the year before (in that month) and did not come back in the year.
 CREATE PROCEDURE [dbo].[sp_Analyze_CustomerLcl] @Handno nvarchar(100), @Year nvarchar(10)
 AS
-SELECT @Year AS CurrentDate,
-    CAST(CASE WHEN a.Prev = 0 THEN 0 ELSE 100.0 * (a.Prev - a.Kept) / a.Prev END AS decimal(18, 2)) AS Lcl
-FROM (SELECT COUNT(DISTINCT p.Ch) AS Prev,
-        COUNT(DISTINCT CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS n WHERE n.Ch = p.Ch AND n.GhState <> '作废'
-            AND YEAR(n.JcDate) = CAST(@Year AS int)) THEN p.Ch END) AS Kept
-      FROM dbo.UT_X_Gh AS p WHERE p.Handno = @Handno AND p.GhState <> '作废' AND YEAR(p.JcDate) = CAST(@Year AS int) - 1) AS a
-SELECT @Year + '-' + RIGHT('0' + CAST(m.M AS varchar(2)), 2) AS CurrentDate,
-    CAST(CASE WHEN m.Prev = 0 THEN 0 ELSE 100.0 * (m.Prev - m.Kept) / m.Prev END AS decimal(18, 2)) AS Lcl
-FROM (SELECT MONTH(p.JcDate) AS M, COUNT(DISTINCT p.Ch) AS Prev,
-        COUNT(DISTINCT CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS n WHERE n.Ch = p.Ch AND n.GhState <> '作废'
-            AND YEAR(n.JcDate) = CAST(@Year AS int)) THEN p.Ch END) AS Kept
-      FROM dbo.UT_X_Gh AS p WHERE p.Handno = @Handno AND p.GhState <> '作废' AND YEAR(p.JcDate) = CAST(@Year AS int) - 1
-      GROUP BY MONTH(p.JcDate)) AS m
+SELECT @Year AS CurrentDate, CAST(CASE WHEN COUNT(*) = 0 THEN 0 ELSE 100.0 * (COUNT(*) - SUM(k.Kept)) / COUNT(*) END AS decimal(18, 2)) AS Lcl
+FROM (SELECT a.Ch, CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS n WHERE n.Ch = a.Ch AND n.GhState <> '作废'
+            AND YEAR(n.JcDate) = CAST(@Year AS int)) THEN 1 ELSE 0 END AS Kept
+      FROM (SELECT DISTINCT p.Ch FROM dbo.UT_X_Gh AS p WHERE p.Handno = @Handno AND p.GhState <> '作废'
+            AND YEAR(p.JcDate) = CAST(@Year AS int) - 1) AS a) AS k
+SELECT @Year + '-' + RIGHT('0' + CAST(k.M AS varchar(2)), 2) AS CurrentDate,
+    CAST(CASE WHEN COUNT(*) = 0 THEN 0 ELSE 100.0 * (COUNT(*) - SUM(k.Kept)) / COUNT(*) END AS decimal(18, 2)) AS Lcl
+FROM (SELECT a.M, a.Ch, CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS n WHERE n.Ch = a.Ch AND n.GhState <> '作废'
+            AND YEAR(n.JcDate) = CAST(@Year AS int)) THEN 1 ELSE 0 END AS Kept
+      FROM (SELECT DISTINCT MONTH(p.JcDate) AS M, p.Ch FROM dbo.UT_X_Gh AS p WHERE p.Handno = @Handno AND p.GhState <> '作废'
+            AND YEAR(p.JcDate) = CAST(@Year AS int) - 1) AS a) AS k
+GROUP BY k.M
 ORDER BY 1
 GO
 
@@ -907,12 +1012,12 @@ GO
 CREATE PROCEDURE [dbo].[sp_Analyze_Expire] @YwType varchar(50), @Handno varchar(100), @StartDate datetime, @EndDate datetime,
     @GName varchar(200), @HfPer varchar(100), @PHfState int, @JdState int, @ByDateCate varchar(50), @ByDateType int
 AS
-SELECT e.PlanHfPer, COUNT(*) AS Number,
-    SUM(CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Hf AS h WHERE h.Ch = e.Ch AND h.HfType = e.YwType
-        AND CONVERT(varchar(10), h.YwDate, 120) = CONVERT(varchar(10), e.YwDate, 120) AND h.HfPer <> '系统') THEN 1 ELSE 0 END) AS HfNumber
-FROM dbo.UT_X_CustomerYwExpire AS e LEFT JOIN dbo.UT_X_Customer AS c ON c.Ch = e.Ch
-WHERE e.YwType = @YwType AND (ISNULL(@Handno, '') = '' OR e.Handno = @Handno) AND e.YwDate >= @StartDate AND e.YwDate < @EndDate
-  AND (ISNULL(@GName, '') = '' OR c.GName = @GName) AND (ISNULL(@HfPer, '') = '' OR e.PlanHfPer = @HfPer)
-  AND (ISNULL(@ByDateCate, '') = '' OR c.ByDateCate = @ByDateCate)
-GROUP BY e.PlanHfPer
+SELECT k.PlanHfPer, COUNT(*) AS Number, SUM(k.Hf) AS HfNumber
+FROM (SELECT e.PlanHfPer, CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_X_Hf AS h WHERE h.Ch = e.Ch AND h.HfType = e.YwType
+            AND CONVERT(varchar(10), h.YwDate, 120) = CONVERT(varchar(10), e.YwDate, 120) AND h.HfPer <> '系统') THEN 1 ELSE 0 END AS Hf
+      FROM dbo.UT_X_CustomerYwExpire AS e LEFT JOIN dbo.UT_X_Customer AS c ON c.Ch = e.Ch
+      WHERE e.YwType = @YwType AND (ISNULL(@Handno, '') = '' OR e.Handno = @Handno) AND e.YwDate >= @StartDate AND e.YwDate < @EndDate
+        AND (ISNULL(@GName, '') = '' OR c.GName = @GName) AND (ISNULL(@HfPer, '') = '' OR e.PlanHfPer = @HfPer)
+        AND (ISNULL(@ByDateCate, '') = '' OR c.ByDateCate = @ByDateCate)) AS k
+GROUP BY k.PlanHfPer
 GO

@@ -123,11 +123,6 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); if (EditValue != null) lastIndex = SelectedIndex; }
     }
 
-    public class ImageComboBoxEdit : ComboBoxEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemImageComboBox(); }
-        public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
-    }
 
     public class MRUEdit : ComboBoxEdit
     {
@@ -154,7 +149,6 @@ namespace DevExpress.XtraEditors
             }
             set { EditValue = value; }
         }
-        public DateTime DateTimeOffset { get { return DateTime; } }
         public event EventHandler DateTimeChanged;
         public override object EditValue
         {
@@ -247,7 +241,6 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemLookUpEditBase(); }
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
-        public object GetSelectedDataRow() { return Properties.GetRowByKeyValue(EditValue); }
         internal override bool TextEditorDisabled() { return true; }
     }
 
@@ -256,11 +249,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEditBase(); }
         public new RepositoryItemGridLookUpEditBase Properties { get { return (RepositoryItemGridLookUpEditBase)base.Properties; } }
         protected override PopupBaseForm CreatePopupForm() { return new PopupGridLookUpEditForm(this); }
-    }
-    public class GridLookUpEdit : GridLookUpEditBase
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEdit(); }
-        public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
     }
     public class SearchLookUpEdit : GridLookUpEditBase
     {
@@ -276,12 +264,6 @@ namespace DevExpress.XtraEditors
         protected override PopupBaseForm CreatePopupForm() { return new TreeListLookUpEditPopupForm(this); }
     }
 
-    public class MemoExEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoExEdit(); }
-        public new RepositoryItemMemoExEdit Properties { get { return (RepositoryItemMemoExEdit)base.Properties; } }
-        protected override PopupBaseForm CreatePopupForm() { return new MemoExPopupForm(this); }
-    }
 
     public class SearchControl : MRUEdit
     {
