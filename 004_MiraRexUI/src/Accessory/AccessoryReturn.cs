@@ -19,7 +19,6 @@ using ObvoZa.WinControls;
 using DevExpress.XtraEditors;
 using MiraRex.UI.Finance;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using MiraRex.BaseUI.Records;
 
 namespace MiraRex.UI.Accessory
 {

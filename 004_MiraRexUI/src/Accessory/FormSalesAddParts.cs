@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using MiraRex.Batch;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Common;
 using MiraRex.Services;
 using ObvoZa.Framework;
 

@@ -4,21 +4,13 @@ using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.BaseUI;
 using ObvoZa.Framework;
-using MiraRex.BizExtArgument.UserDb;
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
-using MiraRex.Services.ServiceExts;
-using MiraRex.UI.Common;
-using MiraRex.BizExtArgument;
-using MiraRex.BizExtArgument.Engine;
 using MiraRex.Model;
-using MiraRex.BizExtArgument.LocalDb;
-using MiraRex.BizExtArgument.ItemIdDefine;
 using System.Drawing;
 using MiraRex.Core;
-using MiraRex.BizExtArgument.UserDb.DbHelper;
 
 namespace MiraRex.UI.Accessory
 {

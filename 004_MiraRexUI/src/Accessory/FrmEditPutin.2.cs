@@ -14,11 +14,6 @@ namespace MiraRex.UI.Accessory
     public partial class FrmEditPutin : CusBaseEditForm
     {
         /// <summary>
-        /// This field is static, so every open instance of the form shares it.
-        /// </summary>
-        private static bool IsManual;
-
-        /// <summary>
         /// 保存添加
         /// </summary>
         /// <returns></returns>
@@ -652,15 +647,6 @@ namespace MiraRex.UI.Accessory
             MenuNno f = new MenuNno();
             f.ShowDialog(this.FindForm());
             f.Dispose();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,13 +1,7 @@
-using MiraRex.Util;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Entity.DictionaryTypeIDs;
-using MiraRex.Entity.MasterData.RequestModel;
 using MiraRex.Services;
-using MiraRex.Entity.MasterData.DUNSModel;
-using MiraRex.Entity.BasicModel;
-using MiraRex.Entity.DDMS.RequestModel;
 
 namespace MiraRex.UI.Accessory
 {

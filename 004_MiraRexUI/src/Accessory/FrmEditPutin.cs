@@ -25,118 +25,6 @@ namespace MiraRex.UI.Accessory
         private FrmPutin putin;
         public FrmEditStock FrmEditStockParint;//用于保存编辑库存界面对象,编辑入库+仓库信息。
 
-        private DevExpress.XtraLayout.LayoutControl layoutControl1;
-        private DevExpress.XtraLayout.LayoutControlGroup layGroupControl;
-        private DevExpress.XtraEditors.TextEdit txtNno1;
-        private DevExpress.XtraEditors.TextEdit txtNno2;
-        private DevExpress.XtraEditors.TextEdit txtSmcode;
-        private DevExpress.XtraEditors.TextEdit txtName1;
-        private DevExpress.XtraEditors.TextEdit txtName2;
-        private DevExpress.XtraEditors.TextEdit txtEnglishname;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem26;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem27;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem28;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem989;
-        private DevExpress.XtraLayout.LayoutControlItem layoutLb2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem34;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem35;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem36;
-        private DevExpress.XtraEditors.MemoEdit txtNote;
-        private DevExpress.XtraEditors.ComboBoxEdit txtGgxh;
-        private DevExpress.XtraEditors.ComboBoxEdit txtColor;
-        private DevExpress.XtraEditors.ComboBoxEdit txtBrand;
-        private DevExpress.XtraLayout.TabbedControlGroup tabbedControlGroup1;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutMain;
-        private DevExpress.XtraLayout.LayoutControlItem layoutPriceB;
-        private DevExpress.XtraLayout.LayoutControlItem layoutPriceC;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem997;
-        private DevExpress.XtraEditors.SimpleButton btnClare;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem38;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraLayout.SimpleSeparator simpleSeparator1;
-        private DevExpress.XtraEditors.PictureEdit picClose;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem984;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem983;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem985;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem986;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem987;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
-        private DevExpress.XtraEditors.ComboBoxEdit txtChandi;
-        private DevExpress.XtraEditors.ComboBoxEdit txtXl;
-        private DevExpress.XtraEditors.ComboBoxEdit txtDepot;
-        private DevExpress.XtraEditors.ComboBoxEdit txtPosi;
-        private DevExpress.XtraEditors.MemoEdit txtTy;
-        private DevExpress.XtraEditors.RadioGroup txtRate;
-        private DevExpress.XtraEditors.ComboBoxEdit txtJJV;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem991;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem990;
-        private DevExpress.XtraEditors.UPopupEdit txtNno;
-        private DevExpress.XtraLayout.LayoutControlItem layoutNno;
-        private DevExpress.XtraEditors.SimpleButton btnAdd;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private DevExpress.XtraEditors.UPopupEdit txtName;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem998;
-        private DevExpress.XtraEditors.LabelControl labEditField;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem37;
-        private DevExpress.XtraLayout.SimpleSeparator layoutControlItem520;
-        private DevExpress.XtraLayout.SimpleSeparator layoutControlItem519;
-        private DevExpress.XtraLayout.SimpleSeparator layoutControlItem518;
-        private DevExpress.XtraEditors.ComboBoxEdit txtLb1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private DevExpress.XtraEditors.UPopupEdit txtUnit;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-        private DevExpress.XtraEditors.SpinEdit txtInamount;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
-        private DevExpress.XtraEditors.SimpleButton btnPriceRateSet;
-        private DevExpress.XtraLayout.LayoutControlItem layoutRateSet;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
-        private DevExpress.XtraEditors.ComboBoxEdit txtLb3;
-        private DevExpress.XtraLayout.LayoutControlItem layoutLb3;
-        private DevExpress.XtraEditors.SimpleButton btnAIImport;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private DevExpress.XtraEditors.SpinEdit txtKcLower;
-        private DevExpress.XtraEditors.SpinEdit txtKcUpper;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
-        private TxtPricesControl txtPrice_R;
-        private DevExpress.XtraLayout.LayoutControlItem layoutPriceR;
-        private TxtPricesControl txtPrice_W;
-        private DevExpress.XtraLayout.LayoutControlItem layoutPriceW;
-        private DevExpress.XtraEditors.LabelControl btnCalcPrice;
-        private DevExpress.XtraLayout.LayoutControlItem layoutCalc;
-        private DevExpress.XtraEditors.UPopupEdit txtLb2;
-        private DevExpress.XtraEditors.SimpleButton btnNnoName;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
-        private DevExpress.XtraEditors.SimpleButton btnCkamount;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
-        private DevExpress.XtraEditors.SpinEdit txtPrice_T;
-        private DevExpress.XtraEditors.TextEdit txtPrice_B;
-        private DevExpress.XtraEditors.TextEdit txtPrice_C;
-
-        /// <summary>
-        /// Both search popups fire only while this is true. Until the first pick it keeps its
-        /// default of false, so the popups do not open.
-        /// </summary>
-        private static bool IsManual;
-
         /// <summary>
         /// 保存编辑入库信息
         /// </summary>
@@ -166,8 +54,6 @@ namespace MiraRex.UI.Accessory
         IBasicMgService basicService = CallerFactory<IBasicMgService>.Instance;
         IPutinService putinService = CallerFactory<IPutinService>.Instance;
         IStockService stockService = CallerFactory<IStockService>.Instance;
-
-        private System.ComponentModel.IContainer components = null;
 
         public FrmEditPutin()
         {

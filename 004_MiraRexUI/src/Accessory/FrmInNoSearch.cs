@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ObvoZa.Framework;
 using MiraRex.BaseUI;
-using MiraRex.Common;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;

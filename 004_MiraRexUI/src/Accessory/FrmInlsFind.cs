@@ -16,10 +16,8 @@ using ObvoZa.Framework;
 using MiraRex.BaseUI;
 using System.Windows.Forms;
 using System.Drawing;
-using MiraRex.UI.Report;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.Utils.Layout;
 
 namespace MiraRex.UI.Accessory
 {

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Data;
 using System.Drawing;
-using DevExpress.XtraRichEdit;
 using DevExpress.XtraLayout.Utils;
 
 namespace MiraRex.UI.Accessory

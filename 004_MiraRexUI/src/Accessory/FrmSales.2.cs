@@ -10,7 +10,6 @@ using MiraRex.BaseUI;
 using MiraRex.UI.Maintenance;
 using ObvoZa.Framework;
 using MiraRex.Model;
-using MiraRex.Utility;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Views.Base;
 using ObvoZa.WinControls;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ObvoZa.Framework;
 using DevExpress.XtraEditors;
 using MiraRex.Entity;
-using MiraRex.Model.QueryEntities;
 using MiraRex.Services;
 using MiraRex.BaseUI;
 using MiraRex.Model;

@@ -1,4 +1,3 @@
-using MiraRex.UI.Control;
 
 namespace MiraRex.UI.Accessory
 {

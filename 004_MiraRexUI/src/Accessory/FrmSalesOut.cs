@@ -12,13 +12,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using ObvoZa.Framework;
-using ObvoZa.Window;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.UI.Control;
-using MiraRex.UI.Main;
 
 namespace MiraRex.UI.Accessory
 {

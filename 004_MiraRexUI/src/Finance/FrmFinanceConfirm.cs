@@ -13,7 +13,6 @@ using MiraRex.Model;
 using MiraRex.Services;
 using ObvoZa.Framework;
 using MiraRex.UI.Accessory;
-using MiraRex.UI.ShouGou;
 using ObvoZa.WinControls;
 namespace MiraRex.UI.Finance
 {

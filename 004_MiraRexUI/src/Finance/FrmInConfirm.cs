@@ -11,9 +11,7 @@ using DevExpress.XtraEditors;
 
 using MiraRex.BaseUI;
 using MiraRex.Services;
-using MiraRex.UI.Common;
 using MiraRex.Entity;
-using MiraRex.Service.Service;
 using MiraRex.Model;
 using ObvoZa.Framework;
 

@@ -6,13 +6,8 @@ using MiraRex.BaseUI;
 using MiraRex.Model;
 using MiraRex.Services;
 using System.Windows.Forms;
-using MiraRex.CommonUtility;
-using MiraRex.CommonUtility.Common;
 using MiraRex.Entity;
 using System.Data;
-using MiraRex.BaseUI.PrintHelper;
-using MiraRex.Core.Framework;
-using MiraRex.UI.PurchaseMg;
 
 namespace MiraRex.UI.Finance
 {

@@ -3,23 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
-using Finance.UI;
 using DevExpress.XtraCharts;
 using System.Data;
-using DevExpress.XtraCharts.Designer;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using MiraRex.Services;
 using MiraRex.Entity;
 using System.Drawing;
-using MiraRex.Common;
 using ObvoZa.Framework;
 using DevExpress.XtraGrid.Views.Base;
 using ObvoZa.JdyApi;
-using LocalCacheManager;
-using MiraRex.Common.PopupControl.Controller;
 
 namespace MiraRex.UI.Finance
 {

@@ -3,8 +3,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraSpreadsheet.Model;
 using FastReport;
 using System;
 using System.Collections.Generic;

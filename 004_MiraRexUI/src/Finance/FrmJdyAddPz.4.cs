@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using DevExpress.XtraBars;
-using DevExpress.XtraSpreadsheet.Commands;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Entity.ExpandModel;
 using MiraRex.Services;
 using MiraRex.UI.Finance;
 using ObvoZa.JdyApi;
-using ObvoZa.JdyApi.Api;
 using ObvoZa.Framework;
 
 namespace MiraRex.UI.Finance {

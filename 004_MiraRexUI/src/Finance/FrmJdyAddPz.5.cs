@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
-using MiraRex.Common;
 using MiraRex.Entity;
 using MiraRex.Services;
 using System.Linq;

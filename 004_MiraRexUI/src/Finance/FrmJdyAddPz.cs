@@ -14,7 +14,6 @@ using MiraRex.Entity;
 using MiraRex.Services;
 using DevExpress.Utils;
 using MiraRex.Core;
-using MiraRex.UI.SysManager;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
 using System.Threading.Tasks;

@@ -6,15 +6,12 @@ using MiraRex.Services;
 using MiraRex.Entity;
 using MiraRex.BaseUI;
 using ObvoZa.Framework;
-using ObvoZa.Framework.Database;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using JdyZh = ObvoZa.JdyApi.JdyApi;
-using MiraRex.AppService;
 using System.Security.Cryptography;
-using MiraRex.AppService.Service.Finance;
 using Newtonsoft.Json;
 
 namespace MiraRex.UI.Finance

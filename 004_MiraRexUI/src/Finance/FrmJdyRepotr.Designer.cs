@@ -1,6 +1,5 @@
 using ObvoZa.WinControls;
 using MiraRex.BaseUI;
-using MiraRex.UI.BasicData;
 
 namespace  MiraRex.UI.Finance
 {

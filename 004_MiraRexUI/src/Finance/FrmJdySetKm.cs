@@ -10,10 +10,8 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI.Properties;
-using MiraRex.UI.Report;
 using ObvoZa.BihuApi;
 using ObvoZa.Framework;
-using ObvoZa.Framework.Parameter;
 using ObvoZa.JdyApi;
 
 namespace MiraRex.UI.Finance

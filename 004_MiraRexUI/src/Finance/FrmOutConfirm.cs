@@ -11,17 +11,10 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ObvoZa.Framework;
 using MiraRex.BaseUI;
-using MiraRex.BaseUI.Helper;
-using MiraRex.Common;
-using MiraRex.Common.Helper;
 using MiraRex.Entity;
-using MiraRex.Extension;
-using MiraRex.match;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI.Accessory;
-using MiraRex.UI.Workshop;
-using SearchLib;
 
 namespace MiraRex.UI.Finance
 {

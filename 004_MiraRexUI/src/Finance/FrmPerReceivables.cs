@@ -13,7 +13,6 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using ObvoZa.Framework;
 using MiraRex.Services;
-using MiraRex.UI.Common;
 using MiraRex.UI.Properties;
 using DevExpress.XtraGrid.Columns;
 using MiraRex.Model;

@@ -14,7 +14,6 @@ using ObvoZa.Framework;
 using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.BaseUI;
-using MiraRex.Entity.PrintManager;
 using MiraRex.UI.Controls;
 using ObvoZa.WinControls;
 

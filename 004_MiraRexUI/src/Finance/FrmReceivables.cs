@@ -4,7 +4,6 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using ObvoZa.Framework;
-using ObvoZa.Framework.Meta;
 using MiraRex.Entity;
 using MiraRex.BaseUI;
 using MiraRex.Services;

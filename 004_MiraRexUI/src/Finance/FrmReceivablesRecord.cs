@@ -6,16 +6,12 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Services;
 using DevExpress.XtraEditors;
-using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraSpreadsheet.Localization;
-using DevExpress.XtraEditors.SearchLookUpEdit;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.ViewInfo;
 using ObvoZa.Framework;
 using DevExpress.XtraGrid;
-using ObvoZa.Print;
 using MiraRex.UI.Controls;
 namespace MiraRex.UI.Finance
 {

@@ -10,7 +10,6 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.UI.Controls;
-using MiraRex.UI.Utils;
 
 namespace MiraRex.UI.Finance
 {

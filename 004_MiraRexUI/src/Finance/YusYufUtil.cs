@@ -2,10 +2,7 @@ using MiraRex.BaseUI;
 using MiraRex.Services;
 using MiraRex.Entity;
 
-using MiraRex.Base;
-using MiraRex.Services.FinancialManager;
 using System.Windows.Forms;
-using MiraRex.Services.PUR;
 namespace MiraRex.UI.Finance
 {
     public class YusYufUtil

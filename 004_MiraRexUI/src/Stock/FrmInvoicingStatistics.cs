@@ -10,7 +10,6 @@ using ObvoZa.WinControls;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.Report;
 using MiraRex.Services;
 using MiraRex.UI.Properties;
 

@@ -1,7 +1,4 @@
 using MiraRex.BaseUI;
-using MiraRex.BaseUI.Logic;
-using MiraRex.Common;
-using MiraRex.ServiceUI;
 
 namespace MiraRex.UI.Stock
 {

@@ -1,16 +1,9 @@
 using System;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
-using MiraRex.Core.ExpressionParser;
-using MiraRex.Core.ProjReport;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.Services.Base;
-using MiraRex.Services.BaseImp;
-using MiraRex.Services.IBiz.Base;
-using MiraRex.Services.ServiceRes;
 using ObvoZa.Framework;
-using MiraRex.UI.Utility;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -21,8 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using MiraRex.BaseUI;
 using MiraRex.Model;
-using ObvoZa.Framework.Common.Validator;
-using MiraRex.Services.BaseImp;
 
 namespace MiraRex.UI.Stock
 {
