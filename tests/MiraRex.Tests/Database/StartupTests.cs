@@ -34,12 +34,18 @@ namespace MiraRex.Tests.Database
 
             UserInfo admin = users.GetUserByName("admin");
             Assert.NotNull(admin);
+            // SystemManager.ValidatePwd: the stored password is the keyed hash of the typed one.
+            Assert.Equal(ObvoZa.Framework.EncryptHelper.ComputeHash("12345678", "userpwd_key"), admin.Password);
             Assert.Empty(new BlackIP(cs).FindByUser(admin.ID, AuthrizeType.White));
             Assert.Empty(new BlackIP(cs).FindByUser(admin.ID, AuthrizeType.Black));
             admin.CurrentLoginIP = "127.0.0.1";
             admin.CurrentMacAddress = "00-00-00-00-00-00";
             Assert.True(users.UpdateUserLoginData(admin));
             Assert.False(users.GetUserStateInfo("admin").Deleted);
+            var logs = new LoginLog(cs);
+            Assert.True(logs.InsertEx(new LoginLogInfo { User_ID = admin.ID.ToString(), LoginName = "admin", FullName = admin.FullName,
+                Company_ID = admin.Company_ID, Note = "用户登录", MacAddress = admin.CurrentMacAddress, LastUpdated = DateTime.Now,
+                ActiveDate = DateTime.Now, SystemType_ID = "MiraRex" }) > 0);
 
             OuInfo company = new Ou(cs).FindByID(admin.Company_ID);
             Assert.Equal("公司", company.Category);
@@ -57,7 +63,8 @@ namespace MiraRex.Tests.Database
             Assert.True(new ReportSet(cs).TransReportSet("00-00-00-00-00-00"));
             Assert.NotNull(new OperationLog(cs).CommonPer("admin", ""));
             Assert.Equal(0, new Stock_Line(cs).GetRecordCountLine(company.HandNo));
-            Assert.False(new LoginLog(cs).GetTaskData(admin.ID, 8).IsNwtOut);
+            Assert.False(logs.GetTaskData(admin.ID, 8).IsNwtOut);
+            Assert.Contains(logs.GetOnlineUser(8), u => u.LoginName == "admin");
         }
 
         [Fact]
@@ -83,6 +90,35 @@ namespace MiraRex.Tests.Database
                 + menus.Count(m => menus.Any(g => g.ID == m.PID && roots.Any(r => r.ID == g.PID))));
             // Editions come from the licence server only: no edition sees a menu of the seed.
             Assert.Empty(dalMenu.GetAllMenu("MiraRex", "基础版"));
+        }
+
+        [Fact]
+        public void PartsIssuedThroughStockMoveItsQuantityUnlessTheStatementDisablesTheTrigger()
+        {
+            var stock = new Stock(ConnString);
+            var outLs = new OutLs(ConnString);
+            int stockId = stock.InsertEx(new StockInfo { Nno = "TRG-1", Name = "机油滤清器", Kcamount = 10, Handno = "1001" });
+            Func<decimal> kc = () => stock.FindByID(stockId).Kcamount;
+            var line = new OutLsInfo { Nno = "TRG-1", Name = "机油滤清器", OutType = "领料出库", OutNo = "LLTRG1", Ckamount = 3,
+                StockID = stockId, IsJXC = true, Handno = "1001", OutDate = DateTime.Now };
+            Assert.True(outLs.InsertList(new List<OutLsInfo> { line }));
+            Assert.Equal(7, kc());
+            OutLsInfo saved = outLs.FindSingle("OutNo='LLTRG1'");
+            saved.Ckamount = 5;
+            Assert.True(outLs.Update(saved, saved.ID));
+            Assert.Equal(5, kc());
+            var estimate = new OutLsInfo { Nno = "TRG-1", OutType = "维修估算", OutNo = "GSTRG1", Ckamount = 4, StockID = stockId, IsJXC = false, Handno = "1001" };
+            Assert.True(outLs.Insert(estimate));
+            Assert.Equal(5, kc());
+            Assert.Equal(1, outLs.ExecuteSql("UPDATE UT_D_OutLs SET DisTrigger=1, Ckamount=9 WHERE OutNo='LLTRG1'"));
+            Assert.Equal(5, kc());
+            Assert.True(outLs.DeleteByCondition("OutNo='GSTRG1'"));
+            saved = outLs.FindSingle("OutNo='LLTRG1'");
+            saved.DisTrigger = false;
+            Assert.True(outLs.Update(saved, saved.ID));
+            Assert.Equal(5, kc());
+            Assert.True(outLs.Delete(saved.ID));
+            Assert.Equal(14, kc());
         }
 
         // Full names of the client's form classes (BaseDock, BaseForm and friends), from its source.

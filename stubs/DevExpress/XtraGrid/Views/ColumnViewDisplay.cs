@@ -41,6 +41,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void OnRowClick(MouseEventArgs e, int rowHandle, GridColumn column) { }
         internal virtual void CalculateCustomSummary(GridSummaryItem item, CustomSummaryEventArgs e) { }
         internal virtual RepositoryItem EditItemFor(int rowHandle, GridColumn column) { return column.ColumnEdit; }
+        internal virtual void UpdateHeaderPanel() { }
 
         internal override void AttachTo(GridControl grid)
         {
@@ -155,6 +156,7 @@ namespace DevExpress.XtraGrid.Views.Base
             UpdateSortGlyphs();
             ApplyRowCount();
             UpdateFooter();
+            UpdateHeaderPanel();
             ApplyFocusToGrid();
             RaiseLayout();
         }
@@ -199,6 +201,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ap.Options.UseFont) e.CellStyle.Font = ap.Font;
             var al = ap.Alignment();
             if (al.HasValue) e.CellStyle.Alignment = al.Value;
+            if (c.ColumnEdit is RepositoryItemHyperLinkEdit)
+            {
+                e.CellStyle.ForeColor = Color.Blue;
+                e.CellStyle.Font = new Font(e.CellStyle.Font ?? GridControl.grid.Font, FontStyle.Underline);
+            }
         }
 
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
@@ -308,8 +315,9 @@ namespace DevExpress.XtraGrid.Views.Base
             var c = e.Column.Tag as GridColumn;
             if (c != null) c.SetWidthNoRefresh(e.Column.Width);
             footer?.Invalidate();
+            UpdateHeaderPanel();
         }
-        void OnGridScroll(object sender, ScrollEventArgs e) { CloseEditor(); footer?.Invalidate(); }
+        void OnGridScroll(object sender, ScrollEventArgs e) { CloseEditor(); footer?.Invalidate(); UpdateHeaderPanel(); }
         void OnGridPaint(object sender, PaintEventArgs e)
         {
             if (RowCount > 0) return;
@@ -336,13 +344,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- in-place editing ----
         public BaseEdit ActiveEditor { get { return activeEditor; } }
-        public bool IsEditing { get { return activeEditor != null; } }
         public object EditingValue
         {
             get { return activeEditor?.EditValue; }
             set { if (activeEditor != null) activeEditor.EditValue = value; }
         }
-        public bool EditingValueModified { get { return activeEditor != null && activeEditor.IsModified; } }
         /// <summary>Places the focused column's editor over the focused cell with the cell's value.</summary>
         public void ShowEditor()
         {
@@ -430,7 +436,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { closingEditor = false; }
         }
-        public void CancelEditor() { HideEditor(); }
 
         // ---- summaries ----
         /// <summary>Computes each column summary over the visible rows.</summary>
@@ -489,7 +494,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 footer.Paint += OnFooterPaint;
                 grid.Controls.Add(footer);
             }
-            footer.Visible = true;
+            if (!footer.Visible) { footer.Visible = true; grid.PerformLayout(); }
             UpdateSummaries();
         }
         void OnFooterPaint(object sender, PaintEventArgs e)
