@@ -264,12 +264,15 @@ SELECT a.*, a.Inamount * a.Price_B AS Price_B_sum, a.Inamount * a.Price_C AS Pri
 FROM dbo.UT_B_Putin AS a
 GO
 
+-- One row per draft receipt (the header row FrmAddIn saves has no part number and no quantity).
 CREATE VIEW [dbo].[UV_B_PutinRkno] AS
-SELECT MIN(ID) AS ID, Rkno, Handno, RkType, Gyno, Gyname, MAX(Gypaper) AS Gypaper, MAX(Per) AS Per,
-    MAX(Fkfs) AS Fkfs, MAX(Kpfs) AS Kpfs, MAX(Indate) AS Indate, SUM(Inamount) AS Inamount,
-    SUM(Inamount * Price_B) AS Price_B, SUM(YsFy) AS YsFy
+SELECT MIN(ID) AS ID, Rkno, Handno, RkType, MAX(Gyno) AS Gyno, MAX(Gyname) AS Gyname, MAX(Gypaper) AS Gypaper,
+    MAX(Per) AS Per, MAX(Fkfs) AS Fkfs, MAX(Kpfs) AS Kpfs, MAX(Indate) AS Indate, MAX(Orderdate) AS Orderdate,
+    MAX(Ch) AS Ch, MAX(Gh) AS Gh, MAX(Jcr) AS Jcr, MAX(YsFy_T) AS YsFy_T, MAX(YsGs) AS YsGs, MAX(TaxRate) AS TaxRate,
+    MAX(Depot) AS Depot, MAX(Note) AS Note, SUM(Inamount) AS Inamount, SUM(Inamount * Price_B) AS Price_B,
+    SUM(Inamount * Price_C) AS Price_C, SUM(YsFy) AS YsFy
 FROM dbo.UT_B_Putin
-GROUP BY Rkno, Handno, RkType, Gyno, Gyname
+GROUP BY Rkno, Handno, RkType
 GO
 
 -- Parts issue lines with line amounts, the work order and the return numbers.

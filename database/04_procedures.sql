@@ -93,12 +93,13 @@ GO
 
 -- Confirms a draft receipt: its lines move from UT_B_Putin to UT_B_Inls and into stock (an
 -- existing stock row of the same part, store, location and price, else a new row).
+-- The header row of a draft (no part number) is dropped with the draft but makes no stock or receipt line.
 CREATE PROCEDURE [dbo].[MiraRexPartIn] @Rkno nvarchar(100), @Per nvarchar(100), @Handno nvarchar(100)
 AS
 UPDATE s SET Kcamount = s.Kcamount + p.Inamount, Newindate = GETDATE()
 FROM dbo.UT_E_Stock AS s
 JOIN (SELECT Nno, Depot, Posi, Price_B, SUM(Inamount) AS Inamount FROM dbo.UT_B_Putin
-      WHERE Rkno = @Rkno AND Handno = @Handno GROUP BY Nno, Depot, Posi, Price_B) AS p
+      WHERE Rkno = @Rkno AND Handno = @Handno AND Nno > '' GROUP BY Nno, Depot, Posi, Price_B) AS p
   ON s.Nno = p.Nno AND s.Depot = p.Depot AND s.Posi = p.Posi AND s.Price_B = p.Price_B AND s.Handno = @Handno
 INSERT INTO dbo.UT_E_Stock (Nno, Name, Ty, Xl, Brand, Chandi, Ggxh, Unit, Color, Price_B, Price_C, Price_W, Price_R,
     Price_T, YsFy, Rate, Kcamount, Newindate, Gyno, Gyname, Rkno, Per, Depot, Posi, Kpfs, Nno1, Nno2, Smcode, Name1,
@@ -108,7 +109,7 @@ SELECT Nno, MAX(Name), MAX(Ty), MAX(Xl), MAX(Brand), MAX(Chandi), MAX(Ggxh), MAX
     MAX(Gyname), @Rkno, @Per, Depot, Posi, MAX(Kpfs), MAX(Nno1), MAX(Nno2), MAX(Smcode), MAX(Name1), MAX(Name2),
     MAX(Lb1), MAX(Lb2), MAX(Lb3), MAX(Note), MAX(Englishname), MAX(Gh), MAX(Ch), MAX(Jcr), @Handno, MAX(TaxRate)
 FROM dbo.UT_B_Putin AS p
-WHERE Rkno = @Rkno AND Handno = @Handno
+WHERE Rkno = @Rkno AND Handno = @Handno AND Nno > ''
   AND NOT EXISTS (SELECT 1 FROM dbo.UT_E_Stock AS s WHERE s.Nno = p.Nno AND s.Depot = p.Depot AND s.Posi = p.Posi
       AND s.Price_B = p.Price_B AND s.Handno = @Handno)
 GROUP BY Nno, Depot, Posi, Price_B
@@ -123,7 +124,7 @@ SELECT p.Nno, p.Name, p.Ty, p.Xl, p.Brand, p.Chandi, p.Ggxh, p.Unit, p.Color, p.
     ISNULL((SELECT TOP 1 s.ID FROM dbo.UT_E_Stock AS s WHERE s.Nno = p.Nno AND s.Depot = p.Depot AND s.Posi = p.Posi
         AND s.Price_B = p.Price_B AND s.Handno = @Handno ORDER BY s.ID DESC), 0), @Handno, p.YsGs, p.TaxRate
 FROM dbo.UT_B_Putin AS p
-WHERE p.Rkno = @Rkno AND p.Handno = @Handno
+WHERE p.Rkno = @Rkno AND p.Handno = @Handno AND p.Nno > ''
 DELETE FROM dbo.UT_B_Putin WHERE Rkno = @Rkno AND Handno = @Handno
 GO
 

@@ -863,7 +863,7 @@ namespace MiraRex.UI.Accessory
                             info.Rkno = basicService.GetBillNo(BillType.InThNo, dt.Rows[i]["Handno"].ToString());
                             Rkno = info.Rkno;
                         }
-                        info.RkType = BillType.InThNo.ToString();
+                        info.RkType = "入库退货";
                         var vs = dtNew.Select(string.Format("ID='{0}'", dt.Rows[i]["ID"].ToString()));//改入库单列表显示数据
                         // A receipt line already pending is overwritten with the full returnable
                         // quantity, not added to. Its stored row is updated at once, while new
@@ -972,7 +972,7 @@ namespace MiraRex.UI.Accessory
                 inf.Rkno = CallerFactory<IBasicMgService>.Instance.GetBillNo(BillType.InThNo, info.Handno);
                 Rkno = inf.Rkno;
             }
-            inf.RkType = BillType.InThNo.ToString();
+            inf.RkType = "入库退货";
             return inf;
         }
         /// <summary>
@@ -1188,7 +1188,7 @@ namespace MiraRex.UI.Accessory
                     LogDbHelper.SaveLog(GenerDbLog.RkTHConfrim(rkno));
                     if (SysArg.IsRkAuto)
                     {
-                        var conRk = string.Format("RkType='{0}' and RkType>'' and Rkno='{1}' and Rkno>'' and handno='{2}'", BillType.InThNo, EscapeSql(rkno), EscapeSql(handNo));
+                        var conRk = string.Format("RkType='{0}' and RkType>'' and Rkno='{1}' and Rkno>'' and handno='{2}'", "入库退货", EscapeSql(rkno), EscapeSql(handNo));
                         var dt = inlsService.FindByView2("UV_B_InlsNo", conRk, "RkZT asc,INDATE", true);
                         if (dt.Rows.Count > 0)
                         {

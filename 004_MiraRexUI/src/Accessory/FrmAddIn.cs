@@ -243,7 +243,7 @@ namespace MiraRex.UI.Accessory
             info.Per = Context.Current.UserInfo.FullName.ToDBC();
             info.Note = txtNote.Text.ToDBC().RelaceSQM();
             info.Handno = txtHandno.Text;
-            info.RkType = BillType.PP.ToString();
+            info.RkType = "零散入库";
             info.Gypaper = txtGypaper.Text.ToDBC();
             info.Orderdate = txtOrderdate.DateTime;
             info.Ch = txtCh.Text.ToDBC();

@@ -73,7 +73,7 @@ namespace MiraRex.UI.Accessory
             DateTime now = OPHelper.DateTimeServer();
             var list = parts.Select(x => new PutinInfo
             {
-                Rkno = rkno, RkType = BillType.Put.ToString(), Handno = handno, Per = Context.Current.UserInfo.FullName,
+                Rkno = rkno, RkType = "零散入库", Handno = handno, Per = Context.Current.UserInfo.FullName,
                 Indate = now, Orderdate = now, Gyname = txtGyname.Text.Trim(), Fkfs = txtFkfs.Text.Trim(), Depot = txtDepot.Text.Trim(),
                 Gh = gh, Nno = x.Nno, Name = x.Name, Unit = x.Unit, Brand = x.Brand, Inamount = x.Number,
                 Price_B = x.PriceB, Price_C = x.PriceB, Price_R = x.Prices, Price_W = x.Prices, Note = x.Note

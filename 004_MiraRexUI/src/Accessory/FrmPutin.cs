@@ -810,7 +810,7 @@ namespace MiraRex.UI.Accessory
                         // With IsRkAuto set, the record created by the confirmation is looked up,
                         // and the payment confirmation opens for it. The rkno>'' and RkType>''
                         // terms make empty values match nothing.
-                        string condition1 = string.Format("RkType='{0}' and RkType>'' and Rkno='{1}' and Rkno>'' and handno='{2}'", BillType.Put, SqlStr(rkNo), SqlStr(handNo));
+                        string condition1 = string.Format("RkType='{0}' and RkType>'' and Rkno='{1}' and Rkno>'' and handno='{2}'", "零散入库", SqlStr(rkNo), SqlStr(handNo));
                         DataTable dt_in = inlsService.FindByView2("UV_B_InlsNo", condition1, "RkZT asc,INDATE", true);
                         if (dt_in.Rows.Count > 0)
                         {
@@ -1878,7 +1878,7 @@ namespace MiraRex.UI.Accessory
             p.Handno = winGrid.GetRCValue("Handno");
 
             //入库类型
-            p.RkType = BillType.Put.ToString();
+            p.RkType = "零散入库";
             p.Gypaper = winGrid.GetRCValue("Gypaper");
             // Handno ends up as the logged-in organisation's number, replacing the slip row value
             // set above.

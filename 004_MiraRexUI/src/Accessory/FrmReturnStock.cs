@@ -80,7 +80,7 @@ namespace MiraRex.UI.Accessory
 
             // The bill type and station number must be set before IfFirstAddSetNewNo and BindData,
             // which both read them.
-            RkType = BillType.T2.ToString();
+            RkType = "库存退货";
             Handno = Context.Current.OUInfo.HandNo;
             IfFirstAddSetNewNo();
 
@@ -926,7 +926,7 @@ namespace MiraRex.UI.Accessory
                     {
                         // The RkType>'' and Rkno>'' terms keep empty values from matching. Only
                         // the first matching row opens the confirm dialog.
-                        string where = string.Format("RkType='{0}' and RkType>'' and Rkno='{1}' and Rkno>'' and handno='{2}'", BillType.T2.ToString(), SqlEscape(rkno), SqlEscape(handNo));
+                        string where = string.Format("RkType='{0}' and RkType>'' and Rkno='{1}' and Rkno>'' and handno='{2}'", "库存退货", SqlEscape(rkno), SqlEscape(handNo));
                         System.Data.DataTable dt = inlsService.FindByView2("UV_B_InlsNo", where, "RkZT asc,INDATE", true);
                         if (dt.Rows.Count > 0)
                         {

@@ -16,7 +16,6 @@ namespace MiraRex.UI.Finance
     {
         public DataRow Customer { get; set; }
         public string ID { get; set; }
-        public event EventHandler OnDataSaved;
 
         YsyfInfo info;
         IFinanceMgService finService = CallerFactory<IFinanceMgService>.Instance;
@@ -98,7 +97,7 @@ namespace MiraRex.UI.Finance
             bool ok = info.ID > 0 ? finService.EditInfo(info) : finService.AddInfo(info);
             if (ok)
             {
-                OnDataSaved?.Invoke(this, EventArgs.Empty);
+                ProcessDataSaved(this);
                 DialogResult = DialogResult.OK;
                 Close();
             }

@@ -13,7 +13,6 @@ namespace MiraRex.UI.Finance
     {
         public bool isYfk;
         public string GName { get; private set; }
-        public event EventHandler OnDataSaved;
 
         readonly string handno, oldGuType;
         TextEdit txtGName = new TextEdit();
@@ -48,7 +47,7 @@ namespace MiraRex.UI.Finance
             if (CallerFactory<IFinanceMgService>.Instance.UpdateYskGName(newName, GName, txtGuType.Text.Trim(), handno, isYfk))
             {
                 GName = newName;
-                OnDataSaved?.Invoke(this, EventArgs.Empty);
+                ProcessDataSaved(this);
                 DialogResult = DialogResult.OK;
                 Close();
             }

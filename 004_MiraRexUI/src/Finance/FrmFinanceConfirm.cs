@@ -233,7 +233,7 @@ namespace MiraRex.UI.Finance
         {
             SearchCondition cd = new SearchCondition();
             //筛选入库和入库退货
-            cd.AddCondition("RkType", "'" + BillType.Inls + "','" + BillType.Inls_T + "'", SqlOperator.In);
+            cd.AddCondition("RkType", "'零散入库','入库退货','库存退货','调拨入库'", SqlOperator.In);
 
             cd.AddCondition("Rkno", txtRkNo.Text.Trim(), SqlOperator.Like);
             cd.AddCondition("Gypaper", txtGypaper.Text.Trim(), SqlOperator.Like);

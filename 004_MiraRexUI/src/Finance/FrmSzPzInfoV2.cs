@@ -16,7 +16,6 @@ namespace MiraRex.UI.Finance
     /// </summary>
     public class FrmSzPzInfoV2 : BaseForm
     {
-        public event EventHandler OnDataSaved;
 
         protected List<SzlsInfo> infos;
         IFinanceMgService finService = CallerFactory<IFinanceMgService>.Instance;
@@ -78,7 +77,7 @@ namespace MiraRex.UI.Finance
             {
                 if (IsBatch ? SaveBatch() : SaveOne())
                 {
-                    OnDataSaved?.Invoke(this, EventArgs.Empty);
+                    ProcessDataSaved(this);
                     DialogResult = DialogResult.OK;
                     Close();
                 }
