@@ -10,8 +10,6 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using ObvoZa.Framework;
-using MiraRex.Template;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 
 namespace MiraRex.UI.CarSale

@@ -15,10 +15,7 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Services;
 using System.ServiceModel;
-using MiraRex.UI.BaseSetting;
-using MiraRex.Framework;
 using MiraRex.Core;
-using MiraRex.Core.CarSale;
 
 namespace MiraRex.UI.CarSale
 {

@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using MiraRex.UI.BasicsData;
 using DevExpress.XtraBars;
-using MiraRex.BaseUI.Report;
 using DevExpress.XtraEditors.Repository;
 using System.Text.RegularExpressions;
 

@@ -3,16 +3,9 @@ using System.Windows.Forms;
 using MiraRex.BaseUI;
 using ObvoZa.Framework;
 using MiraRex.Entity;
-using ObvoZa.Framework.Localization;
 using MiraRex.Services;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraEditors;
-using DevExpress.Spreadsheet;
-using DevExpress.Spreadsheet.Forms;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraEditors.Controls;
-using SybeMex.BasePage;
 
 namespace MiraRex.UI.Marketing
 {

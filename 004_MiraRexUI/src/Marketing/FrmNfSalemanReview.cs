@@ -9,8 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Nodes;
-using ObvoZa.DBHelper;
-using ObvoZa.DBHelper.SqlServer;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using System.Data.SqlClient;
@@ -18,13 +16,9 @@ using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.BaseUI;
 using ObvoZa.Framework;
-using ObvoZa.DataOpHelper;
-using DevExpress.RichEdit.Export.Rtf;
 using MiraRex.Model;
-using MiraRex.UI.MemberInformation;
 using MiraRex.UI.Properties;
 using System.Drawing.Imaging;
-using MiraRex.UI.VehicleDispatch;
 
 namespace MiraRex.UI.Marketing
 {

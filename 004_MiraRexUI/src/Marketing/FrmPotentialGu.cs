@@ -16,7 +16,6 @@ namespace MiraRex.UI.Marketing
     using ObvoZa.WinControls;
     using MiraRex.BaseUI;
     using MiraRex.Entity;
-    using MiraRex.Entity.QueryObject.Helper;
     using MiraRex.Services;
     using MiraRex.UI;
     using MiraRex.UI.Controls;

@@ -463,7 +463,6 @@ namespace MiraRex.UI.Marketing
         #region 顾客明细
 
         //记录选择的TAB
-        private static string SELECT_TAB_REGKEY = "SelectedDetialTab";
 
         /// <summary>
         /// 加载上次打开的选项卡

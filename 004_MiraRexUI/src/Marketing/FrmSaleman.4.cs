@@ -8,16 +8,10 @@ using DevExpress.XtraTreeList.Nodes;
 using ObvoZa.BihuApi;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Entity.DBUtility;
-using MiraRex.UI.Marketing.DictInfo;
-using MiraRex.UI.Marketing.MarketingInfo;
 using MiraRex.Services;
 using ObvoZa.Framework;
 using System.Windows.Forms;
-using MiraRex.InfoMessage;
-using MiraRex.Util;
 using DevExpress.XtraGrid.Views.Base;
-using MiraRex.RedFile;
 
 
 namespace MiraRex.UI.Marketing

@@ -19,7 +19,6 @@ using ObvoZa.Shop;
 using ObvoZa.WinControls;
 using DevExpress.XtraLayout;
 using MiraRex.BaseUI;
-using DevExpress.XtraPrinting;
 
 namespace MiraRex.UI.Marketing
 {

@@ -11,10 +11,7 @@ using System.Windows.Forms;
 using ObvoZa.Framework;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.Entity.Common;
 using MiraRex.Services;
-using MiraRex.UI.Base;
-using MiraRex.UI.BaseUI;
 
 namespace MiraRex.UI.Marketing
 {

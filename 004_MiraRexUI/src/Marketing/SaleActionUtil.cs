@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Web;
 using ObvoZa.Framework;
-using ObvoZa.Framework.Data;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 using MiraRex.Entity;

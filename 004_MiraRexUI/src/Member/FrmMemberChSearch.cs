@@ -12,9 +12,7 @@ using ObvoZa.Framework;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.Model.WorkFlow;
 using MiraRex.Services;
-using MiraRex.UI.Base;
 
 namespace MiraRex.UI.Member
 {

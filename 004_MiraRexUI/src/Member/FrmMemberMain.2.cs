@@ -1,7 +1,6 @@
 namespace MiraRex.UI.Member
 {
     using AutoMapper;
-    using DevExpress.Spreadsheet;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
@@ -24,7 +23,6 @@ namespace MiraRex.UI.Member
     using MiraRex.Services;
     using MiraRex.UI.BasicsData;
     using MiraRex.UI.Controls;
-    using MiraRex.UI.Setting;
 
     public partial class FrmMemberMain : BaseDock
     {

@@ -23,9 +23,6 @@ using MiraRex.UI.Finance;
 using ObvoZa.SmsApi;
 using ObvoZa.Message;
 using FastReport;
-using ObvoZa.CommUtility.Utils.Common;
-using MiraRex.UI.Report;
-using MiraRex.AppProcess;
 
 namespace MiraRex.UI.Member
 {

@@ -4,7 +4,6 @@ using System.Data;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.UI.Controls;
-using MiraRex.Extension;
 
 
 
@@ -17,18 +16,14 @@ using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using System.Linq;
 using ObvoZa.Framework;
-using DevExpress.XtraScheduler;
 using MiraRex.UI.Marketing;
 using DevExpress.XtraLayout;
-using MiraRex.UI.YWHistory;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraCharts;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using MiraRex.BizTemplateBase;
 using ObvoZa.WinControls;
 
-using MiraRex.HttpClient;
 namespace MiraRex.UI.Member
 {
 public partial class FrmMemberMain : MiraRex.BaseUI.BaseDock

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Painting;
 using DevExpress.XtraLayout.Utils;
 using System;
 using System.Collections.Generic;
@@ -14,9 +13,7 @@ using System.Windows.Forms;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.Model.Context;
 using MiraRex.Services;
-using MiraRex.UI.Common;
 using MiraRex.UI.Controls;
 
 namespace MiraRex.UI.Member

@@ -7,10 +7,8 @@ using DevExpress.XtraGrid.Columns;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.Utility;
 using ObvoZa.Framework;
 using MiraRex.Core;
-using MiraRex.Utils;
 namespace MiraRex.UI.Member
 {
     /// <summary>

@@ -2,23 +2,15 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using MiraRex.BaseUI;
-using MiraRex.Common;
-using ObvoZa.DbEntity.Model;
 using System.Linq;
-using ObvoZa.DbFw.Model;
 
-using ObvoZa.DbEntity.Accessors;
 
 using System.Data;
-using ObvoZa.DbFw;
 using System.Collections.Generic;
-using ObvoZa.IService;
-using ObvoZa.Services;
 using MiraRex.Entity;
 using DevExpress.XtraGrid.Views.Base;
 using ObvoZa.Framework;
 using MiraRex.Model;
-using MiraRex.UIUtility;
 
 namespace MiraRex.UI.Member
 {

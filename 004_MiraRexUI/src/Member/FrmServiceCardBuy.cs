@@ -7,12 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.UI.Setting;
 using MiraRex.Services;
-using CommonUtility.StringConvert;
 using MiraRex.BaseUI;
-using MiraRex.UI.OP.OPInterface;
-using MiraRex.Model.Sync;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
@@ -193,7 +189,6 @@ namespace MiraRex.UI.Member
 
         string cardDicountKey = "MIRAREX_CARD_DISCOUNT_TYPE";
 
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
 		/// 构造函数

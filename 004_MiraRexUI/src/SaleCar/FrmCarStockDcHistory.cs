@@ -14,10 +14,8 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Services;
 using DevExpress.XtraGrid.Columns;
-using MiraRex.UI.CommClass;
 using MiraRex.UI.Properties;
 using DevExpress.XtraGrid;
-using ObvoZa.DataAccess;
 
 namespace MiraRex.UI.SaleCar
 {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using USFramework;
 
 using DevExpress.XtraEditors;
 using MiraRex.Entity;
@@ -19,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Columns;
 using MiraRex.Services;
 using DevExpress.Data;
-using MiraRex.SystemReclaimData;
 
 namespace MiraRex.UI.SaleCar
 {

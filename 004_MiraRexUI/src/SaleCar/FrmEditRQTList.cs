@@ -6,7 +6,6 @@ using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using ObvoZa.Framework;
-using ObvoZa.Framework.Data;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;

@@ -9,15 +9,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
-using ObvoZa.BihuApi.Model;
-using ObvoZa.CommUtility.Common;
-using ObvoZa.CommUtility.Ef6;
-using ObvoZa.CommUtility.Extension;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using MiraRex.BaseUI.DmsControls;
 using MiraRex.Services;
 using MiraRex.UI.Properties;
 

@@ -1,5 +1,4 @@
 using DevExpress.XtraBars;
-using DevExpress.XtraCharts.Wizard;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
@@ -7,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using FastReport;
-using FastReport.Data;
 using System;
 using System.Collections.Generic;
 using System.Data;
