@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Data.SqlClient;
 using DevExpress.XtraLayout;
  

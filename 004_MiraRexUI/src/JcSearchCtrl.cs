@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
+using MiraRex.UI.Maintenance;
 
 namespace MiraRex.UI
 {
