@@ -121,6 +121,31 @@ namespace ObvoZa.Framework
             }
             return result;
         }
+
+        /// <summary>
+        /// 是否为手机号(11位，1开头)
+        /// </summary>
+        public static bool IsMobile(string text)
+        {
+            return !string.IsNullOrEmpty(text) && Regex.IsMatch(text.Trim(), @"^1[3-9]\d{9}$");
+        }
+
+        /// <summary>
+        /// 是否为固定电话(可带区号)
+        /// </summary>
+        public static bool IsTelPhone(string text)
+        {
+            return !string.IsNullOrEmpty(text) && Regex.IsMatch(text.Trim(), @"^(0\d{2,3}-?)?\d{7,8}$");
+        }
+
+        /// <summary>
+        /// 把文本中的手机号中间4位换成****，如13812345678为138****5678；其它文本不变，null返回空字符串
+        /// </summary>
+        public static string MobileReplaceXX(this string text)
+        {
+            if (string.IsNullOrEmpty(text)) return string.Empty;
+            return Regex.Replace(text, @"(?<!\d)(1[3-9]\d)\d{4}(\d{4})(?!\d)", "$1****$2");
+        }
     }
 
     /// <summary>
