@@ -550,7 +550,7 @@ namespace MiraRex.UI
         /// </summary>
         /// <param name="grid"></param>
         /// <returns></returns>
-        public static List<OutLsInfo> GetNRList(WinGridView grid)
+        public static List<OutLsInfo> GetNRList(this WinGridView grid)
         {
             string where = GetNRWhere(grid);
             // Detail rows are ordered by ID, which keeps them in entry order.

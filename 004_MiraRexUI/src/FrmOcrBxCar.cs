@@ -260,7 +260,7 @@ namespace MiraRex.UI
         {
             // The plate search reads the typed plate and, on a pick, copies that customer into the
             // form.
-            btnBx.RegisterBxSearch(() => txtCh.Text, (r, c) => { SetCusInfo(c); });
+            BxHelper.RegisterBxSearch(btnBx, () => txtCh.Text, (r, c) => { SetCusInfo(c); });
 
             // All four card pictures accept dropped files.
             pbXsz02.AllowDrop = pbSfz01.AllowDrop = pbSfz02.AllowDrop = pbXsz01.AllowDrop = true;

@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace MiraRex.UI
 {
-    public class PjGridView
+    public static class PjGridView
     {
         static string outNumFomart = SysArg.GetOutNumFormat(1);
         static string outPriceFomart = SysArg.GetOutPriceFormat(1);
@@ -109,7 +109,7 @@ namespace MiraRex.UI
         /// <summary>
         /// Adds footer totals to the grid; nothing is added when there are no rows.
         /// </summary>
-        public static void SetColumnSum(WinGridView winGrid)
+        public static void SetColumnSum(this WinGridView winGrid)
         {
             if (winGrid.GridView1.RowCount == 0) return;
             winGrid.GridView1.AddLinkNno("Nno");

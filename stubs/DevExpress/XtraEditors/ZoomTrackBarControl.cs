@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (DevExpress.XtraEditors.ZoomTrackBarControl): a System.Windows.Forms.TrackBar whose
-// value is the edit value; a change of the value raises EditValueChanged.
+// value (kept within its range) is the edit value; a change of the value raises EditValueChanged.
 using System;
 using System.Windows.Forms;
 
@@ -16,10 +16,17 @@ namespace DevExpress.XtraEditors
             ValueChanged += (s, e) => EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>The value, kept within Minimum and Maximum.</summary>
+        public new int Value
+        {
+            get { return base.Value; }
+            set { base.Value = Math.Max(Minimum, Math.Min(Maximum, value)); }
+        }
+
         public object EditValue
         {
             get { return Value; }
-            set { Value = Math.Max(Minimum, Math.Min(Maximum, Convert.ToInt32(value))); }
+            set { Value = Convert.ToInt32(value); }
         }
 
         public event EventHandler EditValueChanged;
