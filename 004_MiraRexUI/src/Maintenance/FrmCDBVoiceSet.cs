@@ -13,7 +13,6 @@ namespace MiraRex.UI.Maintenance
     public class FrmCDBVoiceSet : BaseForm
     {
         private readonly string argName;
-        private readonly ISysSetService service = CallerFactory<ISysSetService>.Instance;
         private SysSetInfo argInfo;
         private readonly TextEdit txtSbxId = new TextEdit();
         private readonly MemoEdit txtMsg = new MemoEdit { Height = 60 };
@@ -32,15 +31,10 @@ namespace MiraRex.UI.Maintenance
             DialogLayout.Buttons(this, Save, "保存(&S)");
         }
 
-        private string Where
-        {
-            get { return string.Format("Type='user' AND SysLb='{0}' AND Handno='{1}'", argName.Replace("'", "''"), Context.Current.OUInfo.HandNo.Replace("'", "''")); }
-        }
-
         public override void FormOnLoad()
         {
-            argInfo = service.FindSingle(Where);
-            var config = argInfo == null || string.IsNullOrWhiteSpace(argInfo.SysValueC) ? null : argInfo.SysValueC.ToObject<CDBVoiceConfigInfo>();
+            argInfo = UserArgStore.Load(argName);
+            var config = string.IsNullOrWhiteSpace(argInfo.SysValueC) ? null : argInfo.SysValueC.ToObject<CDBVoiceConfigInfo>();
             if (config == null) return;
             txtSbxId.Text = config.sbx_id;
             txtMsg.Text = config.msg;
@@ -51,17 +45,8 @@ namespace MiraRex.UI.Maintenance
         private bool Save()
         {
             var config = new CDBVoiceConfigInfo { sbx_id = txtSbxId.Text.Trim(), msg = txtMsg.Text.Trim(), msg_token = txtToken.Text.Trim(), enable = chkEnable.Checked };
-            bool isNew = argInfo == null;
-            if (isNew) argInfo = new SysSetInfo { Type = "user", SysLb = argName, SysName = argName, Handno = Context.Current.OUInfo.HandNo };
             argInfo.SysValueC = config.ToJson();
-            bool ok = isNew ? service.Insert(argInfo) : service.Update(argInfo, argInfo.ID);
-            if (!ok)
-            {
-                MessageDxUtil.ShowError("保存失败！");
-                return false;
-            }
-            Context.Current.UserArgs.Remove(argName);
-            return true;
+            return UserArgStore.Save(argInfo);
         }
     }
 }

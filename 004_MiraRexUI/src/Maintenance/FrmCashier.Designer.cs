@@ -199,7 +199,6 @@ namespace MiraRex.UI.Maintenance
             split2.SplitterDistance = 300;
             var flow7 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, AutoSize = true, WrapContents = true, Padding = new System.Windows.Forms.Padding(2) };
             flow7.Controls.Add(this.btnJS);
-            flow7.Controls.Add(this.btnYJS);
             flow7.Controls.Add(this.btnPrintJSD);
             flow7.Controls.Add(this.btnPrintGSD);
             flow7.Controls.Add(this.btnPrintFxt);

@@ -128,14 +128,14 @@ namespace MiraRex.UI.Maintenance
 
                 string handnoIn = SqlWhereHelper.JoinIn(daHandnos);
                 string beginDate = System.DateTime.Now.AddDays(-day).ToShortDateString();
-                string argWhere = string.Format(where, GhState.进厂.ToString(), "JcDate", beginDate, handnoIn);
+                string argWhere = string.Format(where, GhState.在修.ToString(), "JcDate", beginDate, handnoIn);
 
                 DataTable siZxDt = wxService.GetGhCustomer(argWhere);
                 layGroupZX.Text = string.Format("当前在修车辆({0})", siZxDt.Rows.Count);
                 this.widgetViewZX.SetDataSource(siZxDt);
 
                 //已完工
-                string argWhere2 = string.Format(where, GhState.完工.ToString(), "WgDate", beginDate, handnoIn);
+                string argWhere2 = string.Format(where, GhState.已完工.ToString(), "WgDate", beginDate, handnoIn);
                 DataTable dtWg = wxService.GetGhCustomer(argWhere2);
                 layGroupWG.Text = string.Format("当前已完工车辆({0})", dtWg.Rows.Count);
                 widgetViewWG.SetDataSource(dtWg);

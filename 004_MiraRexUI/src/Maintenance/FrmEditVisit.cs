@@ -135,6 +135,15 @@ namespace MiraRex.UI.Maintenance
             txtHfStateMx.Type = this.hfType = hfType;
         }
 
+        /// <summary>
+        /// 按回访ID修改回访（isEdit 为 false 时新增）；hfNext 为继续下次回访
+        /// </summary>
+        public FrmEditVisit(string hfId, bool isEdit, bool hfNext) : this((string)null)
+        {
+            if (isEdit) ID = hfId;
+            HfNext = hfNext;
+        }
+
         private void FrmEditVisit_Load(object sender, EventArgs e)
         {
             CkHelper.RegistCheckHfNext(chkHfNext);

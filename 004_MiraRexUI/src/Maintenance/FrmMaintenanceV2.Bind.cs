@@ -10,6 +10,7 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using ObvoZa.Framework;
+using MiraRex.Services;
 using ObvoZa.WinControls;
 
 namespace MiraRex.UI.Maintenance

@@ -722,6 +722,7 @@ namespace MiraRex.UI.Maintenance
             this.btnAddOpp.ItemClick += this.btnAddOpp_ItemClick;
             this.btnExtartOpp.ItemClick += this.btnExtartOpp_ItemClick;
             this.btnCusExt.ItemClick += this.btnCusExt_ItemClick;
+            this.barBtnAddMR.ItemClick += this.barBtnAddMR_ItemClick;
             this.btnPrintXXD.Click += this.btnXXD_Click;
             this.btnPrintSGD.Click += this.btnSGD_Click;
             this.btnPrintJSD.Click += this.btnPrintJS_Click;
