@@ -53,7 +53,7 @@ namespace MiraRex.UI.Maintenance
         /// <summary>
         /// 显示工单列表：列随页签，本人接车的工单在前
         /// </summary>
-        private void BindDataGD(DataTable table)
+        public void BindDataGD(DataTable table)
         {
             string display = dispalyFiledALL;
             if (tabGD.SelectedTabPage == tabGDZX) display = dispalyFiledZxc;

@@ -1,4 +1,16 @@
 // Layout of the screen: its controls, captions, menus and handlers (its designer code is not in the repository).
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using DevExpress.XtraBars;
+using DevExpress.XtraTab;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraTreeList;
+using ObvoZa.WinControls;
+using MiraRex.BaseUI;
 
 namespace MiraRex.UI.Maintenance
 {

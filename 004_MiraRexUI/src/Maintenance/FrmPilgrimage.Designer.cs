@@ -1,4 +1,16 @@
 // Layout of the screen: its controls, captions, menus and handlers (its designer code is not in the repository).
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using DevExpress.XtraBars;
+using DevExpress.XtraTab;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraTreeList;
+using ObvoZa.WinControls;
+using MiraRex.BaseUI;
 
 namespace MiraRex.UI.Maintenance
 {
@@ -42,6 +54,9 @@ namespace MiraRex.UI.Maintenance
             this.txtDate = new DevExpress.XtraLayout.EmptySpaceItem();
             this.radHfState = new DevExpress.XtraEditors.RadioGroup();
             this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.btnCLZL = new LinkLabel();
+            this.btnLXJL = new LinkLabel();
+            this.btnWxls = new LinkLabel();
             this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -57,8 +72,11 @@ namespace MiraRex.UI.Maintenance
             this.btnAction = new DevExpress.XtraEditors.DropDownButton();
             this.layoutControlItem20 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem21 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.panelVoid = new Panel();
             this.layoutControlItem22 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.linkSetDq = new LinkLabel();
             this.layoutControlItem23 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.chkToDay = new CheckBox();
             this.layoutControlItem24 = new DevExpress.XtraLayout.LayoutControlItem();
             this.radioBxGroup = new DevExpress.XtraEditors.RadioGroup();
             this.layoutControlGroup3 = new DevExpress.XtraLayout.LayoutControlGroup();
@@ -76,12 +94,16 @@ namespace MiraRex.UI.Maintenance
             this.layoutControlGroup4 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.btnOpp = new DevExpress.XtraEditors.SimpleButton();
             this.layoutControlItem28 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.btnVip = new LinkLabel();
             this.layVip = new DevExpress.XtraLayout.LayoutControlItem();
             this.txtCh = new DevExpress.XtraEditors.UPopupEdit();
             this.layoutItemLeft = new DevExpress.XtraLayout.EmptySpaceItem();
             this.layoutItemRight = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.chkCurrHfDetail = new CheckBox();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.btnViewOpp = new LinkLabel();
             this.layViewOpp = new DevExpress.XtraLayout.LayoutControlItem();
+            this.chkHidenNoMobile = new CheckBox();
             this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
             this.btnFpHfper = new DevExpress.XtraEditors.SimpleButton();
             this.layFpPlanHfPer = new DevExpress.XtraLayout.LayoutControlItem();

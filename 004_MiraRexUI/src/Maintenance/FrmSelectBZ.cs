@@ -12,8 +12,10 @@ namespace MiraRex.UI.Maintenance
     {
         /// <summary>工单（带出默认工种）</summary>
         public GhInfo ghInfo { get; set; }
-        public string xlGz { get; private set; }
-        public string xlBz { get; private set; }
+        /// <summary>工种（可预先给出）</summary>
+        public string xlGz { get; set; }
+        /// <summary>班组（可预先给出）</summary>
+        public string xlBz { get; set; }
 
         private readonly ComboBoxEdit txtXlGz = new ComboBoxEdit();
         private readonly WxBzControl txtXlBz = new WxBzControl();
@@ -26,6 +28,11 @@ namespace MiraRex.UI.Maintenance
             DialogLayout.Row(this, "工种", txtXlGz, 180);
             DialogLayout.Row(this, "班组", txtXlBz, 180);
             txtXlBz.Init(txtXlGz, lbzType.IsSingle(), null);
+            Shown += (s, e) =>
+            {
+                txtXlGz.Text = xlGz;
+                txtXlBz.Value = xlBz;
+            };
             DialogLayout.Buttons(this, () =>
             {
                 xlGz = txtXlGz.Text.Trim();
