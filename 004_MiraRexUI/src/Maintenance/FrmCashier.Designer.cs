@@ -1,4 +1,16 @@
 // Layout of the screen: its controls, captions, menus and handlers (its designer code is not in the repository).
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using DevExpress.XtraBars;
+using DevExpress.XtraTab;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraTreeList;
+using ObvoZa.WinControls;
+using MiraRex.BaseUI;
 
 namespace MiraRex.UI.Maintenance
 {
@@ -199,7 +211,6 @@ namespace MiraRex.UI.Maintenance
             split2.SplitterDistance = 300;
             var flow7 = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, AutoSize = true, WrapContents = true, Padding = new System.Windows.Forms.Padding(2) };
             flow7.Controls.Add(this.btnJS);
-            flow7.Controls.Add(this.btnYJS);
             flow7.Controls.Add(this.btnPrintJSD);
             flow7.Controls.Add(this.btnPrintGSD);
             flow7.Controls.Add(this.btnPrintFxt);
