@@ -14,7 +14,6 @@ using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.UI;
 using MiraRex.Core;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Windows.Forms;
 using System.Runtime.Remoting.Contexts;
 using System.Data.SqlTypes;

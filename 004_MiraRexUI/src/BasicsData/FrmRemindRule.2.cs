@@ -2,7 +2,6 @@ using System;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Services;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Text;
 
 namespace MiraRex.UI.BasicsData

@@ -4,13 +4,11 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.UI.Maintenance;
 using MiraRex.Services;
-using DevExpress.XtraEditors.DXErrorProvider;
 using MiraRex.Core;
 
 namespace MiraRex.UI.BasicsData

@@ -6,7 +6,6 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.UI.Properties;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace MiraRex.UI.BasicsData
 {

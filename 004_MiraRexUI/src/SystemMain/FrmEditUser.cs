@@ -7,7 +7,6 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Services;
 using ObvoZa.Framework;
-using DevExpress.XtraEditors.DXErrorProvider;
 using MiraRex.UI.SystemMain;
 using System.Drawing.Imaging;
 using DevExpress.UserSkins;
