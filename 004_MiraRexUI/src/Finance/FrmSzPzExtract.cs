@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
+using MiraRex.Model;
 using MiraRex.Services;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
