@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
+using MiraRex.Model;
 using MiraRex.Services;
 
 namespace MiraRex.UI.Accessory

@@ -62,7 +62,7 @@ namespace MiraRex.UI.Accessory
         }
 
         //根据当前加载的入库类型设置销售单价规则
-        private InRateType type = SysArg.PartInRate == 0 ? InRateType.Multiple : InRateType.Manual;
+        private InRateType type = SysArg.PartInRate == 0 ? InRateType.MUL : InRateType.DIV;
 
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace MiraRex.UI.Accessory
             this.txtPriceRate.Mask.UseMaskAsDisplayFormat = true;
 
             // This uses the same rule as the type field; the handlers below capture this local.
-            InRateType type = SysArg.PartInRate == 0 ? InRateType.Multiple : InRateType.Manual;
+            InRateType type = SysArg.PartInRate == 0 ? InRateType.MUL : InRateType.DIV;
 
             //成本变化，重算售价
             this.txtPrice_B.EditValueChanged += (s, se) =>
@@ -445,11 +445,11 @@ namespace MiraRex.UI.Accessory
                 // add up to the entered amount. For example, cost total 200 and amount 300 give
                 // rate 1.5, so Price_B 4 becomes 6; in Manual mode, amount 250 gives rate 0.8, so
                 // Price_B 4 becomes 5.
-                decimal rate = type == InRateType.Multiple ? amount / total : total / amount;
+                decimal rate = type == InRateType.MUL ? amount / total : total / amount;
                 foreach (PutinInfo item in list)
                 {
                     item.Rate = rate;
-                    decimal val = type == InRateType.Multiple ? item.Price_B * rate : item.Price_B / rate;
+                    decimal val = type == InRateType.MUL ? item.Price_B * rate : item.Price_B / rate;
                     if (sender == btnBatchPrice_R)
                         item.Price_R = val;
                     else

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
+using MiraRex.Model;
 using MiraRex.Services;
 using ObvoZa.Framework;
 

@@ -498,7 +498,7 @@ namespace MiraRex.UI.Finance
                     string gName = winGrid.GetRCValue("GName");//客户名称
                     string handno = winGrid.GetRCValue("Handno");
                     string cusType = winGrid.GetRCValue("GuType");
-                    if (!YusYufUtil.OtherOuAllowEdit(handno, YusYufType.YFK)) return;
+                    if (!YusYufUtil.OtherOuAllowEdit(handno, YusYufType.YSK)) return;
                     FrmEditCollectPerCus frm = new FrmEditCollectPerCus(gName, cusType, handno);
                     frm.OnDataSaved += (x, y) =>
                     {

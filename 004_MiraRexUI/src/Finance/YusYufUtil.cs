@@ -20,7 +20,7 @@ namespace MiraRex.UI.Finance
         public static bool HasFunc(YusYufType type)
         {
             // Any type other than 预收款 is checked against the advance-payment right.
-            return type == YusYufType.预收款 ? IsOtherOuFunc_YSK : IsOtherOuFunc_YFK;
+            return type == YusYufType.YSK ? IsOtherOuFunc_YSK : IsOtherOuFunc_YFK;
         }
 
         public static string DefalutHandno(SelectDataFunHandnoControl txtHandno, string perHandno, YusYufType type)
@@ -46,7 +46,7 @@ namespace MiraRex.UI.Finance
             // shows a tip and returns false.
             if (handno != Context.Current.OUInfo.HandNo && !HasFunc(type))
             {
-                string str = (type == YusYufType.预收款 ? "预收款" : "预付款");
+                string str = (type == YusYufType.YSK ? "预收款" : "预付款");
                 MessageDxUtil.ShowTips("您没有跨机构添加" + str + "的权限！");
                 return false;
             }
@@ -57,7 +57,7 @@ namespace MiraRex.UI.Finance
         {
             if (handno != Context.Current.OUInfo.HandNo && !HasFunc(type))
             {
-                string str = (type == YusYufType.预收款 ? "预收款" : "预付款");
+                string str = (type == YusYufType.YSK ? "预收款" : "预付款");
                 MessageDxUtil.ShowTips("您没有跨机构修改" + str + "的权限！");
                 return false;
             }
@@ -68,7 +68,7 @@ namespace MiraRex.UI.Finance
         {
             if (handno != Context.Current.OUInfo.HandNo && !HasFunc(type))
             {
-                string str = (type == YusYufType.预收款 ? "预收款" : "预付款");
+                string str = (type == YusYufType.YSK ? "预收款" : "预付款");
                 MessageDxUtil.ShowTips("您没有跨机构删除" + str + "的权限！");
                 return false;
             }

@@ -163,7 +163,7 @@ namespace MiraRex.UI.Stock
             txtRate.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             txtRate.Mask.UseMaskAsDisplayFormat = true;
             // A PartInRate of 0 selects type A. Any other value selects type B.
-            InRateType type = SysArg.PartInRate == 0 ? InRateType.A : InRateType.B;
+            InRateType type = SysArg.PartInRate == 0 ? InRateType.MUL : InRateType.DIV;
             #region Rate系数修改
             txtRate.EditValueChanged += (s, se) =>
             {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using MiraRex.Entity;
+using MiraRex.Model;
 
 namespace MiraRex.UI.Stock
 {
