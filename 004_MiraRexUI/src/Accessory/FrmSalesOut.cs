@@ -64,7 +64,7 @@ namespace MiraRex.UI.Accessory
             winGridView2.gridView1.CustomColumnDisplayText += gridView2_CustomColumnDisplayText;
             //收付款单位查询界面
             SelectHelper.RegisterPjSearch(txtNno, () => BindData("快捷查询方式"), txtName, () => BindData("快捷查询方式"));
-            UIExtension.RegsterSearch<UI.Control.SelectPjGuPageControl, List<GuInfo>>(txtGName, "GuName",
+            UIExtension.RegsterSearch<SelectPjGuPageControl, List<GuInfo>>(txtGName, "GuName",
                                                                                    (x) =>
                                                                                        {
                                                                                            GuInfo gino = x as GuInfo;
