@@ -163,7 +163,7 @@ namespace MiraRex.UI.Finance {
             this.GzName.FieldName = "GzName"; this.GzName.Caption = "挂账单位"; this.GzName.Visible = true; this.GzName.VisibleIndex = 11;
             this.winGridXm.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.LszfDate, this.YwNo, this.YWXm, this.Fkfs, this.Ys, this.Yf, this.LszfType, this.Kpfs, this.GName, this.Ch, this.GVipNo, this.GzName });
             this.repositoryItemYwNo.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton());
-            this.popSet.AddItems(new DevExpress.XtraBars.BarItem[] { this.barButtonItem3, this.barButtonItem4, this.barButtonItem5 });
+            this.popSet.AddItem(this.barButtonItem3); this.popSet.AddItem(this.barButtonItem4); this.popSet.AddItem(this.barButtonItem5);
             this.barButtonItem3.Caption = "库存余额、收入科目"; this.barButtonItem4.Caption = "成本、费用科目"; this.barButtonItem5.Caption = "智能会计科目";
             this.popSet.Manager = this.barManager;
             this.btnSysSet.DropDownControl = this.popSet;

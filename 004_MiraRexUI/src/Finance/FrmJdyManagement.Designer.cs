@@ -175,7 +175,7 @@ namespace MiraRex.UI.Finance
             this.btnSetFkfswx.Caption = "【维修收款】收款方式";
             this.btnSetFkfssk.Caption = "【收款】收款方式";
             this.btnSetFkfsfk.Caption = "【付款】付款方式";
-            this.popSetFkfs.AddItems(new DevExpress.XtraBars.BarItem[] { this.btnSetFkfsjs, this.btnSetFkfsrk, this.btnSetFkfswx, this.btnSetFkfssk, this.btnSetFkfsfk });
+            this.popSetFkfs.AddItem(this.btnSetFkfsjs); this.popSetFkfs.AddItem(this.btnSetFkfsrk); this.popSetFkfs.AddItem(this.btnSetFkfswx); this.popSetFkfs.AddItem(this.btnSetFkfssk); this.popSetFkfs.AddItem(this.btnSetFkfsfk);
             this.popSetFkfs.Manager = this.barManagerFkfs;
             this.btnSysSet.DropDownControl = this.popSetFkfs;
             this.pager.Dock = System.Windows.Forms.DockStyle.Bottom;
