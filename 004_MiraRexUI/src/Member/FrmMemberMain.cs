@@ -363,7 +363,7 @@ public partial class FrmMemberMain : MiraRex.BaseUI.BaseDock
                  
                     winGrid.DisplayColumns = "VipNo,VipBh,VipTtype,Balance,Integral,VipFlags,VipLy,VipTCName,TcYFy,VipFeeName,VipFeeExpireDate,VipZt,VipIsPwd,VipCDate,CreatePer,VipBDate,VipBindMobile,JcNum,Note,Ch,Cp,CxName,GName,Linkman,LinkmanMobile,LinkmanTel,LinkmanAddr,LinkmanSex,ZjCode,Area,City,Khly,Educational,KhHy,LinkmanEmail,KhNote,CarNote,TjGuName,VipEDate,VipDDate,FirstJcDate,LastJcDate,Handno";
                   
-                    var tempTable = comService.FindByView2("UV_X_MemberAndCarInfo", conditionSql, "VipCDate");
+                    var tempTable = comService.FindByView2("UV_X_MemberAndCarInfo", conditionSql, "VipCDate", false);
                  
                
                     winGrid.DataSource = tempTable;

@@ -248,12 +248,12 @@ namespace MiraRex.UI.Member
 			BindData();
 
             //信息查询
-            UIExtension.RegsterSearch<SelectXmPageControl, List<WxCodeInfo>>(txtXlXm, "XlXm+PyCode+XlCode", OnXmSelected, null);
+            UIExtension.RegsterSearch<SelectXmPageControl, List<WxCodeInfo>>(txtXlXm, "XlXm+PyCode+XlCode", OnXmCodeSelected, null);
             UIExtension.RegsterSearch<SelectPjPageControl, List<CommodityInfo>>(txtPjXlXm, "Nno+Name", OnPjNameSelected, null);
             UIExtension.RegsterSearch<SelectPjPageControl, List<CommodityInfo>>(txtPjCode, "Nno", OnPjCodeSelected, null);
-            OPHelper.GetDicCList("工种").Select(d => d.Value).ToList().ForEach(AddXlGzItem);
+            OPHelper.GetDicCList("工种").Select(d => d.Value).ToList().ForEach(FillXlGzData);
 
-            OPHelper.GetDicCList("配件单位").Select(d => d.Value).ToList().ForEach(AddPjUnitItem);
+            OPHelper.GetDicCList("配件单位").Select(d => d.Value).ToList().ForEach(FillUnitData);
             winGridXm.CustomColumnDisplayText += (s, e) =>
               {
                   switch (e.Column.FieldName)
@@ -335,8 +335,8 @@ namespace MiraRex.UI.Member
                 }
             };
 
-            this.winGridXm.CellValueChanged += WinGridXm_CellValueChanged;
-            this.winGridPj.CellValueChanged += WinGridPj_CellValueChanged;
+            this.winGridXm.CellValueChanged += winGridXm_CellValueChanged;
+            this.winGridPj.CellValueChanged += winGridPj_CellValueChanged;
 
             //选中文本
             UIExtension.RegFocusSelectAll(winGridXm);

@@ -138,7 +138,7 @@ namespace MiraRex.UI.SaleCar
             // Only vehicles with RkState 1 that await sale and belong to the current store can be
             // moved.
             sc.AddCondition("RkState", 1, SqlOperator.Equal);
-            sc.AddCondition("CarState", CarStockState.待售.ToString(), SqlOperator.Equal);
+            sc.AddCondition("CarState", CarState.待售.ToString(), SqlOperator.Equal);
             sc.AddCondition("Handno", Context.Current.OUInfo.HandNo, SqlOperator.Equal);
             // The service takes the condition without its leading keyword, so the keyword is
             // stripped here.
