@@ -107,7 +107,7 @@ namespace DevExpress.XtraGrid.Columns
         public int ImageIndex { get; set; } = -1;
         public System.Drawing.StringAlignment ImageAlignment { get; set; }
         public bool ReadOnly { get { return OptionsColumn.ReadOnly; } }
-        public int Image { get; set; }
+        public System.Drawing.Image Image { get; set; }
         public Type ColumnType { get { return View != null ? View.GetColumnType(this) : typeof(object); } }
         public bool IsUnbound { get { return UnboundType != UnboundColumnType.Bound; } }
 
