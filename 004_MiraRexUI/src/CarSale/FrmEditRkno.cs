@@ -209,9 +209,9 @@ namespace MiraRex.UI.CarSale
             SelectGysNamePageControl ctrlSearch = this.txtGyname.RegsterSearch<SelectGysNamePageControl, List<SupplierInfo>>(
                             "Gyname+Gyno+Linkman+Linkmantel+PyCode+Gytel", x => txtGyname.Text = ((List<SupplierInfo>)x)[0].Gyname);
             ctrlSearch.SupType = SupType.采购供应商;
-            rItemCp.ButtonClick += rItemCp_ButtonClick;
-            rItemCxName.ButtonClick += rItemCxName_ButtonClick;
-            rItemCxNameA.ButtonClick += rItemCxNameA_ButtonClick;
+            rItemCp.ButtonClick += (s, e) => SelectCx();
+            rItemCxName.ButtonClick += (s, e) => SelectCx();
+            rItemCxNameA.ButtonClick += (s, e) => SelectCx();
         }
 
         void SelectCx()

@@ -48,5 +48,26 @@ namespace MiraRex.UI
             form.MaximizeBox = form.MinimizeBox = false;
             form.ClientSize = new Size(width, height + 60);
         }
+
+        /// <summary>
+        /// An editable grid; each column is given as "Field:Caption", a caption starting with '*'
+        /// makes the column read only.
+        /// </summary>
+        public static DevExpress.XtraGrid.GridControl EditGrid(DevExpress.XtraGrid.Views.Grid.GridView view, int height, params string[] columns)
+        {
+            var grid = new DevExpress.XtraGrid.GridControl { Height = height };
+            view.GridControl = grid;
+            grid.MainView = view;
+            view.OptionsView.ShowGroupPanel = false;
+            foreach (var column in columns)
+            {
+                var parts = column.Split(':');
+                var col = view.Columns.AddField(parts[0]);
+                col.Caption = parts[1].TrimStart('*');
+                col.Visible = true;
+                col.OptionsColumn.AllowEdit = !parts[1].StartsWith("*");
+            }
+            return grid;
+        }
     }
 }

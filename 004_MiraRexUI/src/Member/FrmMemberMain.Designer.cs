@@ -1,3 +1,19 @@
+using MiraRex.BaseUI;
+using MiraRex.UI.Controls;
+using DevExpress.Data;
+using DevExpress.XtraGrid;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
+using System.Windows.Forms;
+using MiraRex.UI.Marketing;
+using DevExpress.XtraLayout;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraCharts;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraBars;
+using ObvoZa.WinControls;
+
 namespace MiraRex.UI.Member
 {
     // The form's designer part: creates the controls the form declares, places them and wires their handlers.

@@ -1,0 +1,278 @@
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using MiraRex.BaseUI;
+
+namespace MiraRex.UI.Marketing
+{
+    // The form's designer part: creates the controls the form declares, places them and wires their handlers.
+    partial class FrmSalemanSet
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.config = new SaleConfigInfo();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSave = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem11 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.simpleSeparator2 = new DevExpress.XtraLayout.SimpleSeparator();
+            this.simpleSeparator3 = new DevExpress.XtraLayout.SimpleSeparator();
+            this.btnDeleteRow = new System.Windows.Forms.LinkLabel();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.btnAddRow = new System.Windows.Forms.LinkLabel();
+            this.gridControl = new DevExpress.XtraGrid.GridControl();
+            this.winGridMx = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.rItemYyCate = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
+            this.LevelName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rItemLevelName = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.UpgradeJe = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rItemUpgradeJe = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.Rate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rItemRate = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.rItemDefHandnoTreeList = new DevExpress.XtraEditors.Repository.RepositoryItemTreeListLookUpEdit();
+            this.repositoryItemTreeList = new DevExpress.XtraTreeList.TreeList();
+            this.LevelValue = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ItemLevelValue = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.rItemDefHandno = new DevExpress.XtraEditors.Repository.URIPopupEdit();
+            this.txtHandno = new SelectDataFunHandnoControl();
+            this.chkAutoReview = new DevExpress.XtraEditors.CheckEdit();
+            this.chkSynAllHandno = new DevExpress.XtraEditors.CheckEdit();
+            this.layoutControl2 = new DevExpress.XtraLayout.LayoutControl();
+            this.tab = new DevExpress.XtraTab.XtraTabControl();
+            this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
+            this.gridSflx = new DevExpress.XtraGrid.GridControl();
+            this.gridView5 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
+            this.gridWxlx = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemTextEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.xtraTabPage4 = new DevExpress.XtraTab.XtraTabPage();
+            this.gridKhlx = new DevExpress.XtraGrid.GridControl();
+            this.gridView4 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn8 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemTextEdit5 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.xtraTabPage5 = new DevExpress.XtraTab.XtraTabPage();
+            this.gridFkfs = new DevExpress.XtraGrid.GridControl();
+            this.gridView6 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn12 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemTextEdit6 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.layoutControlGroup4 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.btnFull0 = new System.Windows.Forms.LinkLabel();
+            this.btnFull100 = new System.Windows.Forms.LinkLabel();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.chkToRegister = new DevExpress.XtraEditors.CheckEdit();
+            this.chkEnableShopSale = new DevExpress.XtraEditors.CheckEdit();
+            this.chkValidVip = new DevExpress.XtraEditors.CheckEdit();
+            this.txtValidJcDay = new DevExpress.XtraEditors.SpinEdit();
+            this.btnMark = new System.Windows.Forms.LinkLabel();
+            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.layoutControlItem26 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlGroup11 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.tabMain = new DevExpress.XtraLayout.TabbedControlGroup();
+            this.layoutControlGroup8 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem5 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem11 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem17 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlGroup10 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.emptySpaceItem1 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.simpleSeparator1 = new DevExpress.XtraLayout.SimpleSeparator();
+            this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem9 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem27 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem8 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem20 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem13 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem25 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem6 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem7 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem10 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.chkAllowReviewCounter = new DevExpress.XtraEditors.CheckEdit();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem4 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlGroup1 = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.emptySpaceItem3 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.layoutControlItem19 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem17 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem14 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.chkLessForSale = new DevExpress.XtraEditors.CheckEdit();
+            this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem15 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.label1 = new System.Windows.Forms.Label();
+            this.layoutControlItem16 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.radioXiType = new DevExpress.XtraEditors.RadioGroup();
+            this.layoutControlItem18 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.txtTxNotifyMobiles = new DevExpress.XtraEditors.TextEdit();
+            this.layoutControlItem21 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem16 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.butQueryPhone = new DevExpress.XtraEditors.SimpleButton();
+            this.layoutControlItem22 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.chkEnableBackBecome = new DevExpress.XtraEditors.CheckEdit();
+            this.layoutControlItem23 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem18 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem19 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem20 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.emptySpaceItem21 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.chkAutoReviewNf = new DevExpress.XtraEditors.CheckEdit();
+            this.layoutControlItem24 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem10 = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.chkMLLessTc = new DevExpress.XtraEditors.CheckEdit();
+            this.layoutControlItem28 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.SuspendLayout();
+            this.btnSave.Text = "保存";
+            this.btnCancel.Text = "关闭";
+            this.btnAddRow.Text = "添加等级";
+            this.btnDeleteRow.Text = "删除等级";
+            this.btnFull100.Text = "全部设为100%";
+            this.btnFull0.Text = "全部设为0";
+            this.btnMark.Text = "佣金说明";
+            this.butQueryPhone.Text = "选择";
+            this.chkSynAllHandno.Text = "同步到所有机构";
+            this.chkEnableShopSale.Text = "开启店铺分销功能";
+            this.chkAutoReview.Text = "分销订单自动审核";
+            this.chkAutoReviewNf.Text = "分销审核自动升级";
+            this.chkEnableBackBecome.Text = "退换货后退回佣金";
+            this.chkAllowReviewCounter.Text = "允许审核计数器大于0";
+            this.chkLessForSale.Text = "禁止满减打折";
+            this.chkMLLessTc.Text = "毛利控制在套餐后";
+            this.chkToRegister.Text = "必须建立业务关系才返佣";
+            this.chkValidVip.Text = "关系人和储值一致性判断";
+            this.xtraTabPage1.Text = "收费类型";
+            this.xtraTabPage2.Text = "维修类型";
+            this.xtraTabPage4.Text = "车辆类型";
+            this.xtraTabPage5.Text = "支付方式";
+            this.radioXiType.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] { new DevExpress.XtraEditors.Controls.RadioGroupItem(0, "按应收金额减优惠"), new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "按结算金额"), new DevExpress.XtraEditors.Controls.RadioGroupItem(2, "按毛利") });
+            this.radioXiType.SelectedIndex = 0;
+            Grid(this.gridControl, this.winGridMx, Col(this.LevelValue, "LevelValue", "等级值", null), Col(this.LevelName, "LevelName", "等级名称", this.rItemLevelName), Col(this.UpgradeJe, "UpgradeJe", "升级金额", this.rItemUpgradeJe), Col(this.Rate, "Rate", "佣金比例(%)", this.rItemRate));
+            this.rItemLevelName.KeyDown += this.ColumnEdit_KeyDown;
+            this.rItemRate.KeyDown += this.ColumnEdit_KeyDown;
+            Grid(this.gridSflx, this.gridView5, Col(this.gridColumn9, "K", "收费类型", null), Col(this.gridColumn10, "V", "提成比例(%)", this.repositoryItemTextEdit1));
+            Grid(this.gridWxlx, this.gridView1, Col(this.gridColumn1, "K", "维修类型", null), Col(this.gridColumn2, "V", "提成比例(%)", this.repositoryItemTextEdit2));
+            Grid(this.gridKhlx, this.gridView4, Col(this.gridColumn7, "K", "车辆类型", null), Col(this.gridColumn8, "V", "提成比例(%)", this.repositoryItemTextEdit5));
+            Grid(this.gridFkfs, this.gridView6, Col(this.gridColumn11, "K", "支付方式", null), Col(this.gridColumn12, "V", "提成比例(%)", this.repositoryItemTextEdit6));
+            this.xtraTabPage1.Controls.Add(this.gridSflx);
+            this.xtraTabPage2.Controls.Add(this.gridWxlx);
+            this.xtraTabPage4.Controls.Add(this.gridKhlx);
+            this.xtraTabPage5.Controls.Add(this.gridFkfs);
+            this.gridSflx.Dock = this.gridWxlx.Dock = this.gridKhlx.Dock = this.gridFkfs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tab.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage2, this.xtraTabPage4, this.xtraTabPage5 });
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutGroup;
+            this.layoutControl1.BeginUpdate();
+            this.layoutGroup.Name = "layoutGroup";
+            this.layoutGroup.GroupBordersVisible = false;
+            Put(this.layoutGroup, this.layoutControlItem1, this.txtHandno, 0, 0, 320, 30, "机构");
+            Put(this.layoutGroup, this.layoutControlItem11, this.chkSynAllHandno, 320, 0, 200, 30, null);
+            Put(this.layoutGroup, this.emptySpaceItem1, null, 520, 0, 380, 30, null);
+            this.layoutControlGroup8.Name = "layoutControlGroup8";
+            this.layoutControlGroup8.Text = "分销员等级";
+            Put(this.layoutControlGroup8, this.layoutControlItem2, this.btnAddRow, 0, 0, 80, 30, null);
+            Put(this.layoutControlGroup8, this.layoutControlItem8, this.btnDeleteRow, 80, 0, 80, 30, null);
+            Put(this.layoutControlGroup8, this.emptySpaceItem5, null, 160, 0, 734, 30, null);
+            Put(this.layoutControlGroup8, this.layoutControlItem26, this.gridControl, 0, 30, 894, 474, null);
+            this.layoutControlGroup8.Size = new System.Drawing.Size(894, 504);
+            this.layoutControlGroup10.Name = "layoutControlGroup10";
+            this.layoutControlGroup10.Text = "佣金规则";
+            Put(this.layoutControlGroup10, this.layoutControlItem15, this.btnFull100, 0, 0, 110, 30, null);
+            Put(this.layoutControlGroup10, this.layoutControlItem6, this.btnFull0, 110, 0, 110, 30, null);
+            Put(this.layoutControlGroup10, this.layoutControlItem13, this.btnMark, 220, 0, 110, 30, null);
+            Put(this.layoutControlGroup10, this.emptySpaceItem11, null, 330, 0, 564, 30, null);
+            Put(this.layoutControlGroup10, this.layoutControlItem27, this.radioXiType, 0, 30, 894, 34, "佣金计算方式");
+            Put(this.layoutControlGroup10, this.layoutControlItem20, this.tab, 0, 64, 894, 440, null);
+            this.layoutControlGroup10.Size = new System.Drawing.Size(894, 504);
+            this.layoutControlGroup11.Name = "layoutControlGroup11";
+            this.layoutControlGroup11.Text = "其它设置";
+            Put(this.layoutControlGroup11, this.layoutControlItem25, this.chkEnableShopSale, 0, 0, 300, 30, null);
+            Put(this.layoutControlGroup11, this.layoutControlItem9, this.chkAutoReview, 300, 0, 300, 30, null);
+            Put(this.layoutControlGroup11, this.emptySpaceItem9, null, 600, 0, 294, 30, null);
+            Put(this.layoutControlGroup11, this.layoutControlItem10, this.chkAutoReviewNf, 0, 30, 300, 30, null);
+            Put(this.layoutControlGroup11, this.layoutControlItem12, this.chkEnableBackBecome, 300, 30, 300, 30, null);
+            Put(this.layoutControlGroup11, this.emptySpaceItem8, null, 600, 30, 294, 30, null);
+            Put(this.layoutControlGroup11, this.layoutControlItem4, this.chkAllowReviewCounter, 0, 60, 300, 30, null);
+            Put(this.layoutControlGroup11, this.layoutControlItem7, this.chkLessForSale, 300, 60, 300, 30, null);
+            Put(this.layoutControlGroup11, this.emptySpaceItem13, null, 600, 60, 294, 30, null);
+            Put(this.layoutControlGroup11, this.layoutControlItem5, this.chkMLLessTc, 0, 90, 300, 30, null);
+            Put(this.layoutControlGroup11, this.layoutControlItem19, this.chkToRegister, 300, 90, 300, 30, null);
+            Put(this.layoutControlGroup11, this.emptySpaceItem6, null, 600, 90, 294, 30, null);
+            Put(this.layoutControlGroup11, this.layoutControlItem17, this.chkValidVip, 0, 120, 300, 30, null);
+            Put(this.layoutControlGroup11, this.layoutControlItem3, this.txtValidJcDay, 300, 120, 220, 30, "一致性判断天数");
+            Put(this.layoutControlGroup11, this.emptySpaceItem7, null, 520, 120, 374, 30, null);
+            Put(this.layoutControlGroup11, this.layoutControlItem14, this.txtTxNotifyMobiles, 0, 150, 520, 30, "提现通知手机");
+            Put(this.layoutControlGroup11, this.layoutControlItem16, this.butQueryPhone, 520, 150, 90, 30, null);
+            Put(this.layoutControlGroup11, this.emptySpaceItem4, null, 610, 150, 284, 30, null);
+            Put(this.layoutControlGroup11, this.emptySpaceItem17, null, 0, 180, 894, 324, null);
+            this.layoutControlGroup11.Size = new System.Drawing.Size(894, 504);
+            this.tabMain.TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layoutControlGroup8, this.layoutControlGroup10, this.layoutControlGroup11 });
+            this.tabMain.SelectedTabPage = this.layoutControlGroup8;
+            Put(this.layoutGroup, this.tabMain, null, 0, 30, 900, 534, null);
+            Put(this.layoutGroup, this.emptySpaceItem2, null, 0, 564, 720, 36, null);
+            Put(this.layoutGroup, this.layoutControlItem18, this.btnSave, 720, 564, 90, 36, null);
+            Put(this.layoutGroup, this.layoutControlItem21, this.btnCancel, 810, 564, 90, 36, null);
+            this.layoutGroup.Size = new System.Drawing.Size(900, 600);
+            this.layoutControl1.EndUpdate();
+            this.btnAddRow.Click += this.btnAddRow_Click;
+            this.btnDeleteRow.Click += this.btnDeleteRow_Click;
+            this.btnSave.Click += this.btnSave_Click;
+            this.btnMark.LinkClicked += this.btnMark_LinkClicked;
+            this.butQueryPhone.Click += this.butQueryPhone_Click;
+            this.btnCancel.Click += this.picClose_Click;
+            this.btnFull0.LinkClicked += this.btnFull_LinkClicked;
+            this.btnFull100.LinkClicked += this.btnFull_LinkClicked;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 14F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 600);
+            this.Controls.Add(this.layoutControl1);
+            this.Name = "FrmSalemanSet";
+            this.Text = "分销设置";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>Places a control in a layout item at the given position of its group.</summary>
+        private static void Put(DevExpress.XtraLayout.LayoutGroup group, DevExpress.XtraLayout.BaseLayoutItem item, System.Windows.Forms.Control control, int x, int y, int width, int height, string text)
+        {
+            if (control != null) ((DevExpress.XtraLayout.LayoutControlItem)item).Control = control;
+            item.Location = new System.Drawing.Point(x, y);
+            item.Size = new System.Drawing.Size(width, height);
+            item.TextVisible = text != null;
+            if (text != null) item.Text = text;
+            group.Items.Add(item);
+        }
+
+        /// <summary>Binds a grid view with its columns to a grid control.</summary>
+        private static void Grid(DevExpress.XtraGrid.GridControl grid, DevExpress.XtraGrid.Views.Grid.GridView view, params DevExpress.XtraGrid.Columns.GridColumn[] columns)
+        {
+            view.GridControl = grid;
+            grid.MainView = view;
+            view.OptionsView.ShowGroupPanel = false;
+            view.Columns.AddRange(columns);
+        }
+
+        /// <summary>A visible column; with an editor it is editable, without one it is read only.</summary>
+        private static DevExpress.XtraGrid.Columns.GridColumn Col(DevExpress.XtraGrid.Columns.GridColumn column, string field, string caption, DevExpress.XtraEditors.Repository.RepositoryItem edit)
+        {
+            column.FieldName = field;
+            column.Caption = caption;
+            column.Visible = true;
+            column.ColumnEdit = edit;
+            column.OptionsColumn.AllowEdit = edit != null;
+            return column;
+        }
+    }
+}
