@@ -124,7 +124,7 @@ namespace MiraRex.UI.CarSale
                 });
 
                 //添加单据状态的校验
-                if (!string.IsNullOrWhiteSpace(dcNo) && !this.saleService.CheckDcState(dcNo, true))
+                if (!string.IsNullOrWhiteSpace(dcNo) && !this.saleService.CheckDcState(dcNo, true, false))
                 {
                     MessageDxUtil.ShowTips("单据状态已发生变化");
                 }

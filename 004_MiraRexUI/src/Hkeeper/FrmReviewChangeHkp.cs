@@ -14,6 +14,7 @@ using MiraRex.UI.Properties;
 
 namespace MiraRex.UI.Hkeeper
 {
+	using Resources = MiraRex.UI.Properties.Resources;
 	public class FrmReviewChangeHkp : CusBaseEditForm
 	{
 		private IHkeeperService hkService = CallerFactory<IHkeeperService>.Instance;

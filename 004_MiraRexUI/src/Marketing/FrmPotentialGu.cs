@@ -20,6 +20,7 @@ namespace MiraRex.UI.Marketing
     using MiraRex.UI;
     using MiraRex.UI.Controls;
     using MiraRex.UI.Properties;
+    using Resources = MiraRex.UI.Properties.Resources;
 
     /// <summary>
     /// Customer list screen. The upper grid holds the customers in the user's scope; the tabs below
@@ -654,7 +655,7 @@ namespace MiraRex.UI.Marketing
         {
             if (this.winGrid.gridView1.RowCount == 0)
                 return;
-            string mobileExpress = UIHelper.ExtractionMobile(this.winGrid.gridView1);
+            string mobileExpress = UIHelper.ExtractionMobile(this.winGrid.gridView1, false);
             FrmSendSMSCenter frm = new FrmSendSMSCenter(WayType.KuaiLv, mobileExpress);
             frm.ShowDialog();
         }

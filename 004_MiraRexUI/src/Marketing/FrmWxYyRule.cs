@@ -54,7 +54,7 @@ namespace MiraRex.UI.Marketing
             winGridMx.FocusedRowHandle = 0;
             //为最后一列编辑器添加回车事件
             winGridMx.Columns[winGridMx.Columns.Count - 1].ColumnEdit.KeyDown += new KeyEventHandler(ColumnEdit_KeyDown);
-            foreach (var item in gridControl.RepositoryItems)
+            foreach (DevExpress.XtraEditors.Repository.RepositoryItem item in gridControl.RepositoryItems)
             {
                 // Hooked to KeyUp, so the paste below runs after the editor has handled the key.
                 // Ctrl is read from ModifierKeys because the args belong to the released key.

@@ -472,8 +472,8 @@ namespace MiraRex.UI.Member
                 }
                 GetCusInfo(cusInfo);
                 var vipInfo = GetMemberInfo(null);
-                cusInfo.ConvertDBC();
-                vipInfo.ConvertDBC();
+                UIHelper.ConvertDBC(cusInfo);
+                UIHelper.ConvertDBC(vipInfo);
 
                 try
                 {

@@ -233,9 +233,9 @@ namespace MiraRex.UI.Member
                         //预结算结账了和车间派工中结账流程中如果需要先打印对帐单，再继续结账后面的流程
                         if (jsFrm.Navaigation == JsNvaigation.PrintJsd)
                         {
-                            GhHelper.PrintJsd(frm.AddGh);
+                            GhHelper.PrintJsd(frm.AddGh, XmType.正修);
                         }
-                    }, chkPrintJsd: chkPrintJsd, isYjsJump: isYjsJump);
+                    }, isCheckPrintJsd: chkPrintJsd, isYjsJump: isYjsJump);
                 };
                 //预结算结账
                 int index = frm.GetActionIndex();
@@ -252,7 +252,7 @@ namespace MiraRex.UI.Member
                     {
                         if (yJsFrm.Navigation == YjsNavigation.PrintJsd)
                         {
-                            GhHelper.PrintJsd(frm.AddGh);
+                            GhHelper.PrintJsd(frm.AddGh, XmType.正修);
                         }
                         else if (yJsFrm.Navigation == YjsNavigation.ToJs)
                         {
@@ -317,14 +317,14 @@ namespace MiraRex.UI.Member
                     {
                         // Navaigation is preset from SysArg.IsMemberPrint, and the form may change
                         // it, so it is read again only after OK.
-                        FrmCashierConfirm frmJs = new FrmCashierConfirm(frmEdit.AddGh, false) { Navaigation = SysArg.IsMemberPrint ? JsNvaigation.PrintJsd : JsNvaigation.None };
+                        FrmCashierConfirm frmJs = new FrmCashierConfirm(frmEdit.AddGh, false) { Navaigation = SysArg.IsMemberPrint ? JsNvaigation.PrintJsd : JsNvaigation.Default };
                         if (frmJs.ShowDialog(this) == DialogResult.OK)
                         {
                             // The cashier message is sent only after checkout is confirmed with
                             // OK.
                             Sender.Create(Context.SmInitInfo).SendCashier(frmEdit.AddGh);
 
-                            if (frmJs.Navaigation == JsNvaigation.PrintJsd) { GhHelper.PrintJsd(frmEdit.AddGh); }
+                            if (frmJs.Navaigation == JsNvaigation.PrintJsd) { GhHelper.PrintJsd(frmEdit.AddGh, XmType.正修); }
                         }
                     }
                 }
@@ -357,11 +357,11 @@ namespace MiraRex.UI.Member
 
                     if (isOk)
                     {
-                        var frmJs = new FrmCashierConfirm(ghRowID, false) { Navaigation = SysArg.IsMemberPrint ? JsNvaigation.PrintJsd : JsNvaigation.None };
+                        var frmJs = new FrmCashierConfirm(ghRowID, false) { Navaigation = SysArg.IsMemberPrint ? JsNvaigation.PrintJsd : JsNvaigation.Default };
                         if (frmJs.ShowDialog(this) == DialogResult.OK)
                         {
                             Sender.Create(Context.SmInitInfo).SendCashier(ghRowID);
-                            if (frmJs.Navaigation == JsNvaigation.PrintJsd) { GhHelper.PrintJsd(ghRowID); }
+                            if (frmJs.Navaigation == JsNvaigation.PrintJsd) { GhHelper.PrintJsd(ghRowID, XmType.正修); }
                         }
                     }
                     // This refresh runs whenever WgAuto is set, even when completion or checkout

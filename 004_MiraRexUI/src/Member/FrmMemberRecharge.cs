@@ -484,13 +484,13 @@ namespace MiraRex.UI.Member
         {
             // The dictionary editor opens for this type. On return, InitDictItem rebinds the
             // invoice, referrer, tag and payer lists.
-            this.SetDicData("支付方式", () => {
+            SysSetUtil.SetDicData(this, "支付方式", () => {
                 InitDictItem();
             });
         }
         private void layoutControlItem5_MouseDown(object sender, MouseEventArgs e)
         {
-            this.SetDicData("收入类开票方式", () =>
+            SysSetUtil.SetDicData(this, "收入类开票方式", () =>
             {
                 InitDictItem();
             });
@@ -498,7 +498,7 @@ namespace MiraRex.UI.Member
 
         private void layoutControlItem18_MouseDown(object sender, MouseEventArgs e)
         {
-            this.SetDicData("推荐人", () =>
+            SysSetUtil.SetDicData(this, "推荐人", () =>
             {
                 InitDictItem();
             });
@@ -506,7 +506,7 @@ namespace MiraRex.UI.Member
 
         private void labEditField_Click(object sender, EventArgs e)
         {
-            UIExt.ToSetCustomFields(layoutInput, "会员充值");
+            UIExt.ToSetCustomFields(layoutInput, "会员充值", true);
         }
     }
 }

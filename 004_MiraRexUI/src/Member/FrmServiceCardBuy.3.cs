@@ -105,7 +105,7 @@ namespace MiraRex.UI.Member
 
         private void labEditField_Click(object sender, EventArgs e)
         {
-            layoutInput.ToSetCustomFields("会员购卡");
+            layoutInput.ToSetCustomFields("会员购卡", true);
         }
 
         #endregion

@@ -77,7 +77,7 @@ namespace MiraRex.UI.SaleCar
             }, null);
 
             //绑定销售员数据
-            txtSaYwy.BindData(XsRyBindType.SC, null);
+            txtSaYwy.BindData(XsRyBindType.SC);
 
             LoadHideDelLsSet();
 

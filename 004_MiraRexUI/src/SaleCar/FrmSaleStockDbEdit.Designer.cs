@@ -206,7 +206,7 @@ namespace MiraRex.UI.SaleCar
             // 
             // txtHandno
             // 
-            this.txtHandno.AddTopCate = MiraRex.UI.SaleCar.AddTopCate.NoAdd;
+            this.txtHandno.AddTopCate = MiraRex.UI.AddTopCate.NoAdd;
             this.txtHandno.Location = new System.Drawing.Point(804, 4);
             this.txtHandno.Name = "txtHandno";
             this.txtHandno.RoleDataKey = "RoleData_DBCK";
