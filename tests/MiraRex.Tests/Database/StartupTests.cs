@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using MiraRex.Core;
 using MiraRex.Data;
 using MiraRex.Entity;
 using MiraRex.Model;
@@ -28,41 +29,47 @@ namespace MiraRex.Tests.Database
         public void StartupAndLoginQueriesRunInOrderOnTheSeededDatabase()
         {
             string cs = ConnString;
-            var users = new User(cs);
-            LoginInitData init = users.GetLoginInitData();
-            Assert.Contains(init.UserList, u => u.Name == "admin");
-
-            UserInfo admin = users.GetUserByName("admin");
+            var sys = new SystemManager();
+            sys.Init(cs);
+            Assert.Contains(sys.GetLoginInitData().UserList, u => u.Name == "admin");
+            var login = new LoginInfo { Name = "admin", Password = "12345678", SystemType = "MiraRex", Ip = "127.0.0.1",
+                MacAddr = "00-00-00-00-00-00", LoginTime = DateTime.Now };
+            Assert.Null(sys.Login(new LoginInfo { Name = "admin", Password = "wrong", SystemType = "MiraRex" }));
+            UserInfo admin = sys.Login(login);
             Assert.NotNull(admin);
-            // SystemManager.ValidatePwd: the stored password is the keyed hash of the typed one.
-            Assert.Equal(ObvoZa.Framework.EncryptHelper.ComputeHash("12345678", "userpwd_key"), admin.Password);
-            Assert.Empty(new BlackIP(cs).FindByUser(admin.ID, AuthrizeType.White));
-            Assert.Empty(new BlackIP(cs).FindByUser(admin.ID, AuthrizeType.Black));
-            admin.CurrentLoginIP = "127.0.0.1";
-            admin.CurrentMacAddress = "00-00-00-00-00-00";
-            Assert.True(users.UpdateUserLoginData(admin));
-            Assert.False(users.GetUserStateInfo("admin").Deleted);
-            var logs = new LoginLog(cs);
-            Assert.True(logs.InsertEx(new LoginLogInfo { User_ID = admin.ID.ToString(), LoginName = "admin", FullName = admin.FullName,
-                Company_ID = admin.Company_ID, Note = "用户登录", MacAddress = admin.CurrentMacAddress, LastUpdated = DateTime.Now,
-                ActiveDate = DateTime.Now, SystemType_ID = "MiraRex" }) > 0);
+            sys.AddLoginLog(admin, "MiraRex", login.Ip, login.MacAddr, "用户登录");
+            Assert.True(sys.UpdateActiveDate(admin));
+            Assert.False(sys.GetUserStateInfo("admin").Deleted);
 
             OuInfo company = new Ou(cs).FindByID(admin.Company_ID);
             Assert.Equal("公司", company.Category);
             Assert.True(company.Enabled);
 
-            Assert.Contains("WXGL_QT_JD", new Function(cs).GetAllKey());
-            List<RoleInfo> roles = new Role(cs).GetRolesByUser(admin.ID);
-            Assert.Contains(roles, r => r.Name == "超级管理员");
-            Assert.NotEmpty(new Function(cs).GetFunctions(string.Join(",", roles.Select(r => r.ID)), "MiraRex"));
+            Assert.Contains("WXGL_QT_JD", sys.GetAllFunKey());
+            Assert.True(sys.UserIsSuperAdmin("admin"));
+            Assert.NotEmpty(sys.GetFunctionsByUser(admin.ID, "MiraRex"));
+            Assert.NotNull(sys.GetFunFileds());
+            // The home page's shortcuts by edition: the seed gives no edition any function.
+            Assert.False(sys.GetContainVer("基础版", new List<string> { "WXGL_QT_JD" })["WXGL_QT_JD"]);
 
-            List<SysSetInfo> args = new SysSet(cs).GetArgByType(company.HandNo, "system");
+            var basics = new BasicsManager();
+            basics.Init(cs);
+            List<SysSetInfo> args = basics.GetSystemArg(company.HandNo, null, false);
             Assert.Contains(args, a => a.SysName == "首页显示业务提醒类型");
             Assert.DoesNotContain(args, a => a.SysName == "软件授权代码");
+            Assert.NotNull(basics.GetReportSet(login.MacAddr));
+            Assert.NotNull(sys.CommonPer("admin", ""));
 
-            Assert.True(new ReportSet(cs).TransReportSet("00-00-00-00-00-00"));
-            Assert.NotNull(new OperationLog(cs).CommonPer("admin", ""));
-            Assert.Equal(0, new Stock_Line(cs).GetRecordCountLine(company.HandNo));
+            // The home page: a count per reminder rule, then the stock alerts.
+            var cus = new CusSupManager();
+            cus.Init(cs);
+            var search = new HfCountSearch(basics.GetUserArg(company.HandNo, "提醒规则"), company.HandNo, admin.ID);
+            search.findTypes.AddRange(search.setList.Select(x => x.SysName));
+            search.findTypes.Add(RemindMeta.KcTxKey);
+            Dictionary<string, int> counts = cus.GetRemindCount(search);
+            Assert.Equal(search.findTypes.Count, counts.Count);
+
+            var logs = new LoginLog(cs);
             Assert.False(logs.GetTaskData(admin.ID, 8).IsNwtOut);
             Assert.Contains(logs.GetOnlineUser(8), u => u.LoginName == "admin");
         }
@@ -70,26 +77,32 @@ namespace MiraRex.Tests.Database
         [Fact]
         public void MenuTreeNamesAClientScreenForEveryEntryAndCarriesNoEdition()
         {
-            var dalMenu = DALFactory<MenuInfo>.Create(ConnString) as Menu;
-            List<MenuInfo> menus = dalMenu.GetAllMenu("MiraRex");
+            var sys = new SystemManager();
+            sys.Init(ConnString);
+            List<MenuNodeInfo> roots = sys.GetMenuTree("MiraRex");
             HashSet<string> keys = (DALFactory<FunctionInfo>.Create(ConnString) as Function).GetAllKey();
             HashSet<string> forms = ClientForms(Path.Combine(db.RepoRoot, "004_MiraRexUI", "src"));
-            var roots = menus.Where(m => m.PID == "-1").ToList();
             Assert.NotEmpty(roots);
-            foreach (var root in roots)
-                foreach (var group in menus.Where(m => m.PID == root.ID))
-                    foreach (var item in menus.Where(m => m.PID == group.ID))
-                    {
-                        string[] parts = item.WinformType.Split(',');
-                        Assert.Equal("MiraRex.UI.exe", parts[1]);
-                        Assert.True(forms.Contains(parts[0]), item.WinformType);
-                        Assert.True(parts.Length == 2 || new[] { "mdi", "dialog", "alone" }.Contains(parts[2]), item.WinformType);
-                        Assert.Contains(item.FunctionId, keys);
-                    }
-            Assert.Equal(menus.Count, roots.Count + menus.Count(m => roots.Any(r => r.ID == m.PID))
-                + menus.Count(m => menus.Any(g => g.ID == m.PID && roots.Any(r => r.ID == g.PID))));
+            var screens = new Dictionary<string, string>();
+            foreach (var group in roots.SelectMany(r => r.Children))
+                foreach (var item in group.Children)
+                {
+                    string[] parts = item.WinformType.Split(',');
+                    Assert.Equal("MiraRex.UI.exe", parts[1]);
+                    Assert.True(forms.Contains(parts[0]), item.WinformType);
+                    Assert.True(parts.Length == 2 || new[] { "mdi", "dialog", "alone" }.Contains(parts[2]), item.WinformType);
+                    Assert.Contains(item.FunctionId, keys);
+                    Assert.Empty(item.Children);
+                    screens[item.WinformType.Split(',')[0]] = item.FunctionId;
+                }
+            // The form takes the entry's FunctionId as its name, and its buttons check keys under it.
+            Assert.Equal("WXGL_QT_JD", screens["MiraRex.UI.Maintenance.FrmMaintenanceV2"]);
+            Assert.Equal("WXGL_CW_WXJS", screens["MiraRex.UI.Maintenance.FrmCashier"]);
+            Assert.Equal("PJGL_JCGL_CGRK", screens["MiraRex.UI.Accessory.FrmPutin"]);
+            Assert.Equal("CWGL_SFKGL_SK", screens["MiraRex.UI.Finance.FrmReceivables"]);
+            Assert.Equal("HYGL_HYGL_HYKGL", screens["MiraRex.UI.Member.FrmMemberMain"]);
             // Editions come from the licence server only: no edition sees a menu of the seed.
-            Assert.Empty(dalMenu.GetAllMenu("MiraRex", "基础版"));
+            Assert.Empty(sys.GetMenuTree("MiraRex", "基础版"));
         }
 
         [Fact]
