@@ -9,7 +9,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 OUT=bin/Debug
 PKGS=${NUGET_PACKAGES:-$HOME/.nuget/packages}
-gui() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -s '-screen 0 1280x1024x24' "$@"; fi; }
+gui() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -n $((100 + RANDOM % 800)) -s '-screen 0 1280x1024x24' "$@"; fi; }
 build() { dotnet build MiraRex.sln -nologo -v:q -clp:NoSummary; }
 cmd=${1:-test}; shift || true
 case "$cmd" in
