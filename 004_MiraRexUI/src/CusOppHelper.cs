@@ -36,7 +36,7 @@ namespace MiraRex.UI
         /// <summary>
         /// 编辑商机
         /// </summary>
-        public static DialogResult Edit(Form form, string ch, string no, Action addHf = null)
+        public static DialogResult Edit(Form form, string ch, string no = "", Action addHf = null)
         {
             if(IsV2())
                 return new FrmEditCustomerOppV2(ch, no, addHf).ShowDialog(form);

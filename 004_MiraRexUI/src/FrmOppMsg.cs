@@ -417,7 +417,7 @@ namespace MiraRex.UI
                 MessageDxUtil.ShowTips("此车辆不是会员！");
                 return;
             }
-            var info = new UI.Member.FrmCardDetial(cus.VipNo, null);
+            var info = new MiraRex.UI.Member.FrmCardDetial(cus.VipNo, null);
             info.ShowDialog(this);
             // A form shown with ShowDialog is not disposed on close, so it is disposed here.
             info.Dispose();

@@ -131,12 +131,12 @@ namespace MiraRex.UI
         {
             // Without the password-change permission, the click does nothing.
             if (!Context.HasFunction("System_XTSZ_MMXG")) return;
-            (new UI.SystemMain.FrmModifyPassword()).ShowDialog(this.ParentForm);
+            (new MiraRex.UI.SystemMain.FrmModifyPassword()).ShowDialog(this.ParentForm);
         }
 
         private void btnVinParse_ItemClick(object sender, EventArgs e)
         {
-            RibbonPageHelper.LoadMdiForm(this.ParentForm, typeof(UI.SystemMain.FrmVinPares), ShowType.mdi.ToString());
+            RibbonPageHelper.LoadMdiForm(this.ParentForm, typeof(MiraRex.UI.SystemMain.FrmVinPares), ShowType.mdi.ToString());
         }
 
         private void labWxCz_MouseClick(object sender, MouseEventArgs e)
@@ -155,7 +155,7 @@ namespace MiraRex.UI
 
         private void labSmsCz_Click(object sender, EventArgs e)
         {
-            (new UI.OnLinePay.FrmPayDmsDxf()).ShowDialog(this.ParentForm);
+            (new MiraRex.UI.OnLinePay.FrmPayDmsDxf()).ShowDialog(this.ParentForm);
         }
 
         private void labStartOffen_Click(object sender, EventArgs e)

@@ -95,7 +95,7 @@ namespace MiraRex.UI {
 
             //设置常用图片选项
             pageSY.Caption = "【" + context.Author.Version + "】";
-            pageSY.Glyph = ResUtil.Instance.GetLogo32();
+            pageSY.Glyph = Resources.Instance.GetLogo32();
             var items = GetMenus();
             List<Label> viewLabs = new List<Label>();
             items.ForEach((item) => {

@@ -194,7 +194,7 @@ namespace MiraRex.UI
         /// </summary>
         public static Image LoadIcon(string iconPath)
         {
-            Image smallImage = Resources.menuIcon.ToBitmap();
+            Image smallImage = Properties.Resources.menuIcon.ToBitmap();
             try
             {
                 if (!String.IsNullOrEmpty(iconPath))
@@ -266,7 +266,7 @@ namespace MiraRex.UI
         /// <param name="formText">呈现窗口标题</param>
         /// <param name="isForceNew">是否强制新建窗口</param>
         /// <param name="args">窗口构造参数</param>
-        public static Form LoadMdiForm(Form mainDialog, Type formType, string showType, string funId, string formText = null, bool isForceNew = false, object[] args = null)
+        public static Form LoadMdiForm(Form mainDialog, Type formType, string showType, string funId = null, string formText = null, bool isForceNew = false, object[] args = null)
         {
             Form tableForm = null;
             bool isFind = false;
