@@ -629,5 +629,10 @@ namespace MiraRex.Entity
 			get{ return m_Handno; }  
 			set{ m_Handno = value; }
 		}
+
+        /// <summary>
+        /// 单据类别（调拨/调仓，即 DcType）
+        /// </summary>
+        public string Context1 { get { return DcType; } }
 	}
 }

@@ -377,5 +377,10 @@ namespace MiraRex.Entity
             set { m_Per = value; }
         }
         #endregion
+
+        /// <summary>
+        /// XlBz中返费费用累计(本次累加值)
+        /// </summary>
+        public decimal LastCalcXlBzFy { get; set; }
     }
 }

@@ -466,5 +466,14 @@ namespace MiraRex.Entity
         /// </summary>
         public decimal SumPriceC { get; set; }
         #endregion Model
+
+        /// <summary>
+        /// 进价税额（打印合计时加入进价）
+        /// </summary>
+        public decimal Price_BT { get; set; }
+        /// <summary>
+        /// 配件附加费（打印合计时加入进价和配货价）
+        /// </summary>
+        public decimal Price_PJ { get; set; }
   }
 }

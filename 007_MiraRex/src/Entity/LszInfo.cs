@@ -272,5 +272,18 @@ namespace MiraRex.Entity
             set{m_JdyId=value;}
         }
 		#endregion Model
+
+        /// <summary>
+        /// 流水时间（即流水日期）
+        /// </summary>
+        public DateTime InTime { get { return LszfDate; } }
+        /// <summary>
+        /// 收款状态（已收款/未收款，电子报表结算单）
+        /// </summary>
+        public string PayZt { get; set; }
+        /// <summary>
+        /// 付款类型（退余额/有欠款，电子报表结算单）
+        /// </summary>
+        public string Fslx { get; set; }
     }
 }

@@ -1119,5 +1119,26 @@ namespace MiraRex.Entity
         public decimal NewKcamountPrice_B_sum { get; set; }
 
         #endregion
+
+        /// <summary>
+        /// 出库时间（即出库日期）
+        /// </summary>
+        public DateTime OutTime { get { return OutDate; } }
+        /// <summary>
+        /// 配件来源（四川结算单）
+        /// </summary>
+        public string PJLY { get; set; }
+        /// <summary>
+        /// 供货时间（四川结算单）
+        /// </summary>
+        public string ProvideTime { get; set; }
+        /// <summary>
+        /// 数量（四川结算单）
+        /// </summary>
+        public decimal Amount { get; set; }
+        /// <summary>
+        /// 出库时间文本（四川结算单）
+        /// </summary>
+        public string DBOutTime { get; set; }
     }
 }

@@ -687,5 +687,14 @@ namespace MiraRex.Entity
         public decimal SumPriceC { get; set; }
 
         #endregion Property   
+
+        /// <summary>
+        /// 进价（即批发价 Price_B）
+        /// </summary>
+        public decimal Inprice { get { return Price_B; } set { Price_B = value; } }
+        /// <summary>
+        /// 进价税额（打印合计时加入进价）
+        /// </summary>
+        public decimal Price_BT { get; set; }
     }
 }

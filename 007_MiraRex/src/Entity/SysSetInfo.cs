@@ -344,5 +344,10 @@ namespace MiraRex.Entity
             set { m_Handno = value; }
         }
         #endregion
+
+        /// <summary>
+        /// 参数键（即参数名 SysName）
+        /// </summary>
+        public string SysKey { get { return SysName; } }
     }
 }

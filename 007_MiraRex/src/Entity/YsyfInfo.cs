@@ -366,5 +366,10 @@ namespace MiraRex.Entity
             set { m_Chs = value; }
         }
         #endregion
+
+        /// <summary>
+        /// 生成标志（生成这笔应收应付的业务，如库存调整入库）
+        /// </summary>
+        public string Scbz { get; set; } = "";
     }
 }
