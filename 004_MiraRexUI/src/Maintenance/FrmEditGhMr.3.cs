@@ -506,7 +506,7 @@ namespace MiraRex.UI.Maintenance
             string xmName = "";
             if (winGrid.gridView1.RowCount > 0)
             {
-                int[] rowIndexs = winGrid.Selection.GetSelectRowsIndex();
+                int[] rowIndexs = winGrid.Selection.GetSelectRowsIndex().ToArray();
                 foreach (int rowIndex in rowIndexs)
                 {
                     DataRow row = winGrid.gridView1.GetDataRow(rowIndex);

@@ -227,7 +227,7 @@ namespace MiraRex.UI.Maintenance
             var bxXms = new List<BxXmInfo>();
 
             #region 初始化方法
-            Action<List<CxbdProductList>, BxInfo> setBxXm = (list, bxInfo) =>
+            Action<List<CxbdProductList>, BxInfo> setBxXm = (list, xmBxInfo) =>
             {
                 list.ForEach(item =>
                 {
@@ -237,7 +237,7 @@ namespace MiraRex.UI.Maintenance
                     var isDec = decimal.TryParse(string.IsNullOrEmpty(item.basicAmnt) ? "0.00" : item.basicAmnt, out amnt);
                     bxXms.Add(new BxXmInfo()
                     {
-                        BxNo = bxInfo.BxNo,
+                        BxNo = xmBxInfo.BxNo,
                         BxType = item.name == "车船税" || item.name == "交强险" ? "交强险" : "商业险",
                         BxCate = (item.name + (isDec ? "" : "/" + item.basicAmnt)).Trim(),
                         BfJe = item.prem.ToDecimal(0.00M),

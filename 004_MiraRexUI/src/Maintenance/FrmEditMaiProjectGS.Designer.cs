@@ -35,7 +35,7 @@ namespace MiraRex.UI.Maintenance
             this.txtXlBz = new WxBzControl();
             this.txtXlBzFy = new DevExpress.XtraEditors.SpinEdit();
             this.txtSflx = new SelectSflxControl();
-            this.txtXlXm = new MiraRex.UI.Controls.WxCodeSelectControl();
+            this.txtXlXm = new WxCodeSelectControl();
             this.txtXmType = new DevExpress.XtraEditors.LabelControl();
             this.txtWxlx = new DevExpress.XtraEditors.ComboBoxEdit();
             this.txtXlCode = new DevExpress.XtraEditors.TextEdit();
@@ -658,7 +658,7 @@ namespace MiraRex.UI.Maintenance
         private DevExpress.XtraEditors.SimpleButton btnAdd;
         private DevExpress.XtraEditors.ComboBoxEdit txtXlGz;
         private DevExpress.XtraLayout.LayoutControlGroup layGroup;
-        private MiraRex.UI.Controls.WxCodeSelectControl txtXlXm;
+        private WxCodeSelectControl txtXlXm;
         private SelectSflxControl txtSflx;
         private DevExpress.XtraEditors.PictureEdit pictureClose;
         private DevExpress.XtraEditors.SpinEdit txtXlKhFy;

@@ -612,7 +612,7 @@ namespace MiraRex.UI.Maintenance
             this.txtEngine = new DevExpress.XtraEditors.TextEdit();
             this.btnSearchWg = new DevExpress.XtraEditors.SimpleButton();
             this.btnSearchZx = new DevExpress.XtraEditors.SimpleButton();
-            this.wxStateControl = new MiraRex.UI.WxStateControl();
+            this.wxStateControl = new WxStateControl();
             this.txtClaimNo = new DevExpress.XtraEditors.TextEdit();
             this.selectDateControl3 = new MiraRex.UI.SelectDateControl();
             this.selectDateControl2 = new MiraRex.UI.SelectDateControl();

@@ -24,7 +24,7 @@ namespace MiraRex.UI.Maintenance
             this.txtVipTtype = new DevExpress.XtraEditors.CheckedComboBoxEdit();
             this.txtSflx = new DevExpress.XtraEditors.UPopupEditSflx();
             this.txtHandno = new DevExpress.XtraEditors.UPopupEditOu();
-            this.wxStateControl = new MiraRex.UI.WxStateControl();
+            this.wxStateControl = new WxStateControl();
             this.selectDateControl4 = new MiraRex.UI.SelectDateControl();
             this.selectDateControl3 = new MiraRex.UI.SelectDateControl();
             this.selectDateControl2 = new MiraRex.UI.SelectDateControl();
