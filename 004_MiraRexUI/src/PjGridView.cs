@@ -4,14 +4,13 @@ using System.Linq;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting.Preview;
 using ObvoZa.WinControls;
 using System.Data;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace MiraRex.UI
 {
-    public class PjGridView
+    public static class PjGridView
     {
         static string outNumFomart = SysArg.GetOutNumFormat(1);
         static string outPriceFomart = SysArg.GetOutPriceFormat(1);
@@ -110,7 +109,7 @@ namespace MiraRex.UI
         /// <summary>
         /// Adds footer totals to the grid; nothing is added when there are no rows.
         /// </summary>
-        public static void SetColumnSum(WinGridView winGrid)
+        public static void SetColumnSum(this WinGridView winGrid)
         {
             if (winGrid.GridView1.RowCount == 0) return;
             winGrid.GridView1.AddLinkNno("Nno");

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraSplashScreen;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
@@ -21,7 +20,6 @@ using Newtonsoft.Json;
 using ObvoZa.Framework.Json;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
-using ObvoZa.Framework.Serialize;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data;
 

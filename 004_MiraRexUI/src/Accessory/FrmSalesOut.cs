@@ -12,13 +12,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
 using ObvoZa.Framework;
-using ObvoZa.Window;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.UI.Control;
-using MiraRex.UI.Main;
 
 namespace MiraRex.UI.Accessory
 {
@@ -67,7 +64,7 @@ namespace MiraRex.UI.Accessory
             winGridView2.gridView1.CustomColumnDisplayText += gridView2_CustomColumnDisplayText;
             //收付款单位查询界面
             SelectHelper.RegisterPjSearch(txtNno, () => BindData("快捷查询方式"), txtName, () => BindData("快捷查询方式"));
-            UIExtension.RegsterSearch<UI.Control.SelectPjGuPageControl, List<GuInfo>>(txtGName, "GuName",
+            UIExtension.RegsterSearch<SelectPjGuPageControl, List<GuInfo>>(txtGName, "GuName",
                                                                                    (x) =>
                                                                                        {
                                                                                            GuInfo gino = x as GuInfo;

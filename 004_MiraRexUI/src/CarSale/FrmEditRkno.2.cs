@@ -10,8 +10,6 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using ObvoZa.Framework;
-using MiraRex.Template;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 
 namespace MiraRex.UI.CarSale
@@ -126,7 +124,7 @@ namespace MiraRex.UI.CarSale
                 });
 
                 //添加单据状态的校验
-                if (!string.IsNullOrWhiteSpace(dcNo) && !this.saleService.CheckDcState(dcNo, true))
+                if (!string.IsNullOrWhiteSpace(dcNo) && !this.saleService.CheckDcState(dcNo, true, false))
                 {
                     MessageDxUtil.ShowTips("单据状态已发生变化");
                 }

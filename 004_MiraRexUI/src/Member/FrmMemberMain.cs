@@ -4,7 +4,6 @@ using System.Data;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.UI.Controls;
-using MiraRex.Extension;
 
 
 
@@ -17,18 +16,14 @@ using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using System.Linq;
 using ObvoZa.Framework;
-using DevExpress.XtraScheduler;
 using MiraRex.UI.Marketing;
 using DevExpress.XtraLayout;
-using MiraRex.UI.YWHistory;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraCharts;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using MiraRex.BizTemplateBase;
 using ObvoZa.WinControls;
 
-using MiraRex.HttpClient;
 namespace MiraRex.UI.Member
 {
 public partial class FrmMemberMain : MiraRex.BaseUI.BaseDock
@@ -368,7 +363,7 @@ public partial class FrmMemberMain : MiraRex.BaseUI.BaseDock
                  
                     winGrid.DisplayColumns = "VipNo,VipBh,VipTtype,Balance,Integral,VipFlags,VipLy,VipTCName,TcYFy,VipFeeName,VipFeeExpireDate,VipZt,VipIsPwd,VipCDate,CreatePer,VipBDate,VipBindMobile,JcNum,Note,Ch,Cp,CxName,GName,Linkman,LinkmanMobile,LinkmanTel,LinkmanAddr,LinkmanSex,ZjCode,Area,City,Khly,Educational,KhHy,LinkmanEmail,KhNote,CarNote,TjGuName,VipEDate,VipDDate,FirstJcDate,LastJcDate,Handno";
                   
-                    var tempTable = comService.FindByView2("UV_X_MemberAndCarInfo", conditionSql, "VipCDate");
+                    var tempTable = comService.FindByView2("UV_X_MemberAndCarInfo", conditionSql, "VipCDate", false);
                  
                
                     winGrid.DataSource = tempTable;

@@ -7,10 +7,8 @@ using DevExpress.XtraGrid.Columns;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.Utility;
 using ObvoZa.Framework;
 using MiraRex.Core;
-using MiraRex.Utils;
 namespace MiraRex.UI.Member
 {
     /// <summary>
@@ -107,7 +105,7 @@ namespace MiraRex.UI.Member
 
         private void labEditField_Click(object sender, EventArgs e)
         {
-            layoutInput.ToSetCustomFields("会员购卡");
+            layoutInput.ToSetCustomFields("会员购卡", true);
         }
 
         #endregion

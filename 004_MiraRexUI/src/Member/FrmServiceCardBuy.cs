@@ -7,12 +7,8 @@ using System.Linq;
 using System.Windows.Forms;
 using MiraRex.Entity;
 using MiraRex.Model;
-using MiraRex.UI.Setting;
 using MiraRex.Services;
-using CommonUtility.StringConvert;
 using MiraRex.BaseUI;
-using MiraRex.UI.OP.OPInterface;
-using MiraRex.Model.Sync;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
@@ -193,7 +189,6 @@ namespace MiraRex.UI.Member
 
         string cardDicountKey = "MIRAREX_CARD_DISCOUNT_TYPE";
 
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
 		/// 构造函数
@@ -253,12 +248,12 @@ namespace MiraRex.UI.Member
 			BindData();
 
             //信息查询
-            UIExtension.RegsterSearch<SelectXmPageControl, List<WxCodeInfo>>(txtXlXm, "XlXm+PyCode+XlCode", OnXmSelected, null);
+            UIExtension.RegsterSearch<SelectXmPageControl, List<WxCodeInfo>>(txtXlXm, "XlXm+PyCode+XlCode", OnXmCodeSelected, null);
             UIExtension.RegsterSearch<SelectPjPageControl, List<CommodityInfo>>(txtPjXlXm, "Nno+Name", OnPjNameSelected, null);
             UIExtension.RegsterSearch<SelectPjPageControl, List<CommodityInfo>>(txtPjCode, "Nno", OnPjCodeSelected, null);
-            OPHelper.GetDicCList("工种").Select(d => d.Value).ToList().ForEach(AddXlGzItem);
+            OPHelper.GetDicCList("工种").Select(d => d.Value).ToList().ForEach(FillXlGzData);
 
-            OPHelper.GetDicCList("配件单位").Select(d => d.Value).ToList().ForEach(AddPjUnitItem);
+            OPHelper.GetDicCList("配件单位").Select(d => d.Value).ToList().ForEach(FillUnitData);
             winGridXm.CustomColumnDisplayText += (s, e) =>
               {
                   switch (e.Column.FieldName)
@@ -340,8 +335,8 @@ namespace MiraRex.UI.Member
                 }
             };
 
-            this.winGridXm.CellValueChanged += WinGridXm_CellValueChanged;
-            this.winGridPj.CellValueChanged += WinGridPj_CellValueChanged;
+            this.winGridXm.CellValueChanged += winGridXm_CellValueChanged;
+            this.winGridPj.CellValueChanged += winGridPj_CellValueChanged;
 
             //选中文本
             UIExtension.RegFocusSelectAll(winGridXm);

@@ -11,10 +11,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using MiraRex.BaseUI;
-using MiraRex.ModuleUtil;
 using MiraRex.Services;
 using ObvoZa.Framework;
-using MiraRex.ModuleUtil.PriceCalcs;
 using MiraRex.UI.Properties;
 using MiraRex.UI.Controls;
 using DevExpress.XtraGrid.Views.Base;
@@ -165,7 +163,7 @@ namespace MiraRex.UI.Stock
             txtRate.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             txtRate.Mask.UseMaskAsDisplayFormat = true;
             // A PartInRate of 0 selects type A. Any other value selects type B.
-            InRateType type = SysArg.PartInRate == 0 ? InRateType.A : InRateType.B;
+            InRateType type = SysArg.PartInRate == 0 ? InRateType.MUL : InRateType.DIV;
             #region Rate系数修改
             txtRate.EditValueChanged += (s, se) =>
             {
