@@ -26,6 +26,14 @@ namespace ObvoZa.Framework
         }
 
         /// <summary>
+        /// 是否已有条件
+        /// </summary>
+        public bool IsExistsCondition
+        {
+            get { return conditionTable.Count > 0; }
+        }
+
+        /// <summary>
         /// 加入条件。excludeIfEmpty(或iscombop)为真、或allowEmpty为假时，空值的条件不加入SQL；
         /// def(或dType)为"或"分组名。
         /// </summary>

@@ -37,6 +37,22 @@ namespace ObvoZa.Framework
         }
 
         /// <summary>
+        /// 转换为单精度数，失败返回defaultValue
+        /// </summary>
+        public static float ToFloat(this string str, float defaultValue = 0)
+        {
+            return (float)str.ToDecimal((decimal)defaultValue);
+        }
+        /// <summary>
+        /// 把单引号换成中文单引号’，使文本可以放进SQL常量；isTrim为真时同时去掉首尾空白。null返回空字符串
+        /// </summary>
+        public static string RelaceSQM(this string str, bool isTrim = false)
+        {
+            string result = (str ?? string.Empty).Replace("'", "’");
+            return isTrim ? result.Trim() : result;
+        }
+
+        /// <summary>
         /// 转换为布尔值："1"、"true"、"是"为真，其余为假
         /// </summary>
         public static bool ToBoolean(this string str)

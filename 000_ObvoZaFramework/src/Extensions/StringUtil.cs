@@ -22,15 +22,6 @@ namespace ObvoZa.Framework
         {
             return (str ?? string.Empty).Replace("（", "(").Replace("）", ")");
         }
-
-        /// <summary>
-        /// 把单引号换成中文单引号’，使文本可以放进SQL常量；isTrim为真时同时去掉首尾空白。null返回空字符串
-        /// </summary>
-        public static string RelaceSQM(this string str, bool isTrim = false)
-        {
-            string result = (str ?? string.Empty).Replace("'", "’");
-            return isTrim ? result.Trim() : result;
-        }
     }
 
     /// <summary>

@@ -189,5 +189,10 @@ namespace ObvoZa.Framework
         {
             LogTextHelper.Error(message);
         }
+
+        public static void Error(Exception ex)
+        {
+            LogTextHelper.Error(ex);
+        }
     }
 }

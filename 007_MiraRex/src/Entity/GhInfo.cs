@@ -982,5 +982,74 @@ namespace MiraRex.Entity
             set { m_IsAloneAd = value; }
         }
         #endregion
+
+        /// <summary>
+        /// 工单列名(网格列、数据行的列名)
+        /// </summary>
+        public enum S
+        {
+            CarLevel, CarPrice, Ch, Coil, Cp, CusType, CxName, FaultNote, Fkfs, FpNo, GName, Gh, GhNote, GhState, GhType, GlFyYhl, HNo, Handno, JcDate, JcNum, Jcr, JsDate, JzDate, KNo, Linkman, LinkmanMobile, Sflx, VinNo, VipTtype, WgDate, WxNote
+        }
+
+        /// <summary>
+        /// 工单视图的列名常量(JQGL_列名)
+        /// </summary>
+        public static class PropName
+        {
+            public const string JQGL_BxsxDate = "BxsxDate";
+            public const string JQGL_BxsxLtd = "BxsxLtd";
+            public const string JQGL_Ch = "Ch";
+            public const string JQGL_ClFy0 = "ClFy0";
+            public const string JQGL_ClFy1 = "ClFy1";
+            public const string JQGL_ClFy2 = "ClFy2";
+            public const string JQGL_ClFyA = "ClFyA";
+            public const string JQGL_ClYhl = "ClYhl";
+            public const string JQGL_Cp = "Cp";
+            public const string JQGL_CxName = "CxName";
+            public const string JQGL_CzName = "CzName";
+            public const string JQGL_Fkfs = "Fkfs";
+            public const string JQGL_FlFy = "FlFy";
+            public const string JQGL_FpNo = "FpNo";
+            public const string JQGL_GName = "GName";
+            public const string JQGL_GVipNo = "GVipNo";
+            public const string JQGL_Gh = "Gh";
+            public const string JQGL_GhNote = "GhNote";
+            public const string JQGL_GhState = "GhState";
+            public const string JQGL_GhType = "GhType";
+            public const string JQGL_GlFy = "GlFy";
+            public const string JQGL_Handno = "Handno";
+            public const string JQGL_ID = "ID";
+            public const string JQGL_JcDate = "JcDate";
+            public const string JQGL_Jcr = "Jcr";
+            public const string JQGL_JsAJe = "JsAJe";
+            public const string JQGL_JsDate = "JsDate";
+            public const string JQGL_JsJe = "JsJe";
+            public const string JQGL_JzDate = "JzDate";
+            public const string JQGL_LessJe = "LessJe";
+            public const string JQGL_Linkman = "Linkman";
+            public const string JQGL_Price_B = "Price_B";
+            public const string JQGL_Price_C = "Price_C";
+            public const string JQGL_Price_J = "Price_J";
+            public const string JQGL_Price_X = "Price_X";
+            public const string JQGL_QtFy = "QtFy";
+            public const string JQGL_SaGname = "SaGname";
+            public const string JQGL_Sflx = "Sflx";
+            public const string JQGL_SyJe = "SyJe";
+            public const string JQGL_Syr = "Syr";
+            public const string JQGL_TjGuName = "TjGuName";
+            public const string JQGL_VinNo = "VinNo";
+            public const string JQGL_VipNo = "VipNo";
+            public const string JQGL_WgDate = "WgDate";
+            public const string JQGL_WsJe = "WsJe";
+            public const string JQGL_WxFy0 = "WxFy0";
+            public const string JQGL_WxFy1 = "WxFy1";
+            public const string JQGL_WxFy2 = "WxFy2";
+            public const string JQGL_WxFyA = "WxFyA";
+            public const string JQGL_WxMl = "WxMl";
+            public const string JQGL_WxMll = "WxMll";
+            public const string JQGL_WxYhl = "WxYhl";
+            public const string JQGL_Wxlx = "Wxlx";
+            public const string JQGL_YsJe = "YsJe";
+        }
     }
 }

@@ -194,6 +194,10 @@ namespace MiraRex.Entity
             set { m_IntegralName = value; }
             get { return m_IntegralName; }
         }
+        /// <summary>
+        /// 本次结算已从该来源扣款(不存库)
+        /// </summary>
+        public virtual Boolean CWAlready { get; set; }
         #endregion Model
   }
 }

@@ -1118,6 +1118,16 @@ namespace MiraRex.Entity
         /// </summary>
         public decimal NewKcamountPrice_B_sum { get; set; }
 
+        /// <summary>
+        /// 列表中的添加标记(* 新加，- 已删)，不存库
+        /// </summary>
+        public string TianJ { get; set; }
+
+        /// <summary>
+        /// 卡券包配件标记(1 是)，不存库
+        /// </summary>
+        public int JjOr4 { get; set; }
+
         #endregion
     }
 }

@@ -19,7 +19,7 @@ namespace DevExpress.XtraLayout
 {
     public class OptionsCustomizationForm
     {
-        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+        public Rectangle? DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
     public class LayoutOptionsView
     {

@@ -221,6 +221,21 @@ namespace ObvoZa.Insurance
             return data;
         }
 
+        /// <summary>
+        /// 是否已读过门店的保险计算配置(GetBxJsLx)
+        /// </summary>
+        public static bool cxByZt;
+
+        /// <summary>
+        /// 读门店的保险查询配置(保险到期按它计算)，读过后cxByZt为真；没有可用配置时返回null
+        /// </summary>
+        public static Config GetBxJsLx(string handno)
+        {
+            var args = BLLFactory<BasicsManager>.Instance.GetUserArg(handno, "保险查询");
+            cxByZt = true;
+            return args != null && args.Count > 0 && !string.IsNullOrEmpty(args[0].SysValueC) ? GetBxConfig(args[0].SysValueC) : null;
+        }
+
         public static Config GetBxConfig(string connString,string handno)
         {
             BasicsManager manager = BLLFactory<BasicsManager>.Create(connString);

@@ -147,7 +147,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemDateEdit() { CalendarTimeProperties = new RepositoryItemTimeEdit(); }
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
-        public DateTime NullDate { get; set; } = DateTime.MinValue;
+        public object NullDate { get; set; } = DateTime.MinValue;
         public CalendarView CalendarView { get; set; }
         public DefaultBoolean VistaDisplayMode { get; set; }
         public RepositoryItemTimeEdit CalendarTimeProperties { get; private set; }
@@ -163,7 +163,7 @@ namespace DevExpress.XtraEditors.Repository
         }
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
-            if (editValue is DateTime && (DateTime)editValue == NullDate) return NullText ?? "";
+            if (editValue is DateTime && NullDate is DateTime && (DateTime)editValue == (DateTime)NullDate) return NullText ?? "";
             if ((format == null || format.IsEmpty) && editValue is DateTime)
             {
                 string fs = Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(Mask.EditMask) ? Mask.EditMask : "yyyy-MM-dd";
