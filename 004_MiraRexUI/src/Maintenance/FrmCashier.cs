@@ -250,7 +250,7 @@ namespace MiraRex.UI.Maintenance
             if (row == null) return;
             // Delivered orders are drawn in red. GetDataRow returns null for handles with no data
             // row, such as group rows.
-            if (row["GhState"].ToString().Equals(GhState.已交车.ToString()))
+            if (row["GhState"].ToString().Equals(GhState.已结算.ToString()))
             {
                 e.Appearance.ForeColor = Color.Red;
             }

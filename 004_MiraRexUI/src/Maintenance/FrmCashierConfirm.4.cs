@@ -152,49 +152,48 @@ namespace MiraRex.UI.Maintenance
         public decimal CalcVipIntegral(List<LszInfo> lszList)
         {
             // Nothing paid, or a net refund, earns no points before any rule is read.
-            if (lszList.Sum(x => x.Sjje) <= 0) return 0;
+            if (lszList.Sum(x => x.Ys - x.Yf) <= 0) return 0;
 
             List<SysSetInfo> dicList = Context.GetUserArg("积分规则", "");
-            List<SysSetInfo> sflxlist = dicList.Where(x => x.SysName == "会员积分规则" && x.ParentNo == "会员收费类型规则").ToList();
-            List<SysSetInfo> wxlxlist = dicList.Where(x => x.SysName == "会员积分规则" && x.ParentNo == "会员维修类型规则").ToList();
-            List<SysSetInfo> fkfslist = dicList.Where(x => x.SysName == "会员积分规则" && x.ParentNo == "会员付款方式规则").ToList();
-            List<SysSetInfo> vipttypelist = dicList.Where(x => x.SysName == "会员积分规则" && x.ParentNo == "会员卡种规则").ToList();
-            List<SysSetInfo> cosTtypelist = dicList.Where(x => x.SysName == "会员积分规则" && x.ParentNo == "会员客户类型规则").ToList();
-            List<SysSetInfo> IntegralTypelist = dicList.Where(x => x.SysName == "会员积分规则" && x.ParentNo == "积分抵现规则").ToList();
-            List<SysSetInfo> ruleList = dicList.Where(x => x.SysName == "会员积分规则" && x.ParentNo == "会员积分规则").ToList();
+            List<SysSetInfo> sflxlist = dicList.Where(x => x.SysName == "会员积分规则" && x.SysType == "会员收费类型规则").ToList();
+            List<SysSetInfo> wxlxlist = dicList.Where(x => x.SysName == "会员积分规则" && x.SysType == "会员维修类型规则").ToList();
+            List<SysSetInfo> fkfslist = dicList.Where(x => x.SysName == "会员积分规则" && x.SysType == "会员付款方式规则").ToList();
+            List<SysSetInfo> vipttypelist = dicList.Where(x => x.SysName == "会员积分规则" && x.SysType == "会员卡种规则").ToList();
+            List<SysSetInfo> cosTtypelist = dicList.Where(x => x.SysName == "会员积分规则" && x.SysType == "会员客户类型规则").ToList();
+            List<SysSetInfo> IntegralTypelist = dicList.Where(x => x.SysName == "会员积分规则" && x.SysType == "积分抵现规则").ToList();
+            List<SysSetInfo> ruleList = dicList.Where(x => x.SysName == "会员积分规则" && x.SysType == "会员积分规则").ToList();
             // Each exclusion rule applies only when its switch exists in the member points rules.
             // The rounding-off rule ignores write-offs of 10 or less.
-            if (pay.GetValue("挂账") > 0 && ruleList.Exists(x => x.SysField == "会员挂账不积分"))
+            if (pay.GetValue("挂账") > 0 && ruleList.Exists(x => x.SysValueC == "会员挂账不积分"))
             {
                 return 0;
             }
-            else if ((ghModel.GhInfo.WxYhl > 0 || ghModel.GhInfo.ClYhl > 0) && ruleList.Exists(x => x.SysField == "会员材料工时打折不积分"))
+            else if ((ghModel.GhInfo.WxYhl > 0 || ghModel.GhInfo.ClYhl > 0) && ruleList.Exists(x => x.SysValueC == "会员材料工时打折不积分"))
             {
                 return 0;
             }
-            else if (ghModel.GhInfo.LessJe > 10 && ruleList.Exists(x => x.SysField == "会员抹零不积分"))
+            else if (ghModel.GhInfo.LessJe > 10 && ruleList.Exists(x => x.SysValueC == "会员抹零不积分"))
             {
                 return 0;
             }
-            IEnumerable<GhXmInfo> lst1 = ghModel.GhXmInfo.Where(x => x.Lx == "工时");
-            IEnumerable<OutLsInfo> lst2 = ghModel.OutLsInfo.Where(x => x.Lx == "配件");
+            IEnumerable<GhXmInfo> lst1 = ghModel.GhXmInfo.Where(x => x.XmType == XmType.正式.ToString());
+            IEnumerable<OutLsInfo> lst2 = ghModel.OutLsInfo.Where(x => x.OutType == OutType.领料出库.ToString());
 
-            decimal gsnum = lst1.Sum(x => x.GsJe);
-            decimal pjnum = lst2.Sum(x => x.Je);
+            decimal gsnum = lst1.Sum(x => x.XlFy * (1 - x.WxYhl));
+            decimal pjnum = lst2.Sum(x => x.Ckamount * x.Price_S * (1 - x.Yhl));
 
             decimal zFy = gsnum + pjnum + ghModel.GhInfo.GlFy + ghModel.GhInfo.FlFy + ghModel.GhInfo.QtFy;//维修总价
 
             //计算工时费
             List<decimal> xmyjx = new List<decimal>();
-            decimal jfcalc1 = lst1.Sum(x => x.Jfgs);
+            decimal jfcalc1 = lst1.Sum(x => x.XfIntegral);
             xmyjx.Add(jfcalc1);
             decimal jfcalc = gsnum * GetXi(sflxlist, "维修工时费");
             xmyjx.Add(jfcalc);
             //计算材料费
             List<decimal> clyjx = new List<decimal>();
-            // Per-item points here are summed over all outbound rows, while pjnum counts only rows
-            // of type "配件".
-            decimal psxm = ghModel.OutLsInfo.Sum(x => x.Jfgs);
+            // 出库明细没有单项积分，材料只按金额×系数计
+            decimal psxm = 0m;
             clyjx.Add(psxm);
             decimal jfcalc2 = pjnum * GetXi(sflxlist, "维修材料费");
             clyjx.Add(jfcalc2);
@@ -219,7 +218,7 @@ namespace MiraRex.UI.Maintenance
             // candidates 300, 2, 450 and 0 with 400 paid gives 400.
             decd.Add(fylx.Max());
             List<DataRow> drDfs = (winGridSFLX.DataSource as DataView).ToTable().Select("sflxType='" + SflxType.单个收款类型 + "'").ToList();
-            decimal sfLxMax2 = lszList.Sum(x => x.Sjje);
+            decimal sfLxMax2 = lszList.Sum(x => x.Ys - x.Yf);
             decd.Add(sfLxMax2);
 
             return decd.Min();
@@ -233,7 +232,7 @@ namespace MiraRex.UI.Maintenance
         /// <returns></returns>
         private static decimal GetXi(List<SysSetInfo> list, string type)
         {
-            var info = list.Find(x => x.SysText == type);
+            var info = list.Find(x => x.SysValueC == type);
             return info == null ? 0 : info.SysValueN;
         }
 

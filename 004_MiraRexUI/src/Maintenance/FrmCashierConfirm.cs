@@ -454,19 +454,19 @@ namespace MiraRex.UI.Maintenance
                             pay.SetValue(jfHelper.JfFkfsName, amount.ToString());
                             needPayAmount -= amount;
                         }
-                        if (lszs.Exists(x => x.Type == LszType.积分配件抵扣零售记录))
+                        if (lszs.Exists(x => x.LszfType == LszType.积分配件抵扣零售记录.ToString()))
                         {
                             // Point deductions are stored with negative amounts, so the sum is
                             // negated to get a positive deduction.
-                            var jf = -(lszs.Where(x => x.Type == LszType.积分配件抵扣零售记录).Sum(x => x.Amount));
+                            var jf = -(lszs.Where(x => x.LszfType == LszType.积分配件抵扣零售记录.ToString()).Sum(x => x.Ys - x.Yf));
                             pay.SetValue(jfHelper.JfFkfsName, jf.ToString());
                             needPayAmount -= jf;
                         }
-                        if (lszs.Exists(x => x.IsCard == 1))
+                        if (lszs.Exists(x => x.Fkfs == "储值卡"))
                         {
                             pay.SetValue("储值卡", needPayAmount.ToString());
                         }
-                        else if (lszs.Exists(x => x.Type == LszType.挂账也IsCardt))
+                        else if (lszs.Exists(x => x.LszfType == LszType.挂账也IsCardt.ToString()))
                         {
                             pay.SetValue("挂账", needPayAmount.ToString());
                         }

@@ -94,12 +94,12 @@ namespace MiraRex.UI.Maintenance
                     // type is cash. Otherwise Yhl keeps the model's default.
                     if (!string.IsNullOrEmpty(vipNoVal) && buyModel.SflxType.Equals(SflxType.现金.ToString()))
                     {
-                        GhYHType xmType = GhYHType.维修工时;
+                        GhYHType xmType = GhYHType.XM;
                         // Names containing a wash keyword are priced as cleaning, and everything
                         // else is priced as labour.
                         if (buyModel.Name.Contains("洗车") || buyModel.Name.Contains("精洗") || buyModel.Name.Contains("普洗"))
                         {
-                            xmType = GhYHType.美容清洗;
+                            xmType = GhYHType.XC;
                         }
                         var handno = Context.Current.OUInfo.HandNo;
                         // The item-category lookup is passed as a delegate for this one item name,

@@ -68,16 +68,16 @@ namespace MiraRex.UI.Maintenance
         private void FrmOutEditTools_Load(object sender, EventArgs e)
         {
             string name = "";
-            if (outType == Model.OutType.正式配件 || outType == Model.OutType.其它配件)
+            if (outType == Model.OutType.领料出库 || outType == Model.OutType.材料出库)
             {
 
                 name = "(正式配件)";
             }
-            else if (outType == Model.OutType.估算报价)
+            else if (outType == Model.OutType.维修估算)
             {
                 name = "(估算报价)";
             }
-            else if (outType == Model.OutType.A单虚单)
+            else if (outType == Model.OutType.维修A材料)
             {
                 name = "(A单，虚单)";
             }

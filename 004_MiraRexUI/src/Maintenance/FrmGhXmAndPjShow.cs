@@ -104,7 +104,7 @@ namespace MiraRex.UI.Maintenance
                 DataTable dt = xmService.FindByView2("UV_X_GhAndXm", where, "Gh", true);
                 // ReplaceA runs before the table is bound, so the grid and its totals show the
                 // replaced values.
-                if (xmType == XmType.XmA)
+                if (xmType == XmType.A单)
                 {
                     ReplaceA(dt);
                 }
@@ -170,7 +170,7 @@ namespace MiraRex.UI.Maintenance
                 this.winGridPJ.AddColumnAlias("GName", "客户名称");
                 // The price header depends on the mode: formal records show the actual sale price,
                 // the others the sale price.
-                this.winGridPJ.ColumnNameAlias["PRICE_S"] = outType == OutType.LLCK_ZS ? "实售价(单价)" : "售价(单价)";
+                this.winGridPJ.ColumnNameAlias["PRICE_S"] = outType == OutType.领料出库 ? "实售价(单价)" : "售价(单价)";
                 this.winGridPJ.AddColumnAlias("Price_B", "成本单价(含税)");
                 this.winGridPJ.AddColumnAlias("Price_C", "成本单价(不含税)");
                 this.winGridPJ.AddColumnAlias("Price_B_sum", "成本金额(含税)");
@@ -183,7 +183,7 @@ namespace MiraRex.UI.Maintenance
                 string where = "";
                 // Formal mode includes both issue and return records. The other modes match the
                 // enum name of outType exactly.
-                if (outType == OutType.LLCK_ZS)
+                if (outType == OutType.领料出库)
                 {
                     // 获取领料出库、领料退货
                     where = string.Format("Gh IN ({0}) AND OutType IN ('领料出库','领料退货')", SqlWhereHelper.JoinIn(ghs,false), outType);
@@ -201,7 +201,7 @@ namespace MiraRex.UI.Maintenance
                         UIHelper.CheckORChangeZT(false);
                     }
                     this.winGridPJ.DataSource = null;
-                    if (outType == OutType.LLCK_AD)
+                    if (outType == OutType.维修A材料)
                     {
                         // A-type issued parts get the same customer and vehicle fill-in as the
                         // repair jobs.
@@ -277,8 +277,8 @@ namespace MiraRex.UI.Maintenance
         {
             // Both types are set before binding, because BindXmDetial reads xmType and
             // BindPjDetial reads outType.
-            xmType = MiraRex.Model.XmType.XmZs;
-            outType = MiraRex.Model.OutType.LLCK_ZS;
+            xmType = MiraRex.Model.XmType.正式;
+            outType = MiraRex.Model.OutType.领料出库;
             BindXmDetial();
             BindPjDetial();
 
@@ -287,8 +287,8 @@ namespace MiraRex.UI.Maintenance
         {
             // Both types are set before binding, because BindXmDetial reads xmType and
             // BindPjDetial reads outType.
-            xmType = MiraRex.Model.XmType.Xmgs;
-            outType = MiraRex.Model.OutType.LLCK_GS;
+            xmType = MiraRex.Model.XmType.估算;
+            outType = MiraRex.Model.OutType.维修估算;
             BindXmDetial();
             BindPjDetial();
         }
@@ -296,8 +296,8 @@ namespace MiraRex.UI.Maintenance
         {
             // Both types are set before binding, because BindXmDetial reads xmType and
             // BindPjDetial reads outType.
-            xmType = MiraRex.Model.XmType.XmA;
-            outType = MiraRex.Model.OutType.LLCK_AD;
+            xmType = MiraRex.Model.XmType.A单;
+            outType = MiraRex.Model.OutType.维修A材料;
             BindXmDetial();
             BindPjDetial();
         }

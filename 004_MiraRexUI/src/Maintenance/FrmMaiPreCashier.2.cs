@@ -130,7 +130,7 @@ namespace MiraRex.UI.Maintenance
 
                         if (lsList.Exists(x => x.Fkfs == jfHelper.JfFkfsName))
                         {
-                            decimal drkJfMny = -lsList.Where(x => x.Fkfs == jfHelper.JfFkfsName).Sum(x => x.Fkje);
+                            decimal drkJfMny = -lsList.Where(x => x.Fkfs == jfHelper.JfFkfsName).Sum(x => x.Ys - x.Yf);
                             pay.SetValue(jfHelper.JfFkfsName, drkJfMny.ToString());
                             RealFee -= drkJfMny;
                         }

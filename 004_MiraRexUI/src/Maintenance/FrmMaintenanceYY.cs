@@ -351,10 +351,10 @@ namespace MiraRex.UI.Maintenance
                 conditionSql = condition.BuildConditionSql().Replace("Where", "");
 
             // A tab name not listed below falls back to appointments.
-            string ghType = GhType.维修预约.ToString();
+            string ghType = GhType.预约.ToString();
             switch (this.tabGD.SelectedTabPage.Name)
             {
-                case "tabYY": ghType = GhType.维修预约.ToString(); break;
+                case "tabYY": ghType = GhType.预约.ToString(); break;
                 case "tabBJ": ghType = GhType.报价.ToString(); break;
                 case "tabDJ": ghType = GhType.救援.ToString(); break;
             }
@@ -812,7 +812,7 @@ namespace MiraRex.UI.Maintenance
             switch (this.tabGD.SelectedTabPage.Name)
             {
                 case "tabYY":
-                    frm.GhType = GhType.维修预约;
+                    frm.GhType = GhType.预约;
                     break;
                 case "tabBJ":
                     frm.GhType = GhType.报价;
@@ -828,7 +828,7 @@ namespace MiraRex.UI.Maintenance
                 // the saved type.
                 switch (frm.GhType)
                 {
-                    case GhType.维修预约:
+                    case GhType.预约:
                         this.tabGD.SelectedTabPage = tabYY;
                         break;
                     case GhType.报价:

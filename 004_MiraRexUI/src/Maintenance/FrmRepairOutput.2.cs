@@ -630,17 +630,17 @@ namespace MiraRex.UI.Maintenance
             {
                 // Fault names that have a non-empty mapped value are renamed to it. Any other name
                 // stays as it is.
-                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.Gzmc);
+                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.XlGz);
                 string itemRepairGz = itemSet.Value;
                 if (!string.IsNullOrEmpty(itemSet.Value))
-                    o.Gzmc = itemRepairGz;
+                    o.XlGz = itemRepairGz;
             });
             result.RepairGzCls.ForEach(o =>
             {
-                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.Gzmc);
+                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.XlGz);
                 string itemRepairGz = itemSet.Value;
                 if (!string.IsNullOrEmpty(itemSet.Value))
-                    o.Gzmc = itemRepairGz;
+                    o.XlGz = itemRepairGz;
             });
             var gzsSort = result.RepairGzSets.OrderBy(o => o.Value).Select(o => o.Value);
             List<DataColumn> columns = new List<DataColumn>();
@@ -648,7 +648,7 @@ namespace MiraRex.UI.Maintenance
             {
                 // A fault type gets an output column and a cost column only if at least one labour
                 // item or part in the result uses it.
-                if (!(result.RepairGzXms.Exists(o => o.Gzmc.Equals(g)) || result.RepairGzCls.Exists(o => o.Gzmc.Equals(g))))
+                if (!(result.RepairGzXms.Exists(o => o.XlGz.Equals(g)) || result.RepairGzCls.Exists(o => o.XlGz.Equals(g))))
                     continue;
                 columns.Add(new DataColumn()
                 {
@@ -692,8 +692,8 @@ namespace MiraRex.UI.Maintenance
                     // The fault name is recovered by stripping the FY and CB suffixes added when
                     // the columns were built.
                     var gz = item.ColumnName.Replace("FY", "").Replace("CB", "");
-                    var xms = result.RepairGzXms.Where(p => p.Gh.Equals(gh) && p.Gzmc.Equals(gz));
-                    var cls = result.RepairGzCls.Where(p => p.Gh.Equals(gh) && p.Gzmc.Equals(gz));
+                    var xms = result.RepairGzXms.Where(p => p.Gh.Equals(gh) && p.XlGz.Equals(gz));
+                    var cls = result.RepairGzCls.Where(p => p.Gh.Equals(gh) && p.XlGz.Equals(gz));
                     decimal fy = 0;
                     if (item.ColumnName.EndsWith("CB"))
                     {

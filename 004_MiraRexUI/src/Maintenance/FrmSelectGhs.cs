@@ -348,7 +348,7 @@ namespace MiraRex.UI.Maintenance
             // Only orders of the vehicle passed to the constructor are listed.
             searchCondition.AddCondition("Ch", ch, SqlOperator.Equal);
 
-            DKHandnoInfo DKHandnoInfo = Context.GetDataKeyHandsnos(RoleDataFun.RoleDataKeys.App_IO_O_Rly.ToString(), false, sysService);
+            DKHandnoInfo DKHandnoInfo = Context.GetDataKeyHandsnos(RoleDataFun.RoleDataKeys.RoleData_WXLS.ToString(), false, sysService);
             // Without whole data rights, the query is narrowed to the permitted Handno values, all
             // added under the one group name "handno_group".
             if (!DKHandnoInfo.IsWhole)
