@@ -353,8 +353,8 @@ namespace MiraRex.UI.Maintenance
 
         private void btnOKIn_Click(object sender, EventArgs e)
         {
-            // Saving only proceeds while the work order is in the 新单 state.
-            if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.新单.ToString()))
+            // Saving only proceeds while the work order is in the 在修 state.
+            if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.在修.ToString()))
                 return;
 
             //验证库存

@@ -76,7 +76,7 @@ namespace MiraRex.UI.Maintenance
 
             // The unit-price header depends on the current outType, so it is set after the general
             // aliases.
-            winGridPJ.ColumnNameAlias["PRICE_S"] = outType == OutType.BJXS ? "实售价(单价)" : "售价(单价)";
+            winGridPJ.ColumnNameAlias["PRICE_S"] = outType == OutType.领料出库 ? "实售价(单价)" : "售价(单价)";
             winGridPJ.AddColumnAlias("Price_S1", "折后金额");
             winGridPJ.AddColumnAlias("Price_B", "进价(含税)");
             winGridPJ.AddColumnAlias("Price_C", "进价(不含税)");
@@ -92,15 +92,15 @@ namespace MiraRex.UI.Maintenance
 
             // Only these three types rename OutDate. Any other type keeps the alias from the
             // service.
-            if (outType == OutType.BJXS)
+            if (outType == OutType.领料出库)
             {
                 winGridPJ.ColumnNameAlias["OUTDATE"] = "出库日期";
             }
-            else if (outType == OutType.BJBJ)
+            else if (outType == OutType.维修估算)
             {
                 winGridPJ.ColumnNameAlias["OUTDATE"] = "报价日期";
             }
-            else if (outType == OutType.WGD)
+            else if (outType == OutType.维修A材料)
             {
                 winGridPJ.ColumnNameAlias["OUTDATE"] = "开单日期";
             }
@@ -136,30 +136,30 @@ namespace MiraRex.UI.Maintenance
             {
                 case "tabInfoZS":
                     panelXm = panelZSXM;
-                    xmType = XmType.FH_WX;
+                    xmType = XmType.正式;
                     break;
                 case "tabInfoGS":
                     panelXm = panelGSXM;
-                    xmType = XmType.WG_WX;
+                    xmType = XmType.估算;
                     break;
                 case "tabInfoA":
                     panelXm = panelAXM;
-                    xmType = XmType.ZT;
+                    xmType = XmType.A单;
                     break;
             }
             switch (tabInfo.SelectedTabPage.Name)
             {
                 case "tabInfoZS":
                     panelPj = panelZSPJ;
-                    outType = OutType.BJXS;
+                    outType = OutType.领料出库;
                     break;
                 case "tabInfoGS":
                     panelPj = panelGSPJ;
-                    outType = OutType.BJBJ;
+                    outType = OutType.维修估算;
                     break;
                 case "tabInfoA":
                     panelPj = panelAPJ;
-                    outType = OutType.WGD;
+                    outType = OutType.维修A材料;
                     break;
             }
             if (panelXm != null)
@@ -382,7 +382,7 @@ namespace MiraRex.UI.Maintenance
         {
             this.Using(() =>
             {
-                GhHelper.PrintJsd(winGridGD.GetRCValue("Gh"), XmType.FH_WX, winGridPJ);
+                GhHelper.PrintJsd(winGridGD.GetRCValue("Gh"), XmType.正式, winGridPJ);
             });
         }
 
@@ -390,7 +390,7 @@ namespace MiraRex.UI.Maintenance
         {
             this.Using(() =>
             {
-                GhHelper.PrintJsd(winGridGD.GetRCValue("Gh"), XmType.ZT, winGridPJ);
+                GhHelper.PrintJsd(winGridGD.GetRCValue("Gh"), XmType.A单, winGridPJ);
             });
         }
         #endregion

@@ -143,9 +143,9 @@ namespace MiraRex.UI.Maintenance
         /// here must be matched there.
         /// </summary>
         private string dispalyFiled = "GhState,WgDate,Gh,Ch,GName,VipTtype,Cp,CxName,Jcr,KNo,Coil,HNo,XlBz,TjGuName,Wxlx,Sflx,WxFy1,ClFy1,WxFy2,ClFy2,GlFyCalcRule,GlFySource,GlFyYhl,GlFy,FlFy,QtFy,WxYhl,ClYhl,WxFy2+ClFy2,WxFy1+ClFy1+FlFy+GlFy+QtFy,YHL,JsJe,LessJe,SyJe,YsJe,WsJe,Syr,JcNum,Fkfs,GhNote,WxNote,FaultNote,BxsxLtd,BxsxDate,BxbaNo,IsAppManufactor,ClaimPer,ClaimNo,Kpfs,JsDate,JzDate,JcDate,FpNo,WxFy0,ClFy0,WxFyA,ClFyA,JsAJe,VipNo,GVipNo,CzName";
-        private XmType xmType = XmType.维修;
+        private XmType xmType = XmType.正式;
         private WinGridView winGridXM = null;
-        private OutType outType = OutType.维修领料;
+        private OutType outType = OutType.领料出库;
         private WinGridView winGridPJ = null;
         private System.ComponentModel.IContainer components = null;
 
@@ -185,7 +185,7 @@ namespace MiraRex.UI.Maintenance
 
             //完工检查相关
             WxGhDataControl.Register(winGridGD, () =>
-              new WxGhControlData(tabInfo.SelectedTabPage == tabInfoCar ? XmType.维修 : xmType, winGridXM, winGridPJ));
+              new WxGhControlData(tabInfo.SelectedTabPage == tabInfoCar ? XmType.正式 : xmType, winGridXM, winGridPJ));
             UIExtension.SetVisible(layoutPay, Context.IsDebug);
         }
 
@@ -268,7 +268,7 @@ namespace MiraRex.UI.Maintenance
                 {
                     var gh = row["Gh"].ToString();
                     var state = row["GhState"].ToString();
-                    if (state != null && xmType == XmType.维修)
+                    if (state != null && xmType == XmType.正式)
                     {
                         // For repair-type details, an order that fails the state check stops here.
                         // Buttons and detail grids are left as they were.

@@ -28,7 +28,7 @@ namespace MiraRex.UI.Maintenance
             try
             {
                 #region
-                if (!GhHelper.CheckGhState(ghModel.GhInfo.Gh, GhState.State_WG.ToString())) return;
+                if (!GhHelper.CheckGhState(ghModel.GhInfo.Gh, GhState.已完工.ToString())) return;
                 if (!CheckFun()) return;
                 #endregion
 
@@ -152,7 +152,7 @@ namespace MiraRex.UI.Maintenance
                     LogDbHelper.SaveLog(GenerDbLog.GhJS(finModel, txtGZzff.Text));
 
                     #region 上传车辆档案
-                    FrmCarDaUpload.Uplpad(ghModel, GhState.State_JS);
+                    FrmCarDaUpload.Uplpad(ghModel, GhState.已结算);
                     #endregion
 
                     #region 满意度调查

@@ -157,7 +157,7 @@ namespace MiraRex.UI.Maintenance
 
         private void FrmMaiPreCashier_Load(object sender, EventArgs e)
         {
-            ghModel = wxService.GetGhRelevantInfo(gh, XmType.领料, OutType.退料出库);//获取工单其他信息
+            ghModel = wxService.GetGhRelevantInfo(gh, XmType.正式, OutType.领料出库);//获取工单其他信息
             DataSet ds = wxService.GetGhFyAndSflxData(gh, "正式");
             dtSflx = ds.Tables[0];
             if (ghModel != null)

@@ -144,12 +144,12 @@ namespace MiraRex.UI.Maintenance
 
                     if (wxYhl.HasValue && wxYhl.Value > 0)
                     {
-                        ghModel.GhXmInfo = wxService.GetGhXmByGh(gh, XmType.维修);
+                        ghModel.GhXmInfo = wxService.GetGhXmByGh(gh, XmType.正式);
                         ghModel.GhXmInfo.ForEach(x => x.WxYhl = wxYhl.Value);
                     }
                     if (clYhl.HasValue && clYhl.Value > 0)
                     {
-                        ghModel.OutLsInfo = wxService.GetParts(gh, OutType.内领件);
+                        ghModel.OutLsInfo = wxService.GetParts(gh, OutType.领料出库);
                         ghModel.OutLsInfo.ForEach(x => x.Yhl = clYhl.Value);
                     }
                     wxService.UpdateYhlAndFy(gh, ghModel.GhXmInfo, ghModel.OutLsInfo);
@@ -404,12 +404,12 @@ namespace MiraRex.UI.Maintenance
             string gh = txtGh.Text.Trim();
             FrmSetDiscount frm = new FrmSetDiscount();
             frm.Gh = gh;
-            frm.XmType = XmType.维修;
+            frm.XmType = XmType.正式;
 
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 //获取最新的工单信息
-                ghModel = wxService.GetGhRelevantInfo(gh, XmType.维修, OutType.内领件);
+                ghModel = wxService.GetGhRelevantInfo(gh, XmType.正式, OutType.领料出库);
                 SetWxClFy();
                 SetYsHe();
 

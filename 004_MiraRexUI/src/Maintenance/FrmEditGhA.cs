@@ -212,7 +212,7 @@ namespace MiraRex.UI.Maintenance
         {
             // Loaded before InitializeComponent because the discount menu at the end of the
             // constructor reads ghModel.GhInfo.Handno.
-            ghModel = wxService.GetGhRelevantInfo(gh, XmType.维修, OutType.维修零售);
+            ghModel = wxService.GetGhRelevantInfo(gh, XmType.正式, OutType.领料出库);
             InitializeComponent();
             // Starts with no check-in date; LoadData replaces it only when a billing copy is
             // found.

@@ -309,7 +309,7 @@ namespace MiraRex.UI.Maintenance
             //判断接待状态
             if (ghstate == GhState.进厂有效)
             {
-                if (!GhHelper.CheckGhState(model.GhInfo.Gh, GhState.进厂有效.ToString()))
+                if (!GhHelper.CheckGhState(model.GhInfo.Gh, GhState.在修.ToString()))
                 { return false; }
             }
             else 
@@ -327,7 +327,7 @@ namespace MiraRex.UI.Maintenance
                 model.User = Context.Current.UserInfo;
                 flag = wxService.EditGH(model);
                 if (flag) LogDbHelper.SaveLog(GenerDbLog.GhEdit(model.GhInfo));
-                // Items and parts are rewritten only while the visit is in the 进厂有效 state. In any
+                // Items and parts are rewritten only while the visit is in the 在修 state. In any
                 // other state only the header is edited.
                 if (ghstate == GhState.进厂有效)
                 {

@@ -174,11 +174,11 @@ namespace MiraRex.UI.Maintenance
         public override void FormOnLoad()
         {
             string s = string.IsNullOrEmpty(ID) ? "添加项目" : "修改项目";
-            if (XmType == XmType.ZhengShi) s += " (正式项目)";
-            else if (XmType == XmType.GouSuan) s += " (估算报价)";
-            else if (XmType == XmType.AXu) s += " (A单，虚单)";
+            if (XmType == XmType.正式) s += " (正式项目)";
+            else if (XmType == XmType.估算) s += " (估算报价)";
+            else if (XmType == XmType.A单) s += " (A单，虚单)";
 
-            if (SysArg.GhZsxmWxbzBt && XmType == XmType.ZhengShi)
+            if (SysArg.GhZsxmWxbzBt && XmType == XmType.正式)
             {
                 layoutXlGz.AppearanceItemCaption.ForeColor = Color.Red;
                 layoutXlBz.AppearanceItemCaption.ForeColor = Color.Red;
@@ -293,7 +293,7 @@ namespace MiraRex.UI.Maintenance
                 txtSaPrice_T.EditValue = info.SaPrice_T;
 
                  // Formal items that carry a card number keep their item name fixed.
-                 if (XmType == XmType.ZhengShi && !string.IsNullOrWhiteSpace(info.CardNo))
+                 if (XmType == XmType.正式 && !string.IsNullOrWhiteSpace(info.CardNo))
                  {
                      txtXlXm.Properties.ReadOnly = true;
                 }
@@ -522,7 +522,7 @@ namespace MiraRex.UI.Maintenance
 
                 // For formal items, saving stops when CheckGhState rejects the order against the
                 // Close state.
-                if (XmType == XmType.ZhengShi && !GhHelper.CheckGhState(GhInfo["Gh"].ToString(), GhState.Close.ToString()))
+                if (XmType == XmType.正式 && !GhHelper.CheckGhState(GhInfo["Gh"].ToString(), GhState.在修.ToString()))
                 {
                     return false;
                 }
@@ -566,7 +566,7 @@ namespace MiraRex.UI.Maintenance
         public override bool SaveUpdated()
         {
             // For formal items the order state is checked before the record is loaded.
-            if (XmType == XmType.ZhengShi && !GhHelper.CheckGhState(GhInfo["Gh"].ToString(), GhState.Close.ToString()))
+            if (XmType == XmType.正式 && !GhHelper.CheckGhState(GhInfo["Gh"].ToString(), GhState.在修.ToString()))
             {
                 return false;
             }

@@ -124,7 +124,7 @@ namespace MiraRex.UI.Maintenance
             {
                 if (xmType == XmType.正式)
                 {
-                    bool canDo = GhHelper.CheckGhState(ghModel.GhInfo.Gh, GhState.预约.ToString());
+                    bool canDo = GhHelper.CheckGhState(ghModel.GhInfo.Gh, GhState.在修.ToString());
                     if (!canDo) return;
                 }
                 bool isSucess = false;

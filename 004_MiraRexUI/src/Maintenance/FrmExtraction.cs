@@ -343,7 +343,7 @@ namespace MiraRex.UI.Maintenance
         /// </summary>
         private void ImportStockNum(List<OutLsInfo> listPJ, ref string addColumn)
         {
-            if (toOutType == OutType.领料)
+            if (toOutType == OutType.领料出库)
             {
                 var stockList = default(List<StockInfo>);
                 // If direct picking is off, non-stock rows are dropped because they can't be
@@ -456,7 +456,7 @@ namespace MiraRex.UI.Maintenance
         /// </summary>
         private void ridGZ_CheckedChanged(object sender, EventArgs e)
         {
-            xmType = XmType.估算项目; toXmType = XmType.正式项目;
+            xmType = XmType.估算; toXmType = XmType.正式;
             isExtraXM = true;
             BindData();
             this.btnConfrim.Enabled = true;
@@ -465,7 +465,7 @@ namespace MiraRex.UI.Maintenance
 
         private void ridZG_CheckedChanged(object sender, EventArgs e)
         {
-            xmType = XmType.正式项目; toXmType = XmType.估算项目;
+            xmType = XmType.正式; toXmType = XmType.估算;
             isExtraXM = true;
             BindData();
             this.btnConfrim.Enabled = true;
@@ -474,7 +474,7 @@ namespace MiraRex.UI.Maintenance
 
         private void ridLB_CheckedChanged(object sender, EventArgs e)
         {
-            outType = OutType.领料; toOutType = OutType.报价;
+            outType = OutType.领料出库; toOutType = OutType.维修估算;
             isExtraXM = false;
             BindData();
             this.btnConfrim.Enabled = true;
@@ -483,7 +483,7 @@ namespace MiraRex.UI.Maintenance
 
         private void ridBL_CheckedChanged(object sender, EventArgs e)
         {
-            outType = OutType.报价; toOutType = OutType.领料;
+            outType = OutType.维修估算; toOutType = OutType.领料出库;
             isExtraXM = false;
             BindData();
             this.btnConfrim.Enabled = true;
@@ -500,7 +500,7 @@ namespace MiraRex.UI.Maintenance
             CheckIndex = 5;
             // The direction is the same as 报价>领料, so the list is loaded, filtered and merged by
             // ImportStockNum exactly as for picking.
-            outType = OutType.报价; toOutType = OutType.领料;
+            outType = OutType.维修估算; toOutType = OutType.领料出库;
             isExtraXM = false;
             BindData();
             this.btnConfrim.Enabled = true;
@@ -510,7 +510,7 @@ namespace MiraRex.UI.Maintenance
         private void radXJToGs_CheckedChanged(object sender, EventArgs e)
         {
             // Only the target is set here. The source rows come from GetXJToGsList in BindData.
-            toOutType = OutType.报价;
+            toOutType = OutType.维修估算;
             isExtraXM = false;
             BindData();
             this.btnConfrim.Enabled = true;
@@ -519,7 +519,7 @@ namespace MiraRex.UI.Maintenance
 
         private void ridXmGA_CheckedChanged(object sender, EventArgs e)
         {
-            xmType = XmType.估算项目; toXmType = XmType.A单项目;
+            xmType = XmType.估算; toXmType = XmType.A单;
             isExtraXM = true;
             BindData();
             this.btnConfrim.Enabled = true;
@@ -528,7 +528,7 @@ namespace MiraRex.UI.Maintenance
 
         private void ridPjGA_CheckedChanged(object sender, EventArgs e)
         {
-            outType = OutType.报价; toOutType = OutType.A单配件;
+            outType = OutType.维修估算; toOutType = OutType.维修A材料;
             isExtraXM = false;
             BindData();
             this.btnConfrim.Enabled = true;
@@ -544,9 +544,9 @@ namespace MiraRex.UI.Maintenance
             bool execResult = true;//执行结果
             if (isExtraXM)
             {
-                // Moving to formal items is allowed only when the work order passes the 估算结束 state
+                // Moving to formal items is allowed only when the work order passes the 在修 state
                 // check. If it fails, the dialog stays open.
-                if (toXmType == XmType.正式项目 && !GhHelper.CheckGhState(ghInfo.Gh, GhState.估算结束.ToString()))
+                if (toXmType == XmType.正式 && !GhHelper.CheckGhState(ghInfo.Gh, GhState.在修.ToString()))
                     return;
                 List<GhXmInfo> saveList = new List<GhXmInfo>();//新增项目集合
                 GhXmInfo info = null;
@@ -563,7 +563,7 @@ namespace MiraRex.UI.Maintenance
                         info.Number = 0;
                         info.Ext1 = "";
                         info.Per = Context.Current.UserInfo.FullName;
-                        if (toXmType == XmType.正式项目)
+                        if (toXmType == XmType.正式)
                             SflxUtil.SetSflx(this.sflxControl, info);
                         saveList.Add(info);
                     }
@@ -572,7 +572,7 @@ namespace MiraRex.UI.Maintenance
                 // Users without the EditDyFy function get the fee from the repair-code table for
                 // the current unit when the code exists there. This applies only when moving to
                 // formal items.
-                if (!Context.HasFunction("WXGL_QT_JD_CZZSXM_EditDyFy") && toXmType == XmType.正式项目 && saveList.Count > 0)
+                if (!Context.HasFunction("WXGL_QT_JD_CZZSXM_EditDyFy") && toXmType == XmType.正式 && saveList.Count > 0)
                 {
                     var xms = saveList.Select(x => x.XlXm).ToList();
                     var existsWxCode = basicService.GetExistsWxCodes(xms, Context.Current.OUInfo.HandNo, false);
@@ -634,7 +634,7 @@ namespace MiraRex.UI.Maintenance
                 else
                 {
                     // Picking has the same state requirement as formal items.
-                    if (toOutType == OutType.领料 && !GhHelper.CheckGhState(ghInfo.Gh, GhState.估算结束.ToString()))
+                    if (toOutType == OutType.领料出库 && !GhHelper.CheckGhState(ghInfo.Gh, GhState.在修.ToString()))
                         return;
 
                     execResult = SaveOutData(rows);
@@ -671,7 +671,7 @@ namespace MiraRex.UI.Maintenance
                 if (info.OutType.StartsWith("领料"))
                     SflxUtil.SetSflx(this.sflxControl, info);
             });
-            if (toOutType == OutType.领料)
+            if (toOutType == OutType.领料出库)
             {
                 GhModel model = wxService.GetGhCustomerByGh(ghInfo.Gh);//获得数据
                 // Only rows with StockID > 0 are checked against stock and issued. Non-stock rows

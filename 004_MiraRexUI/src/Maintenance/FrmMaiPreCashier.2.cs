@@ -187,7 +187,7 @@ namespace MiraRex.UI.Maintenance
         {
             var frm = new FrmSetDiscount();
             frm.Gh = ghInfo.Gh;
-            frm.XmType = XmType.Job;
+            frm.XmType = XmType.正式;
             frm.SelectSflx = sflx;
             if (frm.ShowDialog() == DialogResult.OK)
                 ReLoad();
@@ -208,8 +208,8 @@ namespace MiraRex.UI.Maintenance
 
         private void btnResetAllYh_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var xminfos = wxService.GetGhXmByGh(ghInfo.Gh, XmType.Job);
-            var clinfos = wxService.GetParts(ghInfo.Gh, OutType.销售单, false);
+            var xminfos = wxService.GetGhXmByGh(ghInfo.Gh, XmType.正式);
+            var clinfos = wxService.GetParts(ghInfo.Gh, OutType.领料出库, false);
             xminfos.ForEach(x => x.WxYhl = 0);
             clinfos.ForEach(x => x.Yhl = 0);
             wxService.UpdateYhlAndFy(ghInfo.Gh, xminfos, clinfos);
@@ -219,7 +219,7 @@ namespace MiraRex.UI.Maintenance
 
         private void btnResetWxfYh_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var xminfos = wxService.GetGhXmByGh(ghInfo.Gh, XmType.Job);
+            var xminfos = wxService.GetGhXmByGh(ghInfo.Gh, XmType.正式);
             xminfos.ForEach(x => x.WxYhl = 0);
             // An empty parts list is sent, so only labour discounts are reset.
             wxService.UpdateYhlAndFy(ghInfo.Gh, xminfos, new List<OutLsInfo>());
@@ -229,7 +229,7 @@ namespace MiraRex.UI.Maintenance
 
         private void btnResetClyYh_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var clinfos = wxService.GetParts(ghInfo.Gh, OutType.销售单, false);
+            var clinfos = wxService.GetParts(ghInfo.Gh, OutType.领料出库, false);
             clinfos.ForEach(x => x.Yhl = 0);
             // An empty labour list is sent, so only parts discounts are reset.
             wxService.UpdateYhlAndFy(ghInfo.Gh, new List<GhXmInfo>(), clinfos);
@@ -247,10 +247,10 @@ namespace MiraRex.UI.Maintenance
                     yhlList.Where(x => x.Type == "项目").ToList(),
                     yhlList.Where(x => x.Type == "材料").ToList());
 
-                var xmlist = wxService.GetGhXmByGh(ghInfo.Gh, XmType.Job);
+                var xmlist = wxService.GetGhXmByGh(ghInfo.Gh, XmType.正式);
                 yhlHelper.SetXmLbs(() => basicService.GetXmLbs(ghInfo.Handno, xmlist.Select(x => x.XlXm).ToArray()));
                 xmlist.ForEach(x => yhlHelper.SetVipXmYhl(x));
-                var clinfos = wxService.GetParts(ghInfo.Gh, OutType.销售单, false);
+                var clinfos = wxService.GetParts(ghInfo.Gh, OutType.领料出库, false);
                 clinfos.ForEach(x => yhlHelper.SetVipPjYhl(x));
 
                 // The member is written to the order before fees are recalculated with that

@@ -221,7 +221,7 @@ namespace MiraRex.UI.Maintenance {
 
                 // The order state is checked again here, after the user prompts above, so only an
                 // order still in state A is completed.
-                if (!GhHelper.CheckGhState(ghData.Gh,GhState.A.ToString())) return false;
+                if (!GhHelper.CheckGhState(ghData.Gh,GhState.在修.ToString())) return false;
 
                 var wgInfo = new WgInfo
                     (ghData.Gh, 
@@ -298,8 +298,8 @@ namespace MiraRex.UI.Maintenance {
                 });
                 
                 Catch(() => {//上传完工资料信息
-                    var gh = data.Service.GetGhRelevantInfo(wgInfo.gh,XmType.Z,OutType.W);
-                    FrmCarDaUpload.Uplpad(gh, GhState.C);
+                    var gh = data.Service.GetGhRelevantInfo(wgInfo.gh,XmType.正式,OutType.领料出库);
+                    FrmCarDaUpload.Uplpad(gh, GhState.已完工);
                 });
 
                 Catch(() => {//短信处理

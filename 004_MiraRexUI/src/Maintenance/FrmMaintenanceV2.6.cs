@@ -387,7 +387,7 @@ namespace MiraRex.UI.Maintenance
             }
             FrmEditMaiProjectWXJD fe = new FrmEditMaiProjectWXJD();
             fe.gh = gh;
-            fe.xmType = XmType.WXJD;
+            fe.xmType = XmType.进度;
             fe.ShowDialog(this);
         }
         /// <summary>

@@ -400,8 +400,8 @@ namespace MiraRex.UI.Maintenance
         /// Both filters start at their ANY value, so nothing is filtered by job type or out type
         /// until they are set.
         /// </summary>
-        private XmType xmType = XmType.ANY;
-        private Model.OutType outType = Model.OutType.Any;
+        private XmType xmType = XmType.正式;
+        private Model.OutType outType = Model.OutType.领料出库;
         /// <summary>
         /// The set of checked search states is taken once, when the field is initialised. Any later
         /// change through FrmSetSearchState is not seen here unless this list is reassigned.

@@ -53,7 +53,7 @@ namespace MiraRex.UI.Maintenance
         /// <summary>
         /// Fixed; EditXM maps only this type to a button.
         /// </summary>
-        XmType xmType = XmType.Bj;//维修估算项目
+        XmType xmType = XmType.估算;//维修估算项目
         /// <summary>
         /// Set by BindDataXM, and null until the first call.
         /// </summary>
@@ -63,7 +63,7 @@ namespace MiraRex.UI.Maintenance
         /// Part type used to load, add, edit and print parts; EditPJ maps only this type to a
         /// button.
         /// </summary>
-        OutType outType = OutType.SgPj;
+        OutType outType = OutType.维修估算;
         /// <summary>
         /// Set by BindDataPJ, and null until the first call.
         /// </summary>
@@ -713,7 +713,7 @@ namespace MiraRex.UI.Maintenance
             winGridPJ.AddColumnAlias("Ckamount*Price_S", "金额");
             winGridPJ.ColumnNameAlias = outService.GetColumnNameAlias();
             // The price caption depends on the part type.
-            winGridPJ.ColumnNameAlias["PRICE_S"] = outType == OutType.Sg ? "实售价" : "售价";
+            winGridPJ.ColumnNameAlias["PRICE_S"] = outType == OutType.领料出库 ? "实售价" : "售价";
             winGridPJ.DataSource = listSourceGhPJ;
 
             if (listSourceGhPJ.Count > 0)
@@ -1001,7 +1001,7 @@ namespace MiraRex.UI.Maintenance
                 {
                     Control uc = null;
                     switch (xmType)
-                    { case XmType.Bj: uc = btnGSAddXM; break; }//工单
+                    { case XmType.估算: uc = btnGSAddXM; break; }//工单
                     if (!uc.Enabled) return;
 
                     string ID = winGridXM.GetRCValue("ID", -1);
@@ -1122,7 +1122,7 @@ namespace MiraRex.UI.Maintenance
                     Control uc = null;
                     switch (outType)
                     {
-                        case OutType.SgPj:
+                        case OutType.维修估算:
                             uc = btnGSAddPJ; break;
                     }
 

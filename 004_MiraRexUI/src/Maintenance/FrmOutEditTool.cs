@@ -375,7 +375,7 @@ namespace MiraRex.UI.Maintenance
                 {
                     // The edit is saved only while the order is in the Available state; otherwise
                     // the dialog stays open.
-                    if (GhHelper.CheckGhState(ghModel.GhInfo.Gh, GhState.Available.ToString()) == false) return;
+                    if (GhHelper.CheckGhState(ghModel.GhInfo.Gh, GhState.在修.ToString()) == false) return;
                     // Copies the edited values onto oldInfo, which is the object saved.
                     CkHelper.SetEditInfo(oldInfo, this.ResInfo, false);
                     if (wxService.EditParts(oldInfo))

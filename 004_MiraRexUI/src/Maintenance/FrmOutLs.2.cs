@@ -502,7 +502,7 @@ namespace MiraRex.UI.Maintenance
             // was cancelled.
             if (ghMoble.GhInfo == null) return false;
             // Parts may only be added while the repair order is unsettled.
-            if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.未结算.ToString())) return false;
+            if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.在修.ToString())) return false;
             // Lines can't be added to a slip from an earlier month or year. From front desk, a new
             // slip may be opened instead, and the add then goes ahead.
             if (!CkHelper.CheckDateYearAndMonth(tmpInfo))

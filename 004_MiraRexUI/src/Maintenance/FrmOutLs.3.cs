@@ -169,8 +169,8 @@ namespace MiraRex.UI.Maintenance
             }
             if (winGridCheck.gridView1.RowCount > 0)
             {
-                // Parts can only be edited while the work order is still in the 施工 state.
-                if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.施工.ToString()))
+                // Parts can only be edited while the work order is still in the 在修 state.
+                if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.在修.ToString()))
                 {
                     MessageDxUtil.ShowTips("工单号:" + ghMoble.GhInfo.Gh.Trim() + "已经完工或结算，不能修改配件！");
                     BindDataOutls(false);
@@ -332,7 +332,7 @@ namespace MiraRex.UI.Maintenance
             {
                 // ChkDelZsPjFunc can stop the return here, before the work order state is checked.
                 if (!UIExt.ChkDelZsPjFunc(this)) { return; }
-                if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.施工.ToString()))
+                if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.在修.ToString()))
                 {
                     MessageDxUtil.ShowTips("工单号:" + ghMoble.GhInfo.Gh.Trim() + "已经完工或结算，不能归库配件！");
                     BindDataOutls(false);
@@ -381,7 +381,7 @@ namespace MiraRex.UI.Maintenance
             if (winGridCheck.gridView1.RowCount > 0)
             {
                 if (!UIExt.ChkDelZsPjFunc(this)) { return; }
-                if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.施工.ToString()))
+                if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.在修.ToString()))
                 {
                     MessageDxUtil.ShowTips("工单号:" + ghMoble.GhInfo.Gh.Trim() + "已经完工或结算，不能归库配件！");
                     BindDataOutls(false);

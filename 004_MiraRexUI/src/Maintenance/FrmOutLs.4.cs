@@ -16,7 +16,7 @@ namespace MiraRex.UI.Maintenance
     {
         /// <summary>
         /// Checks run in order: no open issue slip starts a new one and stops, then the work order
-        /// must be in GhState.领料中, then the slip's year and month are checked before any receipt is
+        /// must be in GhState.在修, then the slip's year and month are checked before any receipt is
         /// picked.
         /// </summary>
         private void btnOutEditPaint_Click(object sender, EventArgs e)
@@ -27,7 +27,7 @@ namespace MiraRex.UI.Maintenance
                 btnAddIn_Click(null, null);
                 return;
             }
-            if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.领料中.ToString()))
+            if (!GhHelper.CheckGhState(ghMoble.GhInfo.Gh, GhState.在修.ToString()))
             {
                 return;
             }

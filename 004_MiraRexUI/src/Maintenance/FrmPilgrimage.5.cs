@@ -77,7 +77,7 @@ namespace MiraRex.UI.Maintenance
                 // isInitInsUser is reset on every selection, so the insurance user is looked up
                 // again each time the insurance node is picked.
                 this.isUpdate = true; this.isInitInsUser = false;
-                DateTime serverDate = this.ghService.Date;
+                DateTime serverDate = Context.Current.ServerDateTime;
                 // Column and caption changes are batched between BeginUpdate and EndUpdate, so the
                 // view does not repaint for each alias.
                 winGrid.gridView1.BeginUpdate();

@@ -92,17 +92,17 @@ namespace MiraRex.UI.Maintenance
             }
 
             // Each item type loads its own kind of parts. Any other type leaves ghModel null.
-            if (XmType == XmType.维修工单项目)
+            if (XmType == XmType.正式)
             {
-                ghModel = wxService.GetGhRelevantInfo(Gh, XmType.维修工单项目, OutType.维修工单配件);
+                ghModel = wxService.GetGhRelevantInfo(Gh, XmType.正式, OutType.领料出库);
             }
-            else if (XmType == XmType.预约项目)
+            else if (XmType == XmType.估算)
             {
-                ghModel = wxService.GetGhRelevantInfo(Gh, XmType, OutType.报价清单配件);
+                ghModel = wxService.GetGhRelevantInfo(Gh, XmType, OutType.维修估算);
             }
-            else if (XmType == XmType.其它项目)
+            else if (XmType == XmType.A单)
             {
-                ghModel = wxService.GetGhRelevantInfo(Gh, XmType, OutType.快速维修配件);
+                ghModel = wxService.GetGhRelevantInfo(Gh, XmType, OutType.维修A材料);
             }
             if (ghModel != null)
             {
@@ -755,7 +755,7 @@ namespace MiraRex.UI.Maintenance
         {
             switch (XmType)
             {
-                case XmType.维修工单项目:
+                case XmType.正式:
                     if (!SysArg.IsCheckYhlPrower)
                         return true;
                     if (ghXmList != null)

@@ -65,9 +65,9 @@ namespace MiraRex.UI.Maintenance
                     if (MessageDxUtil.ShowYesNoAndTips("您确定将此工单【" + gh + "】作废吗？\r\n会将正式项目转移至估算,领料配件退货并转移到估算。") == DialogResult.Yes)
                     {
                         // The state is checked again after the reason dialog and confirmation,
-                        // this time against 开单 rather than the row's state, so the order is voided
-                        // only if it is still in 开单 state once the user has answered.
-                        if (!GhHelper.CheckGhState(gh, GhState.开单.ToString())) return;
+                        // this time against 在修 rather than the row's state, so the order is voided
+                        // only if it is still in 在修 state once the user has answered.
+                        if (!GhHelper.CheckGhState(gh, GhState.在修.ToString())) return;
                         ZfInfo info = new ZfInfo(gh, f.Reason, Is_GhZfValue, Context.Current.UserInfo);
 
                         if (wxService.AbolishGH(info))

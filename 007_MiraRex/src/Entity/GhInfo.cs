@@ -986,9 +986,39 @@ namespace MiraRex.Entity
         /// <summary>
         /// 工单列名(网格列、数据行的列名)
         /// </summary>
-        public enum S
+        public static class S
         {
-            CarLevel, CarPrice, Ch, Coil, Cp, CusType, CxName, FaultNote, Fkfs, FpNo, GName, Gh, GhNote, GhState, GhType, GlFyYhl, HNo, Handno, JcDate, JcNum, Jcr, JsDate, JzDate, KNo, Linkman, LinkmanMobile, Sflx, VinNo, VipTtype, WgDate, WxNote
+            public const string CarLevel = "CarLevel";
+            public const string CarPrice = "CarPrice";
+            public const string Ch = "Ch";
+            public const string Coil = "Coil";
+            public const string Cp = "Cp";
+            public const string CusType = "CusType";
+            public const string CxName = "CxName";
+            public const string FaultNote = "FaultNote";
+            public const string Fkfs = "Fkfs";
+            public const string FpNo = "FpNo";
+            public const string GName = "GName";
+            public const string Gh = "Gh";
+            public const string GhNote = "GhNote";
+            public const string GhState = "GhState";
+            public const string GhType = "GhType";
+            public const string GlFyYhl = "GlFyYhl";
+            public const string HNo = "HNo";
+            public const string Handno = "Handno";
+            public const string JcDate = "JcDate";
+            public const string JcNum = "JcNum";
+            public const string Jcr = "Jcr";
+            public const string JsDate = "JsDate";
+            public const string JzDate = "JzDate";
+            public const string KNo = "KNo";
+            public const string Linkman = "Linkman";
+            public const string LinkmanMobile = "LinkmanMobile";
+            public const string Sflx = "Sflx";
+            public const string VinNo = "VinNo";
+            public const string VipTtype = "VipTtype";
+            public const string WgDate = "WgDate";
+            public const string WxNote = "WxNote";
         }
 
         /// <summary>
