@@ -295,7 +295,7 @@ namespace MiraRex.UI.Maintenance
             originInfo.JzDate = originInfo.WsJe != 0 ? DateTimeExt.MinDateTime : txtJsDate.DateTime;
             originInfo.Syr = txtSyr.Text.Trim();
             originInfo.JsDate = txtJsDate.DateTime;
-            originInfo.GhState = GhState.结算.ToString();
+            originInfo.GhState = GhState.已结算.ToString();
             originInfo.GhNote = txtGhNote.Text.RelaceSQM();
             originInfo.WxNote = txtWxNote.Text.RelaceSQM();
             // This assignment runs last, so GVipNo comes from the text box, not from drMember.

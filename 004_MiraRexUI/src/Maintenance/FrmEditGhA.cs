@@ -274,7 +274,7 @@ namespace MiraRex.UI.Maintenance
         {
             // Only an unsettled order follows the AllowZXPrintA setting; for any other state the
             // checkbox keeps its designer state.
-            if (ghModel.GhInfo.GhState == GhState.未结算.ToString())
+            if (ghModel.GhInfo.GhState == GhState.在修.ToString())
             {
                 checkLoadPrintA.Checked = SysArg.AllowZXPrintA;
                 checkLoadPrintA.Enabled = SysArg.AllowZXPrintA;

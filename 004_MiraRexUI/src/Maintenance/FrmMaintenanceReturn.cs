@@ -721,17 +721,17 @@ namespace MiraRex.UI.Maintenance
                 YyChannel = "退单",
                 YyOrderNo = OldGh,
             };
-            // Index 2 (保留到【在修车】) keeps the new order at 进厂 with no completion dates. Indexes 0 and
-            // 1 set it to 维修中 with WgDate and ZjDate at the server time.
+            // Index 2 (保留到【在修车】) keeps the new order at 在修 with no completion dates. Indexes 0 and
+            // 1 set it to 已完工 with WgDate and ZjDate at the server time.
             if (radioGroup.SelectedIndex != 2)
             {
                 ghInfo.WgDate = date;
                 ghInfo.ZjDate = date;
-                ghInfo.GhState = GhState.维修中.ToString();
+                ghInfo.GhState = GhState.已完工.ToString();
             }
             else
             {
-                ghInfo.GhState = GhState.进厂.ToString();
+                ghInfo.GhState = GhState.在修.ToString();
             }
             return new GhModel(Context.Current.UserInfo)
             {

@@ -85,19 +85,19 @@ namespace MiraRex.UI.Maintenance
                 {"在修车", () =>
                     {
                         if (!Before(false)) return;
-                        condition.AddCondition("GhState", GhState.DispatchingJobs.ToString(), SqlOperator.Equal);
+                        condition.AddCondition("GhState", GhState.在修.ToString(), SqlOperator.Equal);
                         SerchGh();
                     }},
                 {"已完工-未结算", () =>
                     {
                         if (!Before(false)) return;
-                        condition.AddCondition("GhState", GhState.EstimateJobs.ToString(), SqlOperator.Equal);
+                        condition.AddCondition("GhState", GhState.已完工.ToString(), SqlOperator.Equal);
                         SerchGh();
                     }},
                 {"已结算-未结账", () =>
                     {
                         if (!Before(false)) return;
-                        condition.AddCondition("GhState", GhState.InHand.ToString(),SqlOperator.Equal);
+                        condition.AddCondition("GhState", GhState.已结算.ToString(),SqlOperator.Equal);
                         condition.AddCondition("JzDate", DateTimeExt.MinDateTime, SqlOperator.IsNull);
                         SerchGh();
                     }},
@@ -110,7 +110,7 @@ namespace MiraRex.UI.Maintenance
                 {"已结算(含未结账、已结账)", () =>
                     {
                         if (!Before(true)) return;
-                        condition.AddCondition("GhState", GhState.InHand.ToString(),SqlOperator.Equal);
+                        condition.AddCondition("GhState", GhState.已结算.ToString(),SqlOperator.Equal);
                         SerchGh("检查查询长度");
                     }},
                 {"未结算(含在修、已完工)", () =>
@@ -118,8 +118,8 @@ namespace MiraRex.UI.Maintenance
                         if (!Before(false)) return;
                         // Both states go into the same named group, searchGhState. Changing the
                         // name or the flag changes how the two equality conditions combine.
-                        condition.AddCondition("GhState", GhState.DispatchingJobs.ToString(),SqlOperator.Equal, true,"searchGhState");
-                        condition.AddCondition("GhState", GhState.EstimateJobs.ToString(),SqlOperator.Equal, true,"searchGhState");
+                        condition.AddCondition("GhState", GhState.在修.ToString(),SqlOperator.Equal, true,"searchGhState");
+                        condition.AddCondition("GhState", GhState.已完工.ToString(),SqlOperator.Equal, true,"searchGhState");
                         SerchGh();
                     }},
                 {"未结账(含在修、已完工、已结算未结账)", () =>

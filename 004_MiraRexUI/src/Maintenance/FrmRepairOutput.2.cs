@@ -72,7 +72,7 @@ namespace MiraRex.UI.Maintenance
             {
                 // Settled orders use the settled amount SyJe as the order total. All other states
                 // add up the five fee fields instead.
-                wxTotal = GhState.结账.ToString().Equals(dr["GhState"])
+                wxTotal = GhState.已结算.ToString().Equals(dr["GhState"])
                     ? dr.GetDec("SyJe")
                     : dr.GetDec("WxFy1") + dr.GetDec("ClFy1") + dr.GetDec("FlFy") + dr.GetDec("GlFy") + dr.GetDec("QtFy");
 
@@ -151,7 +151,7 @@ namespace MiraRex.UI.Maintenance
             condition.AddCondition("GhType", GhType.维修工单.ToString(), SqlOperator.EQ);
             condition.AddCondition("IsAloneAd", 0, ObvoZa.Framework.SqlOperator.EQ);
             if (!Is_GhZfVisble)
-                condition.AddCondition("GhState", GhState.转让.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
+                condition.AddCondition("GhState", GhState.作废.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
             // The leading keyword is removed so the result can be appended to another clause.
             sql = condition.BuildConditionSql().Replace("Where", "");
             // These replacements match only when the builder writes exactly two spaces before the
@@ -187,7 +187,7 @@ namespace MiraRex.UI.Maintenance
             condition.AddCondition("LinkMan", ch, ObvoZa.Framework.SqlOperator.LK, true, "group");
             condition.AddCondition("GhType", GhType.维修工单.ToString(), SqlOperator.EQ);
             condition.AddCondition("IsAloneAd", 0, ObvoZa.Framework.SqlOperator.EQ);
-            if (!Is_GhZfVisble) condition.AddCondition("GhState", GhState.转让.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
+            if (!Is_GhZfVisble) condition.AddCondition("GhState", GhState.作废.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
             txtHandno.AddCondition(condition, false);
             return condition.BuildConditionSql().Replace("Where", "");
         }

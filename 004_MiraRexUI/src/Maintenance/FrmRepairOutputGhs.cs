@@ -392,10 +392,10 @@ namespace MiraRex.UI.Maintenance
             decimal xsgzsr;
             foreach (DataRow row in dt.Rows)
             {
-                // Revenue for the margin depends on the order state: an order in 待结账 uses its
+                // Revenue for the margin depends on the order state: a settled order (已结算) uses its
                 // receivable SyJe, any other state uses WxFy1 + ClFy1 + FlFy + GlFy + QtFy. For
                 // example, fees of 600 + 300 + 50 + 30 + 20 give a revenue of 1000.
-                xsgzsr = GhState.待结账.ToString().Equals(row["GhState"])
+                xsgzsr = GhState.已结算.ToString().Equals(row["GhState"])
                      ? row.GetDec("SyJe")
                      : row.GetDec("WxFy1") + row.GetDec("ClFy1") + row.GetDec("FlFy") + row.GetDec("GlFy") + row.GetDec("QtFy");
                 // When GhHelper.IsCzkDkJs() is true, the card reduction CzkYhlSKJE is taken off

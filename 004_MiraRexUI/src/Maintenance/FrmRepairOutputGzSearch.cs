@@ -143,10 +143,10 @@ namespace MiraRex.UI.Maintenance
             // Any type other than 1, 2 or 3 returns an empty string.
             if (type == 1)
             {
-                // The unpaid report keeps only orders with a JzDate set, a state other than 质检,
+                // The unpaid report keeps only orders with a JzDate set, a state other than 作废,
                 // and a WsJe above zero.
                 Condition.AddCondition("JzDate", DateTimeExt.MinDateTime, SqlOperator.NotEqual);
-                Condition.AddCondition("GhState", GhState.质检.ToString(), SqlOperator.NotEqual);
+                Condition.AddCondition("GhState", GhState.作废.ToString(), SqlOperator.NotEqual);
                 Condition.AddCondition("WsJe", 0, SqlOperator.GreaterThan);
                 // Dropping "Where" leaves a bare condition list that the " AND ..." clauses below
                 // extend.

@@ -460,7 +460,7 @@ namespace MiraRex.UI.Maintenance
             winGridMx.SetShowGroup("CardNo");//按之前FormState保存状态
             selection.IsAllowCheckGroup = false;
             //已完工修改以后不能修改班组
-            XlBz.Visible = this.viewData.GhState == GhState.草单.ToString();
+            XlBz.Visible = this.viewData.GhState == GhState.在修.ToString();
             #endregion
         }
         /// <summary>

@@ -228,7 +228,7 @@ namespace MiraRex.UI.Maintenance
             }
             //绑定当前经销商.
             condition.AddCondition("Handno", Context.Current.OUInfo.HandNo, SqlOperator.Equal);
-            condition.AddCondition("GhState", GhState.新开.ToString(), SqlOperator.Equal);
+            condition.AddCondition("GhState", GhState.在修.ToString(), SqlOperator.Equal);
 
             condition.AddCondition("GhType", "维修", SqlOperator.Equal);
 
