@@ -53,6 +53,22 @@ namespace ObvoZa.Framework
         }
 
         /// <summary>
+        /// 同string.Format(format, args)
+        /// </summary>
+        public static string FormatWith(this string format, params object[] args)
+        {
+            return string.Format(format ?? string.Empty, args);
+        }
+
+        /// <summary>
+        /// 值是否满足条件(match(str))
+        /// </summary>
+        public static bool In(this string str, Func<string, bool> match)
+        {
+            return match(str);
+        }
+
+        /// <summary>
         /// 转换为布尔值："1"、"true"、"是"为真，其余为假
         /// </summary>
         public static bool ToBoolean(this string str)
