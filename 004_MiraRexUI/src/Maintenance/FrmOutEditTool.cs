@@ -8,6 +8,7 @@ using MiraRex.Entity;
 using MiraRex.Helper;
 using MiraRex.Model;
 using MiraRex.Services;
+using ObvoZa.Framework;
 
 namespace MiraRex.UI.Maintenance
 {

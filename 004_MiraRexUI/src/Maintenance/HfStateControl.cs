@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
@@ -20,6 +21,12 @@ namespace MiraRex.UI.Maintenance
         private const string ArgName = "回访结果";
         private readonly PopupContainerControl popup = new PopupContainerControl { Width = 260, Height = 240 };
         private string type;
+
+        /// <summary>外观（即 Properties.Appearance）</summary>
+        public AppearanceObject Appearance
+        {
+            get { return Properties.Appearance; }
+        }
 
         /// <summary>结果树</summary>
         public TreeList TreeList { get; private set; }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using MiraRex.BaseUI;
 
@@ -11,6 +12,12 @@ namespace MiraRex.UI.Maintenance
     public class WxBzControl : PopupContainerEdit
     {
         private ComboBoxEdit gzEditor;
+
+        /// <summary>外观（即 Properties.Appearance）</summary>
+        public AppearanceObject Appearance
+        {
+            get { return Properties.Appearance; }
+        }
 
         /// <summary>
         /// 班组（多个以逗号分隔）
