@@ -212,7 +212,7 @@ namespace MiraRex.UI.Maintenance
         {
             // Loaded before InitializeComponent because the discount menu at the end of the
             // constructor reads ghModel.GhInfo.Handno.
-            ghModel = wxService.GetGhRelevantInfo(gh, XmType.维修, OutType.维修零售);
+            ghModel = wxService.GetGhRelevantInfo(gh, XmType.正式, OutType.领料出库);
             InitializeComponent();
             // Starts with no check-in date; LoadData replaces it only when a billing copy is
             // found.
@@ -274,7 +274,7 @@ namespace MiraRex.UI.Maintenance
         {
             // Only an unsettled order follows the AllowZXPrintA setting; for any other state the
             // checkbox keeps its designer state.
-            if (ghModel.GhInfo.GhState == GhState.未结算.ToString())
+            if (ghModel.GhInfo.GhState == GhState.在修.ToString())
             {
                 checkLoadPrintA.Checked = SysArg.AllowZXPrintA;
                 checkLoadPrintA.Enabled = SysArg.AllowZXPrintA;

@@ -94,12 +94,12 @@ namespace MiraRex.UI.Maintenance
                     // type is cash. Otherwise Yhl keeps the model's default.
                     if (!string.IsNullOrEmpty(vipNoVal) && buyModel.SflxType.Equals(SflxType.现金.ToString()))
                     {
-                        GhYHType xmType = GhYHType.维修工时;
+                        GhYHType xmType = GhYHType.XM;
                         // Names containing a wash keyword are priced as cleaning, and everything
                         // else is priced as labour.
                         if (buyModel.Name.Contains("洗车") || buyModel.Name.Contains("精洗") || buyModel.Name.Contains("普洗"))
                         {
-                            xmType = GhYHType.美容清洗;
+                            xmType = GhYHType.XC;
                         }
                         var handno = Context.Current.OUInfo.HandNo;
                         // The item-category lookup is passed as a delegate for this one item name,
@@ -309,7 +309,7 @@ namespace MiraRex.UI.Maintenance
             //判断接待状态
             if (ghstate == GhState.进厂有效)
             {
-                if (!GhHelper.CheckGhState(model.GhInfo.Gh, GhState.进厂有效.ToString()))
+                if (!GhHelper.CheckGhState(model.GhInfo.Gh, GhState.在修.ToString()))
                 { return false; }
             }
             else 
@@ -327,7 +327,7 @@ namespace MiraRex.UI.Maintenance
                 model.User = Context.Current.UserInfo;
                 flag = wxService.EditGH(model);
                 if (flag) LogDbHelper.SaveLog(GenerDbLog.GhEdit(model.GhInfo));
-                // Items and parts are rewritten only while the visit is in the 进厂有效 state. In any
+                // Items and parts are rewritten only while the visit is in the 在修 state. In any
                 // other state only the header is edited.
                 if (ghstate == GhState.进厂有效)
                 {
@@ -506,7 +506,7 @@ namespace MiraRex.UI.Maintenance
             string xmName = "";
             if (winGrid.gridView1.RowCount > 0)
             {
-                int[] rowIndexs = winGrid.Selection.GetSelectRowsIndex();
+                int[] rowIndexs = winGrid.Selection.GetSelectRowsIndex().ToArray();
                 foreach (int rowIndex in rowIndexs)
                 {
                     DataRow row = winGrid.gridView1.GetDataRow(rowIndex);

@@ -72,7 +72,7 @@ namespace MiraRex.UI.Maintenance
             {
                 // Settled orders use the settled amount SyJe as the order total. All other states
                 // add up the five fee fields instead.
-                wxTotal = GhState.结账.ToString().Equals(dr["GhState"])
+                wxTotal = GhState.已结算.ToString().Equals(dr["GhState"])
                     ? dr.GetDec("SyJe")
                     : dr.GetDec("WxFy1") + dr.GetDec("ClFy1") + dr.GetDec("FlFy") + dr.GetDec("GlFy") + dr.GetDec("QtFy");
 
@@ -151,7 +151,7 @@ namespace MiraRex.UI.Maintenance
             condition.AddCondition("GhType", GhType.维修工单.ToString(), SqlOperator.EQ);
             condition.AddCondition("IsAloneAd", 0, ObvoZa.Framework.SqlOperator.EQ);
             if (!Is_GhZfVisble)
-                condition.AddCondition("GhState", GhState.转让.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
+                condition.AddCondition("GhState", GhState.作废.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
             // The leading keyword is removed so the result can be appended to another clause.
             sql = condition.BuildConditionSql().Replace("Where", "");
             // These replacements match only when the builder writes exactly two spaces before the
@@ -187,7 +187,7 @@ namespace MiraRex.UI.Maintenance
             condition.AddCondition("LinkMan", ch, ObvoZa.Framework.SqlOperator.LK, true, "group");
             condition.AddCondition("GhType", GhType.维修工单.ToString(), SqlOperator.EQ);
             condition.AddCondition("IsAloneAd", 0, ObvoZa.Framework.SqlOperator.EQ);
-            if (!Is_GhZfVisble) condition.AddCondition("GhState", GhState.转让.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
+            if (!Is_GhZfVisble) condition.AddCondition("GhState", GhState.作废.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
             txtHandno.AddCondition(condition, false);
             return condition.BuildConditionSql().Replace("Where", "");
         }
@@ -630,17 +630,17 @@ namespace MiraRex.UI.Maintenance
             {
                 // Fault names that have a non-empty mapped value are renamed to it. Any other name
                 // stays as it is.
-                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.Gzmc);
+                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.XlGz);
                 string itemRepairGz = itemSet.Value;
                 if (!string.IsNullOrEmpty(itemSet.Value))
-                    o.Gzmc = itemRepairGz;
+                    o.XlGz = itemRepairGz;
             });
             result.RepairGzCls.ForEach(o =>
             {
-                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.Gzmc);
+                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.XlGz);
                 string itemRepairGz = itemSet.Value;
                 if (!string.IsNullOrEmpty(itemSet.Value))
-                    o.Gzmc = itemRepairGz;
+                    o.XlGz = itemRepairGz;
             });
             var gzsSort = result.RepairGzSets.OrderBy(o => o.Value).Select(o => o.Value);
             List<DataColumn> columns = new List<DataColumn>();
@@ -648,7 +648,7 @@ namespace MiraRex.UI.Maintenance
             {
                 // A fault type gets an output column and a cost column only if at least one labour
                 // item or part in the result uses it.
-                if (!(result.RepairGzXms.Exists(o => o.Gzmc.Equals(g)) || result.RepairGzCls.Exists(o => o.Gzmc.Equals(g))))
+                if (!(result.RepairGzXms.Exists(o => o.XlGz.Equals(g)) || result.RepairGzCls.Exists(o => o.XlGz.Equals(g))))
                     continue;
                 columns.Add(new DataColumn()
                 {
@@ -692,8 +692,8 @@ namespace MiraRex.UI.Maintenance
                     // The fault name is recovered by stripping the FY and CB suffixes added when
                     // the columns were built.
                     var gz = item.ColumnName.Replace("FY", "").Replace("CB", "");
-                    var xms = result.RepairGzXms.Where(p => p.Gh.Equals(gh) && p.Gzmc.Equals(gz));
-                    var cls = result.RepairGzCls.Where(p => p.Gh.Equals(gh) && p.Gzmc.Equals(gz));
+                    var xms = result.RepairGzXms.Where(p => p.Gh.Equals(gh) && p.XlGz.Equals(gz));
+                    var cls = result.RepairGzCls.Where(p => p.Gh.Equals(gh) && p.XlGz.Equals(gz));
                     decimal fy = 0;
                     if (item.ColumnName.EndsWith("CB"))
                     {
