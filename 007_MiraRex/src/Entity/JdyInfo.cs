@@ -1528,6 +1528,8 @@ namespace MiraRex.Entity
     /// </summary>
     public class JdyPzInfo
     {
+        /// <summary>打印时选中的凭证为 1</summary>
+        public int useLevel { get; set; }
         /// <summary>
         /// The property names are lower camel case so that Newtonsoft.Json can bind the service's
         /// JSON fields by name. Renaming a property breaks that binding.

@@ -271,6 +271,11 @@ namespace MiraRex.Entity
 			get{return m_JdyId;}
             set{m_JdyId=value;}
         }
+
+        /// <summary>
+        /// 实收支额：收入为正，支出为负
+        /// </summary>
+        public virtual decimal Ssze { get { return Ys - Yf; } }
 		#endregion Model
     }
 }

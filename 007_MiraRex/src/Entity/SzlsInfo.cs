@@ -299,6 +299,11 @@ namespace MiraRex.Entity
             get { return m_ReviewStatus; }
             set { m_ReviewStatus = value; }
         }
+
+        /// <summary>
+        /// 业务类型所属类目(凭证界面提取流水时得出，不保存)
+        /// </summary>
+        public virtual string Cate { get; set; }
         #endregion
     }
 }

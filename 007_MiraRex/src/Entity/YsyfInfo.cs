@@ -365,6 +365,13 @@ namespace MiraRex.Entity
             get { return m_Chs; }
             set { m_Chs = value; }
         }
+
+        /// <summary>
+        /// 维修类型、对账人、公司简称(收款界面按工单查询得出，不保存)
+        /// </summary>
+        public virtual string Wxlx { get; set; }
+        public virtual string TjGuName { get; set; }
+        public virtual string CzName { get; set; }
         #endregion
     }
 }

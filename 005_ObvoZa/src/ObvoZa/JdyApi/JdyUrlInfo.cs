@@ -682,6 +682,12 @@ namespace ObvoZa.JdyApi
     ///<summary>凭证分录数据</summary>
     public class JdyPzarrayInfo
     {
+        /// <summary>来源凭证号</summary>
+        public string sourceVchNum { get; set; }
+        /// <summary>分录类型</summary>
+        public string jdCommType { get; set; }
+        /// <summary>分录序号</summary>
+        public int sortnumber { get; set; }
         /// <summary>凭证内码</summary>
         public string entryId { get; set; }
         /// <summary>科目代码</summary>
