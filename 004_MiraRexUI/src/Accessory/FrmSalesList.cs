@@ -124,8 +124,8 @@ namespace MiraRex.UI.Accessory
             {
                 condition = new SearchCondition();
                 condition.AddDateCondition(UIExt.GetFiled(this.btnFindDate, "OutDate"), this.txtDateStart.Text, this.txtDateEnd.Text);
-                // Only the Normal and Tz slip types are listed, each quoted inside the In list.
-                condition.AddCondition("OutType", "'" + OutType.Normal + "','" + OutType.Tz + "'", SqlOperator.In);
+                // Only sale slips and their returns are listed (the types FrmSales and FrmSalesOut write), each quoted inside the In list.
+                condition.AddCondition("OutType", "'" + OutType.销售出库 + "','" + OutType.销售出库退货 + "'", SqlOperator.In);
                 this.txtHandno.AddCondition(condition, "Handno");
             }
             // The keyword is stripped because callers pass the bare predicate through further
@@ -147,7 +147,7 @@ namespace MiraRex.UI.Accessory
             // btnSearch2_Click always resets it first, so the condition is built fresh on each
             // call.
             this.txtHandno.AddCondition(condition, "Handno");
-            condition.AddCondition("OutType", "'" + OutType.Normal + "','" + OutType.Tz + "'", SqlOperator.In);
+            condition.AddCondition("OutType", "'" + OutType.销售出库 + "','" + OutType.销售出库退货 + "'", SqlOperator.In);
             // The customer name is matched exactly. Appending "" turns a null Text into a string
             // before it reaches the condition.
             condition.AddCondition("Gname", this.txtGName.Text + "", SqlOperator.Equal);

@@ -9,7 +9,7 @@ namespace MiraRex.UI.Accessory
     /// </summary>
     public class FrmSalesListSearch : OutLsSearchForm
     {
-        public FrmSalesListSearch() : base("出库单查询", new List<string> { OutType.Normal.ToString(), OutType.Tz.ToString() }, false)
+        public FrmSalesListSearch() : base("出库单查询", new List<string> { OutType.销售出库.ToString(), OutType.销售出库退货.ToString() }, false)
         {
         }
     }
@@ -19,7 +19,7 @@ namespace MiraRex.UI.Accessory
     /// </summary>
     public class FrmSalesListSearchMX : OutLsSearchForm
     {
-        public FrmSalesListSearchMX() : base("出库明细查询", new List<string> { OutType.Normal.ToString(), OutType.Tz.ToString() }, true)
+        public FrmSalesListSearchMX() : base("出库明细查询", new List<string> { OutType.销售出库.ToString(), OutType.销售出库退货.ToString() }, true)
         {
         }
     }

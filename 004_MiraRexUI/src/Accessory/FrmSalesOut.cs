@@ -931,7 +931,7 @@ namespace MiraRex.UI.Accessory
                         {
                             // Re-reads the saved slip by its new number, so the settlement dialog
                             // works on the stored rows.
-                            string where = string.Format("OutType='{0}' and OutType>'' and OutNo='{1}' and OutNo>'' and handno='{2}'", BillType.销售出库退货单, SqlText(outNo), SqlText(handNo));
+                            string where = string.Format("OutType='{0}' and OutType>'' and OutNo='{1}' and OutNo>'' and handno='{2}'", OutType.销售出库退货, SqlText(outNo), SqlText(handNo));
                             DataTable wallList = CallerFactory<IInlsService>.Instance.FindByView2("UV_D_OutLsNo", where, "OutZT asc,OutDate", true);
                             if (wallList.Rows.Count > 0)
                             {
