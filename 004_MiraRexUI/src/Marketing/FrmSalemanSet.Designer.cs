@@ -10,7 +10,6 @@ namespace MiraRex.UI.Marketing
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.config = new SaleConfigInfo();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.layoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();

@@ -67,7 +67,7 @@ namespace MiraRex.UI.Member
             txtVipLy.BindDictItems(comboDic, "客户来源", IsContainNull: false);
             txtVipTtype.BindDictItems(OPHelper.GetVipDjCList(), IsContainNull: false);
 
-            OPHelper.BindCusFlags(txtVipFlags, comboDic, "会员标签", IsContainNull: true);
+            OPHelper.BindCusFlags(txtVipFlags, comboDic, "会员标签", true);
 
             chkVipZT.RegisterCheckAll(null);
 

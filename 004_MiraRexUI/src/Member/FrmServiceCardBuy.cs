@@ -389,7 +389,7 @@ namespace MiraRex.UI.Member
             var dicDisplay = basicService.GetDicByDictTypes(Context.Current.OUInfo.HandNo, dicTypes, true);
             txtKpfs.BindDictItems(dicDisplay, "收入类开票方式", null, false);
             txtTjGuName.BindDictItems(dicDisplay, "推荐人", null, false);
-            txtVipFlags.BindCusFlags(dicDisplay, "会员标签", true);
+            OPHelper.BindCusFlags(txtVipFlags, dicDisplay, "会员标签", true);
             txtGZzff.BindGzZfDic(vipInfo.VipName);
 			// When an invoice method is not required, the caption loses its highlight colour and
 			// the method defaults to "不开票".
