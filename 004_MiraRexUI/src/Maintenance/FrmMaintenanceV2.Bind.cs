@@ -10,6 +10,7 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using ObvoZa.Framework;
+using MiraRex.Services;
 using ObvoZa.WinControls;
 
 namespace MiraRex.UI.Maintenance
@@ -52,7 +53,7 @@ namespace MiraRex.UI.Maintenance
         /// <summary>
         /// 显示工单列表：列随页签，本人接车的工单在前
         /// </summary>
-        private void BindDataGD(DataTable table)
+        public void BindDataGD(DataTable table)
         {
             string display = dispalyFiledALL;
             if (tabGD.SelectedTabPage == tabGDZX) display = dispalyFiledZxc;

@@ -1,4 +1,16 @@
 // Layout of the screen: its controls, captions, menus and handlers (its designer code is not in the repository).
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using DevExpress.XtraBars;
+using DevExpress.XtraTab;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraTreeList;
+using ObvoZa.WinControls;
+using MiraRex.BaseUI;
 
 namespace MiraRex.UI.Maintenance
 {
@@ -722,6 +734,7 @@ namespace MiraRex.UI.Maintenance
             this.btnAddOpp.ItemClick += this.btnAddOpp_ItemClick;
             this.btnExtartOpp.ItemClick += this.btnExtartOpp_ItemClick;
             this.btnCusExt.ItemClick += this.btnCusExt_ItemClick;
+            this.barBtnAddMR.ItemClick += this.barBtnAddMR_ItemClick;
             this.btnPrintXXD.Click += this.btnXXD_Click;
             this.btnPrintSGD.Click += this.btnSGD_Click;
             this.btnPrintJSD.Click += this.btnPrintJS_Click;
