@@ -16,7 +16,7 @@ namespace MiraRex.UI
     /// 主界面：功能区按菜单树生成（RibbonPageHelper），功能窗体以选项卡显示，首页为 NavigationForm；
     /// 状态栏显示用户、机构、版本、在线用户数和服务器时间，由心跳刷新。
     /// </summary>
-    public class MainForm : XtraForm
+    public partial class MainForm : XtraForm
     {
         /// <summary>
         /// 当前主窗体
@@ -94,11 +94,18 @@ namespace MiraRex.UI
 
             InitAuthorInfo(false);
             InitSkinStyle();
-            NavigationForm.CreateAndLoad(this, xtraTabbedMdiManager);
+            OpenHomePage();
 
             // 心跳：在线用户数、服务器时间，被管理员强制下线时退出
             SecurityMsg.StartTask(task => this.BeginInvoke(new MethodInvoker(() => ShowTaskInfo(task))));
         }
+
+        /// <summary>
+        /// 首页（MainForm.Home.cs）
+        /// </summary>
+        private Form homePage;
+        partial void OpenHomePage();
+        partial void RefreshHomePage();
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
@@ -168,7 +175,7 @@ namespace MiraRex.UI
         /// </summary>
         public void CloseAllDocuments()
         {
-            foreach (Form child in this.MdiChildren.Where(x => !(x is NavigationForm)).ToList())
+            foreach (Form child in this.MdiChildren.Where(x => x != homePage).ToList())
                 child.Close();
         }
 
@@ -195,7 +202,7 @@ namespace MiraRex.UI
             if (!ShowLogon(null)) return;
             CloseAllDocuments();
             InitAuthorInfo(true);
-            NavigationForm.RefreshNavigate();
+            RefreshHomePage();
         }
 
         /// <summary>
