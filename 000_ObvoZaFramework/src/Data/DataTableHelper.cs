@@ -137,6 +137,14 @@ namespace ObvoZa.Framework
     
 
         /// <summary>
+        /// 按条件(DataTable.Select的写法)筛出的行，组成结构相同的新表
+        /// </summary>
+        public static DataTable FilterDataTable(this DataTable dt, string filter)
+        {
+            return dt.Clone().CopyToTable(dt.Select(filter));
+        }
+
+        /// <summary>
         /// 表不为null且有行
         /// </summary>
         public static bool IsHaveRows(this DataTable dt)

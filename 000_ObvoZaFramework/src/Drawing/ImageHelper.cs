@@ -81,7 +81,7 @@ namespace ObvoZa.Framework
         /// <summary>
         /// 图片按PNG编码后的Base64文本
         /// </summary>
-        public static string ImageToBase64Str(Image image)
+        public static string ImageToBase64Str(this Image image)
         {
             using (MemoryStream ms = new MemoryStream())
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Reflection;
 
 namespace ObvoZa.Framework
@@ -15,6 +16,44 @@ namespace ObvoZa.Framework
         public static decimal Round2(this decimal value)
         {
             return Math.Round(value, 2, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// 数值最多保留6位小数，去掉末尾的0，如1.500000为1.5
+        /// </summary>
+        public static string ToStr6(this decimal value)
+        {
+            return value.ToString("0.######");
+        }
+
+        /// <summary>
+        /// 行中某列的数值；空值或不是数字时为0
+        /// </summary>
+        public static decimal GetDec(this DataRow row, string columnName)
+        {
+            decimal value;
+            return decimal.TryParse(Convert.ToString(row[columnName]), out value) ? value : 0;
+        }
+
+        /// <summary>
+        /// 是否为有效的日期：日期值(不是DateTime.MinValue)或能转为日期的文本
+        /// </summary>
+        public static bool IsDateTime(this object value)
+        {
+            if (value is DateTime) return ((DateTime)value).IsDateTime();
+            DateTime time;
+            return value != null && !(value is DBNull) && DateTime.TryParse(value.ToString(), out time);
+        }
+
+        /// <summary>
+        /// Excel的列名：0为A，25为Z，26为AA
+        /// </summary>
+        public static string ToName(this int index)
+        {
+            string name = string.Empty;
+            for (int i = index + 1; i > 0; i = (i - 1) / 26)
+                name = (char)('A' + (i - 1) % 26) + name;
+            return name;
         }
 
         /// <summary>

@@ -65,6 +65,14 @@ namespace ObvoZa.Framework
         }
 
         /// <summary>
+        /// 去掉文本中所有的空白字符；null为空字符串
+        /// </summary>
+        public static string RemoveSpaces(this string str)
+        {
+            return string.IsNullOrEmpty(str) ? string.Empty : System.Text.RegularExpressions.Regex.Replace(str, @"\s+", "");
+        }
+
+        /// <summary>
         /// 按分隔符拆分为列表，空项去掉。trim为真时去掉每项首尾空格，distinct为真时去掉重复项
         /// </summary>
         public static List<string> SplitToList(this string str, string separator = ",", bool trim = false, bool distinct = false)

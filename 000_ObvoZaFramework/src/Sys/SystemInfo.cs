@@ -33,6 +33,29 @@ namespace ObvoZa.Framework
         {
             return Environment.MachineName;
         }
+
+        /// <summary>
+        /// 本机硬盘的标识：Windows为系统盘的卷序列号(8位十六进制)，其它系统为machine-id；取不到时为空字符串
+        /// </summary>
+        public static string GetHardDiskID()
+        {
+            try
+            {
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    return System.IO.File.ReadAllText("/etc/machine-id").Trim();
+                uint serial, maxLength, flags;
+                GetVolumeInformation(System.IO.Path.GetPathRoot(Environment.SystemDirectory), null, 0, out serial, out maxLength, out flags, null, 0);
+                return serial.ToString("X8");
+            }
+            catch (Exception)
+            {
+                return string.Empty;
+            }
+        }
+
+        [System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
+        static extern bool GetVolumeInformation(string rootPathName, System.Text.StringBuilder volumeNameBuffer, int volumeNameSize,
+            out uint volumeSerialNumber, out uint maximumComponentLength, out uint fileSystemFlags, System.Text.StringBuilder fileSystemNameBuffer, int nFileSystemNameSize);
     }
 
     /// <summary>
@@ -120,6 +143,14 @@ namespace ObvoZa.Framework
                 if (!result.Contains(m.Value)) result.Add(m.Value);
             }
             return result;
+        }
+
+        /// <summary>
+        /// 从文本中取出手机号(按出现顺序，不重复)
+        /// </summary>
+        public static List<string> ExtractMobile(string text)
+        {
+            return ExtractPhone(text).Where(IsMobile).ToList();
         }
 
         /// <summary>
