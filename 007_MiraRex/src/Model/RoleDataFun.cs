@@ -24,7 +24,13 @@ namespace MiraRex.Model
             RoleData_SXGL,
         Handno,
         Stepout,
-        CusData
+        CusData,
+        /// <summary>客户回访提醒的门店(商机回访)</summary>
+        HG_SYSH,
+        /// <summary>维修历史里可查看的客户门店</summary>
+        DrpCustomerHandno,
+        /// <summary>可查看的工程维修登记单门店</summary>
+        EngineeringRepaire
     }
 
         /// <summary>
