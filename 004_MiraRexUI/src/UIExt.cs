@@ -81,7 +81,7 @@ namespace MiraRex.UI
             return GetFiled(btnDropDown.Text.Trim(), defaultFiled);
         }
 
-        public static string GetFiled(string filedStr, string defaultFiled)
+        public static string GetFiled(this string filedStr, string defaultFiled)
         {
             string filed = GblViewUtil.GetDropDownBtnItemText(filedStr);
             switch (filed)

@@ -27,7 +27,7 @@ namespace MiraRex.UI
         }
 
         /// <summary>按绝对值转换，负号由调用方加</summary>
-        public static string ToRMB(decimal amount)
+        public static string ToRMB(this decimal amount)
         {
             amount = Math.Round(Math.Abs(amount), 2);
             long integer = (long)Math.Truncate(amount);

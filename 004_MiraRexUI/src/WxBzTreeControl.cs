@@ -10,6 +10,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using MiraRex.Model;
+using ObvoZa.Framework;
 using MiraRex.Services;
 using MiraRex.UI.BasicsData;
 

@@ -6,7 +6,7 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.Model.RoleDataFun;
+using static MiraRex.Model.RoleDataFun;
 
 namespace MiraRex.UI
 {

@@ -44,7 +44,7 @@ namespace MiraRex.UI
                 localInfo.PriceB = bestData.Prices;
                 if (localInfo.Prices == 0)
                 {
-                    InRateType inrate = SysArg.PartInRate == 0 ? InRateType.NoTax : InRateType.Tax;
+                    InRateType inrate = SysArg.PartInRate == 0 ? InRateType.MUL : InRateType.DIV;
                     PriceRateResult priceResult = PriceRateUtil.CalcPriceByRegion(inrate, localInfo.PriceB);
                     localInfo.Prices = priceResult.Price_R;
                     localInfo.PriceRate = priceResult.RealRate;
