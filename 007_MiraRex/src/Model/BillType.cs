@@ -47,6 +47,7 @@ namespace MiraRex.Model
         mStockPD,
         估算材料单号,
         保险工单号,
+        预约单号,
         工单入库,
         工单号,
         库存盘点,

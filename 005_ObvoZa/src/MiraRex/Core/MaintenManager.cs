@@ -553,6 +553,11 @@ namespace MiraRex.Core
             BasicsManager bm = this.CreateBLL<BasicsManager>();
             switch (ghInfo.GhType.GetInstance<GhType>())
             {
+                case GhType.预约: //预约、报价、救援单(WY开头)
+                case GhType.报价:
+                case GhType.救援:
+                    ghInfo.Gh = bm.GetBillNo(BillType.预约单号, handno, tran);
+                    break;
                 case GhType.维修:
                     if (ghInfo.Gh.Contains("MR")) //开美容单时
                         ghInfo.Gh = bm.GetBillNo(BillType.美容单号, handno, tran);
