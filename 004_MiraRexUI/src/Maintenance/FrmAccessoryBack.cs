@@ -1081,7 +1081,7 @@ namespace MiraRex.UI.Maintenance {
                 string billNo = "";
                 // billNo is always empty at this point, so a new slip number is always requested.
                 if (string.IsNullOrEmpty(billNo)) {
-                    billNo = basicService.GetBillNo(BillType.领料退货单, Context.Current.OUInfo.HandNo);
+                    billNo = basicService.GetBillNo(BillType.领料退货单号, Context.Current.OUInfo.HandNo);
                 }
 
                 foreach (var item in listBack) {

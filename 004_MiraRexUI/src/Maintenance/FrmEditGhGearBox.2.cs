@@ -203,7 +203,7 @@ namespace MiraRex.UI.Maintenance
                         CarJcHelper.Upload(chkCarJc, ghModel, false);
                         // After a successful save the field is refilled with the next bill number,
                         // ready for another order.
-                        this.txtGh.Text = basicService.GetBillNo(BillType.维修工单,
+                        this.txtGh.Text = basicService.GetBillNo(BillType.工单号,
                             Context.Current.OUInfo.HandNo);
                     }
                     // Focus returns to the plate box whether or not the save succeeded.

@@ -432,7 +432,7 @@ namespace MiraRex.UI.Maintenance
             // Any order without ID gets a fresh bill number. This includes a copy, whose number
             // taken from the source order is replaced here.
             if (string.IsNullOrEmpty(ID))
-                txtGh.Text = basicService.GetBillNo(BillType.XCDD, Context.Current.OUInfo.HandNo);
+                txtGh.Text = basicService.GetBillNo(BillType.工单号, Context.Current.OUInfo.HandNo);
             #endregion
         }
 

@@ -129,7 +129,7 @@ namespace MiraRex.UI.Maintenance
             // A copied order has no ID either, so it also gets a new bill number rather than the
             // source order's one.
             if (string.IsNullOrEmpty(ID))
-                this.txtGh.Text = basicService.GetBillNo(MiraRex.Model.BillType.IK, MiraRex.BaseUI.Context.Current.OUInfo.HandNo);
+                this.txtGh.Text = basicService.GetBillNo(MiraRex.Model.BillType.美容单号, MiraRex.BaseUI.Context.Current.OUInfo.HandNo);
         }
 
         /// <summary>

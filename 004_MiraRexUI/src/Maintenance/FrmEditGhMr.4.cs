@@ -30,7 +30,7 @@ namespace MiraRex.UI.Maintenance
                 List<OutLsInfo> pcLIst = GetListBuyPj().Where(x => x.Depot == CK_DEPOT).ToList();
                 // One bill number is fetched before the loop, so every parts line built here
                 // shares the same OutNo.
-                string outNO = CallerFactory<IBasicMgService>.Instance.GetBillNo(BillType.销售开单, handNo);
+                string outNO = CallerFactory<IBasicMgService>.Instance.GetBillNo(BillType.领料出库, handNo);
                 string vipNo = txtVipNo.Text.Trim();
                 string vipType = txtVipTtype.Text.Trim();
                 
@@ -47,7 +47,7 @@ namespace MiraRex.UI.Maintenance
                     string gName = string.IsNullOrEmpty(txtGName.Text) ? txtLinkman.Text : txtGName.Text;
                     cl.GName = txtCh.Text + "(" + gName + ")";
                     cl.Handno = handNo;
-                    cl.OutType = OutType.Retail.ToString();
+                    cl.OutType = OutType.领料出库.ToString();
                     cl.Ty = dataItem.Ty;
                     cl.Xl = dataItem.Xl;
                     cl.Gyno = dataItem.Gyno;
@@ -142,7 +142,7 @@ namespace MiraRex.UI.Maintenance
                 // The form stays open for the next vehicle. It gets a fresh repair bill number and
                 // cleared plate and VIP dates.
                 txtCh.Text = "";
-                txtGh.Text = basicService.GetBillNo(BillType.维修, Context.Current.OUInfo.HandNo);
+                txtGh.Text = basicService.GetBillNo(BillType.美容单号, Context.Current.OUInfo.HandNo);
                 txtVipBDate.Text = "";
                 txtVipEDate.Text = "";
             }

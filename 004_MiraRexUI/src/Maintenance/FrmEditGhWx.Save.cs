@@ -235,7 +235,7 @@ namespace MiraRex.UI.Maintenance
                 LogDbHelper.SaveLog(GenerDbLog.GhAdd(ghModel.GhInfo, ""));
                 GhHelper.SaveAfterEexc(newGh, ghModel.GhInfo, false);
                 CarJcHelper.Upload(chkCarJc, ghModel, false);
-                txtGh.Text = basicService.GetBillNo(BillType.维修工单, Context.Current.OUInfo.HandNo);
+                txtGh.Text = basicService.GetBillNo(BillType.工单号, Context.Current.OUInfo.HandNo);
                 return true;
             }
             catch (Exception ex)

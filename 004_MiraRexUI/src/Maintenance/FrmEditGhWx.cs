@@ -325,7 +325,7 @@ namespace MiraRex.UI.Maintenance
                 layoutJcSearch.SetVisible(layoutJcSearch.Visible && Context.HasFunction("WXGL_QT_JD_SXTJCCL"));
             }
             if (string.IsNullOrEmpty(ID))
-                txtGh.Text = basicService.GetBillNo(BillType.WxGh, Context.Current.OUInfo.HandNo);
+                txtGh.Text = basicService.GetBillNo(BillType.工单号, Context.Current.OUInfo.HandNo);
         }
 
         private System.ComponentModel.IContainer components = null;

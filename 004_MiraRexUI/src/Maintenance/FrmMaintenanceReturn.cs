@@ -579,12 +579,12 @@ namespace MiraRex.UI.Maintenance
                         if (listPj.Count > 0 && isSaveSuccess)
                         {
                             // One bill number is shared by every returned part row in this save.
-                            string outno = basicService.GetBillNo(BillType.维修领料退料, Context.Current.OUInfo.HandNo);
+                            string outno = basicService.GetBillNo(BillType.领料退货单号, Context.Current.OUInfo.HandNo);
                             listPj.ForEach(info =>
                             {
                                 info.OutNo = outno;
                                 info.Gh = ghModel.GhInfo.Gh;
-                                info.OutType = BillType.维修领料退料.ToString();
+                                info.OutType = OutType.领料退货.ToString();
                                 // The return quantity becomes negative only here.
                                 info.Ckamount = -info.Ckamount;
                                 info.OutNoNote = ghModel.GhInfo.GhNote;
@@ -683,8 +683,8 @@ namespace MiraRex.UI.Maintenance
             // With no matching customer record, a customer is built from the original order's
             // fields.
             if (customer == null) customer = ghInfoOld.MapTo<CustomerInfo>();
-            // Order numbers containing "MR" get the 快修外修退料 bill type, and all others get 维修退料.
-            BillType billType = OldGh.Contains("MR") ? BillType.快修外修退料 : BillType.维修退料;
+            // Order numbers containing "MR" get the 美容单号 bill type, and all others get 工单号.
+            BillType billType = OldGh.Contains("MR") ? BillType.美容单号 : BillType.工单号;
             string gh2 = basicService.GetBillNo(billType, ghInfoOld.Handno);
             DateTime date = Context.Current.ServerDateTime;
             GhInfo ghInfo = new GhInfo()
