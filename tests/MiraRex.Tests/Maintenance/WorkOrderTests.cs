@@ -113,5 +113,24 @@ namespace MiraRex.Tests.Maintenance
             var ledger = CallerFactory<ILszService>.Instance.Find("YwNo='" + gh + "'");
             Assert.Equal(170m, ledger.Sum(x => x.Ys - x.Yf));
         }
+            [Fact]
+        public void AnAppointmentGetsItsOwnNumberAndIsTheCarsOpenAppointment()
+        {
+            // The appointment screen (FrmMaintenanceYY, FrmEditYY) saves through AddGH with type 预约.
+            var wx = CallerFactory<IMaintenanceMgService>.Instance;
+            var model = new GhModel(User)
+            {
+                Handno = Handno,
+                GhInfo = new GhInfo
+                {
+                    Ch = "贵A1Y001", GName = "韦华", Linkman = "韦华", LinkmanMobile = "13800000012", Handno = Handno,
+                    GhType = GhType.预约.ToString(), Wxlx = "保养", YyChannel = "DMS", YyDate = DateTime.Today.AddDays(1).AddHours(10), YyDjDate = DateTime.Now
+                },
+                CustomerInfo = new CustomerInfo { Ch = "贵A1Y001", GName = "韦华", Linkman = "韦华", LinkmanMobile = "13800000012", Handno = Handno }
+            };
+            string gh = wx.AddGH(model);
+            Assert.StartsWith("WY" + Handno, gh);
+            Assert.Equal(gh, wx.GetYYInfo("贵A1Y001", Handno).Gh);
+        }
     }
 }
