@@ -271,6 +271,24 @@ namespace MiraRex.Entity
 			get{return m_JdyId;}
             set{m_JdyId=value;}
         }
+
+        /// <summary>
+        /// 实收支额：收入为正，支出为负
+        /// </summary>
+        public virtual decimal Ssze { get { return Ys - Yf; } }
 		#endregion Model
+
+        /// <summary>
+        /// 流水时间（即流水日期）
+        /// </summary>
+        public DateTime InTime { get { return LszfDate; } }
+        /// <summary>
+        /// 收款状态（已收款/未收款，电子报表结算单）
+        /// </summary>
+        public string PayZt { get; set; }
+        /// <summary>
+        /// 付款类型（退余额/有欠款，电子报表结算单）
+        /// </summary>
+        public string Fslx { get; set; }
     }
 }
