@@ -697,22 +697,22 @@ namespace MiraRex.UI.Maintenance
                     decimal fy = 0;
                     if (item.ColumnName.EndsWith("CB"))
                     {
-                        // Cost adds only the parts selected in the settings: 1 part Jjprice, 2
-                        // part WxCbje, 3 labour SaPrice_T, 4 labour XmPrice_B. With none selected,
+                        // Cost adds only the parts selected in the settings: 1 part Price_B, 2
+                        // part Price_T, 3 labour XlBzFy, 4 labour Price_B. With none selected,
                         // the cost is 0.
-                        if (gzSet.CbValues.Contains(1)) fy += cls.Sum(p => p.Jjprice);
-                        if (gzSet.CbValues.Contains(2)) fy += cls.Sum(p => p.WxCbje);
-                        if (gzSet.CbValues.Contains(3)) fy += xms.Sum(p => p.SaPrice_T);
-                        if (gzSet.CbValues.Contains(4)) fy += xms.Sum(p => p.XmPrice_B);
+                        if (gzSet.CbValues.Contains(1)) fy += cls.Sum(p => p.Price_B);
+                        if (gzSet.CbValues.Contains(2)) fy += cls.Sum(p => p.Price_T);
+                        if (gzSet.CbValues.Contains(3)) fy += xms.Sum(p => p.XlBzFy);
+                        if (gzSet.CbValues.Contains(4)) fy += xms.Sum(p => p.Price_B);
                     }
                     else
                     {
-                        // Output is the labour amount chosen by CzIndex plus the parts' SPrice.
-                        // For example, with CzIndex 1, labour XlFy 300 + 200 and parts 150, the
+                        // Output is the labour amount chosen by CzIndex plus the parts' ClFy1.
+                        // For example, with CzIndex 1, labour XlFy0 300 + 200 and parts 150, the
                         // output is 650.
-                        if (gzSet.CzIndex == 0) fy = xms.Sum(p => p.SaPrice_J) + cls.Sum(p => p.SPrice);
-                        else if (gzSet.CzIndex == 1) fy = xms.Sum(p => p.XlFy) + cls.Sum(p => p.SPrice);
-                        else fy = xms.Sum(p => p.XlFy1) + cls.Sum(p => p.SPrice);
+                        if (gzSet.CzIndex == 0) fy = xms.Sum(p => p.XlFy2) + cls.Sum(p => p.ClFy1);
+                        else if (gzSet.CzIndex == 1) fy = xms.Sum(p => p.XlFy0) + cls.Sum(p => p.ClFy1);
+                        else fy = xms.Sum(p => p.XlFy1) + cls.Sum(p => p.ClFy1);
                     }
                     table.Rows[i][item] = fy;
                 }
