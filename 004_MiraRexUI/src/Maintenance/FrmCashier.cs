@@ -518,7 +518,7 @@ namespace MiraRex.UI.Maintenance
 
             // These are always applied: ordinary orders only, the selected HandNo, and rows with
             // IsAloneAd = 0.
-            condition.AddCondition("GhType", GhType.普通工单.ToString(), SqlOperator.Equal);
+            condition.AddCondition("GhType", GhType.维修.ToString(), SqlOperator.Equal);
             condition.AddCondition("Handno", txtHandno.Value, SqlOperator.Equal);
             condition.AddCondition("IsAloneAd", 0, SqlOperator.Equal);
             // The leading "Where" is removed so the text can be wrapped in parentheses and

@@ -35,7 +35,7 @@ namespace MiraRex.UI.Maintenance
             // empty.
             ghInfo.LinkmanMobile = string.IsNullOrEmpty(txtLinkmanMobile.Text) ? txtLinkmanTel.Text : txtLinkmanMobile.Text;
             ghInfo.LinkmanTel = string.IsNullOrEmpty(txtLinkmanTel.Text) ? txtLinkmanMobile.Text : txtLinkmanTel.Text;
-            ghInfo.GhType = GhType.个人会员.ToString();
+            ghInfo.GhType = GhType.维修.ToString();
             ghInfo.Gh = this.txtGh.Text.ConvertToDBC();
             ghInfo.HNo = this.txtHNo.Text.ConvertToDBC();
             ghInfo.Jcr = this.txtJcr.Text.ConvertToDBC();

@@ -248,7 +248,7 @@ namespace MiraRex.UI.Maintenance
             }
             // The standard order and current site conditions are added after the emptiness test,
             // so they never count as user filters and never suppress the order number condition.
-            condition.AddCondition(GhInfo.PropName.JQGL_GhType, GhType.标准工单.ToString(), SqlOperator.In);
+            condition.AddCondition(GhInfo.PropName.JQGL_GhType, GhType.维修.ToString(), SqlOperator.In);
             // Only orders whose hand number matches the current site are listed.
             condition.AddCondition(GhInfo.PropName.JQGL_Handno, Context.Current.OUInfo.HandNo, SqlOperator.In);
 

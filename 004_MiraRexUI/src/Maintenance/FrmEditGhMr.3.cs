@@ -418,7 +418,7 @@ namespace MiraRex.UI.Maintenance
             ghinfo.Linkman = string.IsNullOrEmpty(txtLinkman.Text) ? ghinfo.GName : txtLinkman.Text;
             ghinfo.LinkmanMobile = string.IsNullOrEmpty(txtLinkmanMobile.Text) ? txtLinkmanTel.Text : txtLinkmanMobile.Text;
             ghinfo.LinkmanTel = string.IsNullOrEmpty(txtLinkmanTel.Text) ? txtLinkmanMobile.Text : txtLinkmanTel.Text;
-            ghinfo.GhType = GhType.普通接待.ToString();
+            ghinfo.GhType = GhType.维修.ToString();
             ghinfo.Gh = txtGh.Text;
             ghinfo.HNo = txtHNo.Text;
             ghinfo.Jcr = txtJcr.Text;

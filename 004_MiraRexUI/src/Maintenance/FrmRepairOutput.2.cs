@@ -148,7 +148,7 @@ namespace MiraRex.UI.Maintenance
                     DateTime.Now.Date.ToString());
                 txtHandno.AddCondition(condition, false);
             }
-            condition.AddCondition("GhType", GhType.维修工单.ToString(), SqlOperator.EQ);
+            condition.AddCondition("GhType", GhType.维修.ToString(), SqlOperator.EQ);
             condition.AddCondition("IsAloneAd", 0, ObvoZa.Framework.SqlOperator.EQ);
             if (!Is_GhZfVisble)
                 condition.AddCondition("GhState", GhState.作废.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
@@ -185,7 +185,7 @@ namespace MiraRex.UI.Maintenance
             condition.AddCondition("VinNo", ch, ObvoZa.Framework.SqlOperator.LK, true, "group");
             condition.AddCondition("Gname", ch, ObvoZa.Framework.SqlOperator.LK, true, "group");
             condition.AddCondition("LinkMan", ch, ObvoZa.Framework.SqlOperator.LK, true, "group");
-            condition.AddCondition("GhType", GhType.维修工单.ToString(), SqlOperator.EQ);
+            condition.AddCondition("GhType", GhType.维修.ToString(), SqlOperator.EQ);
             condition.AddCondition("IsAloneAd", 0, ObvoZa.Framework.SqlOperator.EQ);
             if (!Is_GhZfVisble) condition.AddCondition("GhState", GhState.作废.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
             txtHandno.AddCondition(condition, false);
