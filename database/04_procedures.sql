@@ -374,18 +374,29 @@ GO
 -- Repair: work orders
 -------------------------------------------------------------------------------------------------
 
--- Amounts of a work order by charge type (收费类型) for printing.
+-- Amounts of a work order by charge type (收费类型), as the cashier and print screens show them:
+-- labour (wxf) and parts (clf) before and after discount (wxf2, clf2), their sums (zfy, zfy2);
+-- a third party pays a 代付类 type (SflxGName, the type's name), IsCard marks service-card lines.
+-- The second result is the order's fee row (getGhFy) with IsXmDXYH/IsClDXYH set when its labour
+-- or parts lines carry different discounts (item discounts rather than one for the order).
 CREATE PROCEDURE [dbo].[sp_GetGhSflxGroup] @Gh nvarchar(100), @Type nvarchar(50)
 AS
-SELECT SflxType, Sflx, CAST(SUM(BaseAmount) AS decimal(18, 2)) AS BaseAmount, CAST(SUM(zfy) AS decimal(18, 2)) AS zfy,
-    CAST(SUM(XmFy) AS decimal(18, 2)) AS XmFy, CAST(SUM(ClFy) AS decimal(18, 2)) AS ClFy
-FROM (SELECT SflxType, Sflx, XlFy AS BaseAmount, XlFy * (1 - WxYhl) AS zfy, XlFy * (1 - WxYhl) AS XmFy, 0 AS ClFy
+SELECT SflxType, Sflx, Sflx AS SflxGName, MAX(IsCard) AS IsCard,
+    CAST(SUM(wxf) AS decimal(18, 2)) AS wxf, CAST(SUM(wxf2) AS decimal(18, 2)) AS wxf2,
+    CAST(SUM(clf) AS decimal(18, 2)) AS clf, CAST(SUM(clf2) AS decimal(18, 2)) AS clf2,
+    CAST(SUM(wxf + clf) AS decimal(18, 2)) AS zfy, CAST(SUM(wxf2 + clf2) AS decimal(18, 2)) AS zfy2,
+    CAST(SUM(wxf + clf) AS decimal(18, 2)) AS BaseAmount, CAST(SUM(wxf2) AS decimal(18, 2)) AS XmFy, CAST(SUM(clf2) AS decimal(18, 2)) AS ClFy
+FROM (SELECT SflxType, Sflx, CASE WHEN CardNo > '' THEN 1 ELSE 0 END AS IsCard, XlFy AS wxf, XlFy * (1 - WxYhl) AS wxf2, 0 AS clf, 0 AS clf2
         FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = CASE WHEN @Type IN ('A单', 'Ad') THEN 'A单' ELSE '正式' END
       UNION ALL
-      SELECT SflxType, Sflx, Ckamount * Price_S, Ckamount * Price_S * (1 - Yhl), 0, Ckamount * Price_S * (1 - Yhl)
+      SELECT SflxType, Sflx, CASE WHEN CardNo > '' THEN 1 ELSE 0 END, 0, 0, Ckamount * Price_S, Ckamount * Price_S * (1 - Yhl)
         FROM dbo.UT_D_OutLs WHERE Gh = @Gh
         AND OutType IN (CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料出库' END, CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料退货' END)) AS t
 GROUP BY SflxType, Sflx
+SELECT f.*,
+    CASE WHEN (SELECT COUNT(DISTINCT WxYhl) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = '正式') > 1 THEN 1 ELSE 0 END AS IsXmDXYH,
+    CASE WHEN (SELECT COUNT(DISTINCT Yhl) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货')) > 1 THEN 1 ELSE 0 END AS IsClDXYH
+FROM dbo.getGhFy(@Gh) AS f
 GO
 
 -- The same for several work orders ('|' separated), one row per order and charge type.
