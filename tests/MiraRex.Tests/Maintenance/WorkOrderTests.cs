@@ -85,6 +85,13 @@ namespace MiraRex.Tests.Maintenance
             Assert.Single(order.GhXmInfo);
             Assert.Single(order.OutLsInfo);
 
+            // The cashier's charge-type grid and fee row (FrmCashierConfirm, FrmMaiPreCashier).
+            var sflx = wx.GetGhFyAndSflxData(gh, "正式");
+            var row = sflx.Tables[0].Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal("现金", row["sflx"]);
+            Assert.Equal(new[] { 80m, 90m, 170m }, new[] { row["wxf2"], row["clf2"], row["zfy2"] }.Select(Convert.ToDecimal).ToArray());
+            Assert.Equal(0, Convert.ToInt32(sflx.Tables[1].Rows[0]["IsXmDXYH"]));
+
             // Settlement: paid 170 in cash, one ledger row.
             var info = order.GhInfo;
             info.JsJe = info.WxFy1 + info.ClFy1;
