@@ -250,7 +250,7 @@ namespace MiraRex.UI.Maintenance
                 // filtering here does not affect the grid.
                 DataTable dt = (winGridSFLX.DataSource as DataView).ToTable();
 
-                string whereSf = "sflxType='{0}'".FormatWith(SflxType.FUJIA);
+                string whereSf = "sflxType='{0}'".FormatWith(SflxType.代付类);
                 DataRow[] drsSf = dt.Select(whereSf);
                 if (drsSf.Length > Decimal.Zero)
                 {
@@ -501,7 +501,7 @@ namespace MiraRex.UI.Maintenance
             DataTable dt = (winGridSFLX.DataSource as DataView).ToTable();
             // Only surcharge rows paid by a third party, not by card, create receivables here.
             // Card rows are handled in the ledger instead.
-            string where = "sflxType='{0}' AND IsCard=0".FormatWith(SflxType.FUJIA);
+            string where = "sflxType='{0}' AND IsCard=0".FormatWith(SflxType.代付类);
             DataRow[] drsFj = dt.Select(where);
 
             if (drsFj.Length > Decimal.Zero)

@@ -92,7 +92,7 @@ namespace MiraRex.UI.Maintenance
                     var vipTypeVal = txtVipTtype.Text.Trim();
                     // A member rate applies only when a member number is entered and the charge
                     // type is cash. Otherwise Yhl keeps the model's default.
-                    if (!string.IsNullOrEmpty(vipNoVal) && buyModel.SflxType.Equals(SflxType.现金.ToString()))
+                    if (!string.IsNullOrEmpty(vipNoVal) && buyModel.SflxType.Equals(SflxType.收费类.ToString()))
                     {
                         GhYHType xmType = GhYHType.XM;
                         // Names containing a wash keyword are priced as cleaning, and everything

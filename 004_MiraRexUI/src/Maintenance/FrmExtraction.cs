@@ -411,7 +411,7 @@ namespace MiraRex.UI.Maintenance
                 Ckamount = x.Number,
                 Brand = x.Brand,
                 Sflx = "客户付款",
-                SflxType = SflxType.客户付款.ToString(),
+                SflxType = SflxType.收费类.ToString(),
                 Gh = ghInfo.Gh,
                 Handno = ghInfo.Handno
             }).ToList();
