@@ -92,7 +92,7 @@ namespace MiraRex.UI.Maintenance
                     var vipTypeVal = txtVipTtype.Text.Trim();
                     // A member rate applies only when a member number is entered and the charge
                     // type is cash. Otherwise Yhl keeps the model's default.
-                    if (!string.IsNullOrEmpty(vipNoVal) && buyModel.SflxType.Equals(SflxType.现金.ToString()))
+                    if (!string.IsNullOrEmpty(vipNoVal) && buyModel.SflxType.Equals(SflxType.收费类.ToString()))
                     {
                         GhYHType xmType = GhYHType.XM;
                         // Names containing a wash keyword are priced as cleaning, and everything
@@ -418,7 +418,7 @@ namespace MiraRex.UI.Maintenance
             ghinfo.Linkman = string.IsNullOrEmpty(txtLinkman.Text) ? ghinfo.GName : txtLinkman.Text;
             ghinfo.LinkmanMobile = string.IsNullOrEmpty(txtLinkmanMobile.Text) ? txtLinkmanTel.Text : txtLinkmanMobile.Text;
             ghinfo.LinkmanTel = string.IsNullOrEmpty(txtLinkmanTel.Text) ? txtLinkmanMobile.Text : txtLinkmanTel.Text;
-            ghinfo.GhType = GhType.普通接待.ToString();
+            ghinfo.GhType = GhType.维修.ToString();
             ghinfo.Gh = txtGh.Text;
             ghinfo.HNo = txtHNo.Text;
             ghinfo.Jcr = txtJcr.Text;

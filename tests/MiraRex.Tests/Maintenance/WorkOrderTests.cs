@@ -85,6 +85,13 @@ namespace MiraRex.Tests.Maintenance
             Assert.Single(order.GhXmInfo);
             Assert.Single(order.OutLsInfo);
 
+            // The cashier's charge-type grid and fee row (FrmCashierConfirm, FrmMaiPreCashier).
+            var sflx = wx.GetGhFyAndSflxData(gh, "正式");
+            var row = sflx.Tables[0].Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal("现金", row["sflx"]);
+            Assert.Equal(new[] { 80m, 90m, 170m }, new[] { row["wxf2"], row["clf2"], row["zfy2"] }.Select(Convert.ToDecimal).ToArray());
+            Assert.Equal(0, Convert.ToInt32(sflx.Tables[1].Rows[0]["IsXmDXYH"]));
+
             // Settlement: paid 170 in cash, one ledger row.
             var info = order.GhInfo;
             info.JsJe = info.WxFy1 + info.ClFy1;
@@ -112,6 +119,25 @@ namespace MiraRex.Tests.Maintenance
             Assert.Equal(GhState.已结算.ToString(), wx.GetGhState(gh));
             var ledger = CallerFactory<ILszService>.Instance.Find("YwNo='" + gh + "'");
             Assert.Equal(170m, ledger.Sum(x => x.Ys - x.Yf));
+        }
+            [Fact]
+        public void AnAppointmentGetsItsOwnNumberAndIsTheCarsOpenAppointment()
+        {
+            // The appointment screen (FrmMaintenanceYY, FrmEditYY) saves through AddGH with type 预约.
+            var wx = CallerFactory<IMaintenanceMgService>.Instance;
+            var model = new GhModel(User)
+            {
+                Handno = Handno,
+                GhInfo = new GhInfo
+                {
+                    Ch = "贵A1Y001", GName = "韦华", Linkman = "韦华", LinkmanMobile = "13800000012", Handno = Handno,
+                    GhType = GhType.预约.ToString(), Wxlx = "保养", YyChannel = "DMS", YyDate = DateTime.Today.AddDays(1).AddHours(10), YyDjDate = DateTime.Now
+                },
+                CustomerInfo = new CustomerInfo { Ch = "贵A1Y001", GName = "韦华", Linkman = "韦华", LinkmanMobile = "13800000012", Handno = Handno }
+            };
+            string gh = wx.AddGH(model);
+            Assert.StartsWith("WY" + Handno, gh);
+            Assert.Equal(gh, wx.GetYYInfo("贵A1Y001", Handno).Gh);
         }
     }
 }
