@@ -92,8 +92,10 @@ namespace MiraRex.UI
             NotifyIcon.Text = Context.Current.AppInfo.AppName;
             NotifyIcon.Visible = true;
 
+            Splasher.Status = "正在加载功能菜单……";
             InitAuthorInfo(false);
             InitSkinStyle();
+            Splasher.Status = "正在加载首页……";
             OpenHomePage();
 
             // 心跳：在线用户数、服务器时间，被管理员强制下线时退出

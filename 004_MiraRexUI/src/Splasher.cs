@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using MiraRex.UI.SystemMain;
 
 namespace MiraRex.UI
 {
@@ -17,6 +18,18 @@ namespace MiraRex.UI
             splash.Show();
             splash.Refresh();
             Application.Idle += Application_Idle;
+        }
+
+        /// <summary>
+        /// 启动画面上的加载状态
+        /// </summary>
+        public static string Status
+        {
+            set
+            {
+                ISplashForm form = splash as ISplashForm;
+                if (form != null) form.SetStatusInfo(value);
+            }
         }
 
         public static void Close()
