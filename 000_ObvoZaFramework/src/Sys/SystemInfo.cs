@@ -22,6 +22,33 @@ namespace ObvoZa.Framework
             OperatingSystem os = Environment.OSVersion;
             return os.Platform == PlatformID.Win32NT && os.Version.Major == 5;
         }
+
+        /// <summary>
+        /// 当前活动的窗体；没有时为最后打开的窗体
+        /// </summary>
+        public static System.Windows.Forms.Form TopForm
+        {
+            get
+            {
+                return System.Windows.Forms.Form.ActiveForm
+                    ?? System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault();
+            }
+        }
+
+        /// <summary>
+        /// 当前有焦点的控件(活动窗体中逐层的活动控件)；没有活动窗体时为TopForm
+        /// </summary>
+        public static System.Windows.Forms.Control GetFocusedControl()
+        {
+            System.Windows.Forms.Control control = TopForm;
+            var container = control as System.Windows.Forms.ContainerControl;
+            while (container != null && container.ActiveControl != null)
+            {
+                control = container.ActiveControl;
+                container = control as System.Windows.Forms.ContainerControl;
+            }
+            return control;
+        }
     }
 
     /// <summary>

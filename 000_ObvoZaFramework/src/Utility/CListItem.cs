@@ -8,6 +8,13 @@ namespace ObvoZa.Framework
     [Serializable]
     public class CListItem
     {
+        /// <summary>
+        /// 值与显示文本相同
+        /// </summary>
+        public CListItem(string text) : this(text, text)
+        {
+        }
+
         public CListItem(string text, string value)
         {
             Text = text;
