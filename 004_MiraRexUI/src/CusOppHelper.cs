@@ -138,7 +138,7 @@ namespace MiraRex.UI
                     // is not retried on later ticks.
                     states.Add(flag);
                     var ouInfo = Context.Current.OUInfo;
-                    var dfo = Context.GetDataKeyHandsnos(RoleDataFun.RoleDataKeys.HG_SYSH.ToString());
+                    var dfo = Context.GetDataKeyHandsnos(RoleDataFun.RoleDataKeys.HG_SYSH.ToString(), true);
                     var pi = new HfSearch(setInfo, dfo.Handnos.ToList(), 2) { IsSjV2 = IsV2() };
                     var dt = cusService.GetRemindData(pi);
                     if (dt.Rows.Count == 0)

@@ -819,12 +819,12 @@ namespace MiraRex.UI
                 DateTime yjDate = Convert.ToDateTime(dr["YjDate"]);
                 // With the format "yyyy-MM-dd HH:mm", a time of exactly midnight prints as the
                 // date with a trailing space.
-                dr["JcDateStr"] = jcDate.ToStr(dateFormat).Replace("00:00", "");
-                dr["WgDateStr"] = wgDate.ToStr(dateFormat).Replace("00:00", "");
+                dr["JcDateStr"] = MessageExt.ToStr(jcDate, dateFormat).Replace("00:00", "");
+                dr["WgDateStr"] = MessageExt.ToStr(wgDate, dateFormat).Replace("00:00", "");
                 // The exit date falls back to the completion date when no settlement date is set.
                 DateTime ccDateTime = jsDate > DateTimeExt.MinDateTime ? jsDate : wgDate;
-                dr["CcDateStr"] = ccDateTime.ToStr(dateFormat).Replace("00:00", "");
-                dr["YjDateStr"] = yjDate.ToStr(dateFormat).Replace("00:00", "");
+                dr["CcDateStr"] = MessageExt.ToStr(ccDateTime, dateFormat).Replace("00:00", "");
+                dr["YjDateStr"] = MessageExt.ToStr(yjDate, dateFormat).Replace("00:00", "");
             }
             return ghDt;
         }

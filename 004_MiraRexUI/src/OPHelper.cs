@@ -9,6 +9,7 @@ using System.Text;
 using System.Windows.Forms;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
+using DevExpress.XtraEditors.Controls;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Helper;

@@ -194,7 +194,7 @@ namespace MiraRex.UI {
 		/// <param name="info">需设置的缺失的值</param>
 		/// <param name="isFillDepot">填补缺失的仓库时的下拉列表</param>
 		/// <returns>已赋缺失值的 info</returns>
-		public static PutinInfo SetNoInfo(PutinInfo info, object noData, bool isFillDepot, bool isFillNote) {
+		public static PutinInfo SetNoInfo(this PutinInfo info, object noData, bool isFillDepot = true, bool isFillNote = true) {
 			// Three source shapes carry the same header fields; column names differ in case
 			// between sources ("per", "GyNo", "note"), so each branch must keep its own spelling.
 			if (noData is System.Data.DataRow) {

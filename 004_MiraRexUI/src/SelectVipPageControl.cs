@@ -70,7 +70,7 @@ namespace MiraRex.UI
         /// </summary>
         public void BindData()
         {
-            winGrid.ColumnNameAlias = BasicAnaly<MemberInfo>.GetAlias();
+            winGrid.ColumnNameAlias = BasicAnaly<MiraRex.Entity.MemberInfo>.GetAlias();
             winGrid.DisplayColumns = "VipNo,VipBh,VipTtype,Balance,Integral,VipTCName,Ch,VipName,VipMobile,VipZt";
             winGrid.AddColumnAlias("Balance", "储值卡余额");
             winGrid.AddColumnAlias("Integral", "积分余额");

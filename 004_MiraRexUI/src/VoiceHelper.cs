@@ -76,7 +76,7 @@ namespace MiraRex.UI
             try
             {
                 var sTr = USmsApi.GetVoiceFuncDatas(SysArg.SmsConfig, Context.ConnString, update.ToString());
-                var obj = XmlConvertor.XmlToObject<VoiceDatas>(sTr);
+                var obj = ObvoZa.SmsApi.XmlConvertor.XmlToObject<VoiceDatas>(sTr);
                 return obj == null ? voiceDatas : obj;
             }
             catch (Exception)

@@ -443,7 +443,7 @@ namespace MiraRex.UI
                         EedDate);
                 }
                 //数据权限
-                var hs = Context.GetDataKeyHandsnos(RoleDataFun.RoleDataKeys.DrpCustomerHandno.ToString());
+                var hs = Context.GetDataKeyHandsnos(RoleDataFun.RoleDataKeys.DrpCustomerHandno.ToString(), true);
                 if (!hs.IsWhole)
                     condition.AddCondition("Handno", SqlWhereHelper.JoinIn(hs.Handnos), SqlOperator.IN);
                 //"全部","N单(估价)","MR单(工单或表单)");
@@ -590,7 +590,7 @@ namespace MiraRex.UI
             var gh = winGridGD.GetRCValue("Gh");
             // The second callback binds the list the first one filled. Summaries are added after
             // binding so they apply to the new data.
-            this.CreateWork(() => {
+            UIHelper.CreateWork(this, () => {
                 list = GhHelper.GetListGhXm(xmType, gh);
             },
                 () => {
@@ -659,7 +659,7 @@ namespace MiraRex.UI
                 return;
             }
             var gh = winGridGD.GetRCValue("Gh");
-            this.CreateWork(() => {
+            UIHelper.CreateWork(this, () => {
                 list = GhHelper.GetListGhPJ(outType, gh);
             },
                 () => {

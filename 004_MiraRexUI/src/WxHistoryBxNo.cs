@@ -17,7 +17,6 @@ using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using ObvoZa.Framework.Json;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
