@@ -8,6 +8,7 @@ namespace DevExpress.Utils
     {
         public FlyoutPanel() { Visible = false; Options = new FlyoutPanelOptions(); OptionsBeakPanel = new FlyoutPanelBeakOptions(); OptionsButtonPanel = new FlyoutPanelButtonOptions(); }
         public Control OwnerControl { get; set; }
+        public AutoScaleMode AutoScaleMode { get; set; }
         public FlyoutPanelOptions Options { get; private set; }
         public FlyoutPanelBeakOptions OptionsBeakPanel { get; private set; }
         public FlyoutPanelButtonOptions OptionsButtonPanel { get; private set; }

@@ -220,14 +220,15 @@ namespace DevExpress.XtraBars
     }
     [Flags] public enum BarLinkUserDefines { None = 0, Caption = 1, PaintStyle = 2, Width = 4 }
 
-    /// <summary>The Designer's list of links: each one added becomes a link of the owner.</summary>
-    public class LinksInfo
+    /// <summary>The Designer's list of links: each one added becomes a link of the owner; enumerating gives the owner's links.</summary>
+    public class LinksInfo : System.Collections.IEnumerable
     {
         readonly BarItemLinkCollection links;
         internal LinksInfo(BarItemLinkCollection links) { this.links = links; }
         public void Add(LinkPersistInfo info) { var l = links.Add(info.Item); l.BeginGroup = info.BeginGroup; l.Visible = info.Visible; }
         public void AddRange(LinkPersistInfo[] infos) { foreach (var i in infos) Add(i); }
         public void Clear() { links.Clear(); }
+        public System.Collections.IEnumerator GetEnumerator() { foreach (BarItemLink l in links) yield return new LinkPersistInfo(l.Item, l.BeginGroup); }
     }
 
     public class BarOptions
