@@ -9,7 +9,6 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.UI.Common;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace MiraRex.UI.Maintenance

@@ -13,7 +13,6 @@ using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
-using MiraRex.UI.Common;
 using DevExpress.XtraEditors;
 using FastReport;
 

@@ -15,7 +15,6 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI;
-using MiraRex.UI.Common;
 using ObvoZa.Insurance;
 
 namespace MiraRex.UI.Maintenance

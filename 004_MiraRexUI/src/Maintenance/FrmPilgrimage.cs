@@ -14,7 +14,6 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI.BasicsData;
-using MiraRex.UI.Utils;
 using Aspose.Cells;
 
 namespace MiraRex.UI.Maintenance

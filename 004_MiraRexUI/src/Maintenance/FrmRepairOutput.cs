@@ -13,7 +13,6 @@ using DevExpress.XtraEditors;
 using MiraRex.Model;
 using MiraRex.Services;
 using ObvoZa.BihuApi;
-using MiraRex.UI.Common;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Columns;

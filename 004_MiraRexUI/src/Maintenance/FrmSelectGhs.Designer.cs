@@ -1,4 +1,3 @@
-using MiraRex.UI.Common;
 
 namespace MiraRex.UI.Maintenance
 {

@@ -14,7 +14,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using ObvoZa.CommUtility;
-using MiraRex.UI.Common;
 using DevExpress.Data;
 using ObvoZa.WinControls;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using MiraRex.UI.Common;
 using MiraRex.UI.Finance;
 using MiraRex.Services;
 using MiraRex.Model;
