@@ -20,6 +20,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
+using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
