@@ -524,6 +524,19 @@ namespace MiraRex.UI.Finance
             StateEx.ShowTackState(this, elx, StateManager.SeleteMessag);
         }
 
+        /// <summary>
+        /// 科目余额：本机构的科目余额表，在凭证之上打开
+        /// </summary>
+        private void elx()
+        {
+            using (var frm = new FrmJdyKmYe(txtHandno.Text))
+            {
+                frm.StartPosition = FormStartPosition.CenterParent;
+                frm.Size = new System.Drawing.Size(900, 600);
+                frm.ShowDialog(this);
+            }
+        }
+
         private void btnYWDetial_Click(object sender, EventArgs e)
         {
             string no = txtYwno.Text.ToString();

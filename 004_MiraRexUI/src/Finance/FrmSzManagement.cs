@@ -742,7 +742,7 @@ namespace MiraRex.UI.Finance
                 }
 
                 string title = this.txtYsyfDateStart.Text + "～" + this.txtYsyfDateEnd.Text;
-                MiraRex.UI.Finance.PrintHelper.PrintSZDetial(
+                PrintHelper.PrintSZDetial(
                     newdt, title, txtHandno.Value);
             }
         }
@@ -764,7 +764,7 @@ namespace MiraRex.UI.Finance
                 {
                     row["Seq"] = row["SzNo"];
                 }
-                MiraRex.UI.Finance.PrintHelper.PrintSZFK(pzdt,
+                PrintHelper.PrintSZFK(pzdt,
                     EnumHelper.GetInstance<MiraRex.Model.SZType>(szType));
             }
         }
@@ -807,7 +807,7 @@ namespace MiraRex.UI.Finance
                     this.txtYsyfDateStart.DateTime, this.txtYsyfDateEnd.DateTime,
                     string.Join(",", handnos), "sp_GetSzFlow2");
 
-                MiraRex.UI.Finance.PrintHelper.PrintSZFlow(ds,
+                PrintHelper.PrintSZFlow(ds,
                     UIExt.GetDateRangeStr(txtYsyfDateStart, txtYsyfDateEnd), handnos.Min());
             }
         }
@@ -839,7 +839,7 @@ namespace MiraRex.UI.Finance
                     this.txtYsyfDateStart.DateTime, this.txtYsyfDateEnd.DateTime,
                     string.Join(",", handnos), flag);
 
-                MiraRex.UI.Finance.PrintHelper.PrintJyLr(title, model,
+                PrintHelper.PrintJyLr(title, model,
                     UIExt.GetDateRangeStr(this.txtYsyfDateStart, this.txtYsyfDateEnd), txtHandno.Value);
             }
         }
