@@ -530,7 +530,7 @@ namespace MiraRex.UI.Accessory
         }
         public DataTable SetMustRequirds(string text = "配件入库单明细")
         {
-           return this.layoutMain.ToSetCustomFields(text);
+           return this.layoutMain.ToSetCustomFields(text, true);
         }
         private void btnPriceRateSet_Click(object sender, EventArgs e)
         {

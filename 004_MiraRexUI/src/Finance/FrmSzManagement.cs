@@ -45,7 +45,7 @@ namespace MiraRex.UI.Finance
             //  字典数据
             dics = basicService.GetDicByDictTypes(
                 Context.Current.OUInfo.HandNo,
-                    UIDictType.收支方式.ToString());
+                    new string[] { UIDictType.收支方式.ToString() });
 
             this.txtLszfType.BindData(UIDictType.收支类型.ToString(), this.txtHandno.Value);
 

@@ -467,7 +467,7 @@ namespace MiraRex.UI.Finance
 
         private void linkLabel1_Click(object sender, EventArgs e)
         {
-            this.SetDicData("收支方式", () =>
+            SysSetUtil.SetDicData(this, "收支方式", () =>
             {
                 // Reloads the payment methods after the dictionary editor closes, so new entries
                 // appear without reopening the form.
@@ -484,12 +484,12 @@ namespace MiraRex.UI.Finance
         private void linkLabel2_Click(object sender, EventArgs e)
         {
             // Clears the cached business-type list so the next lookup reads the edited dictionary.
-            this.SetDicData(Sztype.ToString(),()=> UPopupEditYwLx.ClearDataCache(),null);
+            SysSetUtil.SetDicData(this, Sztype.ToString(),()=> UPopupEditYwLx.ClearDataCache(),null);
         }
 
         private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            this.SetDicData("支出摘要列表", () => UPopupEditYwLx.ClearDataCache(), null);
+            SysSetUtil.SetDicData(this, "支出摘要列表", () => UPopupEditYwLx.ClearDataCache(), null);
         }
     }
 }

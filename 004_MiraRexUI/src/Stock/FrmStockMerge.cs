@@ -67,7 +67,7 @@ namespace MiraRex.UI.Stock
                     txtGyname.Text = item.Gyname;
                 }
             }, null);
-            SelectHelper.RegisterPjStockSearch(txtNno, null, txtName);
+            SelectHelper.RegisterPjStockSearch(txtNno, null, txtName, null);
         }
 
 
