@@ -54,6 +54,35 @@ namespace MiraRex.Tests.Data
         }
 
         [Fact]
+        public void SchemaCacheHoldsEveryTableWithTypesTheInsertsUse()
+        {
+            DataSet schema = new DALHelper(conn).TbSchema;
+            DataTable gh = schema.Tables["UT_X_Gh"];
+            Assert.NotNull(gh);
+            Assert.Contains(gh.Rows.Cast<DataRow>(), r => r["ColumnName"].ToString() == "Gh");
+            foreach (DataTable table in schema.Tables.Cast<DataTable>().Skip(1))
+                foreach (DataRow column in table.Rows)
+                    Enum.Parse(typeof(SqlDbType), column["DataType"].ToString().Replace("numeric", "decimal"), true);
+        }
+
+        [Fact]
+        public void AWrongPasswordStopsTheDataLayer()
+        {
+            var wrong = new System.Data.SqlClient.SqlConnectionStringBuilder(EncodeHelper.AES_Decrypt(conn)) { Password = "wrong" };
+            Exception ex = Assert.Throws<Exception>(() => new DALHelper(EncodeHelper.AES_Encrypt(wrong.ConnectionString)));
+            Assert.StartsWith("初始化DAL缓存出错", ex.Message);
+        }
+
+        [Fact]
+        public void OperationLogTextComesBackThroughTheProceduresOutputParameter()
+        {
+            var dal = DALFactory<OperationLogInfo>.Create(conn) as OperationLog;
+            Assert.True(dal.Insert(dal.ConvertLoInfo("开单", "GH-OUT-1", "张三")));
+            Assert.EndsWith(" 张三 开单", dal.GetLogText("GH-OUT-1"));
+            Assert.Equal("", dal.GetLogText("GH-NONE"));
+        }
+
+        [Fact]
         public void InsertListBulkCopiesEveryRow()
         {
             var dal = DALFactory<DictDataInfo>.Create(conn) as DictData;
