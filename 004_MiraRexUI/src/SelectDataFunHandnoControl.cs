@@ -127,7 +127,7 @@ namespace MiraRex.UI
             {
                 isBinding = false;
             }
-            RaiseChanged();
+            lastValue = Value;
         }
 
         private void SelectValue(string handno)
