@@ -8,7 +8,6 @@ using FastReport;
 using ObvoZa.Framework;
 using Aspose.Cells;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.IO;
 using GenerateHtml;
 using MiraRex.Services;

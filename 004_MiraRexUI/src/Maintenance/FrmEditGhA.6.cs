@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Web.UI;
 using DevExpress.XtraBars;
 

@@ -1,6 +1,5 @@
 using AutoMapper;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using FastReport;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
