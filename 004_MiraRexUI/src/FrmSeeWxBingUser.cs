@@ -247,7 +247,7 @@ namespace MiraRex.UI
             var iRows = winGrid.Selection.GetSelectRowsIndex();
             iRows.ForEach(iRow =>
             {
-                strSelectPhone.Add(MiraRex.BaseUI.UIExtension.GetRCValue(winGrid, "MobilePhone", iRow));
+                strSelectPhone.Add(UIExtension.GetRCValue(winGrid, "MobilePhone", iRow));
             });
 
             return strSelectPhone;

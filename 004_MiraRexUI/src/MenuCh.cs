@@ -76,8 +76,8 @@ namespace MiraRex.UI
             UIExt.InitFindData(this.btnFindDate, this.popFindDate, this.barManager, null);
             // The ext-attribute and opportunity buttons exist only when customer extensions are
             // enabled.
-            ExtensionMethod.ToVisibility(this.layItemEditExt, SysArg.EnableCusExt);
-            ExtensionMethod.ToVisibility(this.layItemEditOpp, SysArg.EnableCusExt);
+            this.layItemEditExt.ToVisibility(SysArg.EnableCusExt);
+            this.layItemEditOpp.ToVisibility(SysArg.EnableCusExt);
         }
 
         /// <summary>

@@ -439,7 +439,7 @@ namespace MiraRex.UI
                 // default turns date filtering off.
                 if (StartDate > System.Convert.ToDateTime("1900-01-01")
                     && EedDate > System.Convert.ToDateTime("1900-01-01")) {
-                    ExtensionMethod.AddDateCondition(condition, FindDateStr.GetFiled("JcDate"), StartDate,
+                    condition.AddDateCondition(FindDateStr.GetFiled("JcDate"), StartDate,
                         EedDate);
                 }
                 //数据权限
