@@ -247,5 +247,10 @@ namespace ObvoZa.Framework
         {
             LogTextHelper.Error(message);
         }
+
+        public static void Error(Exception ex)
+        {
+            LogTextHelper.Error(ex);
+        }
     }
 }

@@ -28,7 +28,7 @@ namespace MiraRex.UI.Maintenance
             try
             {
                 #region
-                if (!GhHelper.CheckGhState(ghModel.GhInfo.Gh, GhState.State_WG.ToString())) return;
+                if (!GhHelper.CheckGhState(ghModel.GhInfo.Gh, GhState.已完工.ToString())) return;
                 if (!CheckFun()) return;
                 #endregion
 
@@ -152,7 +152,7 @@ namespace MiraRex.UI.Maintenance
                     LogDbHelper.SaveLog(GenerDbLog.GhJS(finModel, txtGZzff.Text));
 
                     #region 上传车辆档案
-                    FrmCarDaUpload.Uplpad(ghModel, GhState.State_JS);
+                    FrmCarDaUpload.Uplpad(ghModel, GhState.已结算);
                     #endregion
 
                     #region 满意度调查
@@ -250,7 +250,7 @@ namespace MiraRex.UI.Maintenance
                 // filtering here does not affect the grid.
                 DataTable dt = (winGridSFLX.DataSource as DataView).ToTable();
 
-                string whereSf = "sflxType='{0}'".FormatWith(SflxType.FUJIA);
+                string whereSf = "sflxType='{0}'".FormatWith(SflxType.代付类);
                 DataRow[] drsSf = dt.Select(whereSf);
                 if (drsSf.Length > Decimal.Zero)
                 {
@@ -501,7 +501,7 @@ namespace MiraRex.UI.Maintenance
             DataTable dt = (winGridSFLX.DataSource as DataView).ToTable();
             // Only surcharge rows paid by a third party, not by card, create receivables here.
             // Card rows are handled in the ledger instead.
-            string where = "sflxType='{0}' AND IsCard=0".FormatWith(SflxType.FUJIA);
+            string where = "sflxType='{0}' AND IsCard=0".FormatWith(SflxType.代付类);
             DataRow[] drsFj = dt.Select(where);
 
             if (drsFj.Length > Decimal.Zero)

@@ -35,7 +35,7 @@ namespace MiraRex.UI.Maintenance
             // empty.
             ghInfo.LinkmanMobile = string.IsNullOrEmpty(txtLinkmanMobile.Text) ? txtLinkmanTel.Text : txtLinkmanMobile.Text;
             ghInfo.LinkmanTel = string.IsNullOrEmpty(txtLinkmanTel.Text) ? txtLinkmanMobile.Text : txtLinkmanTel.Text;
-            ghInfo.GhType = GhType.个人会员.ToString();
+            ghInfo.GhType = GhType.维修.ToString();
             ghInfo.Gh = this.txtGh.Text.ConvertToDBC();
             ghInfo.HNo = this.txtHNo.Text.ConvertToDBC();
             ghInfo.Jcr = this.txtJcr.Text.ConvertToDBC();
@@ -203,7 +203,7 @@ namespace MiraRex.UI.Maintenance
                         CarJcHelper.Upload(chkCarJc, ghModel, false);
                         // After a successful save the field is refilled with the next bill number,
                         // ready for another order.
-                        this.txtGh.Text = basicService.GetBillNo(BillType.维修工单,
+                        this.txtGh.Text = basicService.GetBillNo(BillType.工单号,
                             Context.Current.OUInfo.HandNo);
                     }
                     // Focus returns to the plate box whether or not the save succeeded.

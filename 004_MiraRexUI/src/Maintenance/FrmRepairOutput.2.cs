@@ -72,7 +72,7 @@ namespace MiraRex.UI.Maintenance
             {
                 // Settled orders use the settled amount SyJe as the order total. All other states
                 // add up the five fee fields instead.
-                wxTotal = GhState.结账.ToString().Equals(dr["GhState"])
+                wxTotal = GhState.已结算.ToString().Equals(dr["GhState"])
                     ? dr.GetDec("SyJe")
                     : dr.GetDec("WxFy1") + dr.GetDec("ClFy1") + dr.GetDec("FlFy") + dr.GetDec("GlFy") + dr.GetDec("QtFy");
 
@@ -148,10 +148,10 @@ namespace MiraRex.UI.Maintenance
                     DateTime.Now.Date.ToString());
                 txtHandno.AddCondition(condition, false);
             }
-            condition.AddCondition("GhType", GhType.维修工单.ToString(), SqlOperator.EQ);
+            condition.AddCondition("GhType", GhType.维修.ToString(), SqlOperator.EQ);
             condition.AddCondition("IsAloneAd", 0, ObvoZa.Framework.SqlOperator.EQ);
             if (!Is_GhZfVisble)
-                condition.AddCondition("GhState", GhState.转让.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
+                condition.AddCondition("GhState", GhState.作废.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
             // The leading keyword is removed so the result can be appended to another clause.
             sql = condition.BuildConditionSql().Replace("Where", "");
             // These replacements match only when the builder writes exactly two spaces before the
@@ -185,9 +185,9 @@ namespace MiraRex.UI.Maintenance
             condition.AddCondition("VinNo", ch, ObvoZa.Framework.SqlOperator.LK, true, "group");
             condition.AddCondition("Gname", ch, ObvoZa.Framework.SqlOperator.LK, true, "group");
             condition.AddCondition("LinkMan", ch, ObvoZa.Framework.SqlOperator.LK, true, "group");
-            condition.AddCondition("GhType", GhType.维修工单.ToString(), SqlOperator.EQ);
+            condition.AddCondition("GhType", GhType.维修.ToString(), SqlOperator.EQ);
             condition.AddCondition("IsAloneAd", 0, ObvoZa.Framework.SqlOperator.EQ);
-            if (!Is_GhZfVisble) condition.AddCondition("GhState", GhState.转让.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
+            if (!Is_GhZfVisble) condition.AddCondition("GhState", GhState.作废.ToString(), ObvoZa.Framework.SqlOperator.NOTEQ);
             txtHandno.AddCondition(condition, false);
             return condition.BuildConditionSql().Replace("Where", "");
         }
@@ -630,17 +630,17 @@ namespace MiraRex.UI.Maintenance
             {
                 // Fault names that have a non-empty mapped value are renamed to it. Any other name
                 // stays as it is.
-                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.Gzmc);
+                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.XlGz);
                 string itemRepairGz = itemSet.Value;
                 if (!string.IsNullOrEmpty(itemSet.Value))
-                    o.Gzmc = itemRepairGz;
+                    o.XlGz = itemRepairGz;
             });
             result.RepairGzCls.ForEach(o =>
             {
-                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.Gzmc);
+                var itemSet = result.RepairGzSets.FirstOrDefault(p => p.Key == o.XlGz);
                 string itemRepairGz = itemSet.Value;
                 if (!string.IsNullOrEmpty(itemSet.Value))
-                    o.Gzmc = itemRepairGz;
+                    o.XlGz = itemRepairGz;
             });
             var gzsSort = result.RepairGzSets.OrderBy(o => o.Value).Select(o => o.Value);
             List<DataColumn> columns = new List<DataColumn>();
@@ -648,7 +648,7 @@ namespace MiraRex.UI.Maintenance
             {
                 // A fault type gets an output column and a cost column only if at least one labour
                 // item or part in the result uses it.
-                if (!(result.RepairGzXms.Exists(o => o.Gzmc.Equals(g)) || result.RepairGzCls.Exists(o => o.Gzmc.Equals(g))))
+                if (!(result.RepairGzXms.Exists(o => o.XlGz.Equals(g)) || result.RepairGzCls.Exists(o => o.XlGz.Equals(g))))
                     continue;
                 columns.Add(new DataColumn()
                 {
@@ -692,27 +692,27 @@ namespace MiraRex.UI.Maintenance
                     // The fault name is recovered by stripping the FY and CB suffixes added when
                     // the columns were built.
                     var gz = item.ColumnName.Replace("FY", "").Replace("CB", "");
-                    var xms = result.RepairGzXms.Where(p => p.Gh.Equals(gh) && p.Gzmc.Equals(gz));
-                    var cls = result.RepairGzCls.Where(p => p.Gh.Equals(gh) && p.Gzmc.Equals(gz));
+                    var xms = result.RepairGzXms.Where(p => p.Gh.Equals(gh) && p.XlGz.Equals(gz));
+                    var cls = result.RepairGzCls.Where(p => p.Gh.Equals(gh) && p.XlGz.Equals(gz));
                     decimal fy = 0;
                     if (item.ColumnName.EndsWith("CB"))
                     {
-                        // Cost adds only the parts selected in the settings: 1 part Jjprice, 2
-                        // part WxCbje, 3 labour SaPrice_T, 4 labour XmPrice_B. With none selected,
+                        // Cost adds only the parts selected in the settings: 1 part Price_B, 2
+                        // part Price_T, 3 labour XlBzFy, 4 labour Price_B. With none selected,
                         // the cost is 0.
-                        if (gzSet.CbValues.Contains(1)) fy += cls.Sum(p => p.Jjprice);
-                        if (gzSet.CbValues.Contains(2)) fy += cls.Sum(p => p.WxCbje);
-                        if (gzSet.CbValues.Contains(3)) fy += xms.Sum(p => p.SaPrice_T);
-                        if (gzSet.CbValues.Contains(4)) fy += xms.Sum(p => p.XmPrice_B);
+                        if (gzSet.CbValues.Contains(1)) fy += cls.Sum(p => p.Price_B);
+                        if (gzSet.CbValues.Contains(2)) fy += cls.Sum(p => p.Price_T);
+                        if (gzSet.CbValues.Contains(3)) fy += xms.Sum(p => p.XlBzFy);
+                        if (gzSet.CbValues.Contains(4)) fy += xms.Sum(p => p.Price_B);
                     }
                     else
                     {
-                        // Output is the labour amount chosen by CzIndex plus the parts' SPrice.
-                        // For example, with CzIndex 1, labour XlFy 300 + 200 and parts 150, the
+                        // Output is the labour amount chosen by CzIndex plus the parts' ClFy1.
+                        // For example, with CzIndex 1, labour XlFy0 300 + 200 and parts 150, the
                         // output is 650.
-                        if (gzSet.CzIndex == 0) fy = xms.Sum(p => p.SaPrice_J) + cls.Sum(p => p.SPrice);
-                        else if (gzSet.CzIndex == 1) fy = xms.Sum(p => p.XlFy) + cls.Sum(p => p.SPrice);
-                        else fy = xms.Sum(p => p.XlFy1) + cls.Sum(p => p.SPrice);
+                        if (gzSet.CzIndex == 0) fy = xms.Sum(p => p.XlFy2) + cls.Sum(p => p.ClFy1);
+                        else if (gzSet.CzIndex == 1) fy = xms.Sum(p => p.XlFy0) + cls.Sum(p => p.ClFy1);
+                        else fy = xms.Sum(p => p.XlFy1) + cls.Sum(p => p.ClFy1);
                     }
                     table.Rows[i][item] = fy;
                 }
