@@ -1,184 +1,144 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
+using ObvoZa.Framework;
+using ObvoZa.SmsApi;
+using ObvoZa.WinControls;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Services;
-using ObvoZa.Framework;
-using ObvoZa.SmsApi;
 
 namespace MiraRex.UI
 {
     /// <summary>
-    /// 短信发送中心：填写(或带入)手机号码与短信内容，可选用本机构的短信模板，发送时每个号码写入一条待发短信(短信发送记录)，
-    /// 由短信通道按记录发出
+    /// 短信中心：给一组手机号写短信并放入待发队列（由短信服务发出），下方是本店的发送记录
     /// </summary>
     public class FrmSendSMSCenter : BaseForm
     {
-        private static string[] SmsTypes = { "通知类", "服务类", "广告类" };
+        readonly MemoEdit txtMobiles = new MemoEdit { Dock = DockStyle.Fill };
+        readonly MemoEdit txtContent = new MemoEdit { Dock = DockStyle.Fill };
+        readonly ComboBoxEdit txtSmsType = new ComboBoxEdit { Width = 100 };
+        readonly LabelControl labCount = new LabelControl { AutoSize = true };
+        readonly WinGridView winGrid = new WinGridView { Dock = DockStyle.Fill };
+        readonly IBasicMgService basicService = CallerFactory<IBasicMgService>.Instance;
+        bool isSent;
 
-        private readonly MemoEdit txtMobiles = new MemoEdit();
-        private readonly LabelControl lblMobileCount = new LabelControl();
-        private readonly ComboBoxEdit txtTemplate = new ComboBoxEdit();
-        private readonly ComboBoxEdit txtSmsType = new ComboBoxEdit();
-        private readonly MemoEdit txtMessage = new MemoEdit();
-        private readonly LabelControl lblWordCount = new LabelControl();
-        private readonly SimpleButton btnSend = new SimpleButton { Text = "发送" };
-        private readonly SimpleButton btnCancel = new SimpleButton { Text = "取消" };
-        private readonly bool isAuto;
-
-        public FrmSendSMSCenter() : this(null, null, false)
+        public FrmSendSMSCenter()
         {
-        }
-
-        /// <summary>
-        /// 群发：wayType 为发送来源(通知类、服务类、广告类直接作短信类型，其它来源按广告类)，mobiles 为逗号分隔的手机号
-        /// </summary>
-        public FrmSendSMSCenter(WayType wayType, string mobiles) : this(mobiles, null, false)
-        {
-            int type = (int)wayType;
-            txtSmsType.SelectedIndex = type >= 1 && type <= SmsTypes.Length ? type - 1 : SmsTypes.Length - 1;
-        }
-
-        /// <summary>
-        /// 单条：message 为已按模板生成的内容；isAuto 为真时 RefShow 不弹窗直接发送
-        /// </summary>
-        public FrmSendSMSCenter(string mobile, string message, bool isAuto)
-        {
-            this.isAuto = isAuto;
-            Text = "短信发送";
+            Text = "短信中心";
+            Size = new Size(820, 600);
             StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(560, 420);
-            MinimizeBox = false;
+            txtSmsType.Properties.Items.AddRange(new object[] { "服务类", "通知类", "广告类" });
+            txtSmsType.SelectedIndex = 0;
+            txtSmsType.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            txtMobiles.TextChanged += (s, e) => ShowCount();
+            txtContent.TextChanged += (s, e) => ShowCount();
 
-            txtSmsType.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
-            txtSmsType.Properties.Items.AddRange(SmsTypes);
-            txtSmsType.SelectedIndex = 1;
-            txtTemplate.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
-
-            var table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, Padding = new Padding(8) };
-            table.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 80));
-            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
-            AddRow(table, "手机号码", txtMobiles, 100);
-            AddRow(table, "", lblMobileCount, 22);
-            AddRow(table, "短信模板", txtTemplate, 28);
-            AddRow(table, "短信类型", txtSmsType, 28);
-            AddRow(table, "短信内容", txtMessage, 150);
-            AddRow(table, "", lblWordCount, 22);
-            Controls.Add(table);
-
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(4) };
-            btnCancel.Size = btnSend.Size = new Size(88, 28);
-            buttons.Controls.Add(btnCancel);
-            buttons.Controls.Add(btnSend);
-            Controls.Add(buttons);
-
-            txtMobiles.EditValueChanged += (s, e) => lblMobileCount.Text = string.Format("共 {0} 个手机号码", GetMobiles().Count);
-            txtMessage.EditValueChanged += (s, e) =>
-            {
-                int len = txtMessage.Text.Length;
-                lblWordCount.Text = string.Format("已输入 {0} 字，约 {1} 条短信", len, len == 0 ? 0 : (len + 69) / 70);
-            };
-            txtTemplate.SelectedIndexChanged += (s, e) =>
-            {
-                var item = txtTemplate.SelectedItem as CListItem;
-                if (item != null) txtMessage.Text = item.Value;
-            };
-            btnSend.Click += btnSend_Click;
-            btnCancel.Click += (s, e) => { DialogResult = DialogResult.Cancel; Close(); };
-
-            txtMobiles.Text = mobile ?? string.Empty;
-            txtMessage.Text = message ?? string.Empty;
+            var edit = new TableLayoutPanel { Dock = DockStyle.Top, Height = 260, ColumnCount = 2, RowCount = 3, Padding = new Padding(8) };
+            edit.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 80));
+            edit.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
+            edit.RowStyles.Add(new RowStyle(SizeType.Percent, 40));
+            edit.RowStyles.Add(new RowStyle(SizeType.Percent, 60));
+            edit.RowStyles.Add(new RowStyle(SizeType.Absolute, 34));
+            edit.Controls.Add(new LabelControl { Text = "手机号：" }, 0, 0);
+            edit.Controls.Add(txtMobiles, 1, 0);
+            edit.Controls.Add(new LabelControl { Text = "短信内容：" }, 0, 1);
+            edit.Controls.Add(txtContent, 1, 1);
+            var bar = new FlowLayoutPanel { Dock = DockStyle.Fill };
+            bar.Controls.Add(new LabelControl { Text = "短信类型：", AutoSize = true });
+            bar.Controls.Add(txtSmsType);
+            var btnSend = new SimpleButton { Text = "发送", Width = 80 };
+            btnSend.Click += (s, e) => Send();
+            bar.Controls.Add(btnSend);
+            bar.Controls.Add(labCount);
+            edit.Controls.Add(bar, 1, 2);
+            winGrid.PrintTitle = "短信发送记录";
+            Controls.Add(winGrid);
+            Controls.Add(edit);
+            ShowCount();
         }
 
-        private static void AddRow(TableLayoutPanel table, string caption, Control editor, int height)
+        /// <summary>给一组手机号（逗号分隔）发短信；营销短信为广告类</summary>
+        public FrmSendSMSCenter(WayType wayType, string mobiles) : this()
         {
-            table.RowStyles.Add(new RowStyle(SizeType.Absolute, height));
-            table.Controls.Add(new Label { Text = caption, TextAlign = ContentAlignment.MiddleRight, Dock = DockStyle.Fill });
-            editor.Dock = DockStyle.Fill;
-            table.Controls.Add(editor);
+            Text = "短信中心-" + wayType;
+            txtMobiles.Text = mobiles ?? "";
+            if (wayType == WayType.营销 || wayType == WayType.广告类) txtSmsType.Text = "广告类";
+            else if (wayType == WayType.通知类) txtSmsType.Text = "通知类";
+        }
+
+        /// <summary>模板短信：内容已填好；isAuto 的短信不再问，直接放入队列</summary>
+        public FrmSendSMSCenter(string mobile, string message, bool isAuto) : this()
+        {
+            txtMobiles.Text = mobile ?? "";
+            txtContent.Text = message ?? "";
+            if (isAuto) Load += (s, e) => { Send(); };
+        }
+
+        /// <summary>以 title 为标题显示，返回是否已发送</summary>
+        public bool RefShow(string title)
+        {
+            if (!string.IsNullOrEmpty(title)) Text = title;
+            ShowDialog();
+            return isSent;
         }
 
         public override void FormOnLoad()
         {
+            base.FormOnLoad();
+            BindData();
+        }
+
+        string[] Mobiles()
+        {
+            return txtMobiles.Text.Split(new char[] { ',', '，', ';', '；', ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(x => x.Trim()).Where(PhoneUtil.IsMobile).Distinct().ToArray();
+        }
+
+        void ShowCount()
+        {
+            labCount.Text = string.Format("有效手机号 {0} 个，短信 {1} 字", Mobiles().Length, txtContent.Text.Length);
+        }
+
+        void Send()
+        {
+            var mobiles = Mobiles();
+            if (mobiles.Length == 0)
+            {
+                MessageDxUtil.ShowTips("没有有效的手机号！");
+                return;
+            }
+            if (txtContent.Text.Trim().Length == 0)
+            {
+                MessageDxUtil.ShowTips("请输入短信内容！");
+                return;
+            }
             string handno = Context.Current.OUInfo.HandNo;
-            var templates = CallerFactory<IMessageTemplateService>.Instance
-                .Find(string.Format("Type='DX' AND Handno='{0}'", handno.Replace("'", "''")));
-            foreach (MessageTemplateInfo info in templates.Where(x => x.IsEnable))
-                txtTemplate.Properties.Items.Add(new CListItem(string.IsNullOrEmpty(info.TemplateName) ? info.TemplateCate : info.TemplateName, info.TemplateContent));
-        }
-
-        /// <summary>
-        /// 显示发送窗口(isAuto 时直接发送)，返回是否已发送
-        /// </summary>
-        public bool RefShow(string dialogTitle)
-        {
-            if (isAuto) return Send(false);
-            if (!string.IsNullOrEmpty(dialogTitle)) Text = "短信发送-" + dialogTitle;
-            return ShowDialog() == DialogResult.OK;
-        }
-
-        private List<string> GetMobiles()
-        {
-            return (txtMobiles.Text ?? string.Empty).Split(new[] { ',', '，', ';', '；', ' ', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)
-                .Select(x => x.Trim()).Where(x => x.Length > 0).Distinct().ToList();
-        }
-
-        private void btnSend_Click(object sender, EventArgs e)
-        {
-            if (Send(true))
-            {
-                MessageDxUtil.ShowTips("短信已提交发送！");
-                DialogResult = DialogResult.OK;
-                Close();
-            }
-        }
-
-        /// <summary>
-        /// 每个有效手机号写入一条待发短信
-        /// </summary>
-        private bool Send(bool showTips)
-        {
-            List<string> mobiles = GetMobiles();
-            List<string> valid = mobiles.Where(PhoneUtil.IsMobile).ToList();
-            string message = (txtMessage.Text ?? string.Empty).Trim();
-            if (showTips)
-            {
-                if (valid.Count == 0) { MessageDxUtil.ShowTips("请填写有效的手机号码！"); return false; }
-                if (message.Length == 0) { MessageDxUtil.ShowTips("请填写短信内容！"); return false; }
-                var invalid = mobiles.Except(valid).ToList();
-                if (invalid.Count > 0 && DialogResult.Yes != MessageDxUtil.ShowYesNoAndTips(
-                    string.Format("以下号码不是有效的手机号码，将不发送：{0}\r\n是否继续？", string.Join(",", invalid))))
-                    return false;
-            }
-            if (valid.Count == 0 || message.Length == 0) return false;
-
-            IBasicMgService basicService = CallerFactory<IBasicMgService>.Instance;
-            string smsType = txtSmsType.Text;
-            string per = Context.Current.UserInfo == null ? "系统" : Context.Current.UserInfo.FullName;
-            DateTime now = DateTime.Now;
-            bool result = true;
-            foreach (string mobile in valid)
+            foreach (string mobile in mobiles)
             {
                 var info = new SendMsmInfo
                 {
-                    Mobile = mobile,
-                    Note = message,
-                    Date0 = now,
-                    Date1 = DateTimeExt.MinDateTime,
-                    Issend = false,
-                    Per = per,
-                    Note1 = string.Empty,
-                    Handno = Context.Current.OUInfo.HandNo,
-                    SmsType = smsType
+                    Mobile = mobile, Note = txtContent.Text.Trim(), Date0 = DateTime.Now, Date1 = DateTimeExt.MinDateTime,
+                    Per = Context.Current.UserInfo.FullName, Handno = handno, SmsType = txtSmsType.Text, Note1 = ""
                 };
-                result &= basicService.AddSendInfo(info);
+                basicService.AddSendInfo(info);
             }
-            return result;
+            isSent = true;
+            MessageDxUtil.ShowTips(string.Format("{0} 条短信已放入发送队列！", mobiles.Length));
+            BindData();
+        }
+
+        void BindData()
+        {
+            winGrid.ColumnNameAlias = new System.Collections.Generic.Dictionary<string, string>
+            {
+                { "Mobile", "手机号" }, { "Note", "短信内容" }, { "Date0", "提交时间" }, { "Date1", "发送时间" },
+                { "Issend", "已发送" }, { "Per", "提交人" }, { "Note1", "发送结果" }, { "SmsType", "短信类型" }
+            };
+            winGrid.DisplayColumns = "Mobile,Note,Date0,Date1,Issend,Per,Note1,SmsType";
+            winGrid.DataSource = basicService.GetSendMsmDt(string.Format("Handno='{0}'", Context.Current.OUInfo.HandNo.Replace("'", "''")));
         }
     }
 }

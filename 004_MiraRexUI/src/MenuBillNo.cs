@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
 using MiraRex.Services;
@@ -9,61 +8,62 @@ using ObvoZa.WinControls;
 
 namespace MiraRex.UI
 {
-    /// <summary>
-    /// 单据明细窗口(表格右键菜单)：按单号前缀找到的单据格式(BillFormat)，列出单据表中该单号的全部记录
-    /// </summary>
-    public class MenuBillNo : BaseForm
+    /// <summary>单据明细窗口：按单号的前缀（单据格式）显示工单、出库单、入库单、服务卡或其它单据的内容</summary>
+    public class MenuBillNo : MenuTabForm
     {
-        /// <summary>
-        /// 功能权限前缀，后接单据格式的单号字段
-        /// </summary>
         public static string PxKey = "ContentMenu_BillNo_";
 
-        private readonly WinGridView winGrid = new WinGridView { Dock = DockStyle.Fill };
-
-        public MenuBillNo()
-        {
-            Text = "单据明细";
-            StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(1000, 520);
-            Controls.Add(winGrid);
-        }
-
-        /// <summary>
-        /// 要显示的单据
-        /// </summary>
+        /// <summary>要显示的单据</summary>
         public BillFormat BillFormat { get; set; }
 
         public override void FormOnLoad()
         {
+            base.FormOnLoad();
             if (BillFormat == null || BillFormat.info == null)
             {
-                MessageDxUtil.ShowTips("无法识别的单号！");
+                MessageDxUtil.ShowTips("未找到单据的格式！");
                 Close();
                 return;
             }
+            string no = BillFormat.BillNo;
             var info = BillFormat.info;
-            Text = string.Format("单据明细({0}:{1})", info.Dformat_type, BillFormat.BillNo);
-            string condition = string.Format("{0}='{1}'", info.Dformat_Field, (BillFormat.BillNo ?? "").Replace("'", "''"));
-            winGrid.ColumnNameAlias = GetAlias(info.Dformat_Table);
-            winGrid.DataSource = CallerFactory<ICommMsgService>.Instance.FindByView(info.Dformat_Table, condition);
-            winGrid.PrintTitle = Text;
+            Text = string.Format("单据明细({0}:{1})", info.Dformat_type, no);
+            string where = string.Format("{0}=N'{1}'", info.Dformat_Field, no.Replace("'", "''"));
+            Func<string, Func<DataTable>> find = view => () => CallerFactory<IGhService>.Instance.FindByView2(view, where, "ID", false);
+            switch (info.Dformat_Field)
+            {
+                case "Gh":
+                    Open(AddPage<WxGhDetialControl>(info.Dformat_type, null, c => c.BindData(find("UV_X_GhCustomer"))));
+                    break;
+                case "OutNo":
+                    Open(AddPage<PjXSDetialControl>(info.Dformat_type, null, c => c.BindData(find("UV_D_OutLsNo"))));
+                    break;
+                case "Rkno":
+                    Open(AddPage<PjRKDetialControl>(info.Dformat_type, null, c => c.BindData(find("UV_B_PutinRkno"))));
+                    break;
+                case "CardNo":
+                    Open(AddPage<FwkXSDetialControl>(info.Dformat_type, null, c => c.BindData(find("UT_X_CardBuy"))));
+                    break;
+                default:
+                    Open(AddPage<BillGridControl>(info.Dformat_type, null, c => c.Bind(find(info.Dformat_Table)(), info.Dformat_type + ":" + no)));
+                    break;
+            }
         }
 
-        /// <summary>
-        /// 单据表的列名称
-        /// </summary>
-        private static Dictionary<string, string> GetAlias(string table)
+        /// <summary>其它单据：单据表中该单号的各行</summary>
+        class BillGridControl : UserControl
         {
-            switch ((table ?? "").ToUpper())
+            readonly WinGridView winGrid = new WinGridView { Dock = DockStyle.Fill };
+
+            public BillGridControl()
             {
-                case "UT_X_GH": return CallerFactory<IGhService>.Instance.GetColumnNameAlias();
-                case "UT_D_OUTLS": return CallerFactory<IOutLsService>.Instance.GetColumnNameAlias();
-                case "UT_B_PUTIN": return CallerFactory<IPutinService>.Instance.GetColumnNameAlias();
-                case "UT_B_INLS": return CallerFactory<IInlsService>.Instance.GetColumnNameAlias();
-                case "UT_G_INTEGRAL": return CallerFactory<IIntegralService>.Instance.GetColumnNameAlias();
-                case "UT_X_CARDBUY": return CallerFactory<ICardBuyService>.Instance.GetColumnNameAlias();
-                default: return new Dictionary<string, string>();
+                Controls.Add(winGrid);
+            }
+
+            public void Bind(DataTable data, string title)
+            {
+                winGrid.DataSource = data;
+                winGrid.PrintTitle = title;
             }
         }
     }
