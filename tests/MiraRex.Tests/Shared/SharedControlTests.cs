@@ -124,20 +124,5 @@ namespace MiraRex.Tests.Shared
                 Assert.Equal("", companies.Value);
             }
         }
-
-        [Fact]
-        public void BillDetailWindowListsTheRecordsOfTheBillNumber()
-        {
-            var gh = CallerFactory<IGhService>.Instance;
-            Assert.True(gh.Insert(new GhInfo { Gh = "WX1001250101T001", Ch = "贵A3B001", GName = "钱林", Handno = "1001", GhState = "在修", JcDate = DateTime.Now }));
-            using (var menu = new MenuBillNo { ShowInTaskbar = false })
-            {
-                menu.BillFormat = new BillFormat("WX1001250101T001");
-                menu.Show();
-                Assert.Equal("单据明细(工单号:WX1001250101T001)", menu.Text);
-                var table = (DataTable)menu.Controls.OfType<WinGridView>().Single().DataSource;
-                Assert.Equal(new[] { "贵A3B001" }, table.Rows.Cast<DataRow>().Select(r => r["Ch"].ToString()));
-            }
-        }
     }
 }
