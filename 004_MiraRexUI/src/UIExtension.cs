@@ -616,21 +616,6 @@ namespace MiraRex.UI
             new ToolTip().Show("已输入" + edit.Text.Length + "位", edit.FindForm(), location, 2000);
         }
 
-        /// <summary>
-        /// 库存数量筛选（全部/有库存）的默认值按界面类型记住，改变时以条件重新查询
-        /// </summary>
-        public static void RegisterDefaultData(this Form form, PartSecretType type, RadioGroup radKcamount, Action<string> bindData)
-        {
-            string key = "MiraRex_KcFilter_" + type;
-            int index;
-            radKcamount.SelectedIndex = int.TryParse(RegistryHelper.GetValue(key), out index) && index >= 0 && index <= 1 ? index : 1;
-            radKcamount.SelectedIndexChanged += (s, e) =>
-            {
-                RegistryHelper.SaveValue(key, radKcamount.SelectedIndex.ToString());
-                bindData(radKcamount.SelectedIndex == 1 ? "Kcamount>0" : null);
-            };
-        }
-
         /// <summary>在输入框下方显示提示</summary>
         public static void ShowTipTextInGrid(Control control, string text)
         {

@@ -277,7 +277,7 @@ namespace MiraRex.UI.Maintenance
 
         private void VipSearch(VipSearchInfo shVip = null)
         {
-            this.WxCusExtract.ChEditClearForm = false;
+            WxCusExtract.ChEditClearForm = false;
             // The car is chosen from the card only when the plate is empty or equals the plate
             // prefix SysArg.JdgdChqz. The comparison ignores case.
             var onlyId = string.IsNullOrWhiteSpace(this.txtCh.Text) || this.txtCh.Text.ToUpper() == SysArg.JdgdChqz.ToUpper();
