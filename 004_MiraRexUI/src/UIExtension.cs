@@ -210,6 +210,12 @@ namespace MiraRex.UI
             e.Column.SetDisplayText(e);
         }
 
+        /// <summary>owner.SetDisplayText(列, e) 写法（owner 为窗体或表格）：同默认显示</summary>
+        public static void SetDisplayText(this object owner, GridColumn column, CustomColumnDisplayTextEventArgs e)
+        {
+            column.SetDisplayText(e);
+        }
+
         /// <summary>日期列按格式显示，未设的日期为空</summary>
         public static void SetDisplayDate(this CustomColumnDisplayTextEventArgs e, string format)
         {
@@ -513,6 +519,13 @@ namespace MiraRex.UI
             control.MouseUp += up;
         }
 
+
+        /// <summary>owner.MoveForm(布局控件, e) 写法：同上</summary>
+        public static void MoveForm(this object owner, Control control, MouseEventArgs e)
+        {
+            control.MoveForm(e);
+        }
+
         #endregion
 
         #region 按钮与权限
@@ -781,6 +794,12 @@ namespace MiraRex.UI
                 return;
             }
             edit.BindDictItems(OPHelper.GetBzCList(dictTypeName, false, ""), IsContainNull);
+        }
+
+        /// <summary>owner.BindDictItems(下拉框, 字典类型, 是否含空项) 写法：同上</summary>
+        public static void BindDictItems(this object owner, ComboBoxEdit edit, string dictTypeName, bool IsContainNull)
+        {
+            edit.BindDictItems(dictTypeName, IsContainNull);
         }
 
         static Dictionary<string, Dictionary<string, string>> Dict(string dictTypeName)

@@ -416,7 +416,7 @@ public partial class FrmMemberMain : MiraRex.BaseUI.BaseDock
                 this.condition = null;
                 winGrid.gridView1.CreateGridLink("VipBindMobile", () => 
                 {
-                    string openid = MiraRex.BaseUI.UIExtension.GetRCValue(winGrid, "VipOpenid");
+                    string openid = UIExtension.GetRCValue(winGrid, "VipOpenid");
                     // Without an openid there is no QR code to show, so the link only shows a tip.
                     if (string.IsNullOrEmpty(openid))
                     {
