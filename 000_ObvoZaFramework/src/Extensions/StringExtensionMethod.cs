@@ -121,5 +121,16 @@ namespace ObvoZa.Framework
             }
             return list;
         }
+
+        /// <summary>
+        /// 按分隔符拆分为字典，键和值都是该项（去掉首尾空格，空项和重复项去掉），顺序同原文；
+        /// 例："金额,数量".ToStrDic(',') 为 {金额:金额, 数量:数量}
+        /// </summary>
+        public static Dictionary<string, string> ToStrDic(this string str, char separator)
+        {
+            Dictionary<string, string> dict = new Dictionary<string, string>();
+            foreach (string item in SplitToList(str, separator.ToString(), true, true)) dict.Add(item, item);
+            return dict;
+        }
     }
 }
