@@ -75,7 +75,7 @@ namespace MiraRex.UI.Maintenance
 
         private void ExecAfterSelectImages(List<FileCardViewInfo> images)
         {
-            var ghKey = Extension.UIExtension.GetRCValue(winGridGD, "Gh");
+            var ghKey = UIExtension.GetRCValue(winGridGD, "Gh");
 
             // The post is fire-and-forget; unchecked images are sent with IsDelete set rather than
             // left out.
@@ -94,7 +94,7 @@ namespace MiraRex.UI.Maintenance
 
         private void ExecGetDetailImages(List<FileCardViewInfo> images)
         {
-            var ghKey = Extension.UIExtension.GetRCValue(winGridGD, "Gh");
+            var ghKey = UIExtension.GetRCValue(winGridGD, "Gh");
 
             // This call is synchronous, on the caller's thread.
             var xjImages = PartsXjApi.GetOrderXjImages(ghKey);
