@@ -9,7 +9,6 @@ namespace MiraRex.UI
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout.Utils;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using System.Threading.Tasks;
     using ObvoZa.WinControls;
     using MiraRex.BaseUI;

@@ -599,7 +599,7 @@ namespace MiraRex.UI
         }
 
         /// <summary>有长度限制的输入框获得焦点时提示最多可输入的字数</summary>
-        public static void RegInputLenTip(this Form form, params Control[] controls)
+        public static void RegInputLenTip(this Control owner, params Control[] controls)
         {
             var tip = new ToolTip();
             foreach (Control control in controls)
