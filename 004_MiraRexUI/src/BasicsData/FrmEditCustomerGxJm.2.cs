@@ -525,8 +525,8 @@ namespace MiraRex.UI.BasicsData
             // leave those fields as they are.
             if (sfz.Length == 15 || sfz.Length == 18)
             {
-                UIExtension.SetDate(this.txtBirthdayDate, sfz.GetBirthday());
-                this.txtLinkmanSex.Text = sfz.GetSexName();
+                UIExtension.SetDate(this.txtBirthdayDate, IDCardHelper.GetBirthday(sfz));
+                this.txtLinkmanSex.Text = IDCardHelper.GetSexName(sfz);
             }
         }
 

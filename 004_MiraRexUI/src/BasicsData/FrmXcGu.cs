@@ -639,7 +639,7 @@ namespace MiraRex.UI.BasicsData
             if ((ModifierKeys & Keys.Control) == Keys.Control)
             {
                 MessageBox.Show("Ctrl健被按下:启动【地图抓客】功能");
-                this.ParentForm.LoadMdiForm(typeof(FrmMapGu), ShowType.mdi.ToString());
+                RibbonPageHelper.LoadMdiForm(this.ParentForm, typeof(FrmMapGu), ShowType.mdi.ToString());
             }
             else
             {
@@ -877,7 +877,7 @@ namespace MiraRex.UI.BasicsData
             var type = typeof(MiraRex.UI.Maintenance.FrmPilgrimage);
             if (type != null)
             {
-                this.ParentForm.LoadMdiForm(type, "mdi", "HYGL_TXYW_7DC", "7DC提醒");
+                RibbonPageHelper.LoadMdiForm(this.ParentForm, type, "mdi", "HYGL_TXYW_7DC", "7DC提醒");
             }
         }
     }
