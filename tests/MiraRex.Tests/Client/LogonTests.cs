@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using MiraRex.BaseUI;
+using MiraRex.Entity;
+using MiraRex.Tests.Support;
+using MiraRex.UI;
+using MiraRex.UI.AuthorServices;
+using Xunit;
+
+namespace MiraRex.Tests.Client
+{
+    /// <summary>
+    /// The client's start: the login through Logon's own code against the seeded database, in an application domain
+    /// of its own whose configuration is a copy of the client's App.config pointed at the test database.
+    /// Message boxes are read and closed as they open.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class LogonTests
+    {
+        readonly SqlServerFixture db;
+        public LogonTests(SqlServerFixture db) { this.db = db; }
+
+        /// <summary>Runs the callback on an STA thread in a domain with the client's configuration; returns the domain's data.</summary>
+        AppDomain RunAsClient(CrossAppDomainDelegate callback)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "mirarex-client-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            var config = new XmlDocument();
+            config.Load(Path.Combine(db.RepoRoot, "004_MiraRexUI", "App.config"));
+            var conn = (XmlElement)config.SelectSingleNode("/configuration/connectionStrings/add[@name='MiraRex']");
+            conn.SetAttribute("connectionString", ObvoZa.Framework.EncodeHelper.AES_Encrypt(db.ConnectionString));
+            string file = Path.Combine(dir, "MiraRex.UI.exe.config");
+            config.Save(file);
+            var domain = AppDomain.CreateDomain("client", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = file });
+            var thread = new Thread(() => domain.DoCallBack(callback)) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the client did not finish");
+            Directory.Delete(dir, true);
+            Assert.Null(domain.GetData("error"));
+            return domain;
+        }
+
+        /// <summary>Message boxes shown in this domain, as "caption|text", each closed when read.</summary>
+        static List<string> ReadMessageBoxes()
+        {
+            var shown = new List<string>();
+            Application.Idle += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    var text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    shown.Add(f.Text + "|" + (text == null ? "" : text.GetValue(f)));
+                    f.Close();
+                }
+            };
+            return shown;
+        }
+
+        static void Run(Action body)
+        {
+            try { body(); }
+            catch (Exception ex) { AppDomain.CurrentDomain.SetData("error", ex.ToString()); }
+        }
+
+        [Fact]
+        public void AnEmptyNameAndAWrongPasswordAreRefused()
+        {
+            var client = RunAsClient(() => Run(() =>
+            {
+                var shown = ReadMessageBoxes();
+                var logon = new Logon();
+                bool empty = logon.Login("", "12345678", false);
+                bool wrong = logon.Login("admin", "wrong", false);
+                var me = AppDomain.CurrentDomain;
+                me.SetData("result", new[] { empty, wrong, logon.bLogin });
+                me.SetData("shown", shown.ToArray());
+            }));
+            Assert.Equal(new[] { false, false, false }, (bool[])client.GetData("result"));
+            Assert.Equal(new[] { "提示信息|请输入用户名！", "提示信息|用户名或密码错误！" }, (string[])client.GetData("shown"));
+            AppDomain.Unload(client);
+        }
+
+        [Fact]
+        public void TheSeededUserReachesTheLicenceCheckWhichRefuses()
+        {
+            var client = RunAsClient(() => Run(() =>
+            {
+                var shown = ReadMessageBoxes();
+                var logon = new Logon();
+                bool login = logon.Login("admin", "12345678", false);
+                var me = AppDomain.CurrentDomain;
+                me.SetData("result", new object[] { login, logon.bLogin, Context.Current.UserInfo.Name, Context.Current.Author == null });
+                me.SetData("shown", shown.ToArray());
+            }));
+            Assert.Equal(new object[] { false, false, "admin", true }, (object[])client.GetData("result"));
+            Assert.Contains((string[])client.GetData("shown"), m => m.StartsWith("警告信息|连接服务端验证失败"));
+            AppDomain.Unload(client);
+        }
+
+        [Fact]
+        public void BehindTheLicenceCheckTheUserEntersTheMainFormWithTheSeededMenu()
+        {
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                // The seeded menus name no edition; here they belong to the edition the licence answer below names.
+                cmd.CommandText = "UPDATE T_ACL_Menu SET AppVersionType = N'基础版'";
+                cmd.ExecuteNonQuery();
+            }
+            try
+            {
+                var client = RunAsClient(() => Run(() =>
+                {
+                    var shown = ReadMessageBoxes();
+                    var logon = new Logon();
+                    UserInfo user = logon.CheckUser("admin", "12345678");
+                    // What a passed licence check leaves behind.
+                    Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
+                    bool entered = logon.EnterSystem(user, "12345678", false);
+                    var main = new MainForm();
+                    main.Show();
+                    Application.DoEvents();
+                    var me = AppDomain.CurrentDomain;
+                    me.SetData("result", new object[] { entered, logon.bLogin, user.LoginLogId > 0, MainForm.Instance == main });
+                    me.SetData("pages", main.Ribbon.Pages.Select(p => p.Text).ToArray());
+                    me.SetData("children", main.MdiChildren.Select(f => f.GetType().Name).ToArray());
+                    me.SetData("shown", shown.ToArray());
+                    main.Close();
+                }));
+                Assert.Empty((string[])client.GetData("shown"));
+                Assert.Equal(new object[] { true, true, true, true }, (object[])client.GetData("result"));
+                Assert.Equal(new[] { "维修管理", "配件管理", "财务管理", "会员管理", "营销管理", "车辆销售", "基础数据", "系统管理" }, (string[])client.GetData("pages"));
+                Assert.Contains("NavigationForm", (string[])client.GetData("children"));
+                AppDomain.Unload(client);
+            }
+            finally
+            {
+                using (var c = db.Open())
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "UPDATE T_ACL_Menu SET AppVersionType = N''";
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+        [Fact]
+        public void TheBoardSwitchesOpenTheirBoardsWithoutALogin()
+        {
+            var client = RunAsClient(() => Run(() =>
+            {
+                var shown = ReadMessageBoxes();
+                var opened = new List<string>();
+                Application.Idle += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.GetType().Namespace == "MiraRex.UI.Maintenance").ToList())
+                    {
+                        opened.Add(f.GetType().Name);
+                        f.Close();
+                    }
+                };
+                MethodInfo main = typeof(Portal).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+                foreach (string arg in new[] { "-K", "-Y", "-P" })
+                    main.Invoke(null, new object[] { new[] { arg } });
+                var me = AppDomain.CurrentDomain;
+                me.SetData("opened", opened.ToArray());
+                me.SetData("shown", shown.ToArray());
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Equal(new[] { "FrmCusKanBan", "FrmYyKanBan", "FrmProgress" }, (string[])client.GetData("opened"));
+            AppDomain.Unload(client);
+        }
+    }
+}
