@@ -11,6 +11,14 @@ namespace ObvoZa.Framework
     public static class ListExtension
     {
         /// <summary>
+        /// 对序列的每一项执行action
+        /// </summary>
+        public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
+        {
+            foreach (T item in source) action(item);
+        }
+
+        /// <summary>
         /// 按属性值排序并返回该列表(原列表被排序)；sortType为"desc"时倒序。
         /// 属性值可比较时直接比较，否则按文本比较，null排在前面。
         /// </summary>
