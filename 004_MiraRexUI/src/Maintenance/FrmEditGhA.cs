@@ -221,7 +221,7 @@ namespace MiraRex.UI.Maintenance
             InitDictItem();
 
             CreateNullInput();
-            this.selectCarMain.InitSelectCar(txtCp, txtCxName, txtCxPql, txtCxYear);
+            selectCarMain.InitSelectCar(txtCp, txtCxName, txtCxPql, txtCxYear);
 
             // The picker callback fills only the customer and contact boxes; vehicle and insurance
             // boxes stay as they are, unlike SetCusInfo.

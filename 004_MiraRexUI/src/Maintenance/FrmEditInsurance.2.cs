@@ -83,7 +83,7 @@ namespace MiraRex.UI.Maintenance
         {
             var list = GetBxList(true);
             // Matches an existing customer by plate, then overlays the form values onto it.
-            var cusInfo = GetCusInfo(this.OPHelper.GetCusInfoByCh(txtCh, chkNotCh), list);
+            var cusInfo = GetCusInfo(OPHelper.GetCusInfoByCh(txtCh, chkNotCh), list);
             UIHelper.ConvertDBC(cusInfo);  //全部转半角
 
             if (!OPHelper.CheckCusExists(this.VinControl.txtVinNo.Text, this.txtCh.Text))
@@ -187,7 +187,7 @@ namespace MiraRex.UI.Maintenance
             //////// 检查保单号是否重复
             if (this.CheckExistsBxNos(new string[] { info.BxNo })) return false;
             var bxList = new List<BxInfo>() { info };
-            var cusInfo = GetCusInfo(this.OPHelper.GetCusInfoByCh(txtCh, chkNotCh), bxList);
+            var cusInfo = GetCusInfo(OPHelper.GetCusInfoByCh(txtCh, chkNotCh), bxList);
             UIHelper.ConvertDBC(cusInfo);  //全部转半角
             if (!OPHelper.CheckCusExists(this.VinControl.txtVinNo.Text, this.txtCh.Text))
             {

@@ -23,7 +23,7 @@ namespace MiraRex.UI.Maintenance
             InitializeComponent();
             InitDictItem();
 
-            selectCarMain.InitSelectCar(txtCp, txtCxName);
+            selectCarMain.InitSelectCar(txtCp, txtCxName, txtCxPql, txtCxYear);
 
             UIExtension.SetWatermark(txtGhNote, Watermark.GHNOTE);
             UIExtension.SetWatermark(txtLinkmanTel.txtPhone, Watermark.TEL);
