@@ -71,7 +71,7 @@ namespace MiraRex.UI.Maintenance
             }, null);
             //客户名称弹出处理
             txtGName.RegsterSearch<SelectWxGNamePageControl, List<CustomerInfo>>("GName", null, null);
-            MiraRex.BaseUI.ExtensionMethod.BindDictItems(this.txtJcr, OPHelper.GetBzCList("接车", false, ""), false);
+            UIExtension.BindDictItems(this.txtJcr, OPHelper.GetBzCList("接车", false, ""), false);
         }
 
         public override void FormOnLoad()

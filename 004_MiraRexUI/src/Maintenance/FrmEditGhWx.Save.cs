@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
+using MiraRex.Services;
 using ObvoZa.Framework;
 
 namespace MiraRex.UI.Maintenance
@@ -278,7 +279,7 @@ namespace MiraRex.UI.Maintenance
             if (string.IsNullOrEmpty(ch)) return false;
             var where = string.Format("Ch>'' AND Ch=N'{0}' AND GhState='{1}' AND Handno='{2}' AND Gh NOT LIKE 'MR%'",
                 ch.Replace("'", "''"), GhState.在修, Context.Current.OUInfo.HandNo.Replace("'", "''"));
-            bool exist = CallerFactory<MiraRex.Services.IGhService>.Instance.IsExistRecord(where);
+            bool exist = CallerFactory<IGhService>.Instance.IsExistRecord(where);
             if (exist) MessageDxUtil.ShowTips("该车已有维修在修工单,请到【前台接待】【在修车】模块检查！");
             return exist;
         }

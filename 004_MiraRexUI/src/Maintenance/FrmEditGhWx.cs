@@ -165,7 +165,7 @@ namespace MiraRex.UI.Maintenance
             txtBxLtd.BindDictItems(dict, "保险公司", null, false);
             // The receiver list comes from OPHelper rather than the dictionary, followed by the
             // current user and then "无".
-            ExtensionMethod.BindDictItems(txtJcr, OPHelper.GetBzCList("接车", false, ""), false);
+            UIExtension.BindDictItems(txtJcr, OPHelper.GetBzCList("接车", false, ""), false);
             txtJcr.Properties.Items.Add(Context.Current.UserInfo.FullName);
             txtJcr.Properties.Items.Add("无");
             txtCxColor.BindDictItems(dict, "车辆颜色", null, false);
