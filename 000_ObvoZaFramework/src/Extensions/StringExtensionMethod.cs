@@ -53,6 +53,14 @@ namespace ObvoZa.Framework
         }
 
         /// <summary>
+        /// 同string.IsNullOrWhiteSpace(str)
+        /// </summary>
+        public static bool IsNullEmptyOrWhiteSpace(this string str)
+        {
+            return string.IsNullOrWhiteSpace(str);
+        }
+
+        /// <summary>
         /// 同string.Format(format, args)
         /// </summary>
         public static string FormatWith(this string format, params object[] args)
