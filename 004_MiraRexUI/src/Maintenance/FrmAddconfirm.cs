@@ -87,7 +87,7 @@ namespace MiraRex.UI.Maintenance
         {
             InitializeComponent();
             this.layoutControl1.MouseDown += (s, e) => UIExtension.MoveForm(this.layoutControl1, e);
-            this.sflxControl = new GirdItemSflxControl(this.winGridMx, this.txtSflx, treeListLookUp);
+            this.sflxControl = new GirdItemSflxControl(this.winGridMx, this.txtSflx, treeListLookUp, false);
             this.sflxControl.InitSflx("收费类型");
 
             UIExtension.SetOutNumFormat(this.txtCkamount);

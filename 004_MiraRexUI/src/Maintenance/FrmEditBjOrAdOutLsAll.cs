@@ -108,7 +108,7 @@ namespace MiraRex.UI.Maintenance
             // against null.
             winGridMx.DataSourceChanged += (s, e) =>
             {
-                selection = winGridMx.CreateCheckMark();
+                selection = winGridMx.CreateCheckMark(true, null, null);
             };
         }
 
@@ -254,7 +254,7 @@ namespace MiraRex.UI.Maintenance
                 winGridMx.SetRowCellValue(se.RowHandle, Sflx, sflx);
             };
 
-            winGridMx.ShowEditor(PjName);
+            winGridMx.ShowEditor(PjName, winGridMx.FocusedRowHandle);
 
             winGridMx.RegFocusSelectAll();
         }

@@ -354,7 +354,7 @@ namespace MiraRex.UI.Maintenance
                         if (flag && ids.Count > 0) 
                         {
                             flag = wxService.DeleteXmByIDs(ids, model.GhInfo.Gh);
-                            if (flag) LogDbHelper.SaveLog(() => ids.Select(id => GenerDbLog.GhXmDel(id)).ToList());
+                            if (flag) LogDbHelper.SaveLog(() => ids.Select(id => GenerDbLog.GhXmDel(sList.First(x => x.ID == id))).ToList());
                         }
                         //删除以前的项目  
                         if (flag)
@@ -380,7 +380,7 @@ namespace MiraRex.UI.Maintenance
                             if (jpIds.Count > 0)
                             {
                                 flag = (wxService.DeleteParts(jpIds, txtGh.Text));
-                                if (flag) LogDbHelper.SaveLog(() => jpIds.Select(id => GenerDbLog.OutDel(id)).ToList());
+                                if (flag) LogDbHelper.SaveLog(() => jpIds.Select(id => GenerDbLog.CKDel(listBuyJp.First(x => x.ID == id))).ToList());
                             }
                             if (flag)
                             {

@@ -37,7 +37,7 @@ namespace MiraRex.UI.Maintenance
             ghModel = wxService.GetGhCustomerByGh(gh);
             InitializeComponent();
             layoutControl1.MouseDown += (s, e) => { UIExtension.MoveForm(layoutControl1, e); };
-            this.sflxControl = new GirdItemSflxControl(this.winGridMx, this.txtSflx, this.treeListLookUpEditTreeList);
+            this.sflxControl = new GirdItemSflxControl(this.winGridMx, this.txtSflx, this.treeListLookUpEditTreeList, false);
             sflxControl.InitSflx("收费类型");
             this.txtCkamount.SetOutNumFormat();
             this.txtPrice_S.SetOutPriceFormat();
@@ -51,7 +51,7 @@ namespace MiraRex.UI.Maintenance
                 this.winGridMx.SetVisible("Kcamount", false);
             winGridMx.DataSourceChanged += (s, e) =>
             {
-                selection = winGridMx.CreateCheckMark(true);
+                selection = winGridMx.CreateCheckMark(true, null, null);
                 this.Nno.Width = 149;
                 this.PjName.Width = 200;
                 this.Ckamount.Width = 85;
@@ -137,7 +137,7 @@ namespace MiraRex.UI.Maintenance
             {
                 if (se.Column != PjName) return;
                 var outInfo = (winGridMx.GetFocusedRow() as MiraRex.Entity.OutLsInfo);
-                winGridMx.SetRowCellValue(se.RowHandle, this.Sflx, SflxUtil.GetDefSflx(this.txtSflx.TreeList, outInfo.Sflx, outInfo.Name, outInfo.Lb1));
+                winGridMx.SetRowCellValue(se.RowHandle, this.Sflx, SflxUtil.GetDefSflx(this.txtSflx.TreeList, outInfo.Sflx, outInfo.Lb1));
             };
         }
 

@@ -860,7 +860,7 @@ namespace MiraRex.UI.Maintenance
         private void labEditField_Click(object sender, EventArgs e)
         {
             UIExt.ToSetCustomFields(layoutMain, "维修项目"
-                , exclude: false);
+                , false);
         }
 
         protected override void Dispose(bool disposing)

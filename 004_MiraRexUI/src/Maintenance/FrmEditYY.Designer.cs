@@ -46,17 +46,17 @@ namespace MiraRex.UI.Maintenance
             this.txtEngine = new DevExpress.XtraEditors.TextEdit();
             this.txtHlSize = new DevExpress.XtraEditors.TextEdit();
             this.txtQlSize = new DevExpress.XtraEditors.TextEdit();
-            this.VinControl = new MiraRex.UI.Maintenance.txtVinNoControl();
+            this.VinControl = new MiraRex.UI.txtVinNoControl();
             this.txtCxPql = new DevExpress.XtraEditors.ComboBoxEdit();
             this.txtEngineType = new DevExpress.XtraEditors.TextEdit();
             this.txtCxYear = new DevExpress.XtraEditors.ComboBoxEdit();
             this.txtCh = new DevExpress.XtraEditors.UPopupEdit();
             this.txtGName = new DevExpress.XtraEditors.UPopupEdit();
-            this.txtLinkmanTel = new MiraRex.UI.Maintenance.TelPhoneControl();
-            this.txtLinkmanMobile = new MiraRex.UI.Maintenance.TelPhoneControl();
+            this.txtLinkmanTel = new MiraRex.UI.TelPhoneControl();
+            this.txtLinkmanMobile = new MiraRex.UI.TelPhoneControl();
             this.wxLxControl = new MiraRex.UI.Maintenance.WxLxControl();
             this.txtKNo = new DevExpress.XtraEditors.TextEdit();
-            this.txtHandno = new MiraRex.UI.Maintenance.SearchOUControl();
+            this.txtHandno = new MiraRex.UI.SearchOUControl();
             this.txtSflx = new MiraRex.UI.SelectSflxControl();
             this.txtYyDjDate = new DevExpress.XtraEditors.LabelControl();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
@@ -548,7 +548,7 @@ namespace MiraRex.UI.Maintenance
             // 
             // txtHandno
             // 
-            this.txtHandno.DataItemType = MiraRex.UI.Maintenance.SearchOUControl.SelectsTypeEnum.All;
+            this.txtHandno.DataItemType = MiraRex.UI.SearchOUControl.SelectsTypeEnum.All;
             this.txtHandno.DisplayMember = "HandNo";
             this.txtHandno.Location = new System.Drawing.Point(439, 593);
             this.txtHandno.Margin = new System.Windows.Forms.Padding(0);

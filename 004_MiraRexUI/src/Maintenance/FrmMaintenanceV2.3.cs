@@ -506,7 +506,7 @@ namespace MiraRex.UI.Maintenance
             // Case 1 prints the 正修 sheet, 2 the 估算 sheet and 3 the A单 sheet. Any other result
             // shows the popup. If the matching button is disabled, nothing happens and no popup
             // appears.
-            switch (GhHelper.Situation(winGridGD))
+            switch (GhHelper.Situation(winGridGD, 1))
             {
                 case 1:
                     if (btnZSXX.Enabled)

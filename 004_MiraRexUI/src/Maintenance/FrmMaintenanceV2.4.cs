@@ -203,9 +203,9 @@ namespace MiraRex.UI.Maintenance
             // Parts not issued from stock can always be deleted. Stock-issued parts must pass
             // CheckEditCkPrower.
             if (!outInfo.IsJXC) { return true; }
-            // The isBack callback opens the parts-return form for this order and rebinds
+            // The action callback opens the parts-return form for this order and rebinds
             // afterwards, so returned parts show at once.
-            return CkHelper.CheckEditCkPrower(outInfo, isMsg: true, isBack: () =>
+            return CkHelper.CheckEditCkPrower(outInfo, delete: true, action: () =>
             {
                 FrmAccessoryBack frm = new FrmAccessoryBack() { Size = new System.Drawing.Size(1024, 768) };
                 frm.SetGh(outInfo.Gh);

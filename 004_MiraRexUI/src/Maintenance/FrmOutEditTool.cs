@@ -104,7 +104,7 @@ namespace MiraRex.UI.Maintenance
             UIExtension.RegEnterSelectAll(this, this.txtCkamount, this.txtPrice_S, this.txtPrice_T, this.txtSaPrice_T);
 
             txtXlBz.Init(txtXlGz, LBZType.LL.IsSingle(), txtXlBz_Leave);
-            txtSaPer.BindData(XsRyBindType.PJ, null);
+            txtSaPer.BindData(XsRyBindType.PJ, (List<string>)null);
 
             UIExt.RegisterLockTc(this.txtPrice_T, this.chkIsLockTc, () => AutoCalcBzTc(null, null));
 
@@ -526,7 +526,7 @@ namespace MiraRex.UI.Maintenance
 
         private void labEditField_Click(object sender, EventArgs e)
         {
-            UIExt.ToSetCustomFields(layoutInfo, "领料出库");
+            UIExt.ToSetCustomFields(layoutInfo, "领料出库", false);
         }
     }
 }

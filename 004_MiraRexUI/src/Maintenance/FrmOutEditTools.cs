@@ -405,7 +405,7 @@ namespace MiraRex.UI.Maintenance
         private void winGridMx_DataSourceChanged(object sender, EventArgs e)
         {
             // Checkbox selection is rebuilt each time the data source changes.
-            selection = UIExt.CreateCheckMark(winGridMx, true);
+            selection = UIExt.CreateCheckMark(winGridMx, true, null, null);
         }
 
         private void txtCkamount_Enter(object sender, EventArgs e)

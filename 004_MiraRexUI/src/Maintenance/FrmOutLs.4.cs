@@ -51,7 +51,7 @@ namespace MiraRex.UI.Maintenance
                 winGridStock.gridView1.Focus();
                 this.ActiveControl = winGridStock;
             }
-            UI.Accessory.FrmSelectInls frm = new UI.Accessory.FrmSelectInls();
+            MiraRex.UI.Accessory.FrmSelectInls frm = new MiraRex.UI.Accessory.FrmSelectInls();
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 // The picked receipt numbers are stored before rebinding and before the add

@@ -32,7 +32,7 @@ namespace MiraRex.UI.Maintenance
                 layoutControl1.MoveForm(e);
             };
             InitDictItem();
-            txtSaPer.BindData(XsRyBindType.PJ, null);
+            txtSaPer.BindData(XsRyBindType.PJ, (List<string>)null);
             // This sets the start to the first day of the current month. On the 17th, AddDays(-17
             // + 1) moves back 16 days to the 1st.
             txtOutDate1.SetDate(DateTime.Now.AddDays(-DateTime.Now.Day + 1));

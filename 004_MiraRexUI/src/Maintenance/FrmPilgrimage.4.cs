@@ -64,7 +64,7 @@ namespace MiraRex.UI.Maintenance
         private void btnSendSingle_Click(object sender, EventArgs e)
         {
             if (winGrid.gridView1.RowCount == 0) return;
-            String phoneValues = UIHelper.ExtractionMobile(winGrid.gridView1);
+            String phoneValues = UIHelper.ExtractionMobile(winGrid.gridView1, false);
             FrmSendSMSCenter frm = new FrmSendSMSCenter(ObvoZa.SmsApi.WayType.营销, phoneValues);
             frm.ShowDialog();
         }

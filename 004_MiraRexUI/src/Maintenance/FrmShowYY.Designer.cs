@@ -60,7 +60,7 @@ namespace MiraRex.UI.Maintenance
             this.layoutControlItem56 = new DevExpress.XtraLayout.LayoutControlItem();
             this.splitterItem4 = new DevExpress.XtraLayout.SplitterItem();
             this.tabInfoCar = new DevExpress.XtraTab.XtraTabPage();
-            this.customerAndCar = new MiraRex.UI.Maintenance.CustomerAndCarControl();
+            this.customerAndCar = new MiraRex.UI.CustomerAndCarControl();
             this.tablInfoTP = new DevExpress.XtraTab.XtraTabPage();
             this.panelTP = new System.Windows.Forms.Panel();
             this.winGridYY = new ObvoZa.WinControls.WinGridView();
