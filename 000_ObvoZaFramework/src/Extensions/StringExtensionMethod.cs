@@ -53,6 +53,14 @@ namespace ObvoZa.Framework
         }
 
         /// <summary>
+        /// 同string.IsNullOrEmpty(str)
+        /// </summary>
+        public static bool IsEmpty(this string str)
+        {
+            return string.IsNullOrEmpty(str);
+        }
+
+        /// <summary>
         /// 同string.IsNullOrWhiteSpace(str)
         /// </summary>
         public static bool IsNullEmptyOrWhiteSpace(this string str)
