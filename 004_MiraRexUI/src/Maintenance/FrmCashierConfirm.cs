@@ -170,7 +170,7 @@ namespace MiraRex.UI.Maintenance
                 btnGhMx.Tag = ghModel.GhInfo.Gh.ToString();
                 btnWxls.Tag = ghModel.GhInfo.Gh.ToString();
                 btnCLZL.Tag = ghModel.GhInfo.Ch.ToString();
-                txtJsDate.SetSrDate();
+                OPHelper.SetSrDate(txtJsDate);
                 txtFkfs.BindDictItems("支付方式");
                 DisplayData();
                 BindDataSFLX();
@@ -200,7 +200,7 @@ namespace MiraRex.UI.Maintenance
             if (IsYjsJump)
                 checkPrjsd.Checked = Navaigation == JsNvaigation.PrintJsd;
             else
-                checkPrjsd.SetWxJsdPrintCheck(ghModel.GhInfo.Gh);
+                OPHelper.SetWxJsdPrintCheck(checkPrjsd, ghModel.GhInfo.Gh);
 
             txtVipNo.RegsterSearch<SelectVipPageControl, List<VipSearchInfo>>("VipNo", (x) =>
             {

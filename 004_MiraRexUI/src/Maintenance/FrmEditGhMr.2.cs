@@ -277,7 +277,7 @@ namespace MiraRex.UI.Maintenance
 
         private void VipSearch(VipSearchInfo shVip = null)
         {
-            this.WxCusExtract.ChEditClearForm = false;
+            WxCusExtract.ChEditClearForm = false;
             // The car is chosen from the card only when the plate is empty or equals the plate
             // prefix SysArg.JdgdChqz. The comparison ignores case.
             var onlyId = string.IsNullOrWhiteSpace(this.txtCh.Text) || this.txtCh.Text.ToUpper() == SysArg.JdgdChqz.ToUpper();
@@ -321,9 +321,9 @@ namespace MiraRex.UI.Maintenance
             //主动勾上时验证
             if (!isInitCheck && e.IsCheck)
             {
-                var flag = new CardUIHelper(winGrid).Valid(e.RowHandle, vipInfo, txtCh.Text, () =>
+                var flag = new CardUIHelper(winGrid).Valid<DataRow>(e.RowHandle, vipInfo, txtCh.Text, () =>
                 {
-                    initSendData = false;
+                    isInitCheck = false;
                     // The row is reloaded after a successful check so that UpdateCardInfo below
                     // works on the same row whose identity was added to listBuyMrXm.
                     BindDataBuy();

@@ -51,7 +51,7 @@ namespace MiraRex.UI.Maintenance
         }
 
         /// <summary>
-        /// 显示工单列表：列随页签，本人接车的工单在前
+        /// 显示工单列表：列随页签，按页签的排序规则（FrmGhOrderSet）排列
         /// </summary>
         public void BindDataGD(DataTable table)
         {
@@ -59,12 +59,14 @@ namespace MiraRex.UI.Maintenance
             if (tabGD.SelectedTabPage == tabGDZX) display = dispalyFiledZxc;
             else if (tabGD.SelectedTabPage == tabGDWG) display = dispalyFiledWgc;
             else if (tabGD.SelectedTabPage == tabGDJS) display = dispalyFiledJsc;
-            if (table != null && table.Columns.Contains("Jcr") && table.Columns.Contains("JcDate"))
+            bool mineFirst;
+            string sort = FrmGhOrderSet.GetSort(tabGD.SelectedTabPage.Name, out mineFirst);
+            if (table != null && table.Columns.Contains("Jcr") && table.Columns.Contains(sort.Split(' ')[0]))
             {
                 string me = (Context.Current.UserInfo.FullName ?? "").Replace("'", "''");
                 DataTable sorted = table.Clone();
-                foreach (DataRow row in table.Select("Jcr='" + me + "'", "JcDate Desc")) sorted.ImportRow(row);
-                foreach (DataRow row in table.Select("Jcr<>'" + me + "'", "JcDate Desc")) sorted.ImportRow(row);
+                foreach (DataRow row in table.Select(mineFirst ? "Jcr='" + me + "'" : "", sort)) sorted.ImportRow(row);
+                if (mineFirst) foreach (DataRow row in table.Select("Jcr<>'" + me + "'", sort)) sorted.ImportRow(row);
                 table = sorted;
             }
             IsLoadData = true;

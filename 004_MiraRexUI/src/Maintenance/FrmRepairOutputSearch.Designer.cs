@@ -530,7 +530,7 @@ namespace MiraRex.UI.Maintenance
             this.txtHandno.Size = new System.Drawing.Size(578, 22);
             this.txtHandno.StyleController = this.layoutControl6;
             this.txtHandno.TabIndex = 123;
-            this.txtHandno.UAddTopCate = MiraRex.BaseUI.AddTopCate.QzAdd;
+            this.txtHandno.UAddTopCate = MiraRex.UI.AddTopCate.QzAdd;
             this.txtHandno.UIsRemoveDisabled = false;
             this.txtHandno.UIsShowCheckBox = true;
             this.txtHandno.URoleDataKey = "RoleData_WXLS";

@@ -406,7 +406,7 @@ namespace MiraRex.UI.Maintenance
   {
    // Table is the whole source table, not the rows as filtered or sorted in the grid.
    var dtb = (this.bandedGridView.DataSource as DataView).Table;
-   PrintHelper.PrintWxRepairSflx(dtb, GetDataDate(), txtHandno.GetOneHandno(Context.Current.OUInfo.HandNo));
+   PrintHelper.PrintWxRepairSflx(dtb, GetDataDate(), txtHandno.GetOneHandno());
   }
 
   private void btnReset_Click(object sender, EventArgs e)

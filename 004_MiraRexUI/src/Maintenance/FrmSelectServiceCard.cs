@@ -178,7 +178,7 @@ namespace MiraRex.UI.Maintenance
         //文本左右格式化
         void winGrid_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            winGridMx.SetDisplayText(e.Column, e);
+            e.Column.SetDisplayText(e);
             winGridMx.SetDisplayCardCi(e);
             string fieldName = e.Column.FieldName;
             if (fieldName.Equals("ItemType"))
