@@ -321,9 +321,9 @@ namespace MiraRex.UI.Maintenance
             //主动勾上时验证
             if (!isInitCheck && e.IsCheck)
             {
-                var flag = new CardUIHelper(winGrid).Valid(e.RowHandle, vipInfo, txtCh.Text, () =>
+                var flag = new CardUIHelper(winGrid).Valid<DataRow>(e.RowHandle, vipInfo, txtCh.Text, () =>
                 {
-                    initSendData = false;
+                    isInitCheck = false;
                     // The row is reloaded after a successful check so that UpdateCardInfo below
                     // works on the same row whose identity was added to listBuyMrXm.
                     BindDataBuy();
