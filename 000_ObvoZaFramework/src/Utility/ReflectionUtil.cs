@@ -12,7 +12,7 @@ namespace ObvoZa.Framework
         /// <summary>
         /// 对象的公共实例属性
         /// </summary>
-        public static PropertyInfo[] GetProperties(object obj)
+        public static PropertyInfo[] GetProperties(this object obj)
         {
             return obj.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
         }
@@ -25,6 +25,16 @@ namespace ObvoZa.Framework
             if (obj == null) return null;
             PropertyInfo p = obj.GetType().GetProperty(propertyName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
             return p == null ? null : p.GetValue(obj, null);
+        }
+
+        /// <summary>
+        /// 给对象指定名称属性(含非公共)赋值，属性不存在或不可写时不做任何事
+        /// </summary>
+        public static void SetProperty(this object obj, string propertyName, object value)
+        {
+            if (obj == null) return;
+            PropertyInfo p = obj.GetType().GetProperty(propertyName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            if (p != null && p.CanWrite) p.SetValue(obj, value, null);
         }
 
         /// <summary>
