@@ -30,7 +30,13 @@ namespace MiraRex.Model
         /// <summary>维修历史里可查看的客户门店</summary>
         DrpCustomerHandno,
         /// <summary>可查看的工程维修登记单门店</summary>
-        EngineeringRepaire
+        EngineeringRepaire,
+        /// <summary>客户高级查询中可查的客户门店</summary>
+        ClkAcc,
+        /// <summary>客户车辆资料中可处理的客户门店</summary>
+        客户处理,
+        /// <summary>客户车辆资料(车队)中可处理的客户门店</summary>
+        KFSJCL
     }
 
         /// <summary>
