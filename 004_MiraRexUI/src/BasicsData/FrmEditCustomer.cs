@@ -458,11 +458,11 @@ namespace MiraRex.UI.BasicsData
                 var ysyfList = financeService.GetYsyfList(strWhere, false);
                 if (ysyfList != null && ysyfList.Count > 0)
                 {
-                    // The balance is the sum of Ljye over every matching row. The credit limit and
-                    // credit term come from the rows coded XE and XQ.
-                    txtYe.Text = ysyfList.Sum(x => x.Ljye).ToString();
-                    txtXe.Text = ysyfList.Find(x => x.YsyfCode == "XE").Xe.ToString();
-                    txtXq.Text = ysyfList.Find(x => x.YsyfCode == "XQ").Xq.ToString();
+                    // The balance is receivable less payable over every matching row; the credit limit
+                    // and credit term are the largest set on any row (as the account summary view reads them).
+                    txtYe.Text = ysyfList.Sum(x => x.Ys - x.Yf).ToString();
+                    txtXe.Text = ysyfList.Max(x => x.Xe).ToString();
+                    txtXq.Text = ysyfList.Max(x => x.Xq).ToString();
                 }
             }
             else

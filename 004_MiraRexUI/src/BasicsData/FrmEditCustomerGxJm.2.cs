@@ -92,11 +92,11 @@ namespace MiraRex.UI.BasicsData
 
                 if (infos != null && infos.Count > 0)
                 { 
-                    // The balance shown is the total of ye across all matching rows for this name
-                    // and branch.
-                    txtYe.Text = infos.Sum(a => a.ye).ToString();
-                    txtXe.Text = infos.Find(a => a.ye == infos.Sum(b => b.ye)).Xe.ToString();
-                    txtXq.Text = infos.Find(a => a.ye == infos.Sum(b => b.ye)).Xq.ToString();
+                    // The balance shown is receivable less payable across all matching rows for this
+                    // name and branch; limit and term are the largest set on any row.
+                    txtYe.Text = infos.Sum(a => a.Ys - a.Yf).ToString();
+                    txtXe.Text = infos.Max(a => a.Xe).ToString();
+                    txtXq.Text = infos.Max(a => a.Xq).ToString();
                 }
             }
             else

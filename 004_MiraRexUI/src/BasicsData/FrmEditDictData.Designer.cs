@@ -40,7 +40,7 @@ namespace MiraRex.UI.BasicsData
             this.txtNote = new DevExpress.XtraEditors.MemoEdit();
             this.btnEqual = new DevExpress.XtraEditors.SimpleButton();
             this.label3 = new System.Windows.Forms.Label();
-            this.txtHandno = new MiraRex.UI.BasicsData.SelectDataFunHandnoControl();
+            this.txtHandno = new MiraRex.UI.SelectDataFunHandnoControl();
             this.label5 = new System.Windows.Forms.Label();
             this.btnEditRise = new DevExpress.XtraEditors.SimpleButton();
             this.txtOtherSetUp = new DevExpress.XtraEditors.CheckedComboBoxEdit();

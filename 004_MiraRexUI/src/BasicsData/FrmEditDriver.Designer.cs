@@ -30,7 +30,7 @@ namespace MiraRex.UI.BasicsData
         {
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.btnToAddCh = new DevExpress.XtraEditors.SimpleButton();
-            this.txtDept = new MiraRex.UI.BasicsData.SearchDeptControl();
+            this.txtDept = new MiraRex.UI.SearchDeptControl();
             this.btnEmptyCh = new DevExpress.XtraEditors.SimpleButton();
             this.txtEditCh = new DevExpress.XtraEditors.UPopupEdit();
             this.txtCh = new DevExpress.XtraEditors.TextEdit();

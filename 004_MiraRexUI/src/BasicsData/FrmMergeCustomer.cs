@@ -13,6 +13,7 @@ using ObvoZa.Framework;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
+using static MiraRex.Model.RoleDataFun;
 using MiraRex.Services;
 using ObvoZa.WinControls;
 using DevExpress.XtraTab;
