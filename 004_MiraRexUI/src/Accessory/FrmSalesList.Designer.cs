@@ -32,13 +32,13 @@ namespace MiraRex.UI.Accessory
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSalesList));
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.btnSearchDb = new DevExpress.XtraEditors.SimpleButton();
-            this.selectDateControl1 = new MiraRex.UI.Accessory.SelectDateControl();
+            this.selectDateControl1 = new MiraRex.UI.SelectDateControl();
             this.txtDateEnd = new DevExpress.XtraEditors.DateEdit();
             this.txtDateStart = new DevExpress.XtraEditors.DateEdit();
             this.txtGName = new DevExpress.XtraEditors.UPopupEdit();
             this.btnSearch2 = new DevExpress.XtraEditors.SimpleButton();
             this.btnFindDate = new DevExpress.XtraEditors.DropDownButton();
-            this.txtHandno = new MiraRex.UI.Accessory.SelectDataFunHandnoControl();
+            this.txtHandno = new MiraRex.UI.SelectDataFunHandnoControl();
             this.btnDayPrint = new DevExpress.XtraEditors.SimpleButton();
             this.btnPrintBHSCBJ = new DevExpress.XtraEditors.SimpleButton();
             this.btnPrintHSCBJ = new DevExpress.XtraEditors.SimpleButton();
@@ -1068,7 +1068,7 @@ namespace MiraRex.UI.Accessory
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
         private DevExpress.XtraEditors.SimpleButton btnDayPrint;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private MiraRex.UI.Accessory.SelectDataFunHandnoControl txtHandno;
+        private MiraRex.UI.SelectDataFunHandnoControl txtHandno;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
         private DevExpress.XtraEditors.DropDownButton btnFindDate;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
@@ -1096,7 +1096,7 @@ namespace MiraRex.UI.Accessory
         private DevExpress.XtraBars.BarListItem barListItem4;
         private DevExpress.XtraBars.BarButtonItem btnFindJsDate;
         private DevExpress.XtraBars.BarButtonItem btnFindJcDate;
-        private MiraRex.UI.Accessory.SelectDateControl selectDateControl1;
+        private MiraRex.UI.SelectDateControl selectDateControl1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
         private DevExpress.XtraEditors.SimpleButton btnSearchDb;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;

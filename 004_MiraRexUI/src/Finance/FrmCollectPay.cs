@@ -476,7 +476,9 @@ namespace MiraRex.UI.Finance
                     break;
                 }
             }
-            winGrid.SetFocusedRow(index, index);
+            // The matched data row gets focus and the view scrolls back to where it stood before the rebind.
+            winGrid.gridView1.FocusedRowHandle = winGrid.gridView1.GetRowHandle(index);
+            winGrid.gridView1.TopRowIndex = topIndex;
             UIExt.Active(winGrid);
         }
 

@@ -132,7 +132,7 @@ namespace MiraRex.UI.Finance
       // 
       // btnClear
       // 
-      btnClear.Image = Resources.close_btn;
+      btnClear.Image = Properties.Resources.close_btn;
       btnClear.Location = new Point(176, 173);
       btnClear.Name = "btnClear";
       btnClear.Size = new Size(96, 26);
@@ -143,7 +143,7 @@ namespace MiraRex.UI.Finance
       // 
       // btnOK
       // 
-      btnOK.Image = Resources.save_16x16;
+      btnOK.Image = Properties.Resources.save_16x16;
       btnOK.Location = new Point(76, 173);
       btnOK.Name = "btnOK";
       btnOK.Size = new Size(96, 26);
@@ -173,7 +173,7 @@ namespace MiraRex.UI.Finance
       // 
       // layoutControlGroup1
       // 
-      layoutControlGroup1.CaptionImage = Resources.apply_32x32;
+      layoutControlGroup1.CaptionImage = Properties.Resources.apply_32x32;
       layoutControlGroup1.CustomizationFormText = "销售确认";
       layoutControlGroup1.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
       layoutControlGroup1.Items.AddRange(new BaseLayoutItem[] { layoutControlItem3, layoutControlItem4, layoutControlItem1, layoutControlItem5, layoutControlItem2, emptySpaceItem1 });

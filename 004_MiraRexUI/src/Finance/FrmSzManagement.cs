@@ -691,7 +691,7 @@ namespace MiraRex.UI.Finance
             {
                 int index = this.winGridDetial.GetRowHandel("ID", item["ID"].ToString());
                 DataRow row = this.winGridDetial.gridView1.GetDataRow(index);
-                MiraRex.UI.Utils.UIExtension.CopyDataRow(row, item);
+                UIExtension.CopyDataRow(row, item);
             }
             this.winGridDetial.gridView1.EndDataUpdate();
             this.winGridDetial.gridView1.RefreshData();

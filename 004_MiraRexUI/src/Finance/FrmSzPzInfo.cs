@@ -148,7 +148,7 @@ namespace MiraRex.UI.Finance
             {
                 txtSZType.SelectedIndex = 0;
 
-                this.txtLszfDate.SetSrDate();
+                OPHelper.SetSrDate(this.txtLszfDate);
                 txtHandno.Text = Context.Current.OUInfo.HandNo;
                 txtPer.Text = Context.Current.UserInfo.FullName;
             }

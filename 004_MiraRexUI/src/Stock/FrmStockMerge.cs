@@ -313,7 +313,7 @@ namespace MiraRex.UI.Stock
             butToPd.Enabled = false;
             if (!dt.IsHaveRows()) return;
 
-            var selectRows = winGrid.Selection.Selection;
+            var selectRows = winGrid.Selection.GetSelectRowsIndex().Select(h => winGrid.gridView1.GetRow(h)).ToList();
             DataTable nDt = new DataTable();
             // With a selection, each selected Nno+PcID batch is rebalanced before adding. Without
             // one, every result row is copied as is.
