@@ -299,6 +299,12 @@ namespace DevExpress.XtraLayout
             get { int i = SelectedTabPageIndex; return i >= 0 ? TabPages[i] : null; }
             set { int i = TabPages.IndexOf(value); if (i >= 0) SelectPage(i); }
         }
+        /// <summary>The name of the selected page; setting it selects the page of that name.</summary>
+        public string SelectedTabPageName
+        {
+            get { var p = SelectedTabPage; return p != null ? p.Name : ""; }
+            set { for (int i = 0; i < TabPages.Count; i++) if (TabPages[i].Name == value) { SelectPage(i); return; } }
+        }
         /// <summary>Asks SelectedPageChanging, shows the page and raises SelectedPageChanged.</summary>
         internal void SelectPage(int index)
         {
