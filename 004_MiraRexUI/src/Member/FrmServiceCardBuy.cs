@@ -390,7 +390,7 @@ namespace MiraRex.UI.Member
             txtKpfs.BindDictItems(dicDisplay, "收入类开票方式", null, false);
             txtTjGuName.BindDictItems(dicDisplay, "推荐人", null, false);
             OPHelper.BindCusFlags(txtVipFlags, dicDisplay, "会员标签", true);
-            txtGZzff.BindGzZfDic(vipInfo.VipName);
+            OPHelper.BindGzZfDic(txtGZzff, vipInfo.VipName);
 			// When an invoice method is not required, the caption loses its highlight colour and
 			// the method defaults to "不开票".
 			if (!SysArg.IsMustInputKpfs)

@@ -216,7 +216,7 @@ namespace MiraRex.UI.Member
             tabInfo.SelectedTabPageIndex = 0;
             // Referrer choices come from the 推荐人 dictionary. Payment methods come from OPHelper.
             UIExtension.BindDictItems(txtTjGuName, "推荐人", false);
-            ExtensionMethod.BindDictItems(txtFkfs, OPHelper.GetFkfsList(), false);
+            UIExtension.BindDictItems(txtFkfs, OPHelper.GetFkfsList(), false);
             BindData();
 
             ActiveControl = txtVipNo;

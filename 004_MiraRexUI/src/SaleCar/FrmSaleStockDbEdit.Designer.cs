@@ -85,7 +85,7 @@ namespace MiraRex.UI.SaleCar
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSaleStockDbEdit));
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.txtDcNote = new DevExpress.XtraEditors.MemoEdit();
-            this.txtHandno = new MiraRex.UI.SaleCar.SelectDataFunHandnoControl();
+            this.txtHandno = new MiraRex.UI.SelectDataFunHandnoControl();
             this.gridControl = new DevExpress.XtraGrid.GridControl();
             this.winGridMx = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.Action = new DevExpress.XtraGrid.Columns.GridColumn();
