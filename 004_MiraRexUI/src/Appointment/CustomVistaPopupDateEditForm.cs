@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Popup;
+using DevExpress.XtraEditors.Calendar;
 using DevExpress.XtraEditors;
 
 namespace MiraRex.UI.Appointment

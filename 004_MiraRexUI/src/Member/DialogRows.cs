@@ -20,7 +20,7 @@ namespace MiraRex.UI
             {
                 var caption = rows[i] as string;
                 var control = (Control)rows[i + 1];
-                int h = control is MemoEdit || control is LabelControl || control is RadioGroup || control is ObvoZa.WinControls.WinGridView ? System.Math.Max(28, control.Height) : 28;
+                int h = control is TextEdit && !(control is MemoEdit) ? 28 : System.Math.Max(28, control.Height);
                 table.RowStyles.Add(new RowStyle(SizeType.Absolute, h + 6));
                 control.Dock = DockStyle.Fill;
                 if (caption == null)
