@@ -12,7 +12,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.Data;
 using MiraRex;
 using MiraRex.Entity;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 
 namespace MiraRex.UI.SaleCar
