@@ -60,7 +60,7 @@ namespace MiraRex.UI.SaleCar
     {
         public ReformData(RefRType rType,RefYwType ywType, string ywNo, string vinNo)
         {
-            Mapper.CreateMap<CarReformInfo, CarReformInfo>();
+            new MapperConfiguration(cfg => cfg.CreateMap<CarReformInfo, CarReformInfo>());
             RType = rType;
             YwType = ywType;
             YwNo = ywNo;
