@@ -117,6 +117,7 @@ namespace DevExpress.XtraGrid.Columns
         internal void SortOrderNoRefresh() { sortOrder = ColumnSortOrder.None; }
         internal void SetSortOrderNoRefresh(ColumnSortOrder order) { sortOrder = order; }
         internal void SetWidthNoRefresh(int value) { width = value; }
+        internal void SetVisibleIndexNoRefresh(int value) { visibleIndex = value; }
         public override string ToString() { return GetCaption(); }
     }
 

@@ -35,6 +35,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual int RowHeightCore { get { return -1; } }
         internal virtual int HeaderHeightCore { get { return -1; } }
         internal virtual bool AllowSortCore { get { return true; } }
+        internal virtual bool AllowColumnMovingCore { get { return true; } }
+        internal virtual void OnColumnMoved(GridColumn column) { }
         internal virtual void StyleCell(int rowHandle, GridColumn column, AppearanceObject appearance, object value) { }
         internal virtual bool DrawCell(RowCellCustomDrawEventArgs e) { return false; }
         internal virtual bool DrawIndicator(DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e) { return false; }
@@ -56,6 +58,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellMouseDoubleClick += OnCellMouseDoubleClick;
             g.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
             g.ColumnWidthChanged += OnColumnWidthChanged;
+            g.ColumnDisplayIndexChanged += OnColumnDisplayIndexChanged;
             g.Scroll += OnGridScroll;
             g.Paint += OnGridPaint;
             g.Click += OnGridClick;
@@ -88,6 +91,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellMouseDoubleClick -= OnCellMouseDoubleClick;
             g.ColumnHeaderMouseClick -= OnColumnHeaderMouseClick;
             g.ColumnWidthChanged -= OnColumnWidthChanged;
+            g.ColumnDisplayIndexChanged -= OnColumnDisplayIndexChanged;
             g.Scroll -= OnGridScroll;
             g.Paint -= OnGridPaint;
             g.Click -= OnGridClick;
@@ -126,6 +130,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.ColumnHeadersVisible = ShowHeadersCore;
                 if (HeaderHeightCore > 4) g.ColumnHeadersHeight = HeaderHeightCore;
                 if (RowHeightCore > 4) g.RowTemplate.Height = RowHeightCore;
+                g.AllowUserToOrderColumns = AllowColumnMovingCore;
                 g.AutoSizeColumnsMode = ColumnAutoWidthCore ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 foreach (var c in OrderedVisibleColumns())
                 {
@@ -316,6 +321,18 @@ namespace DevExpress.XtraGrid.Views.Base
             if (c != null) c.SetWidthNoRefresh(e.Column.Width);
             footer?.Invalidate();
             UpdateHeaderPanel();
+        }
+        /// <summary>A column dragged to another place by the user: the columns' visible indexes follow the grid's order.</summary>
+        void OnColumnDisplayIndexChanged(object sender, DataGridViewColumnEventArgs e)
+        {
+            var c = e.Column.Tag as GridColumn;
+            if (syncingFocus || c == null) return;
+            foreach (DataGridViewColumn dc in GridControl.grid.Columns)
+            {
+                var col = dc.Tag as GridColumn;
+                if (col != null) col.SetVisibleIndexNoRefresh(dc.DisplayIndex);
+            }
+            OnColumnMoved(c);
         }
         void OnGridScroll(object sender, ScrollEventArgs e) { CloseEditor(); footer?.Invalidate(); UpdateHeaderPanel(); }
         void OnGridPaint(object sender, PaintEventArgs e)

@@ -267,6 +267,12 @@ namespace DevExpress.XtraGrid.Views.Grid
     public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
 
 
+    public class DragObjectDropEventArgs : EventArgs
+    {
+        public DragObjectDropEventArgs(object dragObject) { DragObject = dragObject; }
+        public object DragObject { get; private set; }
+    }
+    public delegate void DragObjectDropEventHandler(object sender, DragObjectDropEventArgs e);
     public class CustomMasterRowEventArgs : EventArgs
     {
         public CustomMasterRowEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }

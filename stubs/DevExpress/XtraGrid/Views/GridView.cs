@@ -38,6 +38,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowGroup { get; set; } = true;
         public bool AllowFilter { get; set; } = true;
         public bool AllowRowSizing { get; set; }
+        public bool AllowColumnMoving { get; set; } = true;
     }
     public class GridOptionsMenu
     {
@@ -134,6 +135,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override int RowHeightCore { get { return RowHeight; } }
         internal override int HeaderHeightCore { get { return ColumnPanelRowHeight; } }
         internal override bool AllowSortCore { get { return OptionsCustomization.AllowSort; } }
+        internal override bool AllowColumnMovingCore { get { return OptionsCustomization.AllowColumnMoving; } }
+        internal override void OnColumnMoved(GridColumn column) { DragObjectDrop?.Invoke(this, new DragObjectDropEventArgs(column)); }
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
@@ -150,6 +153,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
         public event CustomMasterRowEventHandler MasterRowExpanded;
+        /// <summary>Raised when the user has dropped a dragged column header at its new place.</summary>
+        public event DragObjectDropEventHandler DragObjectDrop;
 
         internal override void StyleCell(int rowHandle, GridColumn column, AppearanceObject appearance, object value)
         {
