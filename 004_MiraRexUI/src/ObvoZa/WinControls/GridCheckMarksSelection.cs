@@ -123,6 +123,39 @@ namespace ObvoZa.WinControls
             for (int i = 0; i < view.RowCount; i++) SelectRow(i, true);
         }
 
+        /// <summary>是否分组行（分组行的行号为负）</summary>
+        public bool IsGroupIndex(int rowHandle)
+        {
+            return view.IsGroupRow(rowHandle);
+        }
+
+        /// <summary>勾选或取消一个分组下的全部数据行</summary>
+        public void SelectGroup(int groupRowHandle, bool select)
+        {
+            SetCheckRows(GetGroupRowHandles(view, groupRowHandle), select);
+        }
+
+        /// <summary>
+        /// 分组下的数据行号：按分组列排序后，分组列的值相同的行连在一起成一组，
+        /// 第一组的分组行号为 -1，第二组为 -2，依次类推；视图没有分组时没有分组行
+        /// </summary>
+        public static List<int> GetGroupRowHandles(GridView view, int groupRowHandle)
+        {
+            var rows = new List<int>();
+            List<GridColumn> groupColumns = view.Columns.Cast<GridColumn>().Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList();
+            if (groupColumns.Count == 0 || groupRowHandle >= 0) return rows;
+            int group = 0;
+            string lastKey = null;
+            for (int i = 0; i < view.RowCount && -group >= groupRowHandle; i++)
+            {
+                string key = string.Join("\t", groupColumns.Select(c => Convert.ToString(view.GetRowCellValue(i, c))));
+                if (i == 0 || key != lastKey) group++;
+                lastKey = key;
+                if (-group == groupRowHandle) rows.Add(i);
+            }
+            return rows;
+        }
+
         public void ClearSelection()
         {
             if (selected.Count == 0) return;

@@ -121,9 +121,9 @@ namespace ObvoZa.WinControls
                 displayColumns = value ?? "";
                 columnDict = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
                 int index = 0;
-                foreach (string field in displayColumns.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+                foreach (string name in displayColumns.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 {
-                    string key = field.Trim();
+                    string key = name.Trim();
                     if (key.Length > 0 && !columnDict.ContainsKey(key)) columnDict.Add(key, index++);
                 }
             }
@@ -267,6 +267,18 @@ namespace ObvoZa.WinControls
                 if (string.Equals(Convert.ToString(gridView1.GetRowCellValue(i, field)), value)) return i;
             }
             return -1;
+        }
+
+        /// <summary>一行的数据对象</summary>
+        public T GetObject<T>(int rowHandle) where T : class
+        {
+            return gridView1.GetRow(rowHandle) as T;
+        }
+
+        /// <summary>一个分组（分组行号）下全部数据行的对象</summary>
+        public T[] GetGroupObjects<T>(int groupRowHandle) where T : class
+        {
+            return GridCheckMarksSelection.GetGroupRowHandles(gridView1, groupRowHandle).Select(GetObject<T>).ToArray();
         }
 
         public void SetFocusedRow(string field, string value)
