@@ -69,6 +69,33 @@ namespace MiraRex.Tests.Shared
             Assert.Empty(grid.Selection.GetSelectRowsIndex());
         }
 
+        public class StockRow
+        {
+            public string Rkno { get; set; }
+            public string Nno { get; set; }
+        }
+
+        [Fact]
+        public void GroupedStockRowsAreTickedAndTakenByTheirReceipt()
+        {
+            var grid = new WinGridView { ShowCheckBox = true };
+            grid.DataSource = new List<StockRow>
+            {
+                new StockRow { Rkno = "RK02", Nno = "P3" },
+                new StockRow { Rkno = "RK01", Nno = "P1" },
+                new StockRow { Rkno = "RK02", Nno = "P4" },
+                new StockRow { Rkno = "RK01", Nno = "P2" },
+            };
+            grid.gridView1.Columns.ColumnByFieldName("Rkno").GroupIndex = 0;
+            grid.gridView1.RefreshData();
+
+            grid.Selection.SelectGroup(-2, true);
+            Assert.Equal(new[] { "P3", "P4" }, grid.Selection.GetSelectRowsIndex().Select(i => grid.GetObject<StockRow>(i).Nno));
+            Assert.False(grid.Selection.IsGroupIndex(0));
+            Assert.Equal(new[] { "P1", "P2" }, grid.GetGroupObjects<StockRow>(-1).Select(x => x.Nno));
+            Assert.Empty(grid.GetGroupObjects<StockRow>(-3));
+        }
+
         [Fact]
         public void AmountsInCapitalsForPrintedBills()
         {
