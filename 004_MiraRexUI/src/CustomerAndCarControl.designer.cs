@@ -1491,7 +1491,7 @@ namespace MiraRex.UI
             this.tabCustomerInfo.AppearanceGroup.BackColor = Color.Red;
             this.tabCustomerInfo.AppearanceGroup.BackColor2 = Color.FromArgb(0xff, 0xc0, 0xc0);
             this.tabCustomerInfo.AppearanceGroup.Options.UseBackColor = true;
-            this.tabCustomerInfo.BackgroundImage = Resources.nothing;
+            this.tabCustomerInfo.BackgroundImage = Properties.Resources.nothing;
             this.tabCustomerInfo.BackgroundImageLayout = ImageLayout.None;
             this.tabCustomerInfo.BackgroundImageVisible = true;
             this.tabCustomerInfo.CustomizationFormText = "车主及客户资料";
@@ -1769,7 +1769,7 @@ namespace MiraRex.UI
             this.layoutControlItem51.TextSize = new Size(0x48, 14);
             this.layoutControlGroup5.AppearanceGroup.BackColor = Color.FromArgb(0xc0, 0xff, 0xc0);
             this.layoutControlGroup5.AppearanceGroup.Options.UseBackColor = true;
-            this.layoutControlGroup5.BackgroundImage = Resources.nothing;
+            this.layoutControlGroup5.BackgroundImage = Properties.Resources.nothing;
             this.layoutControlGroup5.BackgroundImageVisible = true;
             this.layoutControlGroup5.CustomizationFormText = "layoutControlGroup5";
             this.layoutControlGroup5.Items.AddRange(new BaseLayoutItem[] { this.layoutControlItem62, this.layoutControlItem61, this.layXfInfo });
@@ -1801,7 +1801,7 @@ namespace MiraRex.UI
             this.layoutControlItem61.TextVisible = false;
             this.layXfInfo.AppearanceGroup.BackColor = Color.FromArgb(0xc0, 0xff, 0xc0);
             this.layXfInfo.AppearanceGroup.Options.UseBackColor = true;
-            this.layXfInfo.BackgroundImage = Resources.nothing;
+            this.layXfInfo.BackgroundImage = Properties.Resources.nothing;
             this.layXfInfo.BackgroundImageVisible = true;
             this.layXfInfo.CustomizationFormText = "layXfInfo";
             this.layXfInfo.Items.AddRange(new BaseLayoutItem[] { this.simpleSeparator4, this.layoutControlItem72, this.layoutControlItem56, this.layoutControlItem64, this.layoutControlItem63 });

@@ -545,7 +545,7 @@ namespace MiraRex.UI
             {//进度条提示，否则会假死
                 try
                 {
-                    OcrRequestData entity = new OcrRequestData(Context.ConnString, OcrType.车辆证件识别, ImageFile.ImageToBase64Str());
+                    OcrRequestData entity = new OcrRequestData(Context.ConnString, OcrType.XSZ, ImageFile.ImageToBase64Str());
                     // The configure value goes out as the side parameter; only face and back are
                     // handled below.
                     entity.Params.Add("side", configure);
@@ -620,7 +620,7 @@ namespace MiraRex.UI
                     //1.进行识别
                     MiraRex.Entity.BxXszInfo.XszRoot entity = new MiraRex.Entity.BxXszInfo.XszRoot();
 
-                    OcrRequestData data = new OcrRequestData(Context.ConnString, OcrType.身份证识别, ImageFile.ImageToBase64Str());
+                    OcrRequestData data = new OcrRequestData(Context.ConnString, OcrType.SFZ, ImageFile.ImageToBase64Str());
                     data.Params.Add("side", configure);
                     var data2 = OcrUtil.Parse<SfzParseResult>(data);
                     if (data2 != null && configure == "face")

@@ -528,7 +528,7 @@ namespace MiraRex.UI
 							// the upload, so one of each remains. The "not in" clause means
 							// records in the 车辆附件 and 工单附件 categories are never deleted, so
 							// uploads in those categories add to the existing ones.
-							this.cusAttach.DeleteFileInfo(string.Format("Category not in ('车辆附件','工单附件') and Category='{0}' and OwnerID='{1}'", SqlEscape(uploadFileModel.cateGory), SqlEscape(uploadFileModel.ownerID)));
+							this.cusAttach.DeletePhysics(string.Format("Category not in ('车辆附件','工单附件') and Category='{0}' and OwnerID='{1}'", SqlEscape(uploadFileModel.cateGory), SqlEscape(uploadFileModel.ownerID)));
 							UploadFileModel uploadFileModel2 = AttrchHelper.UploadFile(uploadFileModel, out flag, out empty);
 							// ID-card categories are uploaded a second time, keyed by the ID
 							// number instead of the plate.
@@ -541,7 +541,7 @@ namespace MiraRex.UI
 									ownerID = this.SfzInfo.num.Trim(),
 									attchGuid = this.SfzInfo.num.Trim()
 								};
-								this.cusAttach.DeleteFileInfo(string.Format("Category not in ('车辆附件','工单附件') and Category='{0}' and OwnerID='{1}'", SqlEscape(uploadFileModel.cateGory), SqlEscape(uploadFileModel.ownerID)));
+								this.cusAttach.DeletePhysics(string.Format("Category not in ('车辆附件','工单附件') and Category='{0}' and OwnerID='{1}'", SqlEscape(uploadFileModel.cateGory), SqlEscape(uploadFileModel.ownerID)));
 								uploadFileModel2 = AttrchHelper.UploadFile(uploadFileModel, out flag, out empty);
 							}
 							result = true;

@@ -74,10 +74,11 @@ namespace MiraRex.UI
             CEFHelper.CreateBorwer(panel_Pingan, "https://icore-pts.pingan.com.cn/ebusiness/login.do", null, null, null);
 
 
-            CEFHelper.CreateBorwer(panel_Picc01, "http://203.0.113.10:9000/khyx/login.jsp", null, null, null);
+            // 人保的登录页地址取自配置项 PiccPortalUrl
+            CEFHelper.CreateBorwer(panel_Picc01, Context.Current.AppConfig.AppConfigGet("PiccPortalUrl"), null, null, null);
 
         }
-        public static  void Open(string url,int showType=0)
+        public static  void Open(string url = null,int showType=0)
         {
             // LastTime is static and shared by every instance, so the lock keeps the check and the
             // update of the throttle as one step for concurrent callers.
@@ -133,7 +134,7 @@ namespace MiraRex.UI
 
             var showTypeN = ShowType.mdi.ToString();
 
-         var  frm    =  RibbonPageHelper.LoadMdiForm(frmMain, typeof(FrmBrowserChromeBxLtd), showTypeN, null, null, true, url);
+         var  frm    =  RibbonPageHelper.LoadMdiForm(frmMain, typeof(FrmBrowserChromeBxLtd), showTypeN, null, null, true, new object[] { url });
 
         }
       
@@ -163,6 +164,9 @@ namespace MiraRex.UI
             }
             else
             {
+                // 其他机构填入“设置账号”中保存的账号
+                CEFHelper.ExecuteScriptAsync(panel_Cpic, $"document.getElementById('j_username').value = '{JsText(FrmBrowserChromeBxSet.GetAccount("太平洋"))}'");
+                CEFHelper.ExecuteScriptAsync(panel_Cpic, $"document.getElementById('_password').value = '{JsText(FrmBrowserChromeBxSet.GetPassword("太平洋"))}'");
             }
         }
         /// <summary>
@@ -358,9 +362,8 @@ namespace MiraRex.UI
             }
             else
             {
-
-             
-               
+                CEFHelper.ExecuteScriptAsync(panel_Pingan, $"document.getElementById('username').value = '{JsText(FrmBrowserChromeBxSet.GetAccount("平安"))}'");
+                CEFHelper.ExecuteScriptAsync(panel_Pingan, $"document.getElementById('password').value = '{JsText(FrmBrowserChromeBxSet.GetPassword("平安"))}'");
             }
         }
 
@@ -559,7 +562,8 @@ namespace MiraRex.UI
             }
             else
             {
-               
+                CEFHelper.ExecuteScriptAsync(panel_Picc01, $"document.getElementsByTagName('input')[6].value = '{JsText(FrmBrowserChromeBxSet.GetAccount("人保"))}'");
+                CEFHelper.ExecuteScriptAsync(panel_Picc01, $"document.getElementsByTagName('input')[7].value = '{JsText(FrmBrowserChromeBxSet.GetPassword("人保"))}'");
             }
         }
 
@@ -840,6 +844,32 @@ namespace MiraRex.UI
 
         private void btnAddfp_Picc01_Click(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>
+        /// 添加完税信息：打开识别窗口录入车船税（完税证明）资料，确认后保存在 CcsDatainfo
+        /// </summary>
+        private void btnAddfp_Click(object sender, EventArgs e)
+        {
+            FrmOcrBxCar frm1 = new FrmOcrBxCar();
+            frm1.XszInfo = XszInfo;
+            frm1.SfzInfo = SfzInfo;
+            frm1.FmSfzInfo = FmSfzInfo;
+            frm1.BxInfo = BxInfo;
+            frm1.CcsDatainfo = CcsDatainfo;
+            frm1.ShowType = "识别保单报价";
+            frm1.ShowDialog();
+            if (frm1.result != true) return;
+            this.XszInfo = frm1.XszInfo;
+            this.SfzInfo = frm1.SfzInfo;
+            this.FmSfzInfo = frm1.FmSfzInfo;
+            this.BxInfo = frm1.BxInfo;
+            this.CcsDatainfo = frm1.CcsDatainfo;
+        }
+
+        private void btnAddfp_Pingan_Click(object sender, EventArgs e)
+        {
+            btnAddfp_Click(sender, e);
         }
 
         private void btnCarInfo_Click(object sender, EventArgs e)

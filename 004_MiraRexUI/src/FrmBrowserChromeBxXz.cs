@@ -8,7 +8,7 @@ namespace MiraRex.UI
         /// </summary>
         public bool result = false;
 
-        public BxInfo BxInfo = new BxInfo();
+        public MiraRex.Entity.BxXszInfo.BxInfo BxInfo = new MiraRex.Entity.BxXszInfo.BxInfo();
         public FrmBrowserChromeBxXz()
         {
             InitializeComponent();
