@@ -186,8 +186,8 @@ public partial class FrmMemberMain : MiraRex.BaseUI.BaseDock
                     this.btnedithy_ItemClick(null, null); 
             };
             winGrid.FixedColumns = "VipNo,VipBh,VipTtype,Balance,Integral,Ch";
-            MiraRex.BaseUI.MenuStripControl.RegLogMenuStrip("VipNo", "会员卡号", new ObvoZa.WinControls.WinGridView[1] { winGrid });
-            MiraRex.BaseUI.MenuStripControl.RegYwNoMenuStrip(vipCzRecordControl.winGrid, new string[1] { "IntegralNo" });
+            MiraRex.UI.MenuStripControl.RegLogMenuStrip("VipNo", "会员卡号", new ObvoZa.WinControls.WinGridView[1] { winGrid });
+            MiraRex.UI.MenuStripControl.RegYwNoMenuStrip(vipCzRecordControl.winGrid, new string[1] { "IntegralNo" });
             bizAttachmentCardControl.Initializer(new CardArgInfo(true,true));
         }
         #region 参数
