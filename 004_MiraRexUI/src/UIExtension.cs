@@ -751,6 +751,12 @@ namespace MiraRex.UI
 
         #region 下拉框
 
+        /// <summary>下拉框各项的显示文本</summary>
+        public static List<string> GetItemTexts(this ComboBoxEdit edit)
+        {
+            return edit.Properties.Items.Cast<object>().Select(x => Convert.ToString(x)).ToList();
+        }
+
         /// <summary>下拉框的项为字典中某类型的项（名称）；isItemValue 时项带值；required 时不加空项</summary>
         public static void BindDictItems(this ComboBoxEdit edit, Dictionary<string, Dictionary<string, string>> dicData, string dictTypeName,
             bool isItemValue = false, bool required = false, bool showSelect = false, bool IsContainNull = false)
