@@ -509,7 +509,7 @@ namespace MiraRex.UI
                 var items = lcg.GetLcItems(true).Where(item => item.Visibility == LayoutVisibility.Always).ToList();
                 // An order form with no settings of its own borrows the sale form's settings,
                 // minus the cost columns.
-                if (from.GetType() == typeof(FrmEditCarOrder))
+                if (from.Name == "FrmEditCarOrder")
                 {
                     sets = GetCustomFieldsByDb("FrmEditSaleCar");
                     if (sets.Count > 0) sets = sets.Where(x => !IsCbColumn(x.ObjName)).ToList();
