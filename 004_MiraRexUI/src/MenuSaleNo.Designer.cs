@@ -43,7 +43,7 @@ namespace MiraRex.UI
             this.txtSaNo = new DevExpress.XtraEditors.LabelControl();
             this.txtHjJe = new DevExpress.XtraEditors.LabelControl();
             this.txtGuNo = new DevExpress.XtraEditors.TextEdit();
-            this.saleCarInfo = new MiraRex.UI.SaleCarInfoControl();
+            this.saleCarInfo = new MiraRex.UI.SaleCar.SaleCarInfoControl();
             this.txtPrice_S = new DevExpress.XtraEditors.TextEdit();
             this.txtGutel = new DevExpress.XtraEditors.TextEdit();
             this.txtGcQk = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -1034,7 +1034,7 @@ namespace MiraRex.UI
         private LayoutControlItem layoutControlItem18;
         private LayoutControlItem layoutControlItem19;
         private LayoutControlItem layoutControlItem26;
-        private SaleCarInfoControl saleCarInfo;
+        private MiraRex.UI.SaleCar.SaleCarInfoControl saleCarInfo;
         private LayoutControlGroup layoutControlGroup3;
         private LayoutControlItem layoutControlItem8;
         private UPopupEdit txtGuName;
