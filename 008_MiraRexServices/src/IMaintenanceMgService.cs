@@ -730,6 +730,11 @@ namespace MiraRex.Services
         /// </summary>
         bool SaveBxData(BxDataInfo data);
 
+        /// <summary>
+        /// 结算单打印前记下打印（维修项目的打印次数），出错时返回 Error
+        /// </summary>
+        ExecResultInfo SaveXmCl(XmType xmType, DataTable ghInfo, List<GhXmInfo> listXm, List<OutLsInfo> listPj);
+
 
         #endregion
 

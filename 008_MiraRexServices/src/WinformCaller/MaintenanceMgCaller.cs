@@ -519,6 +519,11 @@ namespace MiraRex.Services.WinformCaller
             return maiBll.GetBxData(id);
         }
 
+        public ExecResultInfo SaveXmCl(XmType xmType, DataTable ghInfo, List<GhXmInfo> listXm, List<OutLsInfo> listPj)
+        {
+            return maiBll.SaveXmCl(xmType, ghInfo, listXm, listPj);
+        }
+
         public bool SaveBxData(BxDataInfo data)
         {
             return maiBll.SaveBxData(data);

@@ -2763,6 +2763,26 @@ namespace MiraRex.Core
         {
             return dalBx.GetBxData(id);
         }
+        /// <summary>
+        /// 结算单打印前记下打印：打印出的维修项目的打印次数加一；记不下时返回 Error，不再打印
+        /// </summary>
+        public ExecResultInfo SaveXmCl(XmType xmType, DataTable ghInfo, List<GhXmInfo> listXm, List<OutLsInfo> listPj)
+        {
+            List<int> ids = listXm.Where(x => x.ID > 0).Select(x => x.ID).Distinct().ToList();
+            if (ids.Count == 0) return new ExecResultInfo(ExecResult.Success);
+            try
+            {
+                dalGhXm.ExecuteSql(string.Format("UPDATE UT_X_GhXm SET PrintNum=PrintNum+1 WHERE ID IN({0})", SqlWhereHelper.JoinIn(ids)));
+                listXm.Where(x => x.ID > 0).ToList().ForEach(x => x.PrintNum++);
+                return new ExecResultInfo(ExecResult.Success);
+            }
+            catch (Exception ex)
+            {
+                LogTextHelper.Error(ex);
+                return new ExecResultInfo(ExecResult.Error, ex.Message);
+            }
+        }
+
         public bool SaveBxData(BxDataInfo data)
         {
             bool rss = false;
