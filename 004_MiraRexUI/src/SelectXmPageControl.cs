@@ -18,6 +18,9 @@ namespace MiraRex.UI
 
         public SelectControlManager<List<WxCodeInfo>> manager = null;
 
+        /// <summary>车级：项目按此车级的工时费列出，为空时按标准</summary>
+        public string CarLevel { get; set; }
+
         public SelectXmPageControl()
         {
             InitializeComponent();
@@ -43,7 +46,7 @@ namespace MiraRex.UI
         {
             string where = SelectHelper.BuildWhere(manager.searchFiled, manager.searchKey)
                 + string.Format(" AND Handno='{0}'", Context.Current.OUInfo.HandNo.Replace("'", "''"));
-            return basicService.GetWxCodeWithPager(where, string.Empty, ref manager.pagerInfo);
+            return basicService.GetWxCodeWithPager(where, CarLevel ?? string.Empty, ref manager.pagerInfo);
         }
 
         public void BindData()
