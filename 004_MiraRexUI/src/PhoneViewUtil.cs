@@ -18,7 +18,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using DevExpress.XtraEditors.ViewInfo;using System.Web.Script.Serialization;using System.Data;using System.Diagnostics;using MiraRex.UI.Appointment;
+using DevExpress.XtraEditors.ViewInfo;using System.Web.Script.Serialization;using System.Data;using System.Diagnostics;
 
 namespace MiraRex.UI
 {

@@ -24,7 +24,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.XtraWaitForm;
 using DevExpress.LookAndFeel;
-using System.Threading;using System.Diagnostics;using MiraRex.UI.Appointment;using System.Runtime.Serialization;
+using System.Threading;using System.Diagnostics;using System.Runtime.Serialization;
 using MiraRex.UI.Maintenance;
 
 namespace MiraRex.UI

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Services;
 using ObvoZa.Framework;

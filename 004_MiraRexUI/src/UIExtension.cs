@@ -295,17 +295,17 @@ namespace MiraRex.UI
                     target[column.ColumnName] = source[column];
         }
 
-        /// <summary>可编辑表格的检查：必填列（标题带*）不能为空</summary>
-        public static bool ValiDataInput(this GridView view, bool isTip = true, List<string> ignoreFields = null)
+        /// <summary>可编辑表格的检查：必填列（标题带*）不能为空；intercept 为 true 的行不查</summary>
+        public static bool ValiDataInput(this GridView view, bool isTip = true, Func<int, bool> intercept = null)
         {
             view.CloseEditor();
             view.UpdateCurrentRow();
             foreach (GridColumn column in view.Columns)
             {
-                if (!column.Visible || !(column.Caption ?? "").Contains("*") || (ignoreFields != null && ignoreFields.Contains(column.FieldName))) continue;
+                if (!column.Visible || !(column.Caption ?? "").Contains("*")) continue;
                 for (int row = 0; row < view.RowCount; row++)
                 {
-                    if (view.GetRCValue(column.FieldName, row).Trim().Length > 0) continue;
+                    if ((intercept != null && intercept(row)) || view.GetRCValue(column.FieldName, row).Trim().Length > 0) continue;
                     if (isTip) MessageDxUtil.ShowTips(string.Format("第{0}行的【{1}】不能为空！", row + 1, column.Caption.Replace("*", "")));
                     view.FocusedRowHandle = row;
                     view.FocusedColumn = column;

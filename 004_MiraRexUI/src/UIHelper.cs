@@ -252,7 +252,7 @@ namespace MiraRex.UI
         /// <summary>
         /// 提取手机号排序升序
         /// </summary>
-        public static string ExtractionMobile(GridView view, bool isAll, Func<int, bool> intercept = null)
+        public static string ExtractionMobile(GridView view, bool isAll = false, Func<int, bool> intercept = null)
         {
             List<string> phoneList = new List<string>();
             try

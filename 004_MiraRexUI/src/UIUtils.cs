@@ -240,4 +240,20 @@ namespace MiraRex.UI
             return Directory.GetFiles(outDir, Path.GetFileName(prefix) + "*.jpg").OrderBy(x => x).ToList();
         }
     }
+
+    /// <summary>随机字符（数字和字母），excludes 为不取的字符编码</summary>
+    public static class RandomChinese
+    {
+        const string Chars = "0123456789abcdefghijklmnopqrstuvwxyz";
+        static readonly Random random = new Random();
+
+        public static string GetRandomChars(int length, int[] excludes)
+        {
+            var pool = Chars.Where(c => excludes == null || !excludes.Contains(c)).ToArray();
+            var sb = new StringBuilder();
+            lock (random)
+                for (int i = 0; i < length; i++) sb.Append(pool[random.Next(pool.Length)]);
+            return sb.ToString();
+        }
+    }
 }

@@ -157,7 +157,7 @@ namespace MiraRex.UI.BasicsData
 
             if (ghState == GhState.已完工)
             {
-                if (!Uploader.AutoUploadWg(ghModel, UplpoadCheck.NoCheck) && Uploader.CfgUtil.IsSyncUpload)
+                if (!Uploader.AutoUploadWg(ghModel, UplpoadCheck.Default) && Uploader.CfgUtil.IsSyncUpload)
                 {
                     MainForm.Instance.Invoke(new MethodInvoker(() =>
                     {
@@ -168,7 +168,7 @@ namespace MiraRex.UI.BasicsData
             }
             else if (ghState == GhState.已结算)
             {
-                if (!Uploader.AutoUploadJs(ghModel, UplpoadCheck.NoCheck) && Uploader.CfgUtil.IsSyncUpload)
+                if (!Uploader.AutoUploadJs(ghModel, UplpoadCheck.Default) && Uploader.CfgUtil.IsSyncUpload)
                 {
                     MainForm.Instance.Invoke(new MethodInvoker(() =>
                     {
@@ -218,7 +218,7 @@ namespace MiraRex.UI.BasicsData
             }
             else
             {
-                ok = Uploader.Upload(ghModel, UplpoadCheck.Check, false);
+                ok = Uploader.Upload(ghModel, UplpoadCheck.MustSync, false);
                 this.txtResult.Text = CarDaUploader.Pares(Uploader.Result, System.Environment.NewLine);
             }
 

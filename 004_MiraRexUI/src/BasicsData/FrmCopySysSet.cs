@@ -194,7 +194,7 @@ namespace MiraRex.UI.BasicsData
             // 
             // btnSave
             // 
-            this.btnSave.Image = Resources.save_16x16;
+            this.btnSave.Image = Properties.Resources.save_16x16;
             this.btnSave.Location = new Point(332, 239);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new Size(96, 26);
@@ -276,7 +276,7 @@ namespace MiraRex.UI.BasicsData
             // btnCancel
             // 
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Image = Resources.close_btn;
+            this.btnCancel.Image = Properties.Resources.close_btn;
             this.btnCancel.Location = new Point(432, 239);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new Size(96, 26);
@@ -288,7 +288,7 @@ namespace MiraRex.UI.BasicsData
             // 
             this.layoutGroup.AppearanceGroup.Font = new Font("Tahoma", 12F);
             this.layoutGroup.AppearanceGroup.Options.UseFont = true;
-            this.layoutGroup.CaptionImage = Resources.tit_01;
+            this.layoutGroup.CaptionImage = Properties.Resources.tit_01;
             this.layoutGroup.CustomizationFormText = "Root";
             this.layoutGroup.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
             this.layoutGroup.GroupBordersVisible = false;

@@ -467,7 +467,7 @@ namespace MiraRex.UI.BasicsData
             this.txtGhHandno.Size = new System.Drawing.Size(250, 22);
             this.txtGhHandno.StyleController = this.layoutControl1;
             this.txtGhHandno.TabIndex = 125;
-            this.txtGhHandno.UAddTopCate = MiraRex.Core.AddTopCate.QzAdd;
+            this.txtGhHandno.UAddTopCate = MiraRex.UI.AddTopCate.QzAdd;
             this.txtGhHandno.UIsRemoveDisabled = false;
             this.txtGhHandno.UIsShowCheckBox = true;
             this.txtGhHandno.URoleDataKey = "RoleData_KHDA";
@@ -496,7 +496,7 @@ namespace MiraRex.UI.BasicsData
             this.txtHandno.Size = new System.Drawing.Size(271, 22);
             this.txtHandno.StyleController = this.layoutControl1;
             this.txtHandno.TabIndex = 124;
-            this.txtHandno.UAddTopCate = MiraRex.Core.AddTopCate.QzAdd;
+            this.txtHandno.UAddTopCate = MiraRex.UI.AddTopCate.QzAdd;
             this.txtHandno.UIsRemoveDisabled = false;
             this.txtHandno.UIsShowCheckBox = true;
             this.txtHandno.URoleDataKey = "RoleData_KHDA";

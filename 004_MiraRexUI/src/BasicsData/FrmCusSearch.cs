@@ -234,7 +234,7 @@ namespace MiraRex.UI.BasicsData
             // Same rule as the plate picker, filling the VIN instead.
             txtVinNo.RegsterSearch<SelectWxCusPageControl, List<CarAndVipInfo>>("VinNo", y => { var x = y as CustomerInfo; txtVinNo.Text = x.VinNo; if (!string.IsNullOrEmpty(x.Data1) && x.Data1.Equals("btnSearch")) { btnConfrim_Click(null, null); } });
             txtGName.RegsterSearch<SelectWxGNamePageControl, List<CustomerInfo>>("GName");
-            txtSflx.BindData(null);
+            txtSflx.BindData();
 
             // The BsxType and BsxCode rows are shown only in the cms version; otherwise they are
             // hidden and the form is made 30 pixels shorter so no empty band is left.

@@ -234,7 +234,7 @@ namespace MiraRex.UI.BasicsData
 
             // Set after the base load, so the system argument is the starting state each time the
             // form opens.
-            txtSyncFlag.Checked = MiraRex.BaseUI.SysArg.IsSyncWxLsLinkman;
+            txtSyncFlag.Checked = MiraRex.UI.SysArg.IsSyncWxLsLinkman;
         }
 
         /// <summary>
@@ -289,9 +289,9 @@ namespace MiraRex.UI.BasicsData
 
 
             //保养间隔公里数
-            UIExtension.BindDictItems(txtByIntervalKno, dics, "保养间隔公里数", MiraRex.BaseUI.SysArg.GetSysByIntervalKno().ToString(), false);
+            UIExtension.BindDictItems(txtByIntervalKno, dics, "保养间隔公里数", MiraRex.UI.SysArg.GetSysByIntervalKno().ToString(), false);
             //保养间隔周期
-            UIExtension.BindDictItems(txtByIntervalDay, dics, "保养间隔周期", MiraRex.BaseUI.SysArg.GetSysByIntervalDay(null).ToString(), false);
+            UIExtension.BindDictItems(txtByIntervalDay, dics, "保养间隔周期", MiraRex.UI.SysArg.GetSysByIntervalDay(null).ToString(), false);
 
 
             OPHelper.BindCusFlags(txtCusFlags, dics, "客户标签", true);

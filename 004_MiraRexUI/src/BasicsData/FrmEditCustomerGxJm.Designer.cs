@@ -50,7 +50,7 @@ namespace MiraRex.UI.BasicsData
 
         private void btnOcrXsz_Click(object sender, System.EventArgs e)
         {
-            var frm = new UI.FrmOcrBxCar(null);
+            var frm = new MiraRex.UI.FrmOcrBxCar(null);
             frm.parent_from = "";
             frm.ShowDialog();
             if (frm.result == true)

@@ -184,7 +184,7 @@ namespace MiraRex.UI.BasicsData
             // 
             // txtHandno
             // 
-            this.txtHandno.AddTopCate = ((MiraRex.Entity.AddTopCate)(MiraRex.Entity.AddTopCate.NoAdd));
+            this.txtHandno.AddTopCate = MiraRex.UI.AddTopCate.NoAdd;
             this.txtHandno.Flag = null;
             this.txtHandno.Location = new System.Drawing.Point(336, 18);
             this.txtHandno.Name = "txtHandno";

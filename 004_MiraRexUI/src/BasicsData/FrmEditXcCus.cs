@@ -44,7 +44,7 @@ namespace MiraRex.UI.BasicsData
             txtGxXz.BindDictItems("关系性质");
             txtBuyStatus.BindDictItems("购车情况");
             txtCxColor.BindDictItems("车辆颜色");
-            txtSaYwy.BindData(MiraRex.BaseUI.XsRyBindType.SC, null);
+            txtSaYwy.BindData(MiraRex.UI.XsRyBindType.SC);
         }
 
         public override void DisplayData()
@@ -163,7 +163,7 @@ namespace MiraRex.UI.BasicsData
                 info.Per = MiraRex.BaseUI.Context.Current.UserInfo.FullName;
             }
             info.CrDate = txtCrDate.DateTime;
-            info.PyCode = ObvoZa.Framework.Pinyin.GetFirstPY(txtGuName.Text);
+            info.PyCode = MiraRex.UI.Pinyin.GetFirstPY(txtGuName.Text);
 
         }
 

@@ -59,7 +59,7 @@ namespace MiraRex.UI.BasicsData
             this.winGrid.gridView1.DataSourceChanged += new EventHandler(this.winGrid_DataSourceChanged);
             this.winGrid.gridView1.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.winGrid_CustomColumnDisplayText);
             this.winGrid.gridView1.FocusedRowObjectChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowObjectChangedEventHandler(this.gridView1_FocusedRowObjectChanged);
-            winGrid.OnCheckBoxSelectionChanged += new SelectionChangedEventHandler(winGrid_OnCheckBoxSelectionChanged);
+            winGrid.OnCheckBoxSelectionChanged += new ObvoZa.WinControls.SelectionChangedEventHandler(winGrid_OnCheckBoxSelectionChanged);
             
         }
 
@@ -124,7 +124,7 @@ namespace MiraRex.UI.BasicsData
                 costlistcode = this.txtGh.Text.Trim(),
                 settledate = this.txtJsDate.DateTime.ToString("yyyy-MM-dd"),
             };
-            var result = CarDA.IMUpload(ghInfo, imInfo, ObvoZa.CarDA.UplpoadCheck.Auto, false);
+            var result = CarDA.IMUpload(ghInfo, imInfo, ObvoZa.CarDA.UplpoadCheck.Default, false);
             this.txtResult.Text = ObvoZa.CarDA.CarDaUploader.Pares(CarDA.Result, "\r\n");
             // The callback runs whether the upload succeeded or not.
             if (ActionCllback != null) ActionCllback();

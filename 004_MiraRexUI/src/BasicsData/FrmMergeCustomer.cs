@@ -490,10 +490,10 @@ namespace MiraRex.UI.BasicsData
                 strSql.Append(" OR ");
             });
             string operDesc = string.Format("【批量合并车辆资料】:原车牌号：{0}, 被合并到车牌号：{1}中.", string.Join(",", customerinfo.Select(s => s.Ch).ToList()), retainInfo.Ch);
-            LogDbHelper.SaveLog(new DbLogContent(sysService, operDesc, string.Format("Ch:{0}",retainInfo.Ch)));
+            LogDbHelper.SaveLog(new DbLogContent(operDesc, string.Format("Ch:{0}",retainInfo.Ch)));
             //查询工单并记录日志
             List<GhInfo> ghList = ghService.Find(strSql.ToString().TrimEnd(" OR ".ToCharArray()));
-            ghList.ForEach(g => LogDbHelper.SaveLog(GenerDbLog.GhEdit(sysService, retainInfo, g)));
+            ghList.ForEach(g => LogDbHelper.SaveLog(GenerDbLog.GhEdit(retainInfo, g)));
         }
 
         private void btnChItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

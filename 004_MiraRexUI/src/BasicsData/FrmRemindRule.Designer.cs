@@ -11,7 +11,7 @@ namespace MiraRex.UI.BasicsData
         private void InitializeComponent()
         {
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.txtHandno = new MiraRex.SelectDataFunHandnoControl();
+            this.txtHandno = new MiraRex.UI.SelectDataFunHandnoControl();
             this.txtNote = new System.Windows.Forms.Label();
             this.btnSync = new DevExpress.XtraEditors.SimpleButton();
             this.tabControl = new System.Windows.Forms.TabControl();
@@ -667,7 +667,7 @@ namespace MiraRex.UI.BasicsData
             // 
             // txtHandno
             // 
-            this.txtHandno.AddTopCate = MiraRex.AddTopCate.NoAdd;
+            this.txtHandno.AddTopCate = MiraRex.UI.AddTopCate.NoAdd;
             this.txtHandno.Flag = null;
             this.txtHandno.Location = new System.Drawing.Point(779, 9);
             this.txtHandno.Name = "txtHandno";

@@ -337,7 +337,7 @@ namespace MiraRex.UI.BasicsData
         {
             if (winGrid.gridView1.RowCount > 0)
             {
-                id = id ?? GetRCValue(winGrid, "ID", -1);
+                id = id ?? UIExtension.GetRCValue(winGrid, "ID", -1);
                 var info = cusSupService.GetCarGuById(id);
                 ProcessNextHfDate(info);
                 winGrid.gridView1.UpdateRow(winGrid.gridView1.FocusedRowHandle, info);
@@ -349,7 +349,7 @@ namespace MiraRex.UI.BasicsData
         {
             if (winGridLx.gridView1.RowCount > 0)
             {
-                id = id ?? GetRCValue(winGridLx, "Id",-1);
+                id = id ?? UIExtension.GetRCValue(winGridLx, "Id",-1);
                 var info = hfService.FindByID(id);
                 winGridLx.gridView1.UpdateRow(winGridLx.gridView1.FocusedRowHandle, info);
             }
@@ -431,8 +431,8 @@ namespace MiraRex.UI.BasicsData
                 // Null or empty means "use the focused customer". tabInfo_Click always passes "".
                 if (string.IsNullOrEmpty(where))
                 {
-                    var M_GuNo = GetRCValue(winGrid, "GuNo", -1).ToString();
-                    var M_GuName = GetRCValue(winGrid, "GuName", -1).ToString();
+                    var M_GuNo = UIExtension.GetRCValue(winGrid, "GuNo", -1).ToString();
+                    var M_GuName = UIExtension.GetRCValue(winGrid, "GuName", -1).ToString();
                     // With no focused customer, "1=0" returns an empty table.
                     if (string.IsNullOrEmpty(M_GuNo) || string.IsNullOrEmpty(M_GuName))
                     {
@@ -523,8 +523,8 @@ namespace MiraRex.UI.BasicsData
             // are matched on Gh alone.
             if (string.IsNullOrEmpty(where))
             {
-                var M_GuNo = GetRCValue(winGrid, "GuNo", -1).ToString();
-                var M_GuName = GetRCValue(winGrid, "GuName", -1).ToString();
+                var M_GuNo = UIExtension.GetRCValue(winGrid, "GuNo", -1).ToString();
+                var M_GuName = UIExtension.GetRCValue(winGrid, "GuName", -1).ToString();
                 if (string.IsNullOrEmpty(M_GuNo) || string.IsNullOrEmpty(M_GuName))
                 {
                     where = string.Format("1=0");
@@ -574,8 +574,8 @@ namespace MiraRex.UI.BasicsData
             if (!btnEdit.Enabled) return;
             if (winGrid.gridView1.RowCount > 0)
             {
-                var objId = GetRCValue(winGrid, "ID", -1);
-                var salesUser = GetRCValue(winGrid, "SaYwy", -1).ToString().Trim();
+                var objId = UIExtension.GetRCValue(winGrid, "ID", -1);
+                var salesUser = UIExtension.GetRCValue(winGrid, "SaYwy", -1).ToString().Trim();
                 // Editing needs either the full edit right, or the own-customer right with the
                 // row's salesperson (trimmed) equal to the user's full name.
                 if (!Context.HasFunction("CLSS_JCXX_GCKH_btnEdit"))
@@ -604,7 +604,7 @@ namespace MiraRex.UI.BasicsData
         {
             if (winGrid.gridView1.RowCount <= 0)
                 return;
-            var salesUser = GetRCValue(winGrid, "SaYwy", -1).ToString().Trim();
+            var salesUser = UIExtension.GetRCValue(winGrid, "SaYwy", -1).ToString().Trim();
             // Same rule as editing, using the delete rights.
             if (!Context.HasFunction("CLSS_JCXX_GCKH_btnDel"))
             {
@@ -726,7 +726,7 @@ namespace MiraRex.UI.BasicsData
         #region 联系记录
         private void tabInfo_Click(object sender, EventArgs e)
         {
-            var id = GetRCValue(winGrid, "ID", -1);
+            var id = UIExtension.GetRCValue(winGrid, "ID", -1);
             switch (tabInfo.SelectedTabPageName)
             {
                 case "lcgLxjl":
@@ -767,7 +767,7 @@ namespace MiraRex.UI.BasicsData
             if (!btnAddLx.Enabled) return;
             if (winGrid.gridView1.RowCount > 0)
             {
-                var guid = GetRCValue(winGrid, "ID", -1);
+                var guid = UIExtension.GetRCValue(winGrid, "ID", -1);
                 if (!string.IsNullOrEmpty(guid))
                 {
                     var dlg = new FrmEditXcCusLx(null);
@@ -786,8 +786,8 @@ namespace MiraRex.UI.BasicsData
             if (!btnAddLx.Enabled) return;
             if (winGrid.gridView1.RowCount > 0)
             {
-                var guid = GetRCValue(winGrid, "ID", -1);
-                var objId = GetRCValue(winGridLx, "Id", -1);
+                var guid = UIExtension.GetRCValue(winGrid, "ID", -1);
+                var objId = UIExtension.GetRCValue(winGridLx, "Id", -1);
                 if (!string.IsNullOrEmpty(guid) && !string.IsNullOrEmpty(objId))
                 {
                     var dlg = new FrmEditXcCusLx(null);

@@ -342,7 +342,7 @@ namespace MiraRex.UI.Maintenance
             // btnClose
             // 
             btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            btnClose.Image = Resources.close_btn;
+            btnClose.Image = Properties.Resources.close_btn;
             btnClose.Location = new System.Drawing.Point(686, 562);
             btnClose.Name = "btnClose";
             btnClose.Size = new System.Drawing.Size(76, 36);
@@ -456,7 +456,7 @@ namespace MiraRex.UI.Maintenance
             // 
             // btnTemplate
             // 
-            btnTemplate.Image = Resources.print_16x16;
+            btnTemplate.Image = Properties.Resources.print_16x16;
             btnTemplate.Location = new System.Drawing.Point(416, 562);
             btnTemplate.Name = "btnTemplate";
             btnTemplate.Size = new System.Drawing.Size(126, 36);
@@ -537,7 +537,7 @@ namespace MiraRex.UI.Maintenance
             // 
             // butDesignFastReport
             // 
-            butDesignFastReport.Image = Resources.pjxxPic_Image;
+            butDesignFastReport.Image = Properties.Resources.pjxxPic_Image;
             butDesignFastReport.Location = new System.Drawing.Point(5, 562);
             butDesignFastReport.Name = "butDesignFastReport";
             butDesignFastReport.Size = new System.Drawing.Size(116, 36);
@@ -548,7 +548,7 @@ namespace MiraRex.UI.Maintenance
             // 
             // butSaveAndPrint
             // 
-            butSaveAndPrint.Image = Resources.doc_02;
+            butSaveAndPrint.Image = Properties.Resources.doc_02;
             butSaveAndPrint.Location = new System.Drawing.Point(546, 562);
             butSaveAndPrint.Name = "butSaveAndPrint";
             butSaveAndPrint.Size = new System.Drawing.Size(136, 36);

@@ -8,7 +8,6 @@ using MiraRex.Helper;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.UI;
-using MiraRex.UI.Appointment;
 using MiraRex.UI.BasicsData;
 using MiraRex.UI.CustomerOpp;
 using MiraRex.UI.Maintenance;

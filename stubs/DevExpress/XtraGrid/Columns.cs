@@ -161,7 +161,7 @@ namespace DevExpress.XtraGrid.Columns
         public int IndexOf(GridColumn column) { return List.IndexOf(column); }
         protected override void OnRemoveComplete(int index, object value) { view.ColumnSettingChanged(null); }
         protected override void OnClearComplete() { view.ColumnSettingChanged(null); }
-        IEnumerator<GridColumn> IEnumerable<GridColumn>.GetEnumerator() { foreach (GridColumn c in List) yield return c; }
+        public new IEnumerator<GridColumn> GetEnumerator() { foreach (GridColumn c in List) yield return c; }
     }
 
     public class GridColumnReadOnlyCollection : List<GridColumn>
