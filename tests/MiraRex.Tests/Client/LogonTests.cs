@@ -26,48 +26,9 @@ namespace MiraRex.Tests.Client
         readonly SqlServerFixture db;
         public LogonTests(SqlServerFixture db) { this.db = db; }
 
-        /// <summary>Runs the callback on an STA thread in a domain with the client's configuration; returns the domain's data.</summary>
-        AppDomain RunAsClient(CrossAppDomainDelegate callback)
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "mirarex-client-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            var config = new XmlDocument();
-            config.Load(Path.Combine(db.RepoRoot, "004_MiraRexUI", "App.config"));
-            var conn = (XmlElement)config.SelectSingleNode("/configuration/connectionStrings/add[@name='MiraRex']");
-            conn.SetAttribute("connectionString", ObvoZa.Framework.EncodeHelper.AES_Encrypt(db.ConnectionString));
-            string file = Path.Combine(dir, "MiraRex.UI.exe.config");
-            config.Save(file);
-            var domain = AppDomain.CreateDomain("client", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = file });
-            var thread = new Thread(() => domain.DoCallBack(callback)) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the client did not finish");
-            Directory.Delete(dir, true);
-            Assert.Null(domain.GetData("error"));
-            return domain;
-        }
-
-        /// <summary>Message boxes shown in this domain, as "caption|text", each closed when read.</summary>
-        static List<string> ReadMessageBoxes()
-        {
-            var shown = new List<string>();
-            Application.Idle += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    var text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    shown.Add(f.Text + "|" + (text == null ? "" : text.GetValue(f)));
-                    f.Close();
-                }
-            };
-            return shown;
-        }
-
-        static void Run(Action body)
-        {
-            try { body(); }
-            catch (Exception ex) { AppDomain.CurrentDomain.SetData("error", ex.ToString()); }
-        }
+        AppDomain RunAsClient(CrossAppDomainDelegate callback) { return ClientDomain.Run(db, callback); }
+        static List<string> ReadMessageBoxes() { return ClientDomain.ReadMessageBoxes(); }
+        static void Run(Action body) { ClientDomain.Catch(body); }
 
         [Fact]
         public void AnEmptyNameAndAWrongPasswordAreRefused()
