@@ -255,6 +255,20 @@ namespace MiraRex.Data
             return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
         }
 
+        /// <summary>
+        /// IN列表的参数：返回 @name0,@name1,...，每个值作为参数加入paramList
+        /// </summary>
+        protected static string InParams(string name, IList<string> values, List<DbParameter> paramList)
+        {
+            List<string> names = new List<string>();
+            for (int i = 0; i < values.Count; i++)
+            {
+                names.Add("@" + name + i);
+                paramList.Add(new System.Data.SqlClient.SqlParameter("@" + name + i, values[i] ?? ""));
+            }
+            return string.Join(",", names);
+        }
+
         public DataSet ExecuteDataSet(string sql, DbTransaction trans = null)
         {
             return ExecuteDataSet(sql, null, trans);

@@ -196,6 +196,30 @@ namespace MiraRex.Data
                 , SqlText(sflx), SqlText(sflxType), SqlText(gh), xmType.ToString());
             return this.ExecuteSql(sql, trans) > 0;
         }
+
+        /// <summary>
+        /// 各单号某类型项目的金额合计(XlFy*(1-WxYhl)，不含免费类)，每单号一条(Gh, ItemJe)；没有项目的单号不在其中
+        /// </summary>
+        public List<GhXmInfo> GetXmJeByGhs(List<string> ghs, string xmType)
+        {
+            if (ghs == null || ghs.Count == 0) return new List<GhXmInfo>();
+            List<DbParameter> ps = new List<DbParameter>() { new SqlParameter("@XmType", xmType ?? "") };
+            string sql = string.Format(@"SELECT Gh, SUM(XlFy*(1-WxYhl)) AS ItemJe FROM UT_X_GhXm WITH(NOLOCK)
+                WHERE XmType=@XmType AND SflxType<>'免费类' AND Gh IN ({0}) GROUP BY Gh", InParams("Gh", ghs, ps));
+            return ExecuteDataTable(sql, ps.ToArray()).DataTableToList<GhXmInfo>();
+        }
+
+        /// <summary>
+        /// 各单号某类型的项目明细，ItemJe为每项的金额(免费类为0)，按单号、ID排序
+        /// </summary>
+        public List<GhXmInfo> GetXm4BJ(List<string> ghs, string xmType)
+        {
+            if (ghs == null || ghs.Count == 0) return new List<GhXmInfo>();
+            List<DbParameter> ps = new List<DbParameter>() { new SqlParameter("@XmType", xmType ?? "") };
+            string sql = string.Format(@"SELECT *, CASE WHEN SflxType='免费类' THEN 0 ELSE XlFy*(1-WxYhl) END AS ItemJe
+                FROM UT_X_GhXm WITH(NOLOCK) WHERE XmType=@XmType AND Gh IN ({0}) ORDER BY Gh, ID", InParams("Gh", ghs, ps));
+            return ExecuteDataTable(sql, ps.ToArray()).DataTableToList<GhXmInfo>();
+        }
         #endregion
 
         /// <summary>

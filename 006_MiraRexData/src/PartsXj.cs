@@ -54,6 +54,40 @@ namespace MiraRex.Data
         }
 
         /// <summary>
+        /// 各单号询价配件的金额合计(Number*Prices)，每单号一条(Gh, ItemJe)；没有配件的单号不在其中
+        /// </summary>
+        public List<GhPartsInfo> GetPjJeByGhs(List<string> ghs)
+        {
+            if (ghs == null || ghs.Count == 0) return new List<GhPartsInfo>();
+            List<DbParameter> ps = new List<DbParameter>();
+            string sql = string.Format(@"SELECT Gh, SUM(Number*Prices) AS ItemJe FROM UT_X_PartsXj WITH(NOLOCK)
+                WHERE Gh IN ({0}) GROUP BY Gh", InParams("Gh", ghs, ps));
+            return ExecuteDataTable(sql, ps.ToArray()).DataTableToList<GhPartsInfo>();
+        }
+
+        /// <summary>
+        /// 各单号的询价配件明细，ItemJe为每项的金额(Number*Prices)，按单号、ID排序
+        /// </summary>
+        public List<GhPartsInfo> GetPj4BJ(List<string> ghs)
+        {
+            if (ghs == null || ghs.Count == 0) return new List<GhPartsInfo>();
+            List<DbParameter> ps = new List<DbParameter>();
+            string sql = string.Format(@"SELECT Gh, Name, Number, Prices, Number*Prices AS ItemJe FROM UT_X_PartsXj WITH(NOLOCK)
+                WHERE Gh IN ({0}) ORDER BY Gh, ID", InParams("Gh", ghs, ps));
+            return ExecuteDataTable(sql, ps.ToArray()).DataTableToList<GhPartsInfo>();
+        }
+
+        /// <summary>
+        /// 单号已发出询价(IsXunJia)的配件数
+        /// </summary>
+        public int GetXunJiaCount(string gh)
+        {
+            DataTable dt = ExecuteDataTable("SELECT COUNT(*) FROM UT_X_PartsXj WITH(NOLOCK) WHERE Gh=@Gh AND Gh>'' AND IsXunJia=1",
+                new DbParameter[] { new System.Data.SqlClient.SqlParameter("@Gh", gh ?? "") });
+            return Convert.ToInt32(dt.Rows[0][0]);
+        }
+
+        /// <summary>
         /// Maps a DataTable to entities. Unlike the reader path, each column is optional: a column
         /// missing from the table leaves that property at its default, so partial selects still
         /// convert. An empty table yields an empty list.

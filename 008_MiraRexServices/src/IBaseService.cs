@@ -43,7 +43,26 @@ namespace MiraRex.Services
 
     [ServiceContract] public interface IGhService : IBaseService<GhInfo> { }
     [ServiceContract] public interface IOutLsService : IBaseService<OutLsInfo> { }
-    [ServiceContract] public interface IGhXmService : IBaseService<GhXmInfo> { }
+    [ServiceContract]
+    public interface IGhXmService : IBaseService<GhXmInfo>
+    {
+        /// <summary>
+        /// rows(列Gh)各单号某类型项目的金额合计，每单号一条(Gh, ItemJe)
+        /// </summary>
+        List<GhXmInfo> GetGhXmInfoByListGh(DataRowCollection rows, string xmType);
+        /// <summary>
+        /// rows(列Gh)各单号询价配件的金额合计，每单号一条(Gh, ItemJe)；询价配件不分业务类型xmType
+        /// </summary>
+        List<GhPartsInfo> GetGhPjInfoByListGh(DataRowCollection rows, string xmType);
+        /// <summary>
+        /// rows(列Gh)各单号报价用的项目明细(每项含金额ItemJe)
+        /// </summary>
+        List<GhXmInfo> GetGhXmInfo4BJ(DataRowCollection rows, string xmType);
+        /// <summary>
+        /// rows(列Gh)各单号报价用的询价配件明细(每项含金额ItemJe)；询价配件不分业务类型xmType
+        /// </summary>
+        List<GhPartsInfo> GetGhPJInfo4BJ(DataRowCollection rows, string xmType);
+    }
     [ServiceContract] public interface IStockService : IBaseService<StockInfo> { }
     [ServiceContract] public interface IInlsService : IBaseService<InlsInfo> { }
     [ServiceContract] public interface ILszService : IBaseService<LszInfo> { }

@@ -913,6 +913,22 @@ namespace MiraRex.Services
         /// <param name="condition"></param>
         /// <returns></returns>
         List<GhInfo> GetGhXjFys(List<string> ghs);
+
+        /// <summary>
+        /// 维修单的管理参数(管理费默认计算比例：工时费|材料费|综合费，%)，按名称；机构取rows的Handno列，没有行时比例为0；
+        /// 管理参数不分业务类型xmType
+        /// </summary>
+        Dictionary<string, WXParamItem> GetWXOrderPara(List<DataRow> rows, string xmType);
+
+        /// <summary>
+        /// 按管理参数计算各单号(项目/配件明细按单号分组)的管理费
+        /// </summary>
+        Dictionary<string, decimal> WXOrderCaculs(Dictionary<string, WXParamItem> para, Dictionary<string, List<GhXmInfo>> dicXm, Dictionary<string, List<GhPartsInfo>> dicPj);
+
+        /// <summary>
+        /// 单号的供应商询价信息：没有发出询价的配件为“无”
+        /// </summary>
+        string GetYsMsg(string gh);
         #endregion
         #region "打印保养凭证"
         /// <summary>

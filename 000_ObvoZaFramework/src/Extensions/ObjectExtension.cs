@@ -36,6 +36,14 @@ namespace ObvoZa.Framework
         }
 
         /// <summary>
+        /// 把对象作为T使用(as转换)；不是T时为null
+        /// </summary>
+        public static T As<T>(this object value) where T : class
+        {
+            return value as T;
+        }
+
+        /// <summary>
         /// 是否为有效的日期：日期值(不是DateTime.MinValue)或能转为日期的文本
         /// </summary>
         public static bool IsDateTime(this object value)

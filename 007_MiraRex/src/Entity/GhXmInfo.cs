@@ -382,5 +382,11 @@ namespace MiraRex.Entity
         /// XlBz中返费费用累计(本次累加值)
         /// </summary>
         public decimal LastCalcXlBzFy { get; set; }
+
+        /// <summary>
+        /// 金额：工时费扣除优惠(XlFy*(1-WxYhl))，免费类为0；按单号汇总时为单号的合计(不是表字段)
+        /// </summary>
+        [DataMember]
+        public decimal ItemJe { get; set; }
     }
 }

@@ -41,7 +41,22 @@ namespace MiraRex.Services.WinformCaller
     }
 
     public class GhCaller : BaseCaller<GhInfo>, IGhService { }
-    public class GhXmCaller : BaseCaller<GhXmInfo>, IGhXmService { }
+    public class GhXmCaller : BaseCaller<GhXmInfo>, IGhXmService
+    {
+        private MaintenManager maiBll = BLLFactory<MaintenManager>.Instance;
+
+        private static List<string> GetGhs(DataRowCollection rows)
+        {
+            List<string> ghs = new List<string>();
+            foreach (DataRow row in rows) ghs.Add(row["Gh"].ToString());
+            return ghs;
+        }
+
+        public List<GhXmInfo> GetGhXmInfoByListGh(DataRowCollection rows, string xmType) { return maiBll.GetGhXmInfoByListGh(GetGhs(rows), xmType); }
+        public List<GhPartsInfo> GetGhPjInfoByListGh(DataRowCollection rows, string xmType) { return maiBll.GetGhPjInfoByListGh(GetGhs(rows)); }
+        public List<GhXmInfo> GetGhXmInfo4BJ(DataRowCollection rows, string xmType) { return maiBll.GetGhXmInfo4BJ(GetGhs(rows), xmType); }
+        public List<GhPartsInfo> GetGhPJInfo4BJ(DataRowCollection rows, string xmType) { return maiBll.GetGhPJInfo4BJ(GetGhs(rows)); }
+    }
     public class OutLsCaller : BaseCaller<OutLsInfo>, IOutLsService { }
     public class StockCaller : BaseCaller<StockInfo>, IStockService { }
     public class InlsCaller : BaseCaller<InlsInfo>, IInlsService { }

@@ -651,6 +651,22 @@ namespace MiraRex.Services.WinformCaller
             return maiBll.GetGhXjFys(ghs);
         }
 
+        public Dictionary<string, WXParamItem> GetWXOrderPara(List<DataRow> rows, string xmType)
+        {
+            var handnos = rows.Where(r => r.Table.Columns.Contains("Handno")).Select(r => r["Handno"].ToString()).ToList();
+            return maiBll.GetWXOrderPara(handnos);
+        }
+
+        public Dictionary<string, decimal> WXOrderCaculs(Dictionary<string, WXParamItem> para, Dictionary<string, List<GhXmInfo>> dicXm, Dictionary<string, List<GhPartsInfo>> dicPj)
+        {
+            return maiBll.WXOrderCaculs(para, dicXm, dicPj);
+        }
+
+        public string GetYsMsg(string gh)
+        {
+            return maiBll.GetYsMsg(gh);
+        }
+
         public ChByInfo GetChByInfo(string ch,string gh,string handno)
         {
             return maiBll.GetChByInfo(ch, gh, handno);

@@ -36,6 +36,7 @@ namespace MiraRex.Core
         private YyOrder dalYyOrder;
         private VipHelpPay dalVipHelpPay;
         private Progress dalProgress;
+        private PartsXj dalPartsXj;
 
         public override void Init(string connString)
         {
@@ -58,6 +59,7 @@ namespace MiraRex.Core
             dalYyOrder = DALFactory<YyOrderInfo>.Create(connString) as YyOrder;
             dalVipHelpPay = DALFactory<VipHelpPayInfo>.Create(connString) as VipHelpPay;
             dalProgress = DALFactory<ProgressInfo>.Create(connString) as Progress;
+            dalPartsXj = DALFactory<PartsXjInfo>.Create(connString) as PartsXj;
         }
 
         public DataTable GetGhCustomer(string condition)
@@ -3198,6 +3200,83 @@ namespace MiraRex.Core
         public List<GhInfo> GetGhXjFys(List<string> ghs)
         {
             return dalGh.GetGhXjFys(ghs);
+        }
+
+        /// <summary>
+        /// 各单号某类型项目的金额合计，每单号一条(Gh, ItemJe)
+        /// </summary>
+        public List<GhXmInfo> GetGhXmInfoByListGh(List<string> ghs, string xmType)
+        {
+            return dalGhXm.GetXmJeByGhs(ghs, xmType);
+        }
+
+        /// <summary>
+        /// 各单号询价配件的金额合计，每单号一条(Gh, ItemJe)
+        /// </summary>
+        public List<GhPartsInfo> GetGhPjInfoByListGh(List<string> ghs)
+        {
+            return dalPartsXj.GetPjJeByGhs(ghs);
+        }
+
+        /// <summary>
+        /// 报价用的项目明细(每项含金额ItemJe)
+        /// </summary>
+        public List<GhXmInfo> GetGhXmInfo4BJ(List<string> ghs, string xmType)
+        {
+            return dalGhXm.GetXm4BJ(ghs, xmType);
+        }
+
+        /// <summary>
+        /// 报价用的询价配件明细(每项含金额ItemJe)
+        /// </summary>
+        public List<GhPartsInfo> GetGhPJInfo4BJ(List<string> ghs)
+        {
+            return dalPartsXj.GetPj4BJ(ghs);
+        }
+
+        /// <summary>
+        /// 维修单的管理参数：机构的管理费默认计算比例(工时费|材料费|综合费，%)，按名称；
+        /// 多个机构时取第一个机构的设置，没有机构或未设置的比例为0
+        /// </summary>
+        public Dictionary<string, WXParamItem> GetWXOrderPara(List<string> handnos)
+        {
+            var para = new Dictionary<string, WXParamItem>();
+            foreach (var name in new[] { "工时费", "材料费", "综合费" })
+                para[name] = new WXParamItem() { Name = name, Rate = 0M };
+            var handno = handnos == null ? null : handnos.FirstOrDefault(x => !string.IsNullOrEmpty(x));
+            if (handno == null) return para;
+            foreach (var data in this.CreateBLL<BasicsManager>().FindByDictData("管理费默认计算比例", handno))
+            {
+                decimal rate;
+                if (para.ContainsKey(data.Name) && decimal.TryParse(data.Value, out rate)) para[data.Name].Rate = rate;
+            }
+            return para;
+        }
+
+        /// <summary>
+        /// 按管理参数计算各单号的管理费：项目金额*工时费比例 + 配件金额*材料费比例 + 两者之和*综合费比例(比例为%)，保留两位小数
+        /// </summary>
+        public Dictionary<string, decimal> WXOrderCaculs(Dictionary<string, WXParamItem> para, Dictionary<string, List<GhXmInfo>> dicXm, Dictionary<string, List<GhPartsInfo>> dicPj)
+        {
+            Func<string, decimal> rate = name => para != null && para.ContainsKey(name) ? para[name].Rate : 0M;
+            var result = new Dictionary<string, decimal>();
+            foreach (var gh in dicXm.Keys.Union(dicPj.Keys))
+            {
+                decimal xmJe = dicXm.ContainsKey(gh) ? dicXm[gh].Sum(x => x.ItemJe) : 0M;
+                decimal pjJe = dicPj.ContainsKey(gh) ? dicPj[gh].Sum(x => x.ItemJe) : 0M;
+                decimal glf = (xmJe * rate("工时费") + pjJe * rate("材料费") + (xmJe + pjJe) * rate("综合费")) / 100M;
+                result[gh] = Math.Round(glf, 2, MidpointRounding.AwayFromZero);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// 单号的供应商询价信息：没有发出询价的配件为“无”，否则为“n项已询价”
+        /// </summary>
+        public string GetYsMsg(string gh)
+        {
+            int count = dalPartsXj.GetXunJiaCount(gh);
+            return count == 0 ? "无" : string.Format("{0}项已询价", count);
         }
 
         public ChByInfo GetChByInfo(string ch, string gh, string handno)
