@@ -455,6 +455,14 @@ namespace MiraRex.UI.Maintenance
 
     public partial class FrmXuJia
     {
+        /// <summary>
+        /// 附件数量变化后刷新页签上的附件数
+        /// </summary>
+        private void OnSizeChanage()
+        {
+            UpdateFlags();
+        }
+
         public void BindDataTP()
         {
             if (winGridGD.gridView1.RowCount == 0) return;
@@ -579,7 +587,7 @@ namespace MiraRex.UI.Maintenance
             if (winGridGD.gridView1.RowCount == 0) return;
             var gh = winGridGD.GetRCValue("Gh");
             var list = PartsXjApi.GetSimpOrderBjData(new List<string>() { gh });
-            var bjdata = list.Find(x => x.GH.Equals(gh));
+            var bjdata = list.Find(x => x.Gh.Equals(gh));
             if (bjdata == null || bjdata.Num == 0)
             {
                 MessageDxUtil.ShowTips("当前工单不存在供应商报价！");
@@ -659,7 +667,7 @@ namespace MiraRex.UI.Maintenance
             if (winGridGD.gridView1.RowCount == 0) return;
             var gh = winGridGD.GetRCValue("Gh");
             var list = PartsXjApi.GetSimpOrderBjData(new List<string>() { gh });
-            var bjdata = list.Find(x => x.GH.Equals(gh));
+            var bjdata = list.Find(x => x.Gh.Equals(gh));
             if (bjdata == null || bjdata.Num == 0)
             {
                 MessageDxUtil.ShowTips("当前工单不存在供应商报价！");

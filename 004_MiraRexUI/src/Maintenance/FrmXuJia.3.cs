@@ -193,7 +193,7 @@ namespace MiraRex.UI.Maintenance
         /// </summary>
         private void barButAllAdd_Click(object sender, ItemClickEventArgs e)
         {
-            var f = new FrmEditXuJiaPJAll(winGridGD.GetRCValue("Gh").ToString());
+            var f = new FrmEditXuJiaPJAll(winGridGD.GetRCValue("Gh").ToString(), null);
             if (f.ShowDialog() == DialogResult.OK)
             {
                 StateEx.ShowTackState(this, () =>

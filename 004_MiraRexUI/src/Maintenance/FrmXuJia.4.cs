@@ -13,6 +13,7 @@ using MiraRex.Entity;
 using System.ServiceModel;
 using System.Linq;
 using MiraRex.BaseUI;
+using ObvoZa.Framework;
 
 namespace MiraRex.UI.Maintenance
 {
@@ -20,7 +21,7 @@ namespace MiraRex.UI.Maintenance
     {
         private void ReloadGhRows()
         {
-            UpdateGhRow();
+            UpdateGhRow(false);
         }
 
         /// <summary>
@@ -28,7 +29,7 @@ namespace MiraRex.UI.Maintenance
         /// thread. With isUpdateRow true only the focused row is written, though costs and counts
         /// are fetched for every order.
         /// </summary>
-        private void UpdateGhRow(bool isUpdateRow = false)
+        private void UpdateGhRow(bool isUpdateRow)
         {
             ThreadPool.QueueUserWorkItem(obj =>
             {
