@@ -540,6 +540,16 @@ INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCod
 INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'YXGL_WXFW_JFDH', N'YXGL_WXFW', N'JFDH', N'YXGL_WXFW_JFDH', N'MiraRex', N'0387', N'', 0)
 INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'YXGL_WXFW_JYFW', N'YXGL_WXFW', N'JYFW', N'YXGL_WXFW_JYFW', N'MiraRex', N'0388', N'', 0)
 INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'YXGL_WXFW_TJJY', N'YXGL_WXFW', N'TJJY', N'YXGL_WXFW_TJJY', N'MiraRex', N'0389', N'', 0)
+-- The home page's tabs (NavigationForm shows a tab whose name is a function of the edition and the user's).
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'Home', N'-1', N'首页导航', N'Home', N'MiraRex', N'0390', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageSY', N'Home', N'首页', N'pageSY', N'MiraRex', N'0391', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageWX', N'Home', N'维修管理', N'pageWX', N'MiraRex', N'0392', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pagePJ', N'Home', N'配件管理', N'pagePJ', N'MiraRex', N'0393', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageCW', N'Home', N'财务管理', N'pageCW', N'MiraRex', N'0394', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageHY', N'Home', N'会员管理', N'pageHY', N'MiraRex', N'0395', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageCJ', N'Home', N'车间管理', N'pageCJ', N'MiraRex', N'0396', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageCLXS', N'Home', N'车辆销售', N'pageCLXS', N'MiraRex', N'0397', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageTJ', N'Home', N'经营统计', N'pageTJ', N'MiraRex', N'0398', N'', 0)
 GO
 UPDATE dbo.T_ACL_Function SET IsMeunNode = 1 WHERE ControlID IN (SELECT FunctionId FROM dbo.T_ACL_Menu)
 GO

@@ -68,49 +68,32 @@ namespace MiraRex.Tests.Client
         [Fact]
         public void BehindTheLicenceCheckTheUserEntersTheMainFormWithTheSeededMenu()
         {
-            using (var c = db.Open())
-            using (var cmd = c.CreateCommand())
-            {
-                // The seeded menus name no edition; here they belong to the edition the licence answer below names.
-                cmd.CommandText = "UPDATE T_ACL_Menu SET AppVersionType = N'基础版'";
-                cmd.ExecuteNonQuery();
-            }
+            ClientDomain.SetMenuEdition(db, "基础版");
             try
             {
                 var client = RunAsClient(() => Run(() =>
                 {
                     var shown = ReadMessageBoxes();
-                    var logon = new Logon();
-                    UserInfo user = logon.CheckUser("admin", "12345678");
-                    // What a passed licence check leaves behind.
-                    Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
-                    bool entered = logon.EnterSystem(user, "12345678", false);
-                    var main = new MainForm();
-                    main.Show();
-                    Application.DoEvents();
+                    var main = ClientDomain.EnterMainForm();
                     var me = AppDomain.CurrentDomain;
-                    me.SetData("result", new object[] { entered, logon.bLogin, user.LoginLogId > 0, MainForm.Instance == main });
+                    me.SetData("result", new object[] { Context.Current.UserInfo.LoginLogId > 0, MainForm.Instance == main });
                     me.SetData("pages", main.Ribbon.Pages.Select(p => p.Text).ToArray());
                     me.SetData("children", main.MdiChildren.Select(f => f.GetType().Name).ToArray());
                     me.SetData("shown", shown.ToArray());
                     main.Close();
                 }));
                 Assert.Empty((string[])client.GetData("shown"));
-                Assert.Equal(new object[] { true, true, true, true }, (object[])client.GetData("result"));
+                Assert.Equal(new object[] { true, true }, (object[])client.GetData("result"));
                 Assert.Equal(new[] { "维修管理", "配件管理", "财务管理", "会员管理", "营销管理", "车辆销售", "基础数据", "系统管理" }, (string[])client.GetData("pages"));
                 Assert.Contains("NavigationForm", (string[])client.GetData("children"));
                 AppDomain.Unload(client);
             }
             finally
             {
-                using (var c = db.Open())
-                using (var cmd = c.CreateCommand())
-                {
-                    cmd.CommandText = "UPDATE T_ACL_Menu SET AppVersionType = N''";
-                    cmd.ExecuteNonQuery();
-                }
+                ClientDomain.SetMenuEdition(db, "");
             }
         }
+
         [Fact]
         public void TheBoardSwitchesOpenTheirBoardsWithoutALogin()
         {

@@ -63,13 +63,13 @@ namespace MiraRex.Tests.Support
             catch (Exception ex) { AppDomain.CurrentDomain.SetData("error", ex.ToString()); }
         }
 
-        /// <summary>The seeded menus name no edition: for a test they belong to the one the licence answer names (N'' again when done).</summary>
+        /// <summary>The seeded menus and functions name no edition: for a test they belong to the one the licence answer names (N'' again when done).</summary>
         public static void SetMenuEdition(SqlServerFixture db, string edition)
         {
             using (var c = db.Open())
             using (var cmd = c.CreateCommand())
             {
-                cmd.CommandText = "UPDATE T_ACL_Menu SET AppVersionType = @edition";
+                cmd.CommandText = "UPDATE T_ACL_Menu SET AppVersionType = @edition; UPDATE T_ACL_Function SET AppVersionType = @edition";
                 var p = cmd.CreateParameter();
                 p.ParameterName = "@edition";
                 p.Value = edition;
