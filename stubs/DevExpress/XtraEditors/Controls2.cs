@@ -238,6 +238,15 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; private set; }
         public AppearanceObject Appearance { get; private set; }
         public FormBorderEffect FormBorderEffect { get; set; }
+        /// <summary>
+        /// Enter clicks an editor button set as AcceptButton: Mono's Form clicks it only while it stays the active
+        /// control, and the button hands its focus to the WinForms button inside it.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter && AcceptButton is BaseButton && !(ActiveControl is Button)) { AcceptButton.PerformClick(); return true; }
+            return base.ProcessDialogKey(keyData);
+        }
     }
 
     public class XtraUserControl : UserControl
