@@ -331,7 +331,7 @@ namespace ObvoZa.SmsApi
             string connString,
             decimal? amount = null,
             string flag = null,
-            int v = 1)
+            int v = 2)
         {
             var requestUrl = smInfo.SmsRootUrl + "PlayQRCode";
             switch (type)
