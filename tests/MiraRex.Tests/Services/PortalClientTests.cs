@@ -1,9 +1,18 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Windows.Forms;
 using MiraRex.Core;
 using MiraRex.Entity;
 using MiraRex.Tests.Support;
 using ObvoZa.Framework;
 using ObvoZa.SmsApi;
+using MiraRex.BaseUI;
+using MiraRex.UI;
+using MiraRex.UI.AuthorServices;
+using MiraRex.UI.OnLinePay;
 using Xunit;
 
 namespace MiraRex.Tests.Services
@@ -16,9 +25,11 @@ namespace MiraRex.Tests.Services
     public class PortalClientTests
     {
         readonly string conn;
+        readonly SqlServerFixture db;
 
         public PortalClientTests(SqlServerFixture db)
         {
+            this.db = db;
             conn = EncodeHelper.AES_Encrypt(db.ConnectionString);
         }
 
@@ -26,11 +37,28 @@ namespace MiraRex.Tests.Services
         SmsConfigInfo Configure(string handno)
         {
             var config = new SmsConfigInfo { SmsRootUrl = WebStandIn.Url + "api/smsapi/", UserName = "shop" + handno, PassWord = "pw", Signature = "车友店", AccEnable = true, DbName = "MiraRex" };
-            BLLFactory<BasicsBLL<SysSetInfo>>.Create(conn).Insert(new SysSetInfo
-            {
-                Type = "user", SysLb = "短信配置", SysName = "短信配置", Handno = handno, SysValueC = ObvoZa.SmsApi.XmlConvertor.ObjectToXml(config, false)
-            });
+            var settings = BLLFactory<BasicsBLL<SysSetInfo>>.Create(conn);
+            var row = settings.FindSingle("Type='user' AND SysLb='短信配置' AND Handno='" + handno + "'")
+                ?? new SysSetInfo { Type = "user", SysLb = "短信配置", SysName = "短信配置", Handno = handno };
+            row.SysValueC = ObvoZa.SmsApi.XmlConvertor.ObjectToXml(config, false);
+            if (row.ID > 0) settings.Update(row, row.ID); else settings.Insert(row);
             return config;
+        }
+
+        /// <summary>In the client, logged in behind the licence check (what a passed check leaves behind is set here).</summary>
+        static void LogIn()
+        {
+            Assert.NotNull(new Logon().CheckUser("admin", "12345678"));
+            Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            for (var type = form.GetType(); ; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null) return (T)field.GetValue(form);
+            }
         }
 
         [Fact]
@@ -47,6 +75,39 @@ namespace MiraRex.Tests.Services
             Assert.True(saved.Issend);
             Assert.Equal("发送成功，1条", saved.Note1);
             Assert.Equal((before - 1).ToString(), USmsApi.GetBalance(config).Message);
+        }
+    
+        [Fact]
+        public void TheFunctionsOnSaleComeFromThePortalAndAnOrderIsPaidOnlyWhenThePortalSaysSo()
+        {
+            Configure("1001");
+            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            {
+                var shown = ClientDomain.ReadMessageBoxes();
+                LogIn();
+                var buy = new FrmFunctionBuy();
+                buy.Show();
+                Application.DoEvents();
+                var funcs = (List<DmsSaleFuncInfo>)Field<global::DevExpress.XtraGrid.GridControl>(buy, "winGrid").DataSource;
+
+                var pay = new FrmPayDmsDxf();
+                pay.LoadPayDefalut();
+                string orderNo = Field<QRCodeInfo>(pay, "qrData").OrderNo;
+                bool paidBefore = PayUtil.IsPaySucess(orderNo);
+                using (var web = new WebClient())
+                {
+                    web.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
+                    web.UploadString(SysArg.SmsConfig.SmsRootUrl.Replace("api/smsapi/", "_test/paid"), "orderNo=" + orderNo);
+                }
+                var me = AppDomain.CurrentDomain;
+                me.SetData("result", new object[] { string.Join("|", funcs.Select(x => x.FuncName + ":" + x.Note)), orderNo != null, paidBefore, PayUtil.IsPaySucess(orderNo) });
+                me.SetData("shown", shown.ToArray());
+                buy.Close();
+                pay.Dispose();
+            }));
+            Assert.Equal(new object[] { "精斗云会计:立即购买|配件询价:立即购买|微信服务:立即购买|汽车保险浏览器:立即购买", true, false, true }, (object[])client.GetData("result"));
+            Assert.Empty((string[])client.GetData("shown"));
+            AppDomain.Unload(client);
         }
     }
 }
