@@ -99,9 +99,10 @@ public static class SmsPortal
             if (account == null) return Result("2", "用户名或密码错误");
             lock (account)
             {
-                var list = new XElement("Message", account.Reports.Select(x => Http.Element("StateResult", x)));
+                // A list goes out as one Message element per item (an empty one when there is none), as the client reads it.
+                var list = account.Reports.Select(x => Http.Element("Message", x)).DefaultIfEmpty(new XElement("Message")).ToList();
                 account.Reports.Clear();
-                return Result("0", list);
+                return Http.Xml(new XElement("ResultInfo", new XElement("Code", "0"), list));
             }
         });
     }

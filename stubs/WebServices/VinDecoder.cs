@@ -70,7 +70,7 @@ public static class VinDecoder
                 return Http.Xml(new XElement("ResultInfo", new XElement("Code", "2"), new XElement("Message", "用户名或密码错误")));
             string error = Decode(f.Get("vinno"), out object info);
             return Http.Xml(new XElement("ResultInfo", new XElement("Code", error == null ? "0" : "1"),
-                error == null ? new XElement("Message", Http.Element("VinResponeInfo", info)) : new XElement("Message", error)));
+                error == null ? Http.Element("Message", info) : new XElement("Message", error)));
         });
     }
 }
