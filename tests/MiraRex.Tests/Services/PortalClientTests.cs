@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -106,6 +107,38 @@ namespace MiraRex.Tests.Services
                 pay.Dispose();
             }));
             Assert.Equal(new object[] { "精斗云会计:立即购买|配件询价:立即购买|微信服务:立即购买|汽车保险浏览器:立即购买", true, false, true }, (object[])client.GetData("result"));
+            Assert.Empty((string[])client.GetData("shown"));
+            AppDomain.Unload(client);
+        }
+    
+        [Fact]
+        public void ADrivingLicencePhotoIsReadOnTheOcrScreenAndItsVinDecoded()
+        {
+            Configure("1001");
+            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            {
+                var shown = ClientDomain.ReadMessageBoxes();
+                LogIn();
+                var frm = new FrmOcrBxCar();
+                frm.Show();
+                Application.DoEvents();
+                var photo = new Bitmap(900, 160);
+                using (var g = Graphics.FromImage(photo))
+                using (var font = new Font("WenQuanYi Micro Hei", 24))
+                {
+                    g.Clear(Color.White);
+                    g.DrawString("号牌号码 粤B12345", font, Brushes.Black, 20, 20);
+                    g.DrawString("车辆识别代号 LSVCD2186E2123456", font, Brushes.Black, 20, 90);
+                }
+
+                bool read = frm.OcrXsz(photo);
+                var vin = Field<txtVinNoControl>(frm, "VinControl");
+                vin.SearchDataWait();
+                AppDomain.CurrentDomain.SetData("result", new object[] { read, Field<Control>(frm, "textCh").Text, vin.Text, Field<Control>(frm, "txtCp").Text, Field<Control>(frm, "txtCxYear").Text });
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+                frm.Close();
+            }));
+            Assert.Equal(new object[] { true, "粤B12345", "LSVCD2186E2123456", "大众", "2014款" }, (object[])client.GetData("result"));
             Assert.Empty((string[])client.GetData("shown"));
             AppDomain.Unload(client);
         }
