@@ -368,15 +368,26 @@ namespace DevExpress.XtraEditors
             UpdateDisplay();
         }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (Properties.Columns <= 0 && buttons.Count > 1) Build(); }
-        void SelectByUser(int index) { ChangeEditValue(Properties.Items[index].Value, true); }
+        // The index chosen is kept, so items of one value (such as several null ones) are told apart.
+        int selected = -1;
+        void SelectByUser(int index) { selected = index; if (Equals(EditValue, Properties.Items[index].Value)) IndexChanged(); else ChangeEditValue(Properties.Items[index].Value, true); }
         public int SelectedIndex
         {
-            get { return Properties.Items.GetItemIndexByValue(EditValue); }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+            get { var items = Properties.Items; return selected >= 0 && selected < items.Count && Equals(items[selected].Value, EditValue) ? selected : items.GetItemIndexByValue(EditValue); }
+            set
+            {
+                selected = value;
+                object v = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+                if (Equals(EditValue, v)) { UpdateDisplay(); IndexChanged(); } else EditValue = v;
+            }
         }
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            IndexChanged();
+        }
+        void IndexChanged()
+        {
             int i = SelectedIndex;
             if (i != lastIndex) { lastIndex = i; Properties.RaiseSelectedIndexChanged(this); }
         }
