@@ -66,10 +66,10 @@ namespace MiraRex.UI
             if (column != null) column.Visible = visible;
         }
 
-        /// <summary>行（默认为当前行）某列的值的文本；没有时为空字符串</summary>
+        /// <summary>行（默认或 -1 为当前行）某列的值的文本；没有时为空字符串</summary>
         public static string GetRCValue(this GridView view, string fieldName, int rowHandle = int.MinValue)
         {
-            if (rowHandle == int.MinValue) rowHandle = view.FocusedRowHandle;
+            if (rowHandle == int.MinValue || rowHandle == -1) rowHandle = view.FocusedRowHandle;
             object value = view.GetRowCellValue(rowHandle, fieldName);
             return value == null || value is DBNull ? string.Empty : value.ToString();
         }
@@ -332,10 +332,10 @@ namespace MiraRex.UI
         }
 
 
-        /// <summary>行（默认为当前行）某列的值，转为 T；空值为 T 的默认值</summary>
+        /// <summary>行（默认或 -1 为当前行）某列的值，转为 T；空值为 T 的默认值</summary>
         public static T GetRCValue<T>(this GridView view, string fieldName, int rowHandle = int.MinValue)
         {
-            if (rowHandle == int.MinValue) rowHandle = view.FocusedRowHandle;
+            if (rowHandle == int.MinValue || rowHandle == -1) rowHandle = view.FocusedRowHandle;
             object value = view.GetRowCellValue(rowHandle, fieldName);
             if (value == null || value is DBNull) return default(T);
             if (value is T) return (T)value;
