@@ -984,3 +984,16 @@ INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Tabl
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'SR', N'billskpz', 34, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'billszpz', 35, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 GO
+
+-- A few records of the basic-data screens: a vehicle and its customer, a car buyer, a driver, a labour item,
+-- a service-package type, a car model and a text-message template (its category in the template tree).
+INSERT INTO dbo.UT_X_Customer (Ch, VinNo, Cp, CxName, GName, CusType, Linkman, LinkmanMobile, Handno, CreateDate, UpdateDate) VALUES (N'贵A00001', N'LFV2A21K0A3000001', N'大众', N'速腾', N'王建国', N'个人', N'王建国', N'13800000001', N'1001', GETDATE(), GETDATE())
+INSERT INTO dbo.UT_S_CarCustomer (GuNo, GuName, Gutel, CusType, Linkman, LinkmanTel, GxJd, Cp, CxName, Handno, CrDate, LastDate, SaYwy, Per) VALUES (N'KH0001', N'李明', N'13800000002', N'个人', N'李明', N'13800000002', N'意向', N'大众', N'速腾', N'1001', GETDATE(), GETDATE(), N'系统管理员', N'系统管理员')
+INSERT INTO dbo.UT_X_Driver (Ch, Name, Company, Mobile, ZjCode, JszCode, Handno, CreateDate) VALUES (N'贵A00001', N'张强', N'', N'13800000003', N'520102198001010011', N'520102198001010011', N'1001', GETDATE())
+INSERT INTO dbo.UT_X_WxCode (XlCode, XlXm, Wxlx, XlTime, XlFy, XlGz, Sflx, PyCode, Ty, Handno, TypeMark, XlType) VALUES (N'X0001', N'更换机油', N'保养', 0.5, 60, N'机修', N'现金', N'GHJY', N'通用', N'1001', 0, N'标准项目')
+INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN, Note, Handno) VALUES (N'user', N'服务卡类型', N'保养套餐', N'nvarchar', N'', 0, N'', N'1001')
+INSERT INTO dbo.UT_X_Car (Szm, Cp, Cxi, CxiName, CxYear, CxName, Country) VALUES (N'D', N'大众', N'速腾', N'速腾', N'2020', N'速腾 1.4T', N'德国')
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'063001', N'维修业务', N'', N'001', N'admin', GETDATE(), N'063', 0)
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'063001001', N'063001', N'完工提醒', N'完工提醒', N'001', N'', N'', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.UT_A_MessageTemplate (Type, TemplateCate, TemplateName, TemplateContent, IsEnable, Handno) VALUES (N'DX', N'完工提醒', N'完工提醒', N'尊敬的{客户名称}，您的爱车{车牌号}已完工。', 1, N'1001')
+GO
