@@ -273,6 +273,7 @@ namespace DevExpress.XtraEditors.Controls
         public int Add(object value, string description, System.Windows.Forms.CheckState checkState, bool enabled) { return base.Add(new CheckedListBoxItem(value, description, checkState, enabled)); }
         public int Add(object value, System.Windows.Forms.CheckState checkState, bool enabled) { return base.Add(new CheckedListBoxItem(value, checkState, enabled)); }
         public void AddRange(object[] items) { BeginUpdate(); foreach (var i in items) List.Add(i as CheckedListBoxItem ?? new CheckedListBoxItem(i)); EndUpdate(); }
+        public new CheckedListBoxItem this[int index] { get { return base[index]; } set { base[index] = value; } }
         public CheckedListBoxItem this[object value]
         {
             get { foreach (CheckedListBoxItem i in List) if (Equals(i.Value, value)) return i; return null; }

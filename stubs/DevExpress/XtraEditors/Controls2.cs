@@ -173,7 +173,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraPanel : Panel { }
 
-    public class PanelControl : XtraPanel
+    public class PanelControl : XtraPanel, ISupportInitialize
     {
         BorderStyles borderStyle;
         public PanelControl()
@@ -484,6 +484,8 @@ namespace DevExpress.XtraEditors
             };
         }
         CheckedListBox Box { get { return (CheckedListBox)list; } }
+        /// <summary>A WinForms CheckedListBox selects one item at most: a multiple selection selects one.</summary>
+        public new SelectionMode SelectionMode { get { return base.SelectionMode; } set { base.SelectionMode = value == SelectionMode.None ? value : SelectionMode.One; } }
         void BeginInvokeItemCheck(int index, CheckState state)
         {
             // WinForms changes the box's own state after ItemCheck; the event is passed on after that.

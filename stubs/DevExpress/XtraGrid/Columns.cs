@@ -74,7 +74,8 @@ namespace DevExpress.XtraGrid.Columns
         public int MaxWidth { get; set; }
         public int AbsoluteIndex { get { return View != null ? View.Columns.IndexOf(this) : -1; } set { } }
         public RepositoryItem ColumnEdit { get { return columnEdit; } set { columnEdit = value; Changed(); } }
-        public RepositoryItem RealColumnEdit { get { return columnEdit; } }
+        /// <summary>The column's editor, or (kept from then on) the default one of its type: a check box for bool, else a text box.</summary>
+        public RepositoryItem RealColumnEdit { get { return columnEdit ?? (columnEdit = ColumnType == typeof(bool) ? (RepositoryItem)new RepositoryItemCheckEdit() : new RepositoryItemTextEdit()); } }
         public FormatInfo DisplayFormat { get; private set; }
         public FormatInfo GroupFormat { get; private set; }
         public AppearanceObjectEx AppearanceCell { get; private set; }
