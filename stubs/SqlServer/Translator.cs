@@ -170,6 +170,10 @@ public sealed class Translator
                 case SelectScalarExpression se:
                     {
                         var e = Scalar(se.Expression, sc);
+                        // A subquery whose WHERE holds an aggregate of the outer query (SQL Server's outer reference)
+                        // must be an aggregate itself for SQLite: its one value is taken with MAX.
+                        if (outer != null && qs.SelectElements.Count == 1 && qs.GroupByClause == null && HasAggregate(qs.WhereClause) && !HasAggregate(se.Expression))
+                            e = new Expr("MAX(" + e.Sql + ")", e.Type);
                         string name = se.ColumnName?.Value ?? (se.Expression is ColumnReferenceExpression cr && cr.MultiPartIdentifier != null ? cr.MultiPartIdentifier.Identifiers.Last().Value : "");
                         items.Add(e.Sql + " AS " + Q(name.Length > 0 ? name : "__c" + items.Count));
                         cols.Add(new ResultColumn(name, e.Type));
@@ -548,6 +552,14 @@ public sealed class Translator
     }
 
     static string Num(Expr e) => e.Type != null && e.Type.IsString ? $"tsql_num({e.Sql})" : e.Sql;
+
+    sealed class AggregateFinder : TSqlFragmentVisitor
+    {
+        public bool Found;
+        public override void Visit(FunctionCall f) { if (f.CallTarget == null && Aggregates.Contains(f.FunctionName.Value)) Found = true; }
+        public override void ExplicitVisit(ScalarSubquery q) { }
+    }
+    static bool HasAggregate(TSqlFragment f) { if (f == null) return false; var v = new AggregateFinder(); f.Accept(v); return v.Found; }
 
     static readonly HashSet<string> Aggregates = new(StringComparer.OrdinalIgnoreCase) { "COUNT", "COUNT_BIG", "SUM", "AVG", "MIN", "MAX", "STRING_AGG", "ROW_NUMBER", "RANK", "DENSE_RANK", "NTILE", "LAG", "LEAD", "FIRST_VALUE", "LAST_VALUE" };
 
