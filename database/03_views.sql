@@ -424,8 +424,13 @@ CREATE VIEW [dbo].[UV_H_SzMX] AS
 SELECT a.*, a.Ys - a.Yf AS SrJeNum FROM dbo.UT_H_Lsz AS a
 GO
 
+-- Income and expense entries with their income and expense amounts, the running balance column the
+-- screen fills, and the category of their business type (收入/支出 dictionary).
 CREATE VIEW [dbo].[UV_H_SzMXV2] AS
-SELECT a.*, a.Ys - a.Yf AS SrJeNum FROM dbo.UT_H_Szls AS a
+SELECT a.*, a.Ys AS SrJeNum, a.Yf AS ZcJeNum, CAST(0 AS decimal(18,2)) AS LiJe,
+    ISNULL((SELECT TOP 1 d.Cate FROM dbo.TB_DictData AS d INNER JOIN dbo.TB_DictType AS t ON t.ID = d.DictType_ID
+        WHERE t.Name = a.SZType AND d.Name = a.LszfType AND d.Handno = a.Handno), '') AS Cate
+FROM dbo.UT_H_Szls AS a
 GO
 
 -- Income and expense records with their accounting subject.

@@ -179,11 +179,12 @@ WHERE o.OutNo = @OutNo AND o.Handno = @GyHandno AND o.Ckamount - o.Withdraw > 0
 EXEC dbo.MiraRexPartIn @NewRkno, @Per, @ThisHandno
 GO
 
--- Receipt headers of a branch with an extra AND-condition.
+-- Receipt headers of a branch that meet a condition (a whole one, such as "(1=1) AND ...").
 CREATE PROCEDURE [dbo].[MiraRexRkNo] @Handno nvarchar(100), @Condition nvarchar(max)
 AS
 DECLARE @sql nvarchar(max)
-SET @sql = N'SELECT * FROM dbo.UV_B_InlsNo WHERE Handno=''' + REPLACE(@Handno, '''', '''''') + N''' ' + ISNULL(@Condition, '')
+SET @sql = N'SELECT * FROM dbo.UV_B_InlsNo WHERE Handno=''' + REPLACE(@Handno, '''', '''''') + N''''
+IF LTRIM(ISNULL(@Condition, '')) <> '' SET @sql = @sql + N' AND (' + @Condition + N')'
 EXEC (@sql)
 GO
 
