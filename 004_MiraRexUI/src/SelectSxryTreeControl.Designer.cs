@@ -45,11 +45,15 @@ namespace MiraRex.UI
             // 
             this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
             this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
+            // The lost resource leaves the list empty, with no images to name.
+            if (this.imageList2.Images.Count > 4)
+            {
             this.imageList2.Images.SetKeyName(0, "star.ico");
             this.imageList2.Images.SetKeyName(1, "Organ.ico");
             this.imageList2.Images.SetKeyName(2, "usergroup6.ico");
             this.imageList2.Images.SetKeyName(3, "usergroup5.ico");
             this.imageList2.Images.SetKeyName(4, "user005.ico");
+            }
             // 
             // popupContainer
             // 
