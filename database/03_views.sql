@@ -235,8 +235,7 @@ CREATE VIEW [dbo].[UV_X_YyGhData] AS
 SELECT g.*, c.Cp, c.CxName, c.CusFlags, c.CarLevel, g.SyJe AS GhSyJe, g.JcDate AS GhJcDate,
     ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh AS n WHERE n.Ch = g.Ch AND n.GhState <> '作废' AND n.GhType <> '预约'), 0) AS JcNum,
     ISNULL(h.HfDate, '1900-01-01') AS PhoneHfDate, ISNULL(h.NextHfDate, '1900-01-01') AS PhoneNextHfDate,
-    ISNULL(h.HfStateMx, '') AS PhoneHfStateMx, ISNULL(h.HfNote, '') AS PhoneHfNote, ISNULL(h.Id, 0) AS PhoneState,
-    DATEDIFF(day, g.YyDjDate, GETDATE()) AS DjDay, DATEDIFF(day, GETDATE(), g.YyDate) AS YyDay
+    ISNULL(h.HfStateMx, '') AS PhoneHfStateMx, ISNULL(h.HfNote, '') AS PhoneHfNote, ISNULL(h.Id, 0) AS PhoneState
 FROM dbo.UT_X_Gh AS g LEFT JOIN dbo.UT_X_Customer AS c ON g.Ch = c.Ch
 LEFT JOIN dbo.UT_X_Hf AS h ON h.Id = (SELECT MAX(x.Id) FROM dbo.UT_X_Hf AS x WHERE x.Gh = g.Gh AND x.Gh > '')
 WHERE g.YyOrderNo > '' OR g.YyDate > ''

@@ -148,6 +148,7 @@ namespace MiraRex.UI.Maintenance
             this.checkAd.Text = "显示A单";
             this.checkGs.Text = "显示估算";
             this.tabInfoCar.Text = "车辆信息";
+            this.tabInfoCar.Name = "tabInfoCar";
             this.btnExport.AutoSize = true;
             this.btnRefresh.AutoSize = true;
             this.btnJS.AutoSize = true;
@@ -174,8 +175,11 @@ namespace MiraRex.UI.Maintenance
             this.popPrintJS.Manager = this.barManager;
             this.btnPrintJSD.DropDownControl = this.popPrintJS;
             this.tabInfoZS.Text = "正式单";
+            this.tabInfoZS.Name = "tabInfoZS";
             this.tabInfoGS.Text = "估算单";
+            this.tabInfoGS.Name = "tabInfoGS";
             this.tabInfoA.Text = "A单";
+            this.tabInfoA.Name = "tabInfoA";
             this.tabInfoCar.Text = "车辆信息";
             this.tabInfo.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.tabInfoZS, this.tabInfoGS, this.tabInfoA, this.tabInfoCar });
             var dock1 = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Fill };

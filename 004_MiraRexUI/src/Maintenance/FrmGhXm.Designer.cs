@@ -254,6 +254,7 @@ namespace MiraRex.UI.Maintenance
             flow6.Controls.Add(this.txtSflx);
             flow6.Controls.Add(new System.Windows.Forms.Label { Text = "维修类型", AutoSize = true, Margin = new System.Windows.Forms.Padding(3, 8, 0, 0) });
             this.txtWxType.Width = 150;
+            this.txtWxType.Text = "车";
             flow6.Controls.Add(this.txtWxType);
             flow6.Controls.Add(new System.Windows.Forms.Label { Text = "车品牌", AutoSize = true, Margin = new System.Windows.Forms.Padding(3, 8, 0, 0) });
             this.txtCp.Width = 150;

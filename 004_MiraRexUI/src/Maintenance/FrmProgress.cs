@@ -169,7 +169,7 @@ namespace MiraRex.UI.Maintenance
 
             // Rows are shown newest first. The result is a separate table that later row edits do
             // not reach.
-            _dtDource = dtGd.AsEnumerable().OrderByDescending(x => x["JcDate"]).AsDataView().ToTable();
+            _dtDource = new DataView(dtGd, "", "JcDate DESC", DataViewRowState.CurrentRows).ToTable();
             this.txtNumber.Text = _dtDource.Rows.Count.ToString() + "台";
 
             // This counts how many rows fit below the header at the row height of 60 plus 2. For

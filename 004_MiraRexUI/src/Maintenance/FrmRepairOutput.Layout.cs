@@ -184,9 +184,13 @@ namespace MiraRex.UI.Maintenance
             this.popFindDate.Manager = this.barManager;
             this.btnFindDate.DropDownControl = this.popFindDate;
             this.tabInfoZS.Text = "正式单";
+            this.tabInfoZS.Name = "tabInfoZS";
             this.tabInfoGS.Text = "估算单";
+            this.tabInfoGS.Name = "tabInfoGS";
             this.tabInfoA.Text = "A单";
+            this.tabInfoA.Name = "tabInfoA";
             this.tabInfoCar.Text = "车辆信息";
+            this.tabInfoCar.Name = "tabInfoCar";
             this.tabInfo.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.tabInfoZS, this.tabInfoGS, this.tabInfoA, this.tabInfoCar });
             var dock1 = new System.Windows.Forms.Panel { Dock = System.Windows.Forms.DockStyle.Fill };
             var split2 = new System.Windows.Forms.SplitContainer { Dock = System.Windows.Forms.DockStyle.Fill, Orientation = System.Windows.Forms.Orientation.Horizontal };

@@ -74,6 +74,7 @@ namespace MiraRex.UI.Maintenance
             winGridZX.gridView1.CustomColumnDisplayText += winGridGD_CustomColumnDisplayText;
             winGridZX.gridView1.FocusedRowObjectChanged += winGridGD_FocusedRowObjectChanged;
 
+            winGridXM = winGridGSXM;
             winGridGSXM.ShowLineNumber = true;
             winGridGSXM.BestFitColumnWith = false;
             winGridGSXM.ShowCheckBox = true;
@@ -81,6 +82,7 @@ namespace MiraRex.UI.Maintenance
             winGridGSXM.gridView1.DataSourceChanged += winGridXM_DataSourceChanged;
             winGridGSXM.gridView1.CustomColumnDisplayText += winGridXM_CustomColumnDisplayText;
 
+            winGridPJ = winGridGSPJ;
             winGridGSPJ.ShowLineNumber = true;
             winGridGSPJ.BestFitColumnWith = false;
             winGridGSPJ.ShowCheckBox = true;

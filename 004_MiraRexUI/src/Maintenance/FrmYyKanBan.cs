@@ -139,9 +139,7 @@ namespace MiraRex.UI.Maintenance
             DataTable dt = wxService.GetGhCustomer(string.Format(strWhere, "YyDjDate", strDate, ouInfo.HandNo));
             
             //重新排序显示预约时间最早的客户
-            _dtDource = dt.AsEnumerable()
-                        .OrderBy(x => x["YyDate"])
-                        .ThenByDescending(x => x["YyDjDate"]).AsDataView().ToTable();
+            _dtDource = new DataView(dt, "", "YyDate, YyDjDate DESC", DataViewRowState.CurrentRows).ToTable();
 
             //设置每一页的容纳数据行数
             page.pageNum = (int)Math.Floor((gridControl.Height - this.winGridMx.Appearance.HeaderPanel.FontHeight) / (decimal)(winGridMx.RowHeight + 2));
