@@ -395,7 +395,11 @@ GO
 
 -- Followers of the WeChat service account.
 CREATE VIEW [dbo].[UV_G_ServiceUsers] AS
-SELECT u.*, u.Subscribe_time AS FirstDate, ISNULL(m.VipNo, '') AS VipNo, ISNULL(m.VipName, '') AS VipName
+SELECT u.*, u.Subscribe_time AS FirstDate, ISNULL(m.VipNo, '') AS VipNo, ISNULL(m.VipName, '') AS VipName,
+    ISNULL(m.VipBindMobile, '') AS VipBindMobile, ISNULL(dbo.GetVipChs(m.VipNo, 0), '') AS Chs,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh AS g WHERE g.GVipNo = m.VipNo AND m.VipNo > '' AND g.GhState <> '作废'), 0) AS JcNum,
+    CASE WHEN u.Yz_uid > '' THEN '商城' ELSE '公众号' END AS CusType,
+    CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_G_Saleman AS s WHERE s.Openid = u.Openid AND u.Openid > '') THEN 1 ELSE 0 END AS IsSale
 FROM dbo.UT_G_ServiceUser AS u LEFT JOIN dbo.UT_G_Member AS m ON m.VipOpenid = u.Openid AND u.Openid > ''
 GO
 
