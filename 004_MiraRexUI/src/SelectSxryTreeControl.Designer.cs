@@ -45,6 +45,7 @@ namespace MiraRex.UI
             // 
             this.imageList2.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList2.ImageStream")));
             this.imageList2.TransparentColor = System.Drawing.Color.Transparent;
+            for (int i = this.imageList2.Images.Count; i < 5; i++) this.imageList2.Images.Add(new System.Drawing.Bitmap(16, 16)); // the resource's images are lost: blank ones for the named keys
             this.imageList2.Images.SetKeyName(0, "star.ico");
             this.imageList2.Images.SetKeyName(1, "Organ.ico");
             this.imageList2.Images.SetKeyName(2, "usergroup6.ico");
