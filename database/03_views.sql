@@ -493,11 +493,19 @@ SELECT k.*, k.Per AS RPer, ISNULL(s.ID, 0) AS SaleID,
 FROM dbo.UT_S_CarStock AS k LEFT JOIN dbo.UT_S_CarSale AS s ON s.StockID = k.ID
 GO
 
+-- A sale row without a sale number is an order (YwType 订单, numbered by its order).
 CREATE VIEW [dbo].[UV_S_CarSale] AS
-SELECT s.*, s.SaNo AS YwNo, s.SaDate AS YwDate, ISNULL(k.Cp, '') AS Cp, ISNULL(k.CxName, '') AS CxName, ISNULL(k.CarState, '') AS CarState,
-    ISNULL(k.CxColor, '') AS CxColor, ISNULL(k.Engine, '') AS Engine, ISNULL(k.Price_B, 0) AS Price_B,
-    ISNULL((SELECT SUM(l.Ys - l.Yf) FROM dbo.UT_H_Lsz AS l WHERE l.YwNo = s.SaNo), 0) AS SkJe
+SELECT s.*, CASE WHEN s.SaNo > '' THEN s.SaNo ELSE s.OrderNo END AS YwNo,
+    CASE WHEN s.SaNo > '' THEN s.SaDate ELSE ISNULL(o.OrderDate, s.SaDate) END AS YwDate,
+    CASE WHEN s.SaNo > '' THEN '销售' ELSE '订单' END AS YwType, s.Fkfs AS SFkfs, s.Per AS SPer,
+    COALESCE(k.Cp, o.Cp, '') AS Cp, COALESCE(k.CxName, o.CxName, '') AS CxName, ISNULL(k.CarState, '') AS CarState,
+    COALESCE(k.CxColor, o.CxColor, '') AS CxColor, ISNULL(k.Engine, '') AS Engine, ISNULL(k.Price_B, 0) AS Price_B,
+    COALESCE(k.CxNameA, o.CxNameA, '') AS CxNameA, COALESCE(k.CxNameB, o.CxNameB, '') AS CxNameB, COALESCE(k.CxCode, o.CxCode, '') AS CxCode,
+    COALESCE(k.CxPql, o.CxPql, '') AS CxPql, COALESCE(k.CxYear, o.CxYear, '') AS CxYear, COALESCE(k.CarType, o.CarType, '') AS CarType,
+    COALESCE(k.Chandi, o.Chandi, '') AS Chandi, ISNULL(k.CarNote, '') AS CarNote,
+    ISNULL((SELECT SUM(l.Ys - l.Yf) FROM dbo.UT_H_Lsz AS l WHERE l.YwNo = CASE WHEN s.SaNo > '' THEN s.SaNo ELSE s.OrderNo END), 0) AS SkJe
 FROM dbo.UT_S_CarSale AS s LEFT JOIN dbo.UT_S_CarStock AS k ON s.StockID = k.ID
+LEFT JOIN dbo.UT_S_CarSaleOrder AS o ON o.OrderNo = s.OrderNo AND s.OrderNo > ''
 GO
 
 CREATE VIEW [dbo].[UV_S_CarOrderAndSale] AS
