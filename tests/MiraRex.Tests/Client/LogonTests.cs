@@ -75,17 +75,89 @@ namespace MiraRex.Tests.Client
                 {
                     var shown = ReadMessageBoxes();
                     var main = ClientDomain.EnterMainForm();
+                    var button = main.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item).First(i => i.Name == "CWGL_SFKGL_YSYF");
                     var me = AppDomain.CurrentDomain;
-                    me.SetData("result", new object[] { Context.Current.UserInfo.LoginLogId > 0, MainForm.Instance == main });
+                    me.SetData("result", new object[] { Context.Current.UserInfo.LoginLogId > 0, MainForm.Instance == main, button.Tag, button.Enabled });
                     me.SetData("pages", main.Ribbon.Pages.Select(p => p.Text).ToArray());
+                    me.SetData("status", main.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Take(3).Select(i => i.Text).ToArray());
                     me.SetData("children", main.MdiChildren.Select(f => f.GetType().Name).ToArray());
                     me.SetData("shown", shown.ToArray());
                     main.Close();
                 }));
                 Assert.Empty((string[])client.GetData("shown"));
-                Assert.Equal(new object[] { true, true }, (object[])client.GetData("result"));
+                Assert.Equal(new object[] { true, true, "MiraRex.UI.Finance.FrmCollectPay,MiraRex.UI.exe", true }, (object[])client.GetData("result"));
                 Assert.Equal(new[] { "维修管理", "配件管理", "财务管理", "会员管理", "营销管理", "车辆销售", "基础数据", "系统管理" }, (string[])client.GetData("pages"));
+                Assert.Equal(new[] { "用户：系统管理员", "机构：总店", "版本：基础版" }, (string[])client.GetData("status"));
                 Assert.Contains("NavigationForm", (string[])client.GetData("children"));
+                AppDomain.Unload(client);
+            }
+            finally
+            {
+                ClientDomain.SetMenuEdition(db, "");
+            }
+        }
+
+        /// <summary>Clicks the home page's label as a user does.</summary>
+        static void ClickHomeLabel(NavigationForm home, string name)
+        {
+            var label = (Label)typeof(NavigationForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(home);
+            Assert.True(label.Enabled, name);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(label, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void TheHomePageLinksOpenTheirScreensInTheMainForm()
+        {
+            ClientDomain.SetMenuEdition(db, "基础版");
+            try
+            {
+                var client = RunAsClient(() => Run(() =>
+                {
+                    var shown = ReadMessageBoxes();
+                    var main = ClientDomain.EnterMainForm();
+                    var home = main.MdiChildren.OfType<NavigationForm>().Single();
+                    // A label named after its function opens the screen of that function's menu; "Type|FunctionId" names the screen.
+                    ClickHomeLabel(home, "HYGL_HYGL_HYKGL");
+                    ClickHomeLabel(home, "label51");
+                    var me = AppDomain.CurrentDomain;
+                    me.SetData("children", main.MdiChildren.Select(f => f.GetType().Name + "|" + f.Text).ToArray());
+                    me.SetData("shown", shown.ToArray());
+                    main.Close();
+                }));
+                Assert.Empty((string[])client.GetData("shown"));
+                Assert.Equal(new[] { "NavigationForm|基础版--软件首页()", "FrmMemberMain|会员界面", "FrmReceivables|收款" }, (string[])client.GetData("children"));
+                AppDomain.Unload(client);
+            }
+            finally
+            {
+                ClientDomain.SetMenuEdition(db, "");
+            }
+        }
+
+        [Fact]
+        public void TheHomePageHidesTheTabsAndDisablesTheLinksTheEditionLacks()
+        {
+            ClientDomain.SetMenuEdition(db, "基础版");
+            try
+            {
+                using (var c = db.Open())
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "UPDATE T_ACL_Function SET AppVersionType = N'专业版' WHERE ControlID IN (N'pageHY', N'HYGL_HYGL_HYKGL')";
+                    cmd.ExecuteNonQuery();
+                }
+                var client = RunAsClient(() => Run(() =>
+                {
+                    var main = ClientDomain.EnterMainForm();
+                    var home = main.MdiChildren.OfType<NavigationForm>().Single();
+                    Func<string, object> field = name => typeof(NavigationForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(home);
+                    var tabs = new[] { "pageSY", "pageHY", "pageCW" }.Select(n => ((global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem)field(n)).Visible);
+                    var links = new[] { "HYGL_HYGL_HYKGL", "HYGL_HYGL_FWK" }.Select(n => ((Label)field(n)).Enabled);
+                    AppDomain.CurrentDomain.SetData("result", tabs.Concat(links).ToArray());
+                    main.Close();
+                }));
+                Assert.Equal(new[] { true, false, true, false, true }, (bool[])client.GetData("result"));
                 AppDomain.Unload(client);
             }
             finally
