@@ -61,6 +61,7 @@ namespace MiraRex.UI
             this.imageListCar.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListCar.ImageStream")));
             this.imageListCar.Tag = "5232b8efaa97b_30_X_24.png";
             this.imageListCar.TransparentColor = System.Drawing.Color.Transparent;
+            for (int i = this.imageListCar.Images.Count; i < 70; i++) this.imageListCar.Images.Add(new System.Drawing.Bitmap(16, 16)); // the resource's images are lost: blank ones for the named keys
             this.imageListCar.Images.SetKeyName(0, "5232b8efaa97b_30_X_24.png");
             this.imageListCar.Images.SetKeyName(1, "5236a0a227ab1_30_X_24.png");
             this.imageListCar.Images.SetKeyName(2, "5236a0ab297ab_30_X_24.png");

@@ -452,6 +452,7 @@ namespace MiraRex.UI.Accessory
             // 
             this.imageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList.ImageStream")));
             this.imageList.TransparentColor = System.Drawing.Color.Transparent;
+            for (int i = this.imageList.Images.Count; i < 5; i++) this.imageList.Images.Add(new System.Drawing.Bitmap(16, 16)); // the resource's images are lost: blank ones for the named keys
             this.imageList.Images.SetKeyName(0, "star.ico");
             this.imageList.Images.SetKeyName(1, "Organ.ico");
             this.imageList.Images.SetKeyName(2, "usergroup6.ico");
