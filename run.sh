@@ -15,7 +15,10 @@ cmd=${1:-test}; shift || true
 case "$cmd" in
   test)
     build
-    gui mono "$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$OUT/MiraRex.Tests.dll" -parallel none "$@" ;;
+    res=$(mktemp); rc=0
+    gui mono "$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$OUT/MiraRex.Tests.dll" -parallel none -xml "$res" "$@" || rc=$?
+    # The runner's exit code is lost when Mono fails while shutting down: the results file decides.
+    if [ $rc -ne 0 ] || ! grep -q '<assembly [^>]*failed="0"' "$res" || grep -q '<assembly [^>]*errors="[1-9]' "$res"; then echo "tests failed" >&2; exit 1; fi ;;
   client)
     build
     mkdir -p data

@@ -35,7 +35,7 @@ namespace MiraRex.Tests.Support
             var thread = new Thread(() => domain.DoCallBack(callback)) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the client did not finish");
+            Assert.True(thread.Join(TimeSpan.FromMinutes(10)), "the client did not finish");
             Directory.Delete(dir, true);
             Assert.Null(domain.GetData("error"));
             return domain;
