@@ -89,6 +89,8 @@ namespace ObvoZa.CarDA
             new CI("http://demo.linkcld.com:667/business-api", "SiCuanApiV2", "http://182.150.21.170:10005/business-web/"),
 
             new CI("https://api.yunnan.chefile.com", "YunNanApi", "https://yunnan.chefile.com"),
+            // 本机的健康档案平台（stubs/WebServices，国家标准接口）
+            new CI("http://127.0.0.1:18080/qichedangan", "StandardApi", "http://127.0.0.1:18080/qichedangan/records"),
 
             new CI("https://jk.sdqcwxda.com:4834", "ShanDongApi", "https://www.sdqcwxda.com:4834/fix/index.php"),
              new CI("https://qcda1.80che.com","JiangSuApi", "http://en.80che.com"),
