@@ -18,15 +18,14 @@ namespace MiraRex.Model
         public string Mobile { get; set; }
 
         /// <summary>
-        /// Returns an empty list if the XML is missing or cannot be parsed. If the converter
-        /// returns null without throwing, null is passed through.
+        /// Returns an empty list if the XML is missing or cannot be parsed.
         /// </summary>
         public static List<BingUser> ParseBindUsers(MiraRex.Entity.UserInfo user)
         {
             List<BingUser> list = new List<BingUser>();
             try
             {
-                list = ObvoZa.Framework.XmlConvertor.XmlToObject<List<BingUser>>(user.WxBingXml);
+                list = ObvoZa.Framework.XmlConvertor.XmlToObject<List<BingUser>>(user.WxBingXml) ?? list;
             }
             catch { }
             return list;
