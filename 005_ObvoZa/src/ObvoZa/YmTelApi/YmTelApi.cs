@@ -74,6 +74,7 @@ namespace ObvoZa.YmTelApi
             string result = "";
             System.IO.StreamReader _Code = new System.IO.StreamReader(respPostStream, System.Text.Encoding.GetEncoding(code_type.ToUpper()));
             result = _Code.ReadToEnd();
+            HttpWResp.Close();
             return result;
 
         }
