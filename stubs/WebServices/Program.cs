@@ -33,6 +33,13 @@ public static class Program
         builder.WebHost.UseUrls(Options.BaseUrl);
         builder.Logging.ClearProviders();
         var app = builder.Build();
+        // The WCF services answer on a connection of their own: Mono's streamed WCF client does not always read a kept-alive
+        // answer to its end, and its next call on that connection would wait for ever.
+        app.Use(async (context, next) =>
+        {
+            if (context.Request.Path.StartsWithSegments("/dmsservices")) context.Response.Headers.Connection = "close";
+            await next();
+        });
         SmsPortal.Map(app);
         PortalPay.Map(app);
         VinDecoder.Map(app);
