@@ -19,6 +19,9 @@ namespace MiraRex.Tests.Services
         /// <summary>The stand-in's root address, "http://127.0.0.1:N/".</summary>
         public static string Url => url.Value;
 
+        /// <summary>The folder the stand-in's file service serves from.</summary>
+        public static string Files => Path.Combine(Path.GetTempPath(), "mirarex-test-files-" + new Uri(Url).Port);
+
         static string Start()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -28,10 +31,17 @@ namespace MiraRex.Tests.Services
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "MiraRex.sln"))) root = Path.GetDirectoryName(root.TrimEnd('/', '\\'));
             string dll = Path.Combine(root, "stubs", "WebServices", "bin", "Debug", "net10.0", "WebServices.dll");
-            var process = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --test --files \"{2}\"", dll, port,
-                Path.Combine(Path.GetTempPath(), "mirarex-test-files-" + port))) { UseShellExecute = false, RedirectStandardOutput = true });
-            AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { process.Kill(); } catch (InvalidOperationException) { } };
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { process.Kill(); } catch (InvalidOperationException) { } };
+            string files = Path.Combine(Path.GetTempPath(), "mirarex-test-files-" + port);
+            Directory.CreateDirectory(files);
+            var process = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --test --files \"{2}\"", dll, port, files))
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            EventHandler stop = (s, e) =>
+            {
+                try { process.Kill(); } catch (Exception) { }
+                try { Directory.Delete(files, true); } catch (Exception) { }
+            };
+            AppDomain.CurrentDomain.DomainUnload += stop;
+            AppDomain.CurrentDomain.ProcessExit += stop;
             string line;
             while ((line = process.StandardOutput.ReadLine()) != null && !line.Contains("listening on")) { }
             if (line == null) throw new InvalidOperationException("The web services stand-in exited with code " + process.ExitCode);
