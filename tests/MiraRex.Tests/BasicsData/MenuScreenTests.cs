@@ -46,16 +46,7 @@ namespace MiraRex.Tests.BasicsData
                 var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
                 {
                     var shown = ReadBoxes();
-                    MainForm main;
-                    try { main = ClientDomain.EnterMainForm(); }
-                    catch (InvalidOperationException)
-                    {
-                        // The home page fails in MainForm.OnLoad (a start fault): the screens open on a main window created here.
-                        main = new MainFormPastHomePage();
-                        main.Show();
-                        Application.DoEvents();
-                        shown.Clear();
-                    }
+                    var main = BasicsClient.Enter();
                     var opened = new List<string>();
                     // A dialog screen is read and closed once it shows.
                     Application.Idle += (s, e) =>
@@ -105,16 +96,6 @@ namespace MiraRex.Tests.BasicsData
             finally
             {
                 ClientDomain.SetMenuEdition(db, "");
-            }
-        }
-
-        /// <summary>The main window with its menu, past a home page that fails to open.</summary>
-        class MainFormPastHomePage : MainForm
-        {
-            protected override void OnLoad(EventArgs e)
-            {
-                try { base.OnLoad(e); }
-                catch (InvalidOperationException) { }
             }
         }
 
