@@ -57,5 +57,42 @@ namespace MiraRex.Tests.BasicsData
             Assert.Equal(new object[] { "13900000401", "1001", "总店", "维修部", "男" },
                 Row("SELECT MobilePhone, HandNo, CompanyName, DeptName, Gender FROM TB_Staff WHERE FullName = N'罗平'"));
         }
+    
+        [Fact]
+        public void AUserAddedInTheEditDialogGetsItsDepartmentAndTheTickedRole()
+        {
+            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            {
+                var shown = ClientDomain.ReadMessageBoxes();
+                BasicsClient.Enter();
+                var success = new System.Collections.Generic.List<string>();
+                Application.Idle += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f is MiraRex.UI.SystemMain.FrmAddUserSuccess).ToList())
+                    {
+                        success.Add(f.GetType().Name);
+                        f.Close();
+                    }
+                };
+                var dlg = new MiraRex.UI.SystemMain.FrmEditUser();
+                dlg.Show();
+                Application.DoEvents();
+                BasicsClient.Set(dlg, "txtName", "qiantai1");
+                BasicsClient.Set(dlg, "txtFullName", "蒙丽");
+                var dept = BasicsClient.Field<SearchDeptControl>(dlg, "txtDept");
+                dept.Value = dept.list.Single(x => x.Name == "维修部").ID.ToString();
+                var roles = BasicsClient.Field<TreeView>(dlg, "treeSetRole");
+                roles.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "前台接待").Checked = true;
+                BasicsClient.Click(dlg, "btnOK");
+                var me = AppDomain.CurrentDomain;
+                me.SetData("result", new object[] { dlg.DialogResult.ToString(), string.Join(",", success) });
+                me.SetData("shown", shown.ToArray());
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Equal(new object[] { "OK", "FrmAddUserSuccess" }, (object[])client.GetData("result"));
+            AppDomain.Unload(client);
+            Assert.Equal(new object[] { "蒙丽", "维修部", "总店", "前台接待" },
+                Row("SELECT u.FullName, u.DeptName, u.CompanyName, r.Name FROM T_ACL_User u JOIN T_ACL_User_Role ur ON ur.User_ID = u.ID JOIN T_ACL_Role r ON r.ID = ur.Role_ID WHERE u.Name = N'qiantai1'"));
+        }
     }
 }
