@@ -1,9 +1,15 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using MiraRex.BaseUI;
+using MiraRex.Entity;
+using MiraRex.Model;
+using MiraRex.Services;
 using MiraRex.Tests.Support;
 using MiraRex.UI;
+using MiraRex.UI.AuthorServices;
 using MiraRex.UI.BasicsData;
+using MiraRex.UI.SystemMain;
 using Xunit;
 
 namespace MiraRex.Tests.BasicsData
@@ -93,6 +99,43 @@ namespace MiraRex.Tests.BasicsData
             AppDomain.Unload(client);
             Assert.Equal(new object[] { "蒙丽", "维修部", "总店", "前台接待" },
                 Row("SELECT u.FullName, u.DeptName, u.CompanyName, r.Name FROM T_ACL_User u JOIN T_ACL_User_Role ur ON ur.User_ID = u.ID JOIN T_ACL_Role r ON r.ID = ur.Role_ID WHERE u.Name = N'qiantai1'"));
+        }
+    
+        [Fact]
+        public void AUserChangesItsPasswordInTheDialogAfterAWrongOldOneIsRefused()
+        {
+            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            {
+                var shown = ClientDomain.ReadMessageBoxes();
+                var sys = CallerFactory<ISystemMgService>.Instance;
+                Assert.True(sys.AddUser(new UserInfo { Name = "mima1", FullName = "韩冰", Password = "12345678", HandNo = "1001", Company_ID = "1", CompanyName = "总店" }));
+                // The user logs in behind the licence check.
+                var logon = new Logon();
+                UserInfo user = logon.CheckUser("mima1", "12345678");
+                Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
+                Assert.True(logon.EnterSystem(user, "12345678", false));
+                var dlg = new FrmModifyPassword();
+                dlg.Show();
+                Application.DoEvents();
+                BasicsClient.Set(dlg, "txtOldPwd", "87654321");
+                BasicsClient.Set(dlg, "txtNewPwd", "hb202401");
+                BasicsClient.Set(dlg, "txtConfirmPwd", "hb202401");
+                var ok = dlg.Controls.OfType<global::DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "确定");
+                ok.PerformClick();
+                Application.DoEvents();
+                BasicsClient.Set(dlg, "txtOldPwd", "12345678");
+                ok.PerformClick();
+                Application.DoEvents();
+                var me = AppDomain.CurrentDomain;
+                me.SetData("result", dlg.DialogResult.ToString());
+                me.SetData("shown", shown.ToArray());
+            }));
+            Assert.Equal(new[] { "提示信息|原密码不正确！", "提示信息|密码修改成功！" }, (string[])client.GetData("shown"));
+            Assert.Equal("OK", client.GetData("result"));
+            AppDomain.Unload(client);
+            var service = CallerFactory<ISystemMgService>.Instance;
+            Assert.NotNull(service.VerifyUser(new VerifyInfo("mima1", "hb202401")));
+            Assert.Null(service.VerifyUser(new VerifyInfo("mima1", "12345678")));
         }
     }
 }
