@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using MiraRex.Services;
 using MiraRex.Tests.Support;
 using MiraRex.UI;
 using MiraRex.UI.BasicsData;
@@ -130,6 +131,33 @@ namespace MiraRex.Tests.BasicsData
             Assert.Equal(new object[] { "轮胎", "1001" },
                 Row("SELECT d.Value, d.Handno FROM TB_DictData d JOIN TB_DictType t ON t.ID = d.DictType_ID WHERE t.Name = N'工种' AND d.Name = N'轮胎'"));
             Assert.Equal(Convert.ToInt32(Row("SELECT COUNT(*) FROM TB_DictData d JOIN TB_DictType t ON t.ID = d.DictType_ID WHERE t.Name = N'工种' AND d.Handno = N'1001'")[0]), listed);
+        }
+    
+        [Fact]
+        public void ANumericSystemParameterEditedInItsDialogTakesANumberOnly()
+        {
+            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            {
+                var shown = ClientDomain.ReadMessageBoxes();
+                BasicsClient.Enter();
+                var arg = CallerFactory<IBasicMgService>.Instance.GetArgByWxCode("Type='system' And SysName='上传Pdf自动转图片' And Handno='1001'", "order by ID").Single();
+                var dlg = new FrmEditSysArg { ID = arg.ID.ToString() };
+                dlg.Show();
+                Application.DoEvents();
+                BasicsClient.Set(dlg, "txtSysValueC", "是");
+                BasicsClient.Click(dlg, "btnOK");
+                var refused = dlg.DialogResult.ToString();
+                BasicsClient.Set(dlg, "txtSysValueC", "1");
+                BasicsClient.Click(dlg, "btnOK");
+                var me = AppDomain.CurrentDomain;
+                me.SetData("result", new[] { refused, dlg.DialogResult.ToString() });
+                me.SetData("shown", shown.ToArray());
+            }));
+            Assert.Equal(new[] { "提示信息|当前选择参数类型为【int】只能设置值为数字" }, (string[])client.GetData("shown"));
+            Assert.Equal(new[] { "None", "OK" }, (string[])client.GetData("result"));
+            AppDomain.Unload(client);
+            Assert.Equal(new object[] { "1", "int", "系统参数" },
+                Row("SELECT SysValueC, SysType, SysLb FROM UT_A_SysSet WHERE Type = N'system' AND SysName = N'上传Pdf自动转图片' AND Handno = N'1001'"));
         }
     }
 }
