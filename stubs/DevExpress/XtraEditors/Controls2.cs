@@ -173,7 +173,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraPanel : Panel { }
 
-    public class PanelControl : XtraPanel, System.ComponentModel.ISupportInitialize
+    public class PanelControl : XtraPanel, ISupportInitialize
     {
         BorderStyles borderStyle;
         public PanelControl()
@@ -238,6 +238,15 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; private set; }
         public AppearanceObject Appearance { get; private set; }
         public FormBorderEffect FormBorderEffect { get; set; }
+        /// <summary>
+        /// Enter clicks an editor button set as AcceptButton: Mono's Form clicks it only while it stays the active
+        /// control, and the button hands its focus to the WinForms button inside it.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter && AcceptButton is BaseButton && !(ActiveControl is Button)) { AcceptButton.PerformClick(); return true; }
+            return base.ProcessDialogKey(keyData);
+        }
     }
 
     public class XtraUserControl : UserControl
@@ -495,6 +504,8 @@ namespace DevExpress.XtraEditors
             };
         }
         CheckedListBox Box { get { return (CheckedListBox)list; } }
+        /// <summary>A WinForms CheckedListBox selects one item at most: a multiple selection selects one.</summary>
+        public new SelectionMode SelectionMode { get { return base.SelectionMode; } set { base.SelectionMode = value == SelectionMode.None ? value : SelectionMode.One; } }
         void BeginInvokeItemCheck(int index, CheckState state)
         {
             // WinForms changes the box's own state after ItemCheck; the event is passed on after that.
