@@ -56,7 +56,7 @@ namespace MiraRex.Tests.BasicsData
         [Fact]
         public void ALabourItemAddedFromTheLabourItemScreenIsSavedAndListed()
         {
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
             {
                 var shown = ClientDomain.ReadMessageBoxes();
                 var main = BasicsClient.Enter();
@@ -102,7 +102,7 @@ namespace MiraRex.Tests.BasicsData
         [Fact]
         public void ADictionaryItemAddedInTheDictionaryDialogIsSavedUnderItsType()
         {
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
             {
                 var shown = ClientDomain.ReadMessageBoxes();
                 var main = BasicsClient.Enter();
@@ -136,7 +136,7 @@ namespace MiraRex.Tests.BasicsData
         [Fact]
         public void ANumericSystemParameterEditedInItsDialogTakesANumberOnly()
         {
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
             {
                 var shown = ClientDomain.ReadMessageBoxes();
                 BasicsClient.Enter();

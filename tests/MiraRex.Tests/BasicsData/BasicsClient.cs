@@ -3,19 +3,27 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using MiraRex.Tests.Support;
 using MiraRex.UI;
 
 namespace MiraRex.Tests.BasicsData
 {
     /// <summary>
-    /// In the client's domain (ClientDomain.Run): the main window entered behind the licence check, and the
-    /// fields and buttons of a dialog reached by their Designer names as the user types and clicks.
+    /// The client's domain with the main window entered behind the licence check, and the fields and buttons
+    /// of a dialog reached by their Designer names as the user types and clicks.
     /// </summary>
     static class BasicsClient
     {
+        /// <summary>ClientDomain.Run with the seeded menus and functions in the edition EnterMainForm's licence answer names.</summary>
+        public static AppDomain Run(SqlServerFixture db, CrossAppDomainDelegate callback)
+        {
+            ClientDomain.SetMenuEdition(db, "基础版");
+            try { return ClientDomain.Run(db, callback); }
+            finally { ClientDomain.SetMenuEdition(db, ""); }
+        }
+
         /// <summary>
-        /// The main window, entered as ClientDomain.EnterMainForm enters it; while its home page fails to open
-        /// (a start fault in MainForm.OnLoad) a main window that gets past it. Busy and saved notices
+        /// The main window, entered behind the licence check (ClientDomain.EnterMainForm); busy and saved notices
         /// (CustomStateForm, shown modal) are closed as they show.
         /// </summary>
         public static MainForm Enter()
@@ -25,23 +33,7 @@ namespace MiraRex.Tests.BasicsData
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "CustomStateForm").ToList())
                     f.Close();
             };
-            try { return Support.ClientDomain.EnterMainForm(); }
-            catch (InvalidOperationException)
-            {
-                var main = new MainFormPastHomePage();
-                main.Show();
-                Application.DoEvents();
-                return main;
-            }
-        }
-
-        class MainFormPastHomePage : MainForm
-        {
-            protected override void OnLoad(EventArgs e)
-            {
-                try { base.OnLoad(e); }
-                catch (InvalidOperationException) { }
-            }
+            return ClientDomain.EnterMainForm();
         }
 
         /// <summary>A field of the form (a control of its Designer) by name.</summary>

@@ -52,7 +52,7 @@ namespace MiraRex.Tests.BasicsData
         [Fact]
         public void AVehicleAddedInTheEditDialogIsSavedAndItsLinkmanEdited()
         {
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
             {
                 var shown = ClientDomain.ReadMessageBoxes();
                 BasicsClient.Enter();

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using MiraRex.BaseUI;
-using MiraRex.Entity;
-using MiraRex.Model;
-using MiraRex.Services;
 using MiraRex.Tests.Support;
 using MiraRex.UI;
 using Xunit;
@@ -40,63 +36,54 @@ namespace MiraRex.Tests.BasicsData
         [Fact]
         public void EachSeededScreenOpensFromTheMainWindowAndLoadsItsData()
         {
-            ClientDomain.SetMenuEdition(db, "基础版");
-            try
+            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
             {
-                var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+                var shown = ReadBoxes();
+                var main = BasicsClient.Enter();
+                var opened = new List<string>();
+                // A dialog screen is read and closed once it shows.
+                Application.Idle += (s, e) =>
                 {
-                    var shown = ReadBoxes();
-                    var main = BasicsClient.Enter();
-                    var opened = new List<string>();
-                    // A dialog screen is read and closed once it shows.
-                    Application.Idle += (s, e) =>
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && f.GetType().Name != "MessageBoxForm").ToList())
                     {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && f.GetType().Name != "MessageBoxForm").ToList())
-                        {
-                            opened.Add(f.GetType().Name + "|" + Rows(f));
-                            f.Close();
-                        }
-                    };
-                    // The menu rows the ribbon's buttons are made of.
-                    var menus = CallerFactory<ISystemMgService>.Instance.GetMenuTree(Context.Current.AppInfo.SystemType, Context.Current.Author.Version)
-                        .SelectMany(p => p.Children).SelectMany(g => g.Children)
-                        .Where(m => m.WinformType.StartsWith("MiraRex.UI.BasicsData.") || m.WinformType.StartsWith("MiraRex.UI.SystemMain.")).ToList();
-                    var report = new List<string>();
-                    Application.ThreadException += (s, e) => report.Add(e.Exception.ToString());
-                    foreach (MenuNodeInfo menu in menus)
-                    {
-                        string[] tag = menu.WinformType.Split(',');
-                        string showType = tag.Length > 2 ? tag[2].ToLower() : "mdi";
-                        Type type = typeof(MainForm).Assembly.GetType(tag[0]);
-                        int before = shown.Count;
-                        string error = null;
-                        Form form = null;
-                        try { form = RibbonPageHelper.LoadMdiForm(main, type, showType, menu.FunctionId, menu.Name); Application.DoEvents(); }
-                        catch (Exception ex) { error = ex.ToString(); }
-                        string rows = form == null || showType == "dialog" ? "" : Rows(form);
-                        report.Add(type.Name + "|" + error + string.Join(";", shown.Skip(before)) + "|" + rows);
-                        if (form != null && !form.IsDisposed && form.MdiParent == main) form.Close();
+                        opened.Add(f.GetType().Name + "|" + Rows(f));
+                        f.Close();
                     }
-                    var me = AppDomain.CurrentDomain;
-                    me.SetData("report", report.ToArray());
-                    me.SetData("opened", opened.ToArray());
-                    main.Close();
-                }));
-                var r = (string[])client.GetData("report");
-                var o = (string[])client.GetData("opened");
-                AppDomain.Unload(client);
-                // The insurance-search screen lists the insurance service's logs, which no local row gives.
-                Assert.Equal(new[]
+                };
+                // The ribbon's buttons made of the seeded menu rows: the WinformType in Tag, the FunctionId as Name.
+                var buttons = main.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item)
+                    .Where(b => b.Tag != null && (b.Tag.ToString().StartsWith("MiraRex.UI.BasicsData.") || b.Tag.ToString().StartsWith("MiraRex.UI.SystemMain."))).ToList();
+                var report = new List<string>();
+                Application.ThreadException += (s, e) => report.Add(e.Exception.ToString());
+                foreach (var button in buttons)
                 {
-                    "FrmXcGu||rows", "FrmCustomer||rows", "FrmCustomerGxJm||rows", "FrmDriver||rows", "FrmGhXm||rows",
-                    "FrmServiceCard||rows", "FrmTemplateConfig||rows", "FrmCpSet||", "FrmSearchInsurance||no rows"
-                }, r);
-                Assert.Equal(new[] { "FrmCpSet|rows" }, o);
-            }
-            finally
+                    string[] tag = button.Tag.ToString().Split(',');
+                    string showType = tag.Length > 2 ? tag[2].ToLower() : "mdi";
+                    Type type = typeof(MainForm).Assembly.GetType(tag[0]);
+                    int before = shown.Count;
+                    string error = null;
+                    Form form = null;
+                    try { form = RibbonPageHelper.LoadMdiForm(main, type, showType, button.Name, button.Caption); Application.DoEvents(); }
+                    catch (Exception ex) { error = ex.ToString(); }
+                    string rows = form == null || showType == "dialog" ? "" : Rows(form);
+                    report.Add(type.Name + "|" + error + string.Join(";", shown.Skip(before)) + "|" + rows);
+                    if (form != null && !form.IsDisposed && form.MdiParent == main) form.Close();
+                }
+                var me = AppDomain.CurrentDomain;
+                me.SetData("report", report.ToArray());
+                me.SetData("opened", opened.ToArray());
+                main.Close();
+            }));
+            var r = (string[])client.GetData("report");
+            var o = (string[])client.GetData("opened");
+            AppDomain.Unload(client);
+            // The insurance-search screen lists the insurance service's logs, which no local row gives.
+            Assert.Equal(new[]
             {
-                ClientDomain.SetMenuEdition(db, "");
-            }
+                "FrmXcGu||rows", "FrmCustomer||rows", "FrmCustomerGxJm||rows", "FrmDriver||rows", "FrmGhXm||rows",
+                "FrmServiceCard||rows", "FrmTemplateConfig||rows", "FrmCpSet||", "FrmSearchInsurance||no rows"
+            }, r);
+            Assert.Equal(new[] { "FrmCpSet|rows" }, o);
         }
 
         static List<string> ReadBoxes() { return ClientDomain.ReadMessageBoxes(); }

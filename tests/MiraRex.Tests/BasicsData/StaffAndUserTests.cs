@@ -44,7 +44,7 @@ namespace MiraRex.Tests.BasicsData
         [Fact]
         public void AStaffMemberAddedInTheEditDialogIsSavedWithCompanyAndDepartment()
         {
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
             {
                 var shown = ClientDomain.ReadMessageBoxes();
                 BasicsClient.Enter();
@@ -67,7 +67,7 @@ namespace MiraRex.Tests.BasicsData
         [Fact]
         public void AUserAddedInTheEditDialogGetsItsDepartmentAndTheTickedRole()
         {
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
             {
                 var shown = ClientDomain.ReadMessageBoxes();
                 BasicsClient.Enter();
@@ -104,7 +104,7 @@ namespace MiraRex.Tests.BasicsData
         [Fact]
         public void AUserChangesItsPasswordInTheDialogAfterAWrongOldOneIsRefused()
         {
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
             {
                 var shown = ClientDomain.ReadMessageBoxes();
                 var sys = CallerFactory<ISystemMgService>.Instance;
