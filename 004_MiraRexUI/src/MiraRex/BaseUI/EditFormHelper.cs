@@ -9,7 +9,7 @@ namespace MiraRex.BaseUI
     internal static class EditFormHelper
     {
         /// <summary>
-        /// 清空可编辑的输入控件（只读、禁用的保留）
+        /// 清空可编辑的输入控件（只读、禁用的保留；单选组保留所选项，它总有一项选中）
         /// </summary>
         public static void ClearEditors(Control parent)
         {
@@ -18,7 +18,7 @@ namespace MiraRex.BaseUI
                 BaseEdit edit = c as BaseEdit;
                 if (edit != null)
                 {
-                    if (edit.Enabled && !edit.Properties.ReadOnly) edit.EditValue = null;
+                    if (edit.Enabled && !edit.Properties.ReadOnly && !(edit is RadioGroup)) edit.EditValue = null;
                     continue;
                 }
                 ClearEditors(c);
