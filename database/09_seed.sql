@@ -1007,3 +1007,15 @@ INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, In
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'063001001', N'063001', N'完工提醒', N'完工提醒', N'001', N'', N'', N'1001', N'admin', GETDATE())
 INSERT INTO dbo.UT_A_MessageTemplate (Type, TemplateCate, TemplateName, TemplateContent, IsEnable, Handno) VALUES (N'DX', N'完工提醒', N'完工提醒', N'尊敬的{客户名称}，您的爱车{车牌号}已完工。', 1, N'1001')
 GO
+
+-- The income and expense business types (收入, 支出; their category in Cate) and the payment ways (收支方式)
+-- the income/expense vouchers take.
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'13001', N'收入', N'', N'13001', N'admin', GETDATE(), N'-1', 0)
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'13002', N'支出', N'', N'13002', N'admin', GETDATE(), N'-1', 0)
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'13003', N'收支方式', N'', N'13003', N'admin', GETDATE(), N'-1', 0)
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13001001', N'13001', N'其他收入', N'其他收入', N'001', N'', N'营业外收入', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13002001', N'13002', N'办公费', N'办公费', N'001', N'', N'管理费用', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13002002', N'13002', N'房租', N'房租', N'002', N'', N'管理费用', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13003001', N'13003', N'现金', N'现金', N'001', N'', N'', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13003002', N'13003', N'银行转账', N'银行转账', N'002', N'', N'', N'1001', N'admin', GETDATE())
+GO
