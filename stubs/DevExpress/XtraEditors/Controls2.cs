@@ -238,6 +238,8 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; private set; }
         public AppearanceObject Appearance { get; private set; }
         public FormBorderEffect FormBorderEffect { get; set; }
+        /// <summary>As on .NET, a dialog's owner is a top-level window: an MDI child hands on its MDI parent (Mono keeps the child).</summary>
+        public new DialogResult ShowDialog(IWin32Window owner) { var f = owner as Form; return base.ShowDialog(f != null && f.IsMdiChild ? f.MdiParent : owner); }
         /// <summary>
         /// Enter clicks an editor button set as AcceptButton: Mono's Form clicks it only while it stays the active
         /// control, and the button hands its focus to the WinForms button inside it.
