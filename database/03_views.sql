@@ -265,7 +265,8 @@ GROUP BY Rkno, Handno, RkType, RkZT, Gyno, Gyname
 GO
 
 CREATE VIEW [dbo].[UV_B_PutinMX] AS
-SELECT a.*, a.Inamount * a.Price_B AS Price_B_sum, a.Inamount * a.Price_C AS Price_C_sum
+SELECT a.*, a.Inamount * a.Price_B AS Price_B_sum, a.Inamount * a.Price_C AS Price_C_sum,
+    a.Inamount * a.Price_W AS Price_W_sum, a.Inamount * a.Price_R AS Price_R_sum, a.Inamount * a.YsFy AS YsFy_sum
 FROM dbo.UT_B_Putin AS a
 GO
 
