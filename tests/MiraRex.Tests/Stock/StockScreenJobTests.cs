@@ -12,7 +12,8 @@ namespace MiraRex.Tests.StockFlow
 {
     /// <summary>
     /// The stock jobs worked on their screens as a user works them, from the main window, with the database checked
-    /// afterwards: a transfer to another depot (库存调仓), a stock count confirmed (库存盘点).
+    /// afterwards: a purchase receipt confirmed into stock (采购入库), a transfer to another depot (库存调仓), a stock count
+    /// confirmed (库存盘点).
     /// </summary>
     [Collection("SqlServer")]
     public class StockScreenJobTests
@@ -85,6 +86,47 @@ namespace MiraRex.Tests.StockFlow
                 "提示信息|确认盘点后将按盘点数量调整库存，是否继续？", "提示信息|盘点确认完成！" }, shown);
             Assert.Equal(4m, CallerFactory<IStockService>.Instance.FindByID(id.ToString()).Kcamount);
             Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_E_Stock_Pd WHERE Nno='T13-C1' AND PdZt=N'已确认' AND Kcamount=5 AND PKcamount=4 AND Pdmount=-1"));
+        }
+    
+        [Fact]
+        public void APurchaseReceiptOfOneLineIsConfirmedIntoStock()
+        {
+            var shown = Run(db, () => ClientDomain.Catch(() =>
+            {
+                var driver = new ScreenDriver();
+                var screen = driver.Open<MiraRex.UI.Accessory.FrmPutin>("PJGL_JCGL_CGRK");
+                // 新增入库单: the supplier, then (one line at a time) the line's part, amount and prices.
+                driver.OnDialog<MiraRex.UI.Accessory.FrmAddIn>(slip =>
+                {
+                    Field<System.Windows.Forms.Control>(slip, "txtGyname").Text = "T13配件供应商";
+                    Field<System.Windows.Forms.Control>(slip, "txtFkfs").Text = "现金";
+                    Field<System.Windows.Forms.Control>(slip, "txtDepot").Text = "主仓";
+                    Click(slip, "btnBillNoOpen_Click");
+                });
+                driver.OnDialog<MiraRex.UI.Accessory.FrmEditPutin>(line =>
+                {
+                    Field<System.Windows.Forms.Control>(line, "txtNno").Text = "T13-R1";
+                    Field<System.Windows.Forms.Control>(line, "txtName").Text = "雨刮片";
+                    Field<System.Windows.Forms.Control>(line, "txtUnit").Text = "副";
+                    Field<System.Windows.Forms.Control>(line, "txtInamount").Text = "3";
+                    Field<System.Windows.Forms.Control>(line, "txtPrice_B").Text = "15";
+                    Field<System.Windows.Forms.Control>(line, "txtPrice_C").Text = "15";
+                    Field<System.Windows.Forms.Control>(line, "txtPrice_R").Text = "30";
+                    Click(line, "btnAdd_Click");
+                    line.Close();
+                });
+                Click(screen, "btnAddIn_Click");
+                // 入库确认.
+                driver.OnDialog<MiraRex.UI.Accessory.FrmEditRepairName>(names => Click(names, "btnOK_Click"));
+                driver.OnDialog<MiraRex.UI.Accessory.FrmInStockOK>(ok => Click(ok, "btnOK_Click"));
+                Click(screen, "btnOKIn_Click");
+                driver.Done();
+            }));
+            Assert.Equal(new string[0], shown);
+            var part = CallerFactory<IStockService>.Instance.Find("Handno='1001' and Nno='T13-R1'").Single();
+            Assert.Equal(new object[] { 3m, 15m, "主仓", "T13配件供应商" }, new object[] { part.Kcamount, part.Price_B, part.Depot, part.Gyname });
+            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Inls WHERE Nno='T13-R1' AND Inamount=3 AND Gyname=N'T13配件供应商' AND RkType=N'零散入库'"));
+            Assert.Equal(0, Count(db, "SELECT COUNT(*) FROM UT_B_Putin WHERE Gyname=N'T13配件供应商'"));
         }
     }
 }
