@@ -325,13 +325,14 @@ namespace MiraRex.UI.Maintenance
                 condition.AddCondition("xmsflx", txtSflx.Text.Trim(), SqlOperator.Like);
                 // A blank item type is searched as Repair rather than as all types.
                 condition.AddCondition("XmType", string.IsNullOrEmpty(wxType) ? XmType.Repair.ToString() : wxType, SqlOperator.Equal);
+                // Brand and model are columns of the detail view only; their boxes are off on the summary tabs.
+                condition.AddCondition("Cp", txtCp.Text.Trim(), SqlOperator.Like);
+                condition.AddCondition("CxName", txtCxName.Text.Trim(), SqlOperator.Like);
             }
             condition.AddCondition("Gh", txtGh.Text.Trim(), SqlOperator.Like);
             condition.AddCondition("Ch", txtCh.Text.Trim(), SqlOperator.Like);
             condition.AddCondition("XlGz", txtXlGz.Text.Trim(), SqlOperator.Like);
             condition.AddCondition("XlBz", txtXlBz.Text.Trim(), SqlOperator.Like);
-            condition.AddCondition("Cp", txtCp.Text.Trim(), SqlOperator.Like);
-            condition.AddCondition("CxName", txtCxName.Text.Trim(), SqlOperator.Like);
             // The date column comes from the chosen date type, with WgDate as the default. The
             // bounds are the two date boxes as typed.
             condition.AddDateCondition(UIExt.GetFiled(btnFindDate, "WgDate"), txtWgDate1.Text.Trim(), txtWgDate2.Text.Trim());
