@@ -3271,12 +3271,12 @@ namespace MiraRex.Core
         }
 
         /// <summary>
-        /// 单号的供应商询价信息：没有发出询价的配件为“无”，否则为“n项已询价”
+        /// 单号的供应商报价栏：没有发出询价的配件为“无”，否则为“n家”，与询价界面的供应商报价页一致
         /// </summary>
         public string GetYsMsg(string gh)
         {
             int count = dalPartsXj.GetXunJiaCount(gh);
-            return count == 0 ? "无" : string.Format("{0}项已询价", count);
+            return count == 0 ? "无" : string.Format("{0}家", count);
         }
 
         public ChByInfo GetChByInfo(string ch, string gh, string handno)
