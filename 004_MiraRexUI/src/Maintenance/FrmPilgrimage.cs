@@ -357,7 +357,7 @@ namespace MiraRex.UI.Maintenance
                 // Falls back to "9999" when the current unit is empty or not in the list loaded
                 // for this node's role key.
                 if (string.IsNullOrEmpty(this.txtHandno.Text) ||
-                !this.txtHandno.listOu.Exists(doo => doo.HandNo == this.txtHandno.Text))
+                !this.txtHandno.listOu.Exists(doo => doo.HandNo == this.txtHandno.Value))
                     this.txtHandno.Value = "9999";
                 layoutBxDtControl.SetVisible("保险到期".Equals(nodeKey));
                 this.radioBxGroup.SelectedIndex = 0;
