@@ -61,6 +61,9 @@ namespace MiraRex.UI
             this.imageListCar.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageListCar.ImageStream")));
             this.imageListCar.Tag = "5232b8efaa97b_30_X_24.png";
             this.imageListCar.TransparentColor = System.Drawing.Color.Transparent;
+            // The lost resource leaves the list empty, with no images to name.
+            if (this.imageListCar.Images.Count > 69)
+            {
             this.imageListCar.Images.SetKeyName(0, "5232b8efaa97b_30_X_24.png");
             this.imageListCar.Images.SetKeyName(1, "5236a0a227ab1_30_X_24.png");
             this.imageListCar.Images.SetKeyName(2, "5236a0ab297ab_30_X_24.png");
@@ -131,6 +134,7 @@ namespace MiraRex.UI
             this.imageListCar.Images.SetKeyName(67, "52369fdfafcad_30_X_24.png");
             this.imageListCar.Images.SetKeyName(68, "52369fe994eef_30_X_24.png");
             this.imageListCar.Images.SetKeyName(69, "52369ff65cb51_30_X_24.png");
+            }
             // 
             // cancelBtn
             // 
