@@ -34,11 +34,11 @@ namespace ObvoZa.Framework
         }
 
         /// <summary>
-        /// 加入条件。excludeIfEmpty(或iscombop)为真、或allowEmpty为假时，空值的条件不加入SQL；
+        /// 加入条件。excludeIfEmpty(默认，或iscombop)为真、或allowEmpty为假时，空值的条件不加入SQL；
         /// def(或dType)为"或"分组名。
         /// </summary>
         public SearchCondition AddCondition(string fielName, object fieldValue, SqlOperator sqlOperator = SqlOperator.Like,
-            bool excludeIfEmpty = false, string def = null, bool allowEmpty = true, bool iscombop = false, string dType = null)
+            bool excludeIfEmpty = true, string def = null, bool allowEmpty = true, bool iscombop = false, string dType = null)
         {
             return Add(new SearchInfo(fielName, fieldValue, sqlOperator, excludeIfEmpty || iscombop || !allowEmpty, def ?? dType));
         }
