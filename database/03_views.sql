@@ -369,7 +369,23 @@ GO
 CREATE VIEW [dbo].[UV_G_Salemans] AS
 SELECT s.*, ISNULL((SELECT COUNT(*) FROM dbo.UT_G_ServiceUser AS u WHERE u.TjOpenid = s.Openid), 0) AS FnasNum,
     ISNULL((SELECT SUM(l.TjJe) FROM dbo.UT_G_SalemanLs AS l WHERE l.TjOpenid = s.Openid AND l.YwType <> '提现'), 0) AS TjJe,
-    ISNULL((SELECT SUM(l.TjJe) FROM dbo.UT_G_SalemanLs AS l WHERE l.TjOpenid = s.Openid AND l.YwType = '提现'), 0) AS TxJe
+    ISNULL((SELECT SUM(l.TjJe) FROM dbo.UT_G_SalemanLs AS l WHERE l.TjOpenid = s.Openid AND l.YwType = '提现'), 0) AS TxJe,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_G_ServiceUser AS u WHERE u.TjOpenid = s.Openid AND u.Subscribe = 1), 0) AS SubscribeNum,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_G_ServiceUser AS u WHERE u.TjOpenid = s.Openid AND u.Mobile > ''), 0) AS RegisterNum,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_G_SalemanLs AS l WHERE l.TjOpenid = s.Openid AND l.YwType <> '提现' AND l.YwState = 1), 0) AS YGhNum,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_G_SalemanLs AS l WHERE l.TjOpenid = s.Openid AND l.YwType <> '提现' AND l.YwState = 0), 0) AS NGhNum,
+    ISNULL((SELECT SUM(l.YwJe) FROM dbo.UT_G_SalemanLs AS l WHERE l.TjOpenid = s.Openid AND l.YwType <> '提现' AND l.YwState = 1), 0) AS YLjJsJe,
+    ISNULL((SELECT SUM(l.YwJe) FROM dbo.UT_G_SalemanLs AS l WHERE l.TjOpenid = s.Openid AND l.YwType <> '提现' AND l.YwState = 1 AND l.TjJe > 0), 0) AS YLjTjJe,
+    ISNULL((SELECT SUM(l.TjJe) FROM dbo.UT_G_SalemanLs AS l WHERE l.TjOpenid = s.Openid AND l.YwType <> '提现' AND l.YwState = 1), 0) AS YLjTcJe,
+    ISNULL((SELECT SUM(CASE WHEN l.YwType = '提现' THEN -l.TjJe ELSE l.TjJe END) FROM dbo.UT_G_SalemanLs AS l WHERE l.TjOpenid = s.Openid AND l.YwState = 1), 0) AS Balance,
+    ISNULL((SELECT SUM(l.TjJe) FROM dbo.UT_G_SalemanLs AS l WHERE l.TjOpenid = s.Openid AND l.YwType = '提现' AND l.YwState = 0), 0) AS WaitTxJe,
+    ISNULL((SELECT TOP 1 u.TjFullName + '|' + u.TjOpenid FROM dbo.UT_G_ServiceUser AS u WHERE u.Openid = s.Openid AND u.TjOpenid > ''), '') AS TTjInfo,
+    ISNULL((SELECT TOP 1 p.TjFullName + '|' + p.TjOpenid FROM dbo.UT_G_ServiceUser AS u JOIN dbo.UT_G_ServiceUser AS p ON p.Openid = u.TjOpenid
+        WHERE u.Openid = s.Openid AND u.TjOpenid > '' AND p.TjOpenid > ''), '') AS PTjInfo,
+    ISNULL((SELECT TOP 1 p.TjFullName FROM dbo.UT_G_ServiceUser AS u JOIN dbo.UT_G_ServiceUser AS p ON p.Openid = u.TjOpenid
+        WHERE u.Openid = s.Openid AND u.TjOpenid > '' AND p.TjOpenid > ''), '') AS PTjFullName,
+    ISNULL((SELECT TOP 1 m.VipNo FROM dbo.UT_G_Member AS m WHERE m.VipOpenid = s.Openid AND s.Openid > ''), '') AS VipNo,
+    ISNULL(dbo.GetVipChs((SELECT TOP 1 m.VipNo FROM dbo.UT_G_Member AS m WHERE m.VipOpenid = s.Openid AND s.Openid > ''), 0), '') AS Chs
 FROM dbo.UT_G_Saleman AS s
 GO
 
