@@ -984,3 +984,23 @@ INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Tabl
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'SR', N'billskpz', 34, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'billszpz', 35, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 GO
+
+-- Sample rows of the member, marketing and car-sale screens: a member with a car and a service card, a prospect,
+-- a distributor who follows the service account, a stock car in store, a car sold with a fitted extra, an open
+-- order and a confirmed transfer.
+INSERT INTO dbo.UT_G_Member (VipNo, VipBh, VipTtype, VipName, VipMobile, VipZt, VipCDate, VipBDate, VipEDate, CreatePer) VALUES (N'HY0001', N'HY0001', N'普通会员', N'张三', N'13800000001', N'有效', GETDATE(), GETDATE(), DATEADD(year, 1, GETDATE()), N'管理员')
+INSERT INTO dbo.UT_X_Customer (Ch, GName, Linkman, LinkmanMobile, Cp, CxName, Handno, VipNo, VipTtype, CreateDate, UpdateDate) VALUES (N'粤B00001', N'张三', N'张三', N'13800000001', N'大众', N'朗逸', N'1001', N'HY0001', N'普通会员', GETDATE(), GETDATE())
+INSERT INTO dbo.UT_X_CardBuy (CardNo, VipNo, CardName, StartDate, EndDate, Price_R, Price_S, Binded, BindChs, Saledate, Fkfs, Per, Handno) VALUES (N'FWK0001', N'HY0001', N'保养套餐', GETDATE(), DATEADD(year, 1, GETDATE()), 600, 600, 1, N'粤B00001', GETDATE(), N'现金', N'管理员', N'1001')
+INSERT INTO dbo.UT_X_CustomerPot (Ch, GName, Linkman, LinkmanMobile, Cp, CxName, Handno, GxJd, CreateDate, UpdateDate) VALUES (N'粤B00002', N'李四', N'李四', N'13800000002', N'丰田', N'卡罗拉', N'1001', N'初次接触', GETDATE(), GETDATE())
+INSERT INTO dbo.UT_G_ServiceUser (Openid, Subscribe, Nickname, Subscribe_time, FullName, Mobile) VALUES (N'oSample0001', 1, N'王五', GETDATE(), N'王五', N'13800000003')
+INSERT INTO dbo.UT_G_Saleman (Openid, Mobile, FullName, CreateDate, LevelValue, State) VALUES (N'oSample0001', N'13800000003', N'王五', GETDATE(), 1, 1)
+INSERT INTO dbo.UT_S_CarStock (Rkno, Gyname, Indate, Posi, Price_B, Price_S, CarState, VinNo, Engine, Cp, CxName, CxNameA, CxColor, RkState, Per, Handno, Review) VALUES (N'RK0001', N'一汽大众', GETDATE(), N'展厅', 120000, 135000, N'待售', N'LSVAA0000000001', N'E0001', N'大众', N'朗逸', N'朗逸 1.5L', N'白', 1, N'管理员', N'1001', N'')
+INSERT INTO dbo.UT_S_CarStock (Rkno, Gyname, Indate, Posi, Price_B, Price_S, CarState, VinNo, Engine, Cp, CxName, CxNameA, CxColor, RkState, Per, Handno, Review) VALUES (N'RK0001', N'一汽大众', GETDATE(), N'展厅', 125000, 140000, N'已售', N'LSVAA0000000002', N'E0002', N'大众', N'朗逸', N'朗逸 1.5L', N'黑', 1, N'管理员', N'1001', N'')
+INSERT INTO dbo.UT_S_CarSaleOrder (OrderNo, OrderDate, OrderState, Cp, CxName, CxNameA, CxColor, Handno) VALUES (N'DD0001', GETDATE(), N'已订', N'大众', N'朗逸', N'朗逸 1.5L', N'白', N'1001')
+INSERT INTO dbo.UT_S_CarSale (GuName, Linkman, LinkmanTel, OrderNo, SaNo, SaDate, SaYwy, Price_S, HjJe, YsJe, JzDate, Per, StockID, VinNo, Handno, Review)
+SELECT N'赵六', N'赵六', N'13800000004', N'', N'XS0001', GETDATE(), N'管理员', 140000, 140000, 140000, '1900-01-01', N'管理员', ID, VinNo, N'1001', N'' FROM dbo.UT_S_CarStock WHERE VinNo = N'LSVAA0000000002'
+INSERT INTO dbo.UT_S_CarSale (GuName, Linkman, LinkmanTel, OrderNo, SaNo, SaDate, SaYwy, Price_S, HjJe, DjJe, JzDate, Per, StockID, VinNo, Handno, Review) VALUES (N'孙七', N'孙七', N'13800000005', N'DD0001', N'', GETDATE(), N'管理员', 135000, 135000, 5000, '1900-01-01', N'管理员', 0, N'', N'1001', N'')
+INSERT INTO dbo.UT_S_CarReform (VinNo, YwNo, JType, RType, Name, Unit, Ckamount, Price_S, Price_B, XlFy, RDate, Per, Handno) VALUES (N'LSVAA0000000002', N'XS0001', N'赠送', N'加装', N'脚垫', N'套', 1, 300, 100, 0, GETDATE(), N'管理员', N'1001')
+INSERT INTO dbo.UT_S_CarStockDC (Dcno, Dcdate, OCompany, Icompany, DcType, DcState, Per, SPisi, NPosi, IsComfrim, ComfrimDate, ComfrimPer, StockId, Rkno, VinNo, Cp, CxName, CarState, Handno)
+SELECT N'DC0001', GETDATE(), N'总店', N'总店', N'移库', 1, N'管理员', N'仓库', N'展厅', 1, GETDATE(), N'管理员', ID, Rkno, VinNo, Cp, CxName, CarState, N'1001' FROM dbo.UT_S_CarStock WHERE VinNo = N'LSVAA0000000001'
+GO
