@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using MiraRex.BaseUI;
+using MiraRex.Model;
+using MiraRex.Services;
+using MiraRex.Tests.Support;
+using MiraRex.UI;
+using Xunit;
+
+namespace MiraRex.Tests.Member
+{
+    /// <summary>
+    /// Each seeded menu screen of the member, marketing and car-sale areas opened from the main window as a menu
+    /// click opens it (the menu tree's WinformType and FunctionId handed to RibbonPageHelper.LoadMdiForm), behind the
+    /// licence check: it opens without an exception or a message and its grids hold the seeded rows.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class MenuScreenTests
+    {
+        static readonly string[] Areas = { "Member", "Marketing", "SaleCar", "CarSale", "CustomerOpp", "Hkeeper", "Appointment" };
+        readonly SqlServerFixture db;
+        public MenuScreenTests(SqlServerFixture db) { this.db = db; }
+
+        [Fact]
+        public void EachSeededScreenOpensFromTheMainWindowAndLoadsItsData()
+        {
+            ClientDomain.SetMenuEdition(db, "基础版");
+            try
+            {
+                var client = ClientDomain.Run(db, OpenEachScreen);
+                var opened = (string[])client.GetData("opened");
+                Assert.Equal("", string.Join("\n", (string[])client.GetData("shown")));
+                Assert.Equal("", string.Join("\n", (string[])client.GetData("errors")));
+                AppDomain.Unload(client);
+                Assert.Equal(new[]
+                {
+                    "FrmMemberMain rows empty empty", "FrmServiceCardHistory rows empty", "FrmPotentialGu empty rows", "FrmSaleman rows",
+                    "FrmServiceUser rows", "FrmWxYyRule rows", "FrmSaleModifyWarehouse rows", "FrmSaleCarSearch rows",
+                    "FrmJZListStatistics rows rows", "FrmSaleCarDkSelect rows", "FrmSaleCarSk empty rows"
+                }, opened);
+            }
+            finally { ClientDomain.SetMenuEdition(db, ""); }
+        }
+
+        static void OpenEachScreen()
+        {
+            var shown = ClientDomain.ReadMessageBoxes();
+            var errors = new List<string>();
+            Application.ThreadException += (s, e) => errors.Add(e.Exception.ToString());
+            var opened = new List<string>();
+            try { OpenEach(shown, errors, opened); }
+            catch (Exception ex) { errors.Add(ex.ToString()); }
+            var me = AppDomain.CurrentDomain;
+            me.SetData("opened", opened.ToArray());
+            me.SetData("shown", shown.ToArray());
+            me.SetData("errors", errors.ToArray());
+        }
+
+        static void OpenEach(List<string> shown, List<string> errors, List<string> opened)
+        {
+            MainForm main = ClientDomain.EnterMainForm();
+            errors.Clear(); // the home page's own faults belong to the start
+            Form dialog = null;
+            Application.Idle += (s, e) =>
+            {
+                if (dialog == null || !dialog.Visible) return;
+                opened.Add(Describe(dialog));
+                dialog.Close();
+                dialog = null;
+            };
+            foreach (MenuNodeInfo menu in Leaves(CallerFactory<ISystemMgService>.Instance.GetMenuTree("MiraRex", "基础版")))
+            {
+                string[] tag = menu.WinformType.Split(',');
+                if (!Areas.Any(a => tag[0].StartsWith("MiraRex.UI." + a + "."))) continue;
+                Type type = typeof(MainForm).Assembly.GetType(tag[0], true);
+                string showType = tag.Length > 2 ? tag[2] : "mdi";
+                if (showType == "dialog")
+                    Application.Idle += WaitFor(type, f => dialog = f);
+                int before = shown.Count + errors.Count;
+                Form form = RibbonPageHelper.LoadMdiForm(main, type, showType, menu.FunctionId, menu.Name);
+                Application.DoEvents();
+                if (showType != "dialog")
+                {
+                    opened.Add(form == null ? type.Name + " none" : Describe(form));
+                    form?.Close();
+                }
+                if (shown.Count + errors.Count > before) opened.Add(type.Name + " failed");
+            }
+            main.Close();
+        }
+
+        static EventHandler WaitFor(Type type, Action<Form> found)
+        {
+            EventHandler handler = null;
+            handler = (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType() == type && x.Visible);
+                if (f == null) return;
+                Application.Idle -= handler;
+                found(f);
+            };
+            return handler;
+        }
+
+        static IEnumerable<MenuNodeInfo> Leaves(IEnumerable<MenuNodeInfo> nodes)
+        {
+            foreach (MenuNodeInfo n in nodes)
+            {
+                if (!string.IsNullOrEmpty(n.WinformType)) yield return n;
+                foreach (MenuNodeInfo c in Leaves(n.Children)) yield return c;
+            }
+        }
+
+        /// <summary>The form's type and, for each grid bound to data, whether it shows rows (other tests may add some).</summary>
+        static string Describe(Form form)
+        {
+            var grids = Controls(form).OfType<GridControl>().Where(g => g.DataSource != null && g.MainView != null)
+                .Select(g => g.MainView.DataRowCount > 0 ? "rows" : "empty");
+            return string.Join(" ", new[] { form.GetType().Name }.Concat(grids));
+        }
+
+        static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Controls(c)) yield return d;
+            }
+        }
+    }
+}
