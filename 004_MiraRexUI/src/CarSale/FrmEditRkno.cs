@@ -207,7 +207,7 @@ namespace MiraRex.UI.CarSale
             InitializeComponent();
             InitDictItem();
             SelectGysNamePageControl ctrlSearch = this.txtGyname.RegsterSearch<SelectGysNamePageControl, List<SupplierInfo>>(
-                            "Gyname+Gyno+Linkman+Linkmantel+PyCode+Gytel", x => txtGyname.Text = ((List<SupplierInfo>)x)[0].Gyname);
+                            "Gyname+Gyno+Linkman+Linkmantel+PyCode+Gytel", x => txtGyname.Text = ((SupplierInfo)x).Gyname);
             ctrlSearch.SupType = SupType.采购供应商;
             rItemCp.ButtonClick += (s, e) => SelectCx();
             rItemCxName.ButtonClick += (s, e) => SelectCx();
