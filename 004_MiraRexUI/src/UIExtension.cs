@@ -626,7 +626,8 @@ namespace MiraRex.UI
         /// <summary>在输入框右边显示已输入的长度</summary>
         public static void ShowTipLen(this TextEdit edit, Point location)
         {
-            new ToolTip().Show("已输入" + edit.Text.Length + "位", edit.FindForm(), location, 2000);
+            Form form = edit.FindForm(); // none while a grid's editor is being set up
+            if (form != null) new ToolTip().Show("已输入" + edit.Text.Length + "位", form, location, 2000);
         }
 
         /// <summary>在输入框下方显示提示</summary>
