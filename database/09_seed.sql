@@ -985,6 +985,12 @@ INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Tabl
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'billszpz', 35, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 GO
 
+-- Bill number formats of the car inbound slip, the car transfer and the member top-ups.
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CR', N'车辆入库', 37, N'UT_S_CarStock', N'Rkno', N'HHHHYYMMDDNNNN', N'')
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CR', N'CarRkNod', 38, N'UT_S_CarStock', N'Rkno', N'HHHHYYMMDDNNNN', N'')
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'DC', N'Car_Modify_Warehouse', 39, N'UT_S_CarStockDC', N'Dcno', N'HHHHYYMMDDNNNN', N'')
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CZ', N'CZ', 40, N'UT_G_Integral', N'IntegralNo', N'HHHHYYMMDDNNNN', N'')
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CZ', N'CardRecharge', 41, N'UT_G_Integral', N'IntegralNo', N'HHHHYYMMDDNNNN', N'')
 -- Sample rows of the member, marketing and car-sale screens: a member with a car and a service card, a prospect,
 -- a distributor who follows the service account, a stock car in store, a car sold with a fitted extra, an open
 -- order and a confirmed transfer.
