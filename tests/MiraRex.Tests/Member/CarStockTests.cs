@@ -16,7 +16,8 @@ namespace MiraRex.Tests.Member
 {
     /// <summary>
     /// Stock cars through the car-sale screens' own code, behind the licence check: a car entered on an inbound slip
-    /// (FrmEditRkno, its supplier picked from the search) is in stock for sale.
+    /// (FrmEditRkno, its supplier picked from the search) is in stock for sale; a stock car transferred to another place
+    /// (FrmSaleModifyWarehouse, FrmSaleStockDcEdit, FrmSaleWareHouseConfrim) is there once the transfer is confirmed.
     /// </summary>
     [Collection("SqlServer")]
     public class CarStockTests
@@ -71,6 +72,81 @@ namespace MiraRex.Tests.Member
             }
         }
 
+        [Fact]
+        public void AStockCarTransferredToAnotherPlaceIsThereOnceTheTransferIsConfirmed()
+        {
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO UT_S_CarStock (Rkno, Indate, Posi, Price_B, Price_S, CarState, VinNo, Cp, CxName, RkState, Per, Handno, Review)"
+                    + " VALUES ('CR14', GETDATE(), N'展厅', 100000, 110000, N'待售', 'LSVDC000000000014', N'大众', N'宝来', 1, N'管理员', '1001', '')";
+                cmd.ExecuteNonQuery();
+            }
+            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            {
+                var shown = AnswerYes();
+                EnterBehindLicence();
+                var form = new MiraRex.UI.SaleCar.FrmSaleModifyWarehouse();
+                form.Show();
+                Application.DoEvents();
+                // The car is picked in the stock list and put on a new transfer, which moves it to another place.
+                var stock = Field<ObvoZa.WinControls.WinGridView>(form, "winGrid");
+                var cars = (List<CarStockInfo>)stock.DataSource;
+                stock.gridView1.FocusedRowHandle = cars.FindIndex(x => x.VinNo == "LSVDC000000000014");
+                OnShown<MiraRex.UI.SaleCar.FrmSaleStockDcEdit>(edit =>
+                {
+                    edit.ActionList[0].NPosi = "二号库";
+                    Invoke(edit, "btnConfrim_Click");
+                });
+                Field<SimpleButton>(form, "btnAddDc").PerformClick();
+                var transfer = (List<CarStockDCInfo>)Field<ObvoZa.WinControls.WinGridView>(form, "winGridDc").DataSource;
+                string dcno = transfer.Single().Dcno;
+                // Confirmed in its dialog; the print offered afterwards is declined.
+                OnShown<MiraRex.UI.CarSale.FrmSaleWareHouseConfrim>(confirm =>
+                    Controls(confirm).OfType<SimpleButton>().First(b => b.Text == "确认").PerformClick());
+                Field<SimpleButton>(form, "btnConfrimDc").PerformClick();
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+                AppDomain.CurrentDomain.SetData("dcno", dcno);
+            }));
+            Assert.Equal(new[] { "提示信息|确定成功！是否打印调拨单？" }, (string[])client.GetData("shown"));
+            string dcNo = (string)client.GetData("dcno");
+            AppDomain.Unload(client);
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "SELECT k.Posi + '|' + k.CarState + '|' + d.SPisi + '>' + d.NPosi + '|' + d.DcType + '|' + CAST(d.IsComfrim AS nvarchar(1)) + CAST(d.DcState AS nvarchar(1))"
+                    + " FROM UT_S_CarStock AS k JOIN UT_S_CarStockDC AS d ON d.StockId = k.ID WHERE k.VinNo = 'LSVDC000000000014' AND d.Dcno = @dcno";
+                var p = cmd.CreateParameter();
+                p.ParameterName = "@dcno";
+                p.Value = dcNo;
+                cmd.Parameters.Add(p);
+                Assert.Equal("二号库|待售|展厅>二号库|内部调仓|11", cmd.ExecuteScalar());
+            }
+        }
+
+        /// <summary>Runs the action once on the first visible form of type T (a dialog the code under test opens).</summary>
+        internal static void OnShown<T>(Action<T> action) where T : Form
+        {
+            EventHandler handler = null;
+            handler = (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                Application.Idle -= handler;
+                action(f);
+            };
+            Application.Idle += handler;
+        }
+
+        static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in Controls(c)) yield return d;
+            }
+        }
+
         /// <summary>Logs the seeded user in and sets what a passed licence check leaves behind.</summary>
         internal static void EnterBehindLicence()
         {
@@ -80,7 +156,7 @@ namespace MiraRex.Tests.Member
             Assert.True(logon.EnterSystem(user, "12345678", false));
         }
 
-        /// <summary>Message boxes shown, as "caption|text"; each is answered Yes.</summary>
+        /// <summary>Message boxes shown, as "caption|text"; each is answered Yes, but an offer to print No.</summary>
         internal static List<string> AnswerYes()
         {
             var shown = new List<string>();
@@ -90,7 +166,7 @@ namespace MiraRex.Tests.Member
                 {
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     shown.Add(f.Text + "|" + (text == null ? "" : text.GetValue(f)));
-                    f.DialogResult = DialogResult.Yes;
+                    f.DialogResult = shown.Last().Contains("打印") ? DialogResult.No : DialogResult.Yes;
                 }
             };
             return shown;
