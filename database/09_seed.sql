@@ -991,6 +991,8 @@ INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Tabl
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'DC', N'Car_Modify_Warehouse', 39, N'UT_S_CarStockDC', N'Dcno', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CZ', N'CZ', 40, N'UT_G_Integral', N'IntegralNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CZ', N'CardRecharge', 41, N'UT_G_Integral', N'IntegralNo', N'HHHHYYMMDDNNNN', N'')
+-- Payment methods that take member top-ups and card sales.
+UPDATE dbo.TB_DictData SET Remark = N'|会员充值|会员购卡|' WHERE DictType_ID = N'022' AND Name IN (N'现金', N'刷卡', N'微信', N'支付宝')
 -- Sample rows of the member, marketing and car-sale screens: a member with a car and a service card, a prospect,
 -- a distributor who follows the service account, a stock car in store, a car sold with a fitted extra, an open
 -- order and a confirmed transfer.
