@@ -34,7 +34,7 @@ namespace MiraRex.Tests.Member
                 cmd.CommandText = "INSERT INTO UT_A_Supplier (Handno, Gyno, Gyname, Linkman, PyCode, SupType) VALUES ('1001', 'GY14001', N'一汽丰田', N'周八', 'YQFT', N'采购供应商')";
                 cmd.ExecuteNonQuery();
             }
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = ClientDomain.Run(db, () => Catch(() =>
             {
                 var shown = AnswerYes();
                 EnterBehindLicence();
@@ -82,7 +82,7 @@ namespace MiraRex.Tests.Member
                     + " VALUES ('CR14', GETDATE(), N'展厅', 100000, 110000, N'待售', 'LSVDC000000000014', N'大众', N'宝来', 1, N'管理员', '1001', '')";
                 cmd.ExecuteNonQuery();
             }
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = ClientDomain.Run(db, () => Catch(() =>
             {
                 var shown = AnswerYes();
                 EnterBehindLicence();
@@ -147,6 +147,12 @@ namespace MiraRex.Tests.Member
             }
         }
 
+        /// <summary>ClientDomain.Catch, the whole fault also written out (the test's message shows only its start).</summary>
+        internal static void Catch(Action body)
+        {
+            ClientDomain.Catch(() => { try { body(); } catch (Exception ex) { Console.WriteLine(ex); throw; } });
+        }
+
         /// <summary>Logs the seeded user in and sets what a passed licence check leaves behind.</summary>
         internal static void EnterBehindLicence()
         {
@@ -178,6 +184,8 @@ namespace MiraRex.Tests.Member
             {
                 FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
                 if (f != null) return (T)f.GetValue(o);
+                PropertyInfo p = t.GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (p != null) return (T)p.GetValue(o);
             }
             throw new MissingFieldException(o.GetType().Name, name);
         }

@@ -4,22 +4,23 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Xunit;
 
 namespace MiraRex.Tests.Member
 {
     /// <summary>
     /// Member cards through the callers the member screens use (FrmAddMembers, FrmMemberRecharge):
-    /// a card opened for a customer's car, then recharged.
+    /// a card opened for a customer's car, then recharged; a top-up made on the recharge screen itself.
     /// </summary>
     [Collection("SqlServer")]
     public class MemberCardTests
     {
         const string Handno = "1001";
 
-        public MemberCardTests(SqlServerFixture db)
-        {
-        }
+        readonly SqlServerFixture db;
+        public MemberCardTests(SqlServerFixture db) { this.db = db; }
 
         [Fact]
         public void ACardOpenedForACustomerIsRechargedAndCarriesTheCreditedAmount()
@@ -58,6 +59,39 @@ namespace MiraRex.Tests.Member
             Assert.Equal(1100m, members.GetVipInfo("HY14001").Balance);
             var records = members.GetIntegrals("VipNo='HY14001' AND Type='现金'");
             Assert.Equal(integralNo, Assert.Single(records).IntegralNo);
+        }
+
+        [Fact]
+        public void ATopUpOnTheRechargeScreenCreditsTheCardAndBooksThePayment()
+        {
+            var client = ClientDomain.Run(db, () => CarStockTests.Catch(() =>
+            {
+                var shown = CarStockTests.AnswerYes();
+                CarStockTests.EnterBehindLicence();
+                var form = new MiraRex.UI.Member.FrmMemberRecharge("HY0001");
+                form.Show();
+                Application.DoEvents();
+                // Paid 500, credited 600: the screen asks whether that is meant.
+                CarStockTests.Field<SpinEdit>(form, "txtCZJe").Value = 500;
+                CarStockTests.Field<SpinEdit>(form, "txtDZJe").Value = 600;
+                CarStockTests.Invoke(form, "btnSave_Click");
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+                AppDomain.CurrentDomain.SetData("no", CarStockTests.Field<string>(form, "IntegralNo"));
+            }));
+            Assert.Equal(new[] { "警告信息|付款金额和充卡金额不相符，请确认是否为正常业务操作?" }, (string[])client.GetData("shown"));
+            string integralNo = (string)client.GetData("no");
+            AppDomain.Unload(client);
+            Assert.False(string.IsNullOrEmpty(integralNo));
+            var members = CallerFactory<IMemberMgService>.Instance;
+            Assert.Equal(600m, members.GetVipInfo("HY0001").Balance);
+            var record = Assert.Single(members.GetIntegrals("VipNo='HY0001' AND Type='现金'"));
+            Assert.Equal(new object[] { integralNo, 600m, 500m }, new object[] { record.IntegralNo, record.Integral, record.IntegralPrice });
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "SELECT SUM(Ys) FROM UT_H_Lsz WHERE LszfType = N'会员充值' AND GName LIKE 'HY0001%'";
+                Assert.Equal(500m, cmd.ExecuteScalar());
+            }
         }
     }
 }
