@@ -646,7 +646,10 @@ GO
 -- interval rules when none is open yet) and the items of its last work order.
 CREATE PROCEDURE [dbo].[sp_GetCustomerOppsV2] @Ch nvarchar(100)
 AS
-SELECT c.XszCdDate, c.DayKno, CASE WHEN ISNUMERIC(c.KNo) = 1 THEN CAST(CAST(c.KNo AS decimal(18, 2)) AS int) ELSE 0 END AS LastKno,
+SELECT c.ID, c.Ch, c.GName, c.Linkman, c.LinkmanMobile, c.LinkmanTel, c.CzTel, c.Cp, c.CxName, c.VipNo,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh WHERE Ch = @Ch AND GhState <> '作废'), 0) AS JcNum,
+    ISNULL((SELECT SUM(JsJe) FROM dbo.UT_X_Gh WHERE Ch = @Ch AND GhState <> '作废'), 0) AS XfAmount,
+    c.XszCdDate, c.DayKno, CASE WHEN ISNUMERIC(c.KNo) = 1 THEN CAST(CAST(c.KNo AS decimal(18, 2)) AS int) ELSE 0 END AS LastKno,
     c.LastJcDate,
     ISNULL((SELECT TOP 1 CASE WHEN ISNUMERIC(KNo) = 1 THEN CAST(CAST(KNo AS decimal(18, 2)) AS int) ELSE 0 END FROM dbo.UT_X_Gh
         WHERE Ch = @Ch AND GhState <> '作废' AND JcDate < c.LastJcDate ORDER BY JcDate DESC), 0) AS PreKno,
