@@ -37,9 +37,9 @@ namespace MiraRex.Tests.Member
                 AppDomain.Unload(client);
                 Assert.Equal(new[]
                 {
-                    "FrmMemberMain rows empty empty", "FrmServiceCardHistory rows empty", "FrmPotentialGu empty rows", "FrmSaleman rows",
-                    "FrmServiceUser rows", "FrmWxYyRule rows", "FrmSaleModifyWarehouse rows", "FrmSaleCarSearch rows",
-                    "FrmJZListStatistics rows rows", "FrmSaleCarDkSelect rows", "FrmSaleCarSk empty rows"
+                    "FrmMemberMain rows", "FrmServiceCardHistory rows", "FrmPotentialGu rows", "FrmSaleman rows", "FrmServiceUser rows",
+                    "FrmWxYyRule rows", "FrmSaleModifyWarehouse rows", "FrmSaleCarSearch rows", "FrmJZListStatistics rows",
+                    "FrmSaleCarDkSelect rows", "FrmSaleCarSk rows"
                 }, opened);
             }
             finally { ClientDomain.SetMenuEdition(db, ""); }
@@ -114,12 +114,11 @@ namespace MiraRex.Tests.Member
             }
         }
 
-        /// <summary>The form's type and, for each grid bound to data, whether it shows rows (other tests may add some).</summary>
+        /// <summary>The form's type and whether a grid of it shows rows (which grids do, other tests may change).</summary>
         static string Describe(Form form)
         {
-            var grids = Controls(form).OfType<GridControl>().Where(g => g.DataSource != null && g.MainView != null)
-                .Select(g => g.MainView.DataRowCount > 0 ? "rows" : "empty");
-            return string.Join(" ", new[] { form.GetType().Name }.Concat(grids));
+            bool rows = Controls(form).OfType<GridControl>().Any(g => g.DataSource != null && g.MainView != null && g.MainView.DataRowCount > 0);
+            return form.GetType().Name + (rows ? " rows" : " empty");
         }
 
         static IEnumerable<Control> Controls(Control parent)
