@@ -235,8 +235,7 @@ CREATE VIEW [dbo].[UV_X_YyGhData] AS
 SELECT g.*, c.Cp, c.CxName, c.CusFlags, c.CarLevel, g.SyJe AS GhSyJe, g.JcDate AS GhJcDate,
     ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh AS n WHERE n.Ch = g.Ch AND n.GhState <> '作废' AND n.GhType <> '预约'), 0) AS JcNum,
     ISNULL(h.HfDate, '1900-01-01') AS PhoneHfDate, ISNULL(h.NextHfDate, '1900-01-01') AS PhoneNextHfDate,
-    ISNULL(h.HfStateMx, '') AS PhoneHfStateMx, ISNULL(h.HfNote, '') AS PhoneHfNote, ISNULL(h.Id, 0) AS PhoneState,
-    DATEDIFF(day, g.YyDjDate, GETDATE()) AS DjDay, DATEDIFF(day, GETDATE(), g.YyDate) AS YyDay
+    ISNULL(h.HfStateMx, '') AS PhoneHfStateMx, ISNULL(h.HfNote, '') AS PhoneHfNote, ISNULL(h.Id, 0) AS PhoneState
 FROM dbo.UT_X_Gh AS g LEFT JOIN dbo.UT_X_Customer AS c ON g.Ch = c.Ch
 LEFT JOIN dbo.UT_X_Hf AS h ON h.Id = (SELECT MAX(x.Id) FROM dbo.UT_X_Hf AS x WHERE x.Gh = g.Gh AND x.Gh > '')
 WHERE g.YyOrderNo > '' OR g.YyDate > ''
@@ -444,8 +443,13 @@ CREATE VIEW [dbo].[UV_H_SzMX] AS
 SELECT a.*, a.Ys - a.Yf AS SrJeNum FROM dbo.UT_H_Lsz AS a
 GO
 
+-- Income and expense entries with their income and expense amounts, the running balance column the
+-- screen fills, and the category of their business type (收入/支出 dictionary).
 CREATE VIEW [dbo].[UV_H_SzMXV2] AS
-SELECT a.*, a.Ys - a.Yf AS SrJeNum FROM dbo.UT_H_Szls AS a
+SELECT a.*, a.Ys AS SrJeNum, a.Yf AS ZcJeNum, CAST(0 AS decimal(18,2)) AS LiJe,
+    ISNULL((SELECT TOP 1 d.Cate FROM dbo.TB_DictData AS d INNER JOIN dbo.TB_DictType AS t ON t.ID = d.DictType_ID
+        WHERE t.Name = a.SZType AND d.Name = a.LszfType AND d.Handno = a.Handno), '') AS Cate
+FROM dbo.UT_H_Szls AS a
 GO
 
 -- Income and expense records with their accounting subject.
