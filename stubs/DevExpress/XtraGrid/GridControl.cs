@@ -97,11 +97,6 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() { mainView?.EndUpdate(); }
         public void RefreshDataSource() { mainView?.RefreshData(); }
 
-        /// <summary>Writes the main view's visible rows as a tab-separated text file; the stand-in has no Excel writer.</summary>
-        public void ExportToXls(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
-        public void ExportToXlsx(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
-        public void ExportToXls(string filePath, object options) { ExportToXls(filePath); }
-        public void ExportToXlsx(string filePath, object options) { ExportToXlsx(filePath); }
         public void Print() { }
 
         public event KeyEventHandler ProcessGridKey;

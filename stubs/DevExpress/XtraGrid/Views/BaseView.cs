@@ -56,10 +56,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void PopulateColumnsCore(object dataSource) { }
         public void Assign(BaseView view, bool copyEvents) { }
         public void Print() { }
-        public virtual void ExportToXls(string filePath) { }
-        public virtual void ExportToXlsx(string filePath) { }
-        public void ExportToXls(string filePath, object options) { ExportToXls(filePath); }
-        public void ExportToXlsx(string filePath, object options) { ExportToXlsx(filePath); }
 
         public event EventHandler DataSourceChanged;
         public event EventHandler Click;
@@ -673,19 +669,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var dc = g?.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column);
             if (dc != null) { g.AutoResizeColumn(dc.Index, DataGridViewAutoSizeColumnMode.AllCells); column.SetWidthNoRefresh(dc.Width); }
         }
-
-        /// <summary>Writes the visible columns and rows, tab separated, as the display texts show them.</summary>
-        internal void ExportToText(string path)
-        {
-            var cols = OrderedVisibleColumns();
-            using (var w = new System.IO.StreamWriter(path, false, System.Text.Encoding.UTF8))
-            {
-                w.WriteLine(string.Join("\t", cols.Select(c => c.GetCaption())));
-                for (int h = 0; h < rows.Count; h++) w.WriteLine(string.Join("\t", cols.Select(c => GetRowCellDisplayText(h, c))));
-            }
-        }
-        public override void ExportToXls(string filePath) { ExportToText(filePath); }
-        public override void ExportToXlsx(string filePath) { ExportToText(filePath); }
 
         internal override void PopulateColumnsCore(object dataSource)
         {
