@@ -235,8 +235,7 @@ CREATE VIEW [dbo].[UV_X_YyGhData] AS
 SELECT g.*, c.Cp, c.CxName, c.CusFlags, c.CarLevel, g.SyJe AS GhSyJe, g.JcDate AS GhJcDate,
     ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh AS n WHERE n.Ch = g.Ch AND n.GhState <> '作废' AND n.GhType <> '预约'), 0) AS JcNum,
     ISNULL(h.HfDate, '1900-01-01') AS PhoneHfDate, ISNULL(h.NextHfDate, '1900-01-01') AS PhoneNextHfDate,
-    ISNULL(h.HfStateMx, '') AS PhoneHfStateMx, ISNULL(h.HfNote, '') AS PhoneHfNote, ISNULL(h.Id, 0) AS PhoneState,
-    DATEDIFF(day, g.YyDjDate, GETDATE()) AS DjDay, DATEDIFF(day, GETDATE(), g.YyDate) AS YyDay
+    ISNULL(h.HfStateMx, '') AS PhoneHfStateMx, ISNULL(h.HfNote, '') AS PhoneHfNote, ISNULL(h.Id, 0) AS PhoneState
 FROM dbo.UT_X_Gh AS g LEFT JOIN dbo.UT_X_Customer AS c ON g.Ch = c.Ch
 LEFT JOIN dbo.UT_X_Hf AS h ON h.Id = (SELECT MAX(x.Id) FROM dbo.UT_X_Hf AS x WHERE x.Gh = g.Gh AND x.Gh > '')
 WHERE g.YyOrderNo > '' OR g.YyDate > ''
@@ -395,7 +394,11 @@ GO
 
 -- Followers of the WeChat service account.
 CREATE VIEW [dbo].[UV_G_ServiceUsers] AS
-SELECT u.*, u.Subscribe_time AS FirstDate, ISNULL(m.VipNo, '') AS VipNo, ISNULL(m.VipName, '') AS VipName
+SELECT u.*, u.Subscribe_time AS FirstDate, ISNULL(m.VipNo, '') AS VipNo, ISNULL(m.VipName, '') AS VipName,
+    ISNULL(m.VipBindMobile, '') AS VipBindMobile, ISNULL(dbo.GetVipChs(m.VipNo, 0), '') AS Chs,
+    ISNULL((SELECT COUNT(*) FROM dbo.UT_X_Gh AS g WHERE g.GVipNo = m.VipNo AND m.VipNo > '' AND g.GhState <> '作废'), 0) AS JcNum,
+    CASE WHEN u.Yz_uid > '' THEN '商城' ELSE '公众号' END AS CusType,
+    CASE WHEN EXISTS (SELECT 1 FROM dbo.UT_G_Saleman AS s WHERE s.Openid = u.Openid AND u.Openid > '') THEN 1 ELSE 0 END AS IsSale
 FROM dbo.UT_G_ServiceUser AS u LEFT JOIN dbo.UT_G_Member AS m ON m.VipOpenid = u.Openid AND u.Openid > ''
 GO
 
@@ -424,8 +427,13 @@ CREATE VIEW [dbo].[UV_H_SzMX] AS
 SELECT a.*, a.Ys - a.Yf AS SrJeNum FROM dbo.UT_H_Lsz AS a
 GO
 
+-- Income and expense entries with their income and expense amounts, the running balance column the
+-- screen fills, and the category of their business type (收入/支出 dictionary).
 CREATE VIEW [dbo].[UV_H_SzMXV2] AS
-SELECT a.*, a.Ys - a.Yf AS SrJeNum FROM dbo.UT_H_Szls AS a
+SELECT a.*, a.Ys AS SrJeNum, a.Yf AS ZcJeNum, CAST(0 AS decimal(18,2)) AS LiJe,
+    ISNULL((SELECT TOP 1 d.Cate FROM dbo.TB_DictData AS d INNER JOIN dbo.TB_DictType AS t ON t.ID = d.DictType_ID
+        WHERE t.Name = a.SZType AND d.Name = a.LszfType AND d.Handno = a.Handno), '') AS Cate
+FROM dbo.UT_H_Szls AS a
 GO
 
 -- Income and expense records with their accounting subject.
@@ -489,11 +497,19 @@ SELECT k.*, k.Per AS RPer, ISNULL(s.ID, 0) AS SaleID,
 FROM dbo.UT_S_CarStock AS k LEFT JOIN dbo.UT_S_CarSale AS s ON s.StockID = k.ID
 GO
 
+-- A sale row without a sale number is an order (YwType 订单, numbered by its order).
 CREATE VIEW [dbo].[UV_S_CarSale] AS
-SELECT s.*, s.SaNo AS YwNo, s.SaDate AS YwDate, ISNULL(k.Cp, '') AS Cp, ISNULL(k.CxName, '') AS CxName, ISNULL(k.CarState, '') AS CarState,
-    ISNULL(k.CxColor, '') AS CxColor, ISNULL(k.Engine, '') AS Engine, ISNULL(k.Price_B, 0) AS Price_B,
-    ISNULL((SELECT SUM(l.Ys - l.Yf) FROM dbo.UT_H_Lsz AS l WHERE l.YwNo = s.SaNo), 0) AS SkJe
+SELECT s.*, CASE WHEN s.SaNo > '' THEN s.SaNo ELSE s.OrderNo END AS YwNo,
+    CASE WHEN s.SaNo > '' THEN s.SaDate ELSE ISNULL(o.OrderDate, s.SaDate) END AS YwDate,
+    CASE WHEN s.SaNo > '' THEN '销售' ELSE '订单' END AS YwType, s.Fkfs AS SFkfs, s.Per AS SPer,
+    COALESCE(k.Cp, o.Cp, '') AS Cp, COALESCE(k.CxName, o.CxName, '') AS CxName, ISNULL(k.CarState, '') AS CarState,
+    COALESCE(k.CxColor, o.CxColor, '') AS CxColor, ISNULL(k.Engine, '') AS Engine, ISNULL(k.Price_B, 0) AS Price_B,
+    COALESCE(k.CxNameA, o.CxNameA, '') AS CxNameA, COALESCE(k.CxNameB, o.CxNameB, '') AS CxNameB, COALESCE(k.CxCode, o.CxCode, '') AS CxCode,
+    COALESCE(k.CxPql, o.CxPql, '') AS CxPql, COALESCE(k.CxYear, o.CxYear, '') AS CxYear, COALESCE(k.CarType, o.CarType, '') AS CarType,
+    COALESCE(k.Chandi, o.Chandi, '') AS Chandi, ISNULL(k.CarNote, '') AS CarNote,
+    ISNULL((SELECT SUM(l.Ys - l.Yf) FROM dbo.UT_H_Lsz AS l WHERE l.YwNo = CASE WHEN s.SaNo > '' THEN s.SaNo ELSE s.OrderNo END), 0) AS SkJe
 FROM dbo.UT_S_CarSale AS s LEFT JOIN dbo.UT_S_CarStock AS k ON s.StockID = k.ID
+LEFT JOIN dbo.UT_S_CarSaleOrder AS o ON o.OrderNo = s.OrderNo AND s.OrderNo > ''
 GO
 
 CREATE VIEW [dbo].[UV_S_CarOrderAndSale] AS

@@ -47,7 +47,7 @@ INSERT INTO dbo.T_ACL_Menu (ID, PID, Name, Seq, Visible, FunctionId, WinformType
 INSERT INTO dbo.T_ACL_Menu (ID, PID, Name, Seq, Visible, FunctionId, WinformType, SystemType_ID, Deleted) VALUES (N'0103', N'01', N'车间管理', N'0103', 1, N'WXGL_CJ', N'', N'MiraRex', 0)
 INSERT INTO dbo.T_ACL_Menu (ID, PID, Name, Seq, Visible, FunctionId, WinformType, SystemType_ID, Deleted) VALUES (N'010301', N'0103', N'派工管理', N'010301', 1, N'WXGL_CJ_PGGL', N'MiraRex.UI.Maintenance.FrmDispatching,MiraRex.UI.exe', N'MiraRex', 0)
 INSERT INTO dbo.T_ACL_Menu (ID, PID, Name, Seq, Visible, FunctionId, WinformType, SystemType_ID, Deleted) VALUES (N'010302', N'0103', N'工时查询', N'010302', 1, N'WXGL_CJ_GSCX', N'MiraRex.UI.Maintenance.FrmGhXm,MiraRex.UI.exe', N'MiraRex', 0)
-INSERT INTO dbo.T_ACL_Menu (ID, PID, Name, Seq, Visible, FunctionId, WinformType, SystemType_ID, Deleted) VALUES (N'010303', N'0103', N'车间看板', N'010303', 1, N'WXGL_CJ_CJKB', N'MiraRex.UI.Maintenance.FrmWorkKanBan,MiraRex.UI.exe', N'MiraRex', 0)
+INSERT INTO dbo.T_ACL_Menu (ID, PID, Name, Seq, Visible, FunctionId, WinformType, SystemType_ID, Deleted) VALUES (N'010303', N'0103', N'车间看板', N'010303', 1, N'WXGL_CJ_CJKB', N'MiraRex.UI.Maintenance.FrmWorkKanBan,MiraRex.UI.exe,alone', N'MiraRex', 0)
 INSERT INTO dbo.T_ACL_Menu (ID, PID, Name, Seq, Visible, FunctionId, WinformType, SystemType_ID, Deleted) VALUES (N'010304', N'0103', N'车间进度看板', N'010304', 1, N'WXGL_CJ_JDKB', N'MiraRex.UI.Maintenance.FrmProgress,MiraRex.UI.exe,alone', N'MiraRex', 0)
 INSERT INTO dbo.T_ACL_Menu (ID, PID, Name, Seq, Visible, FunctionId, WinformType, SystemType_ID, Deleted) VALUES (N'0104', N'01', N'维修配件', N'0104', 1, N'WXGL_PJ', N'', N'MiraRex', 0)
 INSERT INTO dbo.T_ACL_Menu (ID, PID, Name, Seq, Visible, FunctionId, WinformType, SystemType_ID, Deleted) VALUES (N'010401', N'0104', N'领料出库', N'010401', 1, N'WXGL_PJ_LLCK', N'MiraRex.UI.Maintenance.FrmOutLs,MiraRex.UI.exe', N'MiraRex', 0)
@@ -540,6 +540,16 @@ INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCod
 INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'YXGL_WXFW_JFDH', N'YXGL_WXFW', N'JFDH', N'YXGL_WXFW_JFDH', N'MiraRex', N'0387', N'', 0)
 INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'YXGL_WXFW_JYFW', N'YXGL_WXFW', N'JYFW', N'YXGL_WXFW_JYFW', N'MiraRex', N'0388', N'', 0)
 INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'YXGL_WXFW_TJJY', N'YXGL_WXFW', N'TJJY', N'YXGL_WXFW_TJJY', N'MiraRex', N'0389', N'', 0)
+-- The home page's tabs (NavigationForm shows a tab whose name is a function of the edition and the user's).
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'Home', N'-1', N'首页导航', N'Home', N'MiraRex', N'0390', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageSY', N'Home', N'首页', N'pageSY', N'MiraRex', N'0391', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageWX', N'Home', N'维修管理', N'pageWX', N'MiraRex', N'0392', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pagePJ', N'Home', N'配件管理', N'pagePJ', N'MiraRex', N'0393', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageCW', N'Home', N'财务管理', N'pageCW', N'MiraRex', N'0394', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageHY', N'Home', N'会员管理', N'pageHY', N'MiraRex', N'0395', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageCJ', N'Home', N'车间管理', N'pageCJ', N'MiraRex', N'0396', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageCLXS', N'Home', N'车辆销售', N'pageCLXS', N'MiraRex', N'0397', N'', 0)
+INSERT INTO dbo.T_ACL_Function (ID, PID, Name, ControlID, SystemType_ID, SortCode, AppVersionType, IsMeunNode) VALUES (N'pageTJ', N'Home', N'经营统计', N'pageTJ', N'MiraRex', N'0398', N'', 0)
 GO
 UPDATE dbo.T_ACL_Function SET IsMeunNode = 1 WHERE ControlID IN (SELECT FunctionId FROM dbo.T_ACL_Menu)
 GO
@@ -983,4 +993,17 @@ INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Tabl
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'ZC', 33, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'SR', N'billskpz', 34, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'billszpz', 35, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
+GO
+
+-- A few records of the basic-data screens: a vehicle and its customer, a car buyer, a driver, a labour item,
+-- a service-package type, a car model and a text-message template (its category in the template tree).
+INSERT INTO dbo.UT_X_Customer (Ch, VinNo, Cp, CxName, GName, CusType, Linkman, LinkmanMobile, Handno, CreateDate, UpdateDate) VALUES (N'贵A00001', N'LFV2A21K0A3000001', N'大众', N'速腾', N'王建国', N'个人', N'王建国', N'13800000001', N'1001', GETDATE(), GETDATE())
+INSERT INTO dbo.UT_S_CarCustomer (GuNo, GuName, Gutel, CusType, Linkman, LinkmanTel, GxJd, Cp, CxName, Handno, CrDate, LastDate, SaYwy, Per) VALUES (N'KH0001', N'李明', N'13800000002', N'个人', N'李明', N'13800000002', N'意向', N'大众', N'速腾', N'1001', GETDATE(), GETDATE(), N'系统管理员', N'系统管理员')
+INSERT INTO dbo.UT_X_Driver (Ch, Name, Company, Mobile, ZjCode, JszCode, Handno, CreateDate) VALUES (N'贵A00001', N'张强', N'', N'13800000003', N'520102198001010011', N'520102198001010011', N'1001', GETDATE())
+INSERT INTO dbo.UT_X_WxCode (XlCode, XlXm, Wxlx, XlTime, XlFy, XlGz, Sflx, PyCode, Ty, Handno, TypeMark, XlType) VALUES (N'X0001', N'更换机油', N'保养', 0.5, 60, N'机修', N'现金', N'GHJY', N'通用', N'1001', 0, N'标准项目')
+INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN, Note, Handno) VALUES (N'user', N'服务卡类型', N'保养套餐', N'nvarchar', N'', 0, N'', N'1001')
+INSERT INTO dbo.UT_X_Car (Szm, Cp, Cxi, CxiName, CxYear, CxName, Country) VALUES (N'D', N'大众', N'速腾', N'速腾', N'2020', N'速腾 1.4T', N'德国')
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'063001', N'维修业务', N'', N'001', N'admin', GETDATE(), N'063', 0)
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'063001001', N'063001', N'完工提醒', N'完工提醒', N'001', N'', N'', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.UT_A_MessageTemplate (Type, TemplateCate, TemplateName, TemplateContent, IsEnable, Handno) VALUES (N'DX', N'完工提醒', N'完工提醒', N'尊敬的{客户名称}，您的爱车{车牌号}已完工。', 1, N'1001')
 GO

@@ -173,7 +173,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraPanel : Panel { }
 
-    public class PanelControl : XtraPanel
+    public class PanelControl : XtraPanel, ISupportInitialize
     {
         BorderStyles borderStyle;
         public PanelControl()
@@ -238,6 +238,15 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; private set; }
         public AppearanceObject Appearance { get; private set; }
         public FormBorderEffect FormBorderEffect { get; set; }
+        /// <summary>
+        /// Enter clicks an editor button set as AcceptButton: Mono's Form clicks it only while it stays the active
+        /// control, and the button hands its focus to the WinForms button inside it.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter && AcceptButton is BaseButton && !(ActiveControl is Button)) { AcceptButton.PerformClick(); return true; }
+            return base.ProcessDialogKey(keyData);
+        }
     }
 
     public class XtraUserControl : UserControl
@@ -368,15 +377,26 @@ namespace DevExpress.XtraEditors
             UpdateDisplay();
         }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); if (Properties.Columns <= 0 && buttons.Count > 1) Build(); }
-        void SelectByUser(int index) { ChangeEditValue(Properties.Items[index].Value, true); }
+        // The index chosen is kept, so items of one value (such as several null ones) are told apart.
+        int selected = -1;
+        void SelectByUser(int index) { selected = index; if (Equals(EditValue, Properties.Items[index].Value)) IndexChanged(); else ChangeEditValue(Properties.Items[index].Value, true); }
         public int SelectedIndex
         {
-            get { return Properties.Items.GetItemIndexByValue(EditValue); }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+            get { var items = Properties.Items; return selected >= 0 && selected < items.Count && Equals(items[selected].Value, EditValue) ? selected : items.GetItemIndexByValue(EditValue); }
+            set
+            {
+                selected = value;
+                object v = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+                if (Equals(EditValue, v)) { UpdateDisplay(); IndexChanged(); } else EditValue = v;
+            }
         }
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            IndexChanged();
+        }
+        void IndexChanged()
+        {
             int i = SelectedIndex;
             if (i != lastIndex) { lastIndex = i; Properties.RaiseSelectedIndexChanged(this); }
         }
@@ -484,6 +504,8 @@ namespace DevExpress.XtraEditors
             };
         }
         CheckedListBox Box { get { return (CheckedListBox)list; } }
+        /// <summary>A WinForms CheckedListBox selects one item at most: a multiple selection selects one.</summary>
+        public new SelectionMode SelectionMode { get { return base.SelectionMode; } set { base.SelectionMode = value == SelectionMode.None ? value : SelectionMode.One; } }
         void BeginInvokeItemCheck(int index, CheckState state)
         {
             // WinForms changes the box's own state after ItemCheck; the event is passed on after that.
