@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CefSharp.WinForms;
 using DevExpress.XtraEditors;
 using MiraRex.BaseUI;
+using MiraRex.Core;
 using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
@@ -89,6 +92,27 @@ namespace MiraRex.Tests.Stubs
                 Assert.Equal(quote, CEFHelper.GetBrowserMainUrl(cpic));
                 Assert.Equal(new[] { "address:http://issue.cpic.com.cn/ecar/view/portal/page/common/index.html", "loaded", "address:" + quote, "loaded" }, events);
             }
+        }
+   
+        /// <summary>The customer list's contact export (FrmCustomer through VCardHelper) writes each car's phones as a vCard.</summary>
+        [Fact]
+        public void CustomerContactsAreExportedAsVCards()
+        {
+            var customers = new DataTable();
+            foreach (string column in new[] { "Ch", "GName", "Linkman", "LinkmanMobile", "LinkmanTel", "CzMobile", "CzTel", "Cp", "CxName" })
+                customers.Columns.Add(column);
+            customers.Rows.Add("贵A12345", "黔程物流", "张三", "13800000001", "0851-5551234", "", "", "大众", "朗逸");
+            customers.Rows.Add("贵A54321", "李四", "李四", "", "", "", "", "", "");
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".vcf");
+
+            ExportVcfResult result = new VCardHelper(ObvoZa.Framework.EncodeHelper.AES_Encrypt(db.ConnectionString), "管理员").ExportVcf(new ExportVcfInput(file), customers);
+
+            Assert.True(result.Success, result.Message);
+            Assert.Equal(2, result.HandleCount);
+            Assert.Equal(1, result.Count);
+            Assert.Equal("BEGIN:VCARD|VERSION:3.0|N:贵A12345;张三;;;|FN:张三 贵A12345|ORG:黔程物流|TEL;TYPE=VOICE:13800000001|TEL;TYPE=VOICE:0851-5551234|NOTE:大众-朗逸|END:VCARD|",
+                File.ReadAllText(file).Replace("\r\n", "|"));
+            File.Delete(file);
         }
     }
 }
