@@ -6,7 +6,10 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MiraRex.UI;
+using MiraRex.Entity;
 using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
 using ObvoZa.Framework;
 using ObvoZa.WinControls;
 using Xunit;
@@ -83,6 +86,44 @@ namespace MiraRex.Tests.Stubs
                     shown.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1] + "|" + r[2]));
             }
             File.Delete(file);
+        }
+   
+        /// <summary>
+        /// The client's template export (AsposeExcelTools.ExportWithDataSource, as the work order and the completion
+        /// certificate prints use it) fills a template's smart markers and inserts a row for each further part.
+        /// </summary>
+        [Fact]
+        public void TemplateExportFillsTheMarkersAndInsertsRowsForTheParts()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string template = Path.Combine(dir, "维修工单.xlsx");
+            var book = new XSSFWorkbook();
+            ISheet sheet = book.CreateSheet("工单");
+            string[][] rows = { new[] { "&=$GhType" }, new[] { "&=GhInfo.Gh", "&=GhInfo.Ch" }, new[] { "&=OutLsInfo.Name", "&=OutLsInfo.Ckamount" }, new[] { "合计" } };
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++) row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            using (var stream = File.Create(template)) book.Write(stream);
+
+            var data = new Dictionary<string, object>
+            {
+                { "GhType", "维修工单(完工检查)" },
+                { "GhInfo", new List<GhInfo> { new GhInfo { Gh = "WX0001", Ch = "贵A1P003" } } },
+                { "OutLsInfo", new List<OutLsInfo> { new OutLsInfo { Name = "机油", Ckamount = 4 }, new OutLsInfo { Name = "机滤", Ckamount = 1 } } },
+            };
+            string file = AsposeExcelTools.ExportWithDataSource(template, dir, data, false);
+
+            ISheet filled;
+            using (var stream = File.OpenRead(file)) filled = new XSSFWorkbook(stream).GetSheetAt(0);
+            Func<int, int, string> cell = (r, c) => filled.GetRow(r).GetCell(c).ToString();
+            Assert.Equal("维修工单(完工检查)", cell(0, 0));
+            Assert.Equal(new[] { "WX0001", "贵A1P003" }, new[] { cell(1, 0), cell(1, 1) });
+            Assert.Equal(new[] { "机油", "4", "机滤", "1" }, new[] { cell(2, 0), cell(2, 1), cell(3, 0), cell(3, 1) });
+            Assert.Equal("合计", cell(4, 0));
+            Directory.Delete(dir, true);
         }
     }
 }
