@@ -21,11 +21,8 @@ namespace MiraRex.Tests.Stubs
     [Collection("SqlServer")]
     public class PrintPreviewTests
     {
-        readonly SqlServerFixture db;
-
         public PrintPreviewTests(SqlServerFixture db)
         {
-            this.db = db;
         }
 
         /// <summary>The tables the next preview window shows (its grids), the window closed once read.</summary>
@@ -78,12 +75,6 @@ namespace MiraRex.Tests.Stubs
         [Fact]
         public void PaymentVoucherPreviewShowsTheAmountInCapitals()
         {
-            using (var c = db.Open())
-            using (var cmd = c.CreateCommand())
-            {
-                cmd.CommandText = "INSERT INTO UT_A_ReportSet (ReportName, FileName, IsPreview, MacAddress) VALUES (N'支付凭证表', N'支付凭证表.rdlc', 1, 'OBVOZA_DEFAULT')";
-                cmd.ExecuteNonQuery();
-            }
             var voucher = new DataTable();
             voucher.Columns.Add("Handno");
             voucher.Columns.Add("SzNo");
