@@ -173,7 +173,7 @@ namespace DevExpress.XtraEditors
 
     public class XtraPanel : Panel { }
 
-    public class PanelControl : XtraPanel
+    public class PanelControl : XtraPanel, ISupportInitialize
     {
         BorderStyles borderStyle;
         public PanelControl()
