@@ -224,7 +224,9 @@ namespace MiraRex.UI
             txtCxName.Text = info.CxName;
 
             labCxName.Text = $"{info.Cp} {info.CxName} {info.CxYear}";
-            labCxName.Appearance.Image = Image.FromFile(UIHelper.GetImageByCp(info.Cp));
+            // The brand images (and car_default.png) are installed files; without them no image shows.
+            string cpImage = UIHelper.GetImageByCp(info.Cp);
+            labCxName.Appearance.Image = System.IO.File.Exists(cpImage) ? Image.FromFile(cpImage) : null;
 
             txtCxCode.Text = info.CxCode;
             txtCxYear.Text = info.CxYear;

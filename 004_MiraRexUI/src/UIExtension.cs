@@ -1023,16 +1023,21 @@ namespace MiraRex.UI
             AddLinkMenu(view, "查看配件资料", fieldName, nno => { MenuNno.Nno = nno; new MenuNno().Show(); });
         }
 
+        /// <summary>The item goes into the grid's own menu (a list grid's right-click menu); the screens register it at each load, so once is enough.</summary>
         static void AddLinkMenu(GridView view, string text, string fieldName, Action<string> open)
         {
             var grid = view.GridControl;
             if (grid == null) return;
-            var menu = grid.ContextMenuStrip ?? (grid.ContextMenuStrip = new ContextMenuStrip());
-            menu.Items.Add(text, null, (s, e) =>
+            var owner = grid.Parent as WinGridView;
+            var menu = owner != null ? owner.BaseMenuStrip : grid.ContextMenuStrip ?? (grid.ContextMenuStrip = new ContextMenuStrip());
+            if (menu.Items.ContainsKey(text)) return;
+            var item = new ToolStripMenuItem(text, null, (s, e) =>
             {
                 string value = view.GetRCValue(fieldName);
                 if (value.Length > 0) open(value);
-            });
+            }) { Name = text };
+            if (owner == null) menu.Items.Add(item);
+            else owner.AppendedMenu = new ContextMenuStrip { Items = { item } };
         }
 
         #endregion

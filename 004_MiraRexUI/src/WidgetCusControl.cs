@@ -69,12 +69,12 @@ namespace MiraRex.UI
         private Image GetCxImage(string imageFile)
         {
             // Plain concatenation, so CarImagePath must end with a path separator; a missing file
-            // falls back to car_default.png.
+            // falls back to car_default.png, and without that no image shows.
             var fileName = OPHelper.CarImagePath + imageFile;
             if (!File.Exists(fileName))
                 fileName = Path.Combine(OPHelper.CarImagePath, "car_default.png");
 
-            return Image.FromFile(fileName);
+            return File.Exists(fileName) ? Image.FromFile(fileName) : null;
         }
     }
 }
