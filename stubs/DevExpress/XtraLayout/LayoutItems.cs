@@ -291,13 +291,18 @@ namespace DevExpress.XtraLayout
         public bool MultiLine { get; set; }
         public int SelectedTabPageIndex
         {
-            get { return TabPages.Count == 0 ? -1 : Math.Min(selectedIndex, TabPages.Count - 1); }
+            get { return TabPages.Count == 0 || selectedIndex < 0 ? -1 : Math.Min(selectedIndex, TabPages.Count - 1); }
             set { SelectPage(value); }
         }
         public LayoutGroup SelectedTabPage
         {
             get { int i = SelectedTabPageIndex; return i >= 0 ? TabPages[i] : null; }
-            set { int i = TabPages.IndexOf(value); if (i >= 0) SelectPage(i); }
+            set
+            {
+                // null leaves no page selected, so selecting any page next is a change.
+                if (value == null) { selectedIndex = -1; Changed(); return; }
+                int i = TabPages.IndexOf(value); if (i >= 0) SelectPage(i);
+            }
         }
         /// <summary>The selected page's Name; setting it selects the page of that name.</summary>
         public string SelectedTabPageName
