@@ -763,6 +763,10 @@ INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefaul
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'领料默认显示最大库存条数', N'int', N'0', N'0', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'首页显示业务提醒类型', N'nvarchar', N'保养到期|保险到期|年审到期|流失客户|新增客户|3DC提醒', N'保养到期|保险到期|年审到期|流失客户|新增客户|3DC提醒', N'', N'1001')
 GO
+-- Report layouts shared by all computers (MacAddress OBVOZA_DEFAULT): the work order's settlement slip,
+-- shown in the preview before it is printed.
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'维修结算单', N'', N'MiraRex.WxjsReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'维修管理', 1)
+GO
 -- Reminder rules (提醒规则) of the home page and the follow-up screen.
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN, SysValueN4, SysValueN5, SysValueN6, SysValueL, Note, Handno) VALUES (N'user', N'提醒规则', N'保险到期', N'int', N'', 30, 0, 0, 0, 0, N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN, SysValueN4, SysValueN5, SysValueN6, SysValueL, Note, Handno) VALUES (N'user', N'提醒规则', N'保养到期', N'int', N'', 7, 5000, 90, 30, 0, N'', N'1001')

@@ -38,9 +38,9 @@ namespace MiraRex.UI
             List<ReportFileInfo> dic = new List<ReportFileInfo>();
             try
             {
-                // Stored option XML lists the available template versions; unreadable XML leaves
+                // Stored option XML lists the available template versions; empty or unreadable XML leaves
                 // the list empty.
-                dic = setInfo.OptionXml.XmlToObject<List<ReportFileInfo>>();
+                dic = setInfo.OptionXml.XmlToObject<List<ReportFileInfo>>() ?? dic;
             }
             catch { }
             // Without a configured list, the set's own file is offered as the single standard

@@ -90,7 +90,7 @@ namespace MiraRex.UI
         /// <summary>
         /// 维修项目类型
         /// </summary>
-        XmType xmType = XmType.NormalXm;
+        XmType xmType = XmType.正式;
         /// <summary>
         /// 维修项目列表
         /// </summary>
@@ -367,15 +367,15 @@ namespace MiraRex.UI
             switch (tabInfo.SelectedTabPage.Name) {
                 case "tabInfoZS":
                     xmPanel = panelZSXM;
-                    xmType = XmType.NormalXm;
+                    xmType = XmType.正式;
                     break;
                 case "tabInfoGS":
                     xmPanel = panelGSXM;
-                    xmType = XmType.EstimateXm;
+                    xmType = XmType.估算;
                     break;
                 case "tabInfoA":
                     xmPanel = panelAXM;
-                    xmType = XmType.AXm;
+                    xmType = XmType.A单;
                     break;
             }
             // Same selection for the parts panel and outType. An unlisted page name leaves the
@@ -431,7 +431,7 @@ namespace MiraRex.UI
             // and the current Ch, even when Ch is null.
             if (condition == null) {
                 condition = new SearchCondition();
-                condition.AddCondition("GhType", GhType.N.ToString(), SqlOperator.Equal);
+                condition.AddCondition("GhType", GhType.维修.ToString(), SqlOperator.Equal);
                 condition.AddCondition("Ch", Ch, SqlOperator.Equal);
                 if (!string.IsNullOrWhiteSpace(Gh))
                     condition.AddCondition("Gh", Gh, SqlOperator.Equal);
@@ -731,13 +731,13 @@ namespace MiraRex.UI
         /// </summary>
         public void PrintZSJSD() {
             Using(() => {
-                GhHelper.PrintJsd(winGridGD.GetRCValue("Gh"), XmType.NormalXm, winGridPJ);
+                GhHelper.PrintJsd(winGridGD.GetRCValue("Gh"), XmType.正式, winGridPJ);
             });
         }
 
         public void PrintAJSD() {
             Using(() => {
-                GhHelper.PrintJsd(winGridGD.GetRCValue("Gh"), XmType.AXm, winGridPJ);
+                GhHelper.PrintJsd(winGridGD.GetRCValue("Gh"), XmType.A单, winGridPJ);
             });
         }
 
