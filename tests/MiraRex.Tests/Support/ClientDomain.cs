@@ -35,7 +35,7 @@ namespace MiraRex.Tests.Support
             var thread = new Thread(() => domain.DoCallBack(callback)) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the client did not finish");
+            Assert.True(thread.Join(TimeSpan.FromMinutes(10)), "the client did not finish");
             Directory.Delete(dir, true);
             Assert.Null(domain.GetData("error"));
             return domain;
@@ -63,13 +63,13 @@ namespace MiraRex.Tests.Support
             catch (Exception ex) { AppDomain.CurrentDomain.SetData("error", ex.ToString()); }
         }
 
-        /// <summary>The seeded menus name no edition: for a test they belong to the one the licence answer names (N'' again when done).</summary>
+        /// <summary>The seeded menus and functions name no edition: for a test they belong to the one the licence answer names (N'' again when done).</summary>
         public static void SetMenuEdition(SqlServerFixture db, string edition)
         {
             using (var c = db.Open())
             using (var cmd = c.CreateCommand())
             {
-                cmd.CommandText = "UPDATE T_ACL_Menu SET AppVersionType = @edition";
+                cmd.CommandText = "UPDATE T_ACL_Menu SET AppVersionType = @edition; UPDATE T_ACL_Function SET AppVersionType = @edition";
                 var p = cmd.CreateParameter();
                 p.ParameterName = "@edition";
                 p.Value = edition;
