@@ -101,7 +101,7 @@ namespace MiraRex.Tests.Shared
         {
             var sys = CallerFactory<ISystemMgService>.Instance;
             Assert.True(sys.AddOU(new OuInfo { PID = -1, HandNo = "9998", Name = "测试集团", Category = "集团", Enabled = true, CreateTime = DateTime.Now, EditTime = DateTime.Now }));
-            OuInfo shop = sys.GetSingleOU("HandNo='1001'", null);
+            OuInfo shop = sys.GetSingleOU("HandNo='1001' AND Category=N'公司'", null);
             using (var form = new Form { ShowInTaskbar = false })
             {
                 var companies = new SearchCompanyControl { Value = shop.ID.ToString() };

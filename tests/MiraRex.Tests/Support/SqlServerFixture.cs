@@ -10,6 +10,8 @@ using ObvoZa.Framework;
 using System.Threading;
 using Xunit;
 
+[assembly: MiraRex.Tests.Support.FreshDatabasePerClass]
+
 namespace MiraRex.Tests.Support
 {
     /// <summary>
@@ -21,7 +23,9 @@ namespace MiraRex.Tests.Support
         public static readonly int Port = FreePort();
         public const string Password = "MiraRex#2024";
         public readonly string RepoRoot, DataFile;
-        readonly Process process;
+        Process process;
+        /// <summary>The fixture of the run, once started.</summary>
+        public static SqlServerFixture Current { get; private set; }
 
         public string ConnectionString => "Data Source=127.0.0.1," + Port + ";Initial Catalog=MiraRex;User ID=sa;Password=" + Password;
 
@@ -29,23 +33,53 @@ namespace MiraRex.Tests.Support
         {
             RepoRoot = FindRoot(AppDomain.CurrentDomain.BaseDirectory);
             DataFile = Path.Combine(Path.GetTempPath(), "mirarex-test-" + Guid.NewGuid().ToString("N") + ".db");
+            process = Start();
+            // A copy of the new database, which each test class starts from (FreshDatabasePerClass).
+            Stop();
+            foreach (var f in new[] { "", "-wal", "-shm" })
+                if (File.Exists(DataFile + f)) File.Copy(DataFile + f, DataFile + ".first" + f, true);
+            process = Start();
+            Current = this;
+            PointDefaultDatabaseAt(ConnectionString);
+        }
+
+        Process Start()
+        {
             string dll = Path.Combine(RepoRoot, "stubs", "SqlServer", "bin", "Debug", "net10.0", "SqlServer.dll");
             var psi = new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --data \"{2}\" --schema \"{3}\" --password \"{4}\"",
                 dll, Port, DataFile, Path.Combine(RepoRoot, "database"), Password))
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-            process = Process.Start(psi);
+            var started = Process.Start(psi);
             var listening = new ManualResetEventSlim();
-            process.OutputDataReceived += (s, e) => { if (e.Data != null) { Console.WriteLine("[sqlserver] " + e.Data); if (e.Data.Contains("listening on")) listening.Set(); } };
-            process.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.WriteLine("[sqlserver] " + e.Data); };
-            process.BeginOutputReadLine(); process.BeginErrorReadLine();
+            started.OutputDataReceived += (s, e) => { if (e.Data != null) { Console.WriteLine("[sqlserver] " + e.Data); if (e.Data.Contains("listening on")) listening.Set(); } };
+            started.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.WriteLine("[sqlserver] " + e.Data); };
+            started.BeginOutputReadLine(); started.BeginErrorReadLine();
             var until = DateTime.Now.AddMinutes(3);
             // Waits for this process's own "listening" line, so that another server left on the port is never used.
             while (!listening.Wait(200))
             {
-                if (process.HasExited) throw new InvalidOperationException("The SQL Server stand-in exited with code " + process.ExitCode);
+                if (started.HasExited) throw new InvalidOperationException("The SQL Server stand-in exited with code " + started.ExitCode);
                 if (DateTime.Now > until) throw new TimeoutException("The SQL Server stand-in did not start listening on " + Port);
             }
-            PointDefaultDatabaseAt(ConnectionString);
+            return started;
+        }
+
+        void Stop()
+        {
+            try { if (!process.HasExited) { process.Kill(); process.WaitForExit(5000); } } catch (InvalidOperationException) { }
+        }
+
+        /// <summary>Puts the database back as it was new: the stand-in restarts on a copy of the first data file.</summary>
+        public void Reset()
+        {
+            Stop();
+            SqlConnection.ClearAllPools();
+            foreach (var f in new[] { "", "-wal", "-shm" })
+            {
+                if (File.Exists(DataFile + ".first" + f)) File.Copy(DataFile + ".first" + f, DataFile + f, true);
+                else if (File.Exists(DataFile + f)) File.Delete(DataFile + f);
+            }
+            process = Start();
         }
 
         static int FreePort()
@@ -85,9 +119,24 @@ namespace MiraRex.Tests.Support
 
         public void Dispose()
         {
-            try { if (!process.HasExited) { process.Kill(); process.WaitForExit(5000); } } catch (InvalidOperationException) { }
-            foreach (var f in new[] { DataFile, DataFile + "-wal", DataFile + "-shm" })
-                try { File.Delete(f); } catch (IOException) { }
+            Stop();
+            foreach (var f in new[] { "", "-wal", "-shm", ".first", ".first-wal", ".first-shm" })
+                try { File.Delete(DataFile + f); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>Each test class of the "SqlServer" collection starts from the new database, whatever the classes before it wrote.</summary>
+    public sealed class FreshDatabasePerClassAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+    {
+        static Type last;
+
+        public override void Before(MethodInfo methodUnderTest)
+        {
+            Type type = methodUnderTest.DeclaringType;
+            if (type == last || SqlServerFixture.Current == null) return;
+            bool first = last == null;
+            last = type;
+            if (!first && type.GetCustomAttributes(typeof(CollectionAttribute), true).Length > 0) SqlServerFixture.Current.Reset();
         }
     }
 
