@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Configuration;
@@ -125,18 +127,23 @@ namespace MiraRex.Tests.Support
         }
     }
 
-    /// <summary>Each test class of the "SqlServer" collection starts from the new database, whatever the classes before it wrote.</summary>
+    /// <summary>
+    /// Each test class of the "SqlServer" collection starts from the new database, whatever the classes before it wrote:
+    /// after the last test of such a class the database is put back, before the next class's fixtures and constructors run.
+    /// </summary>
     public sealed class FreshDatabasePerClassAttribute : Xunit.Sdk.BeforeAfterTestAttribute
     {
-        static Type last;
+        static readonly Dictionary<Type, HashSet<string>> ran = new Dictionary<Type, HashSet<string>>();
 
-        public override void Before(MethodInfo methodUnderTest)
+        public override void After(MethodInfo methodUnderTest)
         {
             Type type = methodUnderTest.DeclaringType;
-            if (type == last || SqlServerFixture.Current == null) return;
-            bool first = last == null;
-            last = type;
-            if (!first && type.GetCustomAttributes(typeof(CollectionAttribute), true).Length > 0) SqlServerFixture.Current.Reset();
+            if (SqlServerFixture.Current == null || type.GetCustomAttributes(typeof(CollectionAttribute), true).Length == 0) return;
+            HashSet<string> done;
+            if (!ran.TryGetValue(type, out done)) ran[type] = done = new HashSet<string>();
+            done.Add(methodUnderTest.Name);
+            int tests = type.GetMethods().Count(m => m.GetCustomAttributes(typeof(FactAttribute), true).Length > 0);
+            if (done.Count == tests) SqlServerFixture.Current.Reset();
         }
     }
 
