@@ -999,9 +999,9 @@ INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Tabl
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'billszpz', 35, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 GO
 
--- A department of the shop (staff and users belong to one) and a role to give users.
+-- A department of the shop (staff and users belong to one; no shop number of its own, so the shop's number finds the shop alone) and a role to give users.
 INSERT INTO dbo.T_ACL_OU (PID, HandNo, Name, NameJC, Category, Company_ID, CompanyName, Creator, Creator_ID, CreateTime, SortCode, Deleted, Enabled)
-SELECT ID, N'1001', N'维修部', N'维修部', N'部门', CAST(ID AS nvarchar(20)), Name, N'admin', N'1', GETDATE(), N'0101', 0, 1 FROM dbo.T_ACL_OU WHERE HandNo = N'1001' AND Category = N'公司'
+SELECT ID, N'', N'维修部', N'维修部', N'部门', CAST(ID AS nvarchar(20)), Name, N'admin', N'1', GETDATE(), N'0101', 0, 1 FROM dbo.T_ACL_OU WHERE HandNo = N'1001' AND Category = N'公司'
 INSERT INTO dbo.T_ACL_Role (Name, Note, SortCode, Company_ID, CompanyName, Creator, Creator_ID, CreateTime, Deleted)
 SELECT N'前台接待', N'接车、开单', N'02', CAST(ID AS nvarchar(20)), Name, N'admin', N'1', GETDATE(), 0 FROM dbo.T_ACL_OU WHERE HandNo = N'1001' AND Category = N'公司'
 GO
