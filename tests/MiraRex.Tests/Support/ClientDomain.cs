@@ -86,7 +86,9 @@ namespace MiraRex.Tests.Support
         {
             var logon = new Logon();
             UserInfo user = logon.CheckUser("admin", "12345678");
-            Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
+            // Logins of other tests (other machines' MAC addresses) count as online users for eight minutes: a licence
+            // for one computer would stop here with the online-user warning.
+            Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 100 };
             Assert.True(logon.EnterSystem(user, "12345678", false));
             var main = new MainForm();
             main.Show();
