@@ -167,6 +167,26 @@ namespace MiraRex.Tests.Client
         }
 
         [Fact]
+        public void TheAutoLoginSwitchLogsInUpToTheLicenceCheckWhichRefuses()
+        {
+            var client = RunAsClient(() => Run(() =>
+            {
+                var shown = ReadMessageBoxes();
+                MethodInfo main = typeof(Portal).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+                main.Invoke(null, new object[] { new[] { "-AL" } });
+                main.Invoke(null, new object[] { new[] { "-AL", "admin", "12345678" } });
+                var me = AppDomain.CurrentDomain;
+                me.SetData("result", new object[] { Context.Current.UserInfo.Name, MainForm.Instance == null });
+                me.SetData("shown", shown.ToArray());
+            }));
+            var shownBoxes = (string[])client.GetData("shown");
+            Assert.Equal(new object[] { "admin", true }, (object[])client.GetData("result"));
+            Assert.Equal("|缺少必要的登录参数！", shownBoxes[0]);
+            Assert.Contains(shownBoxes, m => m.StartsWith("警告信息|连接服务端验证失败"));
+            AppDomain.Unload(client);
+        }
+
+        [Fact]
         public void TheBoardSwitchesOpenTheirBoardsWithoutALogin()
         {
             var client = RunAsClient(() => Run(() =>
