@@ -19,23 +19,26 @@ namespace MiraRex.Tests.Services
 
         public ServerClientTests(SqlServerFixture db) { this.db = db; }
 
-        void Execute(string sql, string value)
+        object Execute(string sql, string value)
         {
             using (var c = db.Open())
             using (var cmd = c.CreateCommand())
             {
                 cmd.CommandText = sql;
                 cmd.Parameters.AddWithValue("@value", value);
-                cmd.ExecuteNonQuery();
+                return cmd.ExecuteScalar();
             }
         }
+
+        const string ServerAddress = "UPDATE UT_A_SysSet SET SysValueC = @value WHERE Type = 'system' AND SysName = N'服务端地址' AND Handno = '1001'";
 
         [Fact]
         public void AtLoginTheLogoComesFromTheFileServiceAndTheLicenceServiceRefuses()
         {
             byte[] logo = { 0x89, 0x50, 0x4E, 0x47, 1, 2, 3 };
             File.WriteAllBytes(Path.Combine(WebStandIn.Files, "logo-1001.png"), logo);
-            Execute("UPDATE UT_A_SysSet SET SysValueC = @value WHERE Type = 'system' AND SysName = N'服务端地址' AND Handno = '1001'", WebStandIn.Url + "dmsservices/");
+            string seeded = (string)Execute("SELECT SysValueC FROM UT_A_SysSet WHERE Type = 'system' AND SysName = N'服务端地址' AND Handno = @value", "1001");
+            Execute(ServerAddress, WebStandIn.Url + "dmsservices/");
             Execute("UPDATE T_ACL_OU SET Logo = @value WHERE HandNo = '1001'", "logo-1001.png");
             // A code for the licence service to judge (it refuses every one).
             Execute("INSERT INTO UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, Handno) VALUES ('system', N'系统参数', N'软件授权代码', 'nvarchar', @value, '1001')", "TEST-0000");
@@ -59,7 +62,7 @@ namespace MiraRex.Tests.Services
             }
             finally
             {
-                Execute("UPDATE UT_A_SysSet SET SysValueC = @value WHERE Type = 'system' AND SysName = N'服务端地址' AND Handno = '1001'", "");
+                Execute(ServerAddress, seeded);
                 Execute("UPDATE T_ACL_OU SET Logo = @value WHERE HandNo = '1001'", "");
                 Execute("DELETE FROM UT_A_SysSet WHERE SysName = N'软件授权代码' AND SysValueC = @value", "TEST-0000");
             }
