@@ -51,6 +51,7 @@ public static class Program
         WeChatBackend.Map(app);
         CallCentre.Map(app);
         Inspection.Map(app);
+        InsuranceRelay.Map(app);
         Console.WriteLine("web services stand-in listening on " + Options.BaseUrl);
         app.Run();
         return 0;
