@@ -29,7 +29,7 @@ namespace MiraRex.Tests.Services
         }
 
         /// <summary>The seeded system setting of branch 1001.</summary>
-        public static void SetSysArg(SqlServerFixture db, string name, string value)
+        static void SetSysArg(SqlServerFixture db, string name, string value)
         {
             using (var c = db.Open())
             using (var cmd = c.CreateCommand())

@@ -56,15 +56,5 @@ namespace MiraRex.Tests.Services
         {
             using (var client = new WebClient { Encoding = Encoding.UTF8 }) return client.DownloadString(Url + path);
         }
-
-        /// <summary>A POST of a form to the stand-in's own address (test-only calls).</summary>
-        public static string Post(string path, string form)
-        {
-            using (var client = new WebClient { Encoding = Encoding.UTF8 })
-            {
-                client.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
-                return client.UploadString(Url + path, form);
-            }
-        }
     }
 }
