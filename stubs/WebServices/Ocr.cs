@@ -26,6 +26,8 @@ public static class Ocr
     static string Run(string program, string arguments, byte[] input)
     {
         var psi = new ProcessStartInfo(program, arguments) { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
+        // One thread: tesseract's OpenMP threads spin for a long time on a busy machine.
+        psi.Environment["OMP_THREAD_LIMIT"] = "1";
         Process process;
         try { process = Process.Start(psi); }
         catch (System.ComponentModel.Win32Exception) { throw new InvalidOperationException("本机未安装" + program + "，无法识别"); }
