@@ -11,7 +11,7 @@ namespace MiraRex.UI.Accessory
 {
     /// <summary>
     /// 销售出库单抬头：购货单位、付款/开票/发货方式、销售部门和人员、备注、出库价格公式。
-    /// isAdd 为 false 时修改传入的 saleOutInfo；确定后 saleOutInfo 为出库单抬头，PriceGs 为价格公式
+    /// isAdd 为 false 时修改传入的 saleOutInfo；确定后 saleOutInfo 为出库单抬头（新增时带新出库单号），PriceGs 为价格公式
     /// </summary>
     public class FrmAddSales : BaseForm
     {
@@ -84,6 +84,8 @@ namespace MiraRex.UI.Accessory
             {
                 saleOutInfo = new OutLsInfo
                 {
+                    // A new slip gets its number here: the screen takes this header as its current slip.
+                    OutNo = CallerFactory<IBasicMgService>.Instance.GetBillNo(BillType.SaleOut, Context.Current.OUInfo.HandNo),
                     OutType = OutType.销售出库.ToString(),
                     Handno = Context.Current.OUInfo.HandNo,
                     Per = Context.Current.UserInfo.FullName,
