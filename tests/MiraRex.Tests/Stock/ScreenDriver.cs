@@ -36,7 +36,12 @@ namespace MiraRex.Tests.StockFlow
                         continue;
                     }
                     var dialog = dialogs.FirstOrDefault(d => d.Key == f.GetType());
-                    if (dialog.Key == null) continue;
+                    if (dialog.Key == null)
+                    {
+                        // A dialog the work did not expect (the busy and done notes close by themselves) is noted and closed.
+                        if (f.Modal && f.GetType().Name != "CustomStateForm") { handled.Add(f); Shown.Add("dialog|" + f.GetType().Name); f.Close(); }
+                        continue;
+                    }
                     handled.Add(f);
                     dialogs.Remove(dialog);
                     try { dialog.Value(f); }

@@ -12,7 +12,7 @@ namespace MiraRex.Tests.StockFlow
 {
     /// <summary>
     /// The stock jobs worked on their screens as a user works them, from the main window, with the database checked
-    /// afterwards: a purchase receipt confirmed into stock (采购入库), a transfer to another depot (库存调仓), a stock count
+    /// afterwards: a purchase receipt confirmed into stock (采购入库), a counter sale confirmed out of stock (销售出库), a transfer to another depot (库存调仓), a stock count
     /// confirmed (库存盘点).
     /// </summary>
     [Collection("SqlServer")]
@@ -22,12 +22,13 @@ namespace MiraRex.Tests.StockFlow
         readonly SqlServerFixture db;
         public StockScreenJobTests(SqlServerFixture db) { this.db = db; }
 
-        static int Part(string nno, decimal amount)
+        static int Part(string nno, decimal amount, string supplier = "测试供应商")
         {
             return CallerFactory<IStockService>.Instance.InsertEx(new StockInfo
             {
                 Handno = Handno, Nno = nno, Name = "空气滤芯", Unit = "个", Kcamount = amount, Price_B = 30, Price_C = 30, Price_R = 60,
-                Depot = "主仓", Posi = "A1", Gyname = "测试供应商", Newindate = DateTime.Today
+                Depot = "主仓", Posi = "A1", Gyname = supplier, Newindate = DateTime.Today,
+                Ty = "", Xl = "", Brand = "", Chandi = "", Ggxh = "", Nno1 = "", Nno2 = "", Smcode = "", Englishname = "", PyCode = "", Lb1 = ""
             });
         }
 
@@ -127,6 +128,44 @@ namespace MiraRex.Tests.StockFlow
             Assert.Equal(new object[] { 3m, 15m, "主仓", "T13配件供应商" }, new object[] { part.Kcamount, part.Price_B, part.Depot, part.Gyname });
             Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Inls WHERE Nno='T13-R1' AND Inamount=3 AND Gyname=N'T13配件供应商' AND RkType=N'零散入库'"));
             Assert.Equal(0, Count(db, "SELECT COUNT(*) FROM UT_B_Putin WHERE Gyname=N'T13配件供应商'"));
+        }
+    
+        [Fact]
+        public void ACounterSaleOfTwoIsConfirmedOutOfStock()
+        {
+            // No supplier: the sale screen's search asks for Gyname = '' while its supplier box is empty (SearchCondition keeps empty values).
+            int id = Part("T13-S1", 5, "");
+            var shown = Run(db, () => ClientDomain.Catch(() =>
+            {
+                var driver = new ScreenDriver();
+                var screen = driver.Open<MiraRex.UI.Accessory.FrmSales>("PJGL_XSGL_XSCK");
+                Field<System.Windows.Forms.Control>(screen, "txtNno").Text = "T13-S1";
+                Click(screen, "btnSearch_Click");
+                // 新增: the buyer and the payment way; 添加配件: two of the found part; 出库确认.
+                driver.OnDialog<MiraRex.UI.Accessory.FrmAddSales>(slip =>
+                {
+                    Field<System.Windows.Forms.Control>(slip, "txtGName").Text = "T13散客";
+                    Field<System.Windows.Forms.Control>(slip, "txtFkfs").Text = "现金";
+                    Click(slip, "btnOK_Click");
+                });
+                Click(screen, "btnAddSale_Click");
+                driver.OnDialog<MiraRex.UI.Accessory.FormSalesAddParts>(line =>
+                {
+                    Field<System.Windows.Forms.Control>(line, "txtCkamount").Text = "2";
+                    Click(line, "btnOK_Click");
+                });
+                Click(screen, "btnAddCommitity_Click");
+                driver.OnDialog<MiraRex.UI.Accessory.FrmSaleOK>(ok =>
+                {
+                    Field<global::DevExpress.XtraEditors.CheckEdit>(ok, "chkPrint").Checked = false;
+                    Click(ok, "btnOK_Click");
+                });
+                Click(screen, "btnOKIn_Click");
+                driver.Done();
+            }));
+            Assert.Equal(new string[0], shown);
+            Assert.Equal(3m, CallerFactory<IStockService>.Instance.FindByID(id.ToString()).Kcamount);
+            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T13-S1' AND Ckamount=2 AND GName=N'T13散客' AND Fkfs=N'现金' AND OutType=N'销售出库' AND StockID=" + id));
         }
     }
 }
