@@ -264,6 +264,13 @@ FROM dbo.UT_B_Inls
 GROUP BY Rkno, Handno, RkType, RkZT, Gyno, Gyname
 GO
 
+-- Every receipt number, draft (UT_B_Putin) or confirmed (UT_B_Inls): receipt numbers are drawn from it.
+CREATE VIEW [dbo].[UV_B_Rkno] AS
+SELECT Rkno, Handno FROM dbo.UT_B_Putin
+UNION ALL
+SELECT Rkno, Handno FROM dbo.UT_B_Inls
+GO
+
 CREATE VIEW [dbo].[UV_B_PutinMX] AS
 SELECT a.*, a.Inamount * a.Price_B AS Price_B_sum, a.Inamount * a.Price_C AS Price_C_sum,
     a.Inamount * a.Price_W AS Price_W_sum, a.Inamount * a.Price_R AS Price_R_sum, a.Inamount * a.YsFy AS YsFy_sum
