@@ -773,6 +773,10 @@ INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefaul
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'领料默认显示最大库存条数', N'int', N'0', N'0', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'首页显示业务提醒类型', N'nvarchar', N'保养到期|保险到期|年审到期|流失客户|新增客户|3DC提醒', N'保养到期|保险到期|年审到期|流失客户|新增客户|3DC提醒', N'', N'1001')
 GO
+-- Report layouts shared by all computers (MacAddress OBVOZA_DEFAULT): the work order's settlement slip,
+-- shown in the preview before it is printed.
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'维修结算单', N'', N'MiraRex.WxjsReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'维修管理', 1)
+GO
 -- Reminder rules (提醒规则) of the home page and the follow-up screen.
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN, SysValueN4, SysValueN5, SysValueN6, SysValueL, Note, Handno) VALUES (N'user', N'提醒规则', N'保险到期', N'int', N'', 30, 0, 0, 0, 0, N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN, SysValueN4, SysValueN5, SysValueN6, SysValueL, Note, Handno) VALUES (N'user', N'提醒规则', N'保养到期', N'int', N'', 7, 5000, 90, 30, 0, N'', N'1001')
@@ -993,6 +997,41 @@ INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Tabl
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'ZC', 33, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'SR', N'billskpz', 34, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'billszpz', 35, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
+GO
+
+-- A department of the shop (staff and users belong to one) and a role to give users.
+INSERT INTO dbo.T_ACL_OU (PID, HandNo, Name, NameJC, Category, Company_ID, CompanyName, Creator, Creator_ID, CreateTime, SortCode, Deleted, Enabled)
+SELECT ID, N'1001', N'维修部', N'维修部', N'部门', CAST(ID AS nvarchar(20)), Name, N'admin', N'1', GETDATE(), N'0101', 0, 1 FROM dbo.T_ACL_OU WHERE HandNo = N'1001' AND Category = N'公司'
+INSERT INTO dbo.T_ACL_Role (Name, Note, SortCode, Company_ID, CompanyName, Creator, Creator_ID, CreateTime, Deleted)
+SELECT N'前台接待', N'接车、开单', N'02', CAST(ID AS nvarchar(20)), Name, N'admin', N'1', GETDATE(), 0 FROM dbo.T_ACL_OU WHERE HandNo = N'1001' AND Category = N'公司'
+GO
+
+-- Bill number formats of the car inbound slip, the car transfer and the member top-ups.
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CR', N'车辆入库', 37, N'UT_S_CarStock', N'Rkno', N'HHHHYYMMDDNNNN', N'')
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CR', N'CarRkNod', 38, N'UT_S_CarStock', N'Rkno', N'HHHHYYMMDDNNNN', N'')
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'DC', N'Car_Modify_Warehouse', 39, N'UT_S_CarStockDC', N'Dcno', N'HHHHYYMMDDNNNN', N'')
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CZ', N'CZ', 40, N'UT_G_Integral', N'IntegralNo', N'HHHHYYMMDDNNNN', N'')
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CZ', N'CardRecharge', 41, N'UT_G_Integral', N'IntegralNo', N'HHHHYYMMDDNNNN', N'')
+-- Payment methods that take member top-ups and card sales.
+UPDATE dbo.TB_DictData SET Remark = N'|会员充值|会员购卡|' WHERE DictType_ID = N'022' AND Name IN (N'现金', N'刷卡', N'微信', N'支付宝')
+-- Sample rows of the member, marketing and car-sale screens: a member with a car and a service card, a prospect,
+-- a distributor who follows the service account, a stock car in store, a car sold with a fitted extra, an open
+-- order and a confirmed transfer.
+INSERT INTO dbo.UT_G_Member (VipNo, VipBh, VipTtype, VipName, VipMobile, VipZt, VipCDate, VipBDate, VipEDate, CreatePer) VALUES (N'HY0001', N'HY0001', N'普通会员', N'张三', N'13800000001', N'有效', GETDATE(), GETDATE(), DATEADD(year, 1, GETDATE()), N'管理员')
+INSERT INTO dbo.UT_X_Customer (Ch, GName, Linkman, LinkmanMobile, Cp, CxName, Handno, VipNo, VipTtype, CreateDate, UpdateDate) VALUES (N'粤B00001', N'张三', N'张三', N'13800000001', N'大众', N'朗逸', N'1001', N'HY0001', N'普通会员', GETDATE(), GETDATE())
+INSERT INTO dbo.UT_X_CardBuy (CardNo, VipNo, CardName, StartDate, EndDate, Price_R, Price_S, Binded, BindChs, Saledate, Fkfs, Per, Handno) VALUES (N'FWK0001', N'HY0001', N'保养套餐', GETDATE(), DATEADD(year, 1, GETDATE()), 600, 600, 1, N'粤B00001', GETDATE(), N'现金', N'管理员', N'1001')
+INSERT INTO dbo.UT_X_CustomerPot (Ch, GName, Linkman, LinkmanMobile, Cp, CxName, Handno, GxJd, CreateDate, UpdateDate) VALUES (N'粤B00002', N'李四', N'李四', N'13800000002', N'丰田', N'卡罗拉', N'1001', N'初次接触', GETDATE(), GETDATE())
+INSERT INTO dbo.UT_G_ServiceUser (Openid, Subscribe, Nickname, Subscribe_time, FullName, Mobile) VALUES (N'oSample0001', 1, N'王五', GETDATE(), N'王五', N'13800000003')
+INSERT INTO dbo.UT_G_Saleman (Openid, Mobile, FullName, CreateDate, LevelValue, State) VALUES (N'oSample0001', N'13800000003', N'王五', GETDATE(), 1, 1)
+INSERT INTO dbo.UT_S_CarStock (Rkno, Gyname, Indate, Posi, Price_B, Price_S, CarState, VinNo, Engine, Cp, CxName, CxNameA, CxColor, RkState, Per, Handno, Review) VALUES (N'RK0001', N'一汽大众', GETDATE(), N'展厅', 120000, 135000, N'待售', N'LSVAA0000000001', N'E0001', N'大众', N'朗逸', N'朗逸 1.5L', N'白', 1, N'管理员', N'1001', N'')
+INSERT INTO dbo.UT_S_CarStock (Rkno, Gyname, Indate, Posi, Price_B, Price_S, CarState, VinNo, Engine, Cp, CxName, CxNameA, CxColor, RkState, Per, Handno, Review) VALUES (N'RK0001', N'一汽大众', GETDATE(), N'展厅', 125000, 140000, N'已售', N'LSVAA0000000002', N'E0002', N'大众', N'朗逸', N'朗逸 1.5L', N'黑', 1, N'管理员', N'1001', N'')
+INSERT INTO dbo.UT_S_CarSaleOrder (OrderNo, OrderDate, OrderState, Cp, CxName, CxNameA, CxColor, Handno) VALUES (N'DD0001', GETDATE(), N'已订', N'大众', N'朗逸', N'朗逸 1.5L', N'白', N'1001')
+INSERT INTO dbo.UT_S_CarSale (GuName, Linkman, LinkmanTel, OrderNo, SaNo, SaDate, SaYwy, Price_S, HjJe, YsJe, JzDate, Per, StockID, VinNo, Handno, Review)
+SELECT N'赵六', N'赵六', N'13800000004', N'', N'XS0001', GETDATE(), N'管理员', 140000, 140000, 140000, '1900-01-01', N'管理员', ID, VinNo, N'1001', N'' FROM dbo.UT_S_CarStock WHERE VinNo = N'LSVAA0000000002'
+INSERT INTO dbo.UT_S_CarSale (GuName, Linkman, LinkmanTel, OrderNo, SaNo, SaDate, SaYwy, Price_S, HjJe, DjJe, JzDate, Per, StockID, VinNo, Handno, Review) VALUES (N'孙七', N'孙七', N'13800000005', N'DD0001', N'', GETDATE(), N'管理员', 135000, 135000, 5000, '1900-01-01', N'管理员', 0, N'', N'1001', N'')
+INSERT INTO dbo.UT_S_CarReform (VinNo, YwNo, JType, RType, Name, Unit, Ckamount, Price_S, Price_B, XlFy, RDate, Per, Handno) VALUES (N'LSVAA0000000002', N'XS0001', N'赠送', N'加装', N'脚垫', N'套', 1, 300, 100, 0, GETDATE(), N'管理员', N'1001')
+INSERT INTO dbo.UT_S_CarStockDC (Dcno, Dcdate, OCompany, Icompany, DcType, DcState, Per, SPisi, NPosi, IsComfrim, ComfrimDate, ComfrimPer, StockId, Rkno, VinNo, Cp, CxName, CarState, Handno)
+SELECT N'DC0001', GETDATE(), N'总店', N'总店', N'移库', 1, N'管理员', N'仓库', N'展厅', 1, GETDATE(), N'管理员', ID, Rkno, VinNo, Cp, CxName, CarState, N'1001' FROM dbo.UT_S_CarStock WHERE VinNo = N'LSVAA0000000001'
 GO
 
 -- A few records of the basic-data screens: a vehicle and its customer, a car buyer, a driver, a labour item,
