@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds and runs the program under Mono.
 #   ./run.sh test                 build everything, run the tests
-#   ./run.sh client [args]        start the SQL Server stand-in and the client
+#   ./run.sh client [args]        start the SQL Server and web services stand-ins and the client
 #   ./run.sh configure            start ConfigureTool
 # Without a display the windows open under Xvfb.
 set -euo pipefail
@@ -23,7 +23,9 @@ case "$cmd" in
     build
     mkdir -p data
     dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 14333 --data data/MiraRex.db --schema database &
-    sql=$!; trap 'kill $sql 2>/dev/null' EXIT
+    sql=$!
+    dotnet stubs/WebServices/bin/Debug/net10.0/WebServices.dll --port 18080 &
+    web=$!; trap 'kill $sql $web 2>/dev/null' EXIT
     until (echo >/dev/tcp/127.0.0.1/14333) 2>/dev/null; do sleep 0.5; done
     gui mono "$OUT/MiraRex.UI.exe" "$@" ;;
   configure)
