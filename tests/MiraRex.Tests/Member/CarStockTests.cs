@@ -17,7 +17,8 @@ namespace MiraRex.Tests.Member
     /// <summary>
     /// Stock cars through the car-sale screens' own code, behind the licence check: a car entered on an inbound slip
     /// (FrmEditRkno, its supplier picked from the search) is in stock for sale; a stock car transferred to another place
-    /// (FrmSaleModifyWarehouse, FrmSaleStockDcEdit, FrmSaleWareHouseConfrim) is there once the transfer is confirmed.
+    /// (FrmSaleModifyWarehouse, FrmSaleStockDcEdit, FrmSaleWareHouseConfrim) is there once the transfer is confirmed;
+    /// a deposit collected on an open order (FrmSaleCarSk, FrmSaleCarSKAction) is booked to it.
     /// </summary>
     [Collection("SqlServer")]
     public class CarStockTests
@@ -121,6 +122,41 @@ namespace MiraRex.Tests.Member
                 p.Value = dcNo;
                 cmd.Parameters.Add(p);
                 Assert.Equal("二号库|待售|展厅>二号库|内部调仓|11", cmd.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void AnOrdersDepositCollectedOnTheCollectionScreenIsBookedToTheOrder()
+        {
+            var client = ClientDomain.Run(db, () => Catch(() =>
+            {
+                var shown = AnswerYes();
+                EnterBehindLicence();
+                var form = new MiraRex.UI.SaleCar.FrmSaleCarSk();
+                form.Show();
+                Application.DoEvents();
+                // The seeded open order DD0001 is picked in the list and 5000 collected on it.
+                var sales = Field<ObvoZa.WinControls.WinGridView>(form, "winGrid");
+                var rows = ((System.Data.DataTable)sales.DataSource).Rows.Cast<System.Data.DataRow>().ToList();
+                sales.gridView1.FocusedRowHandle = rows.FindIndex(r => (string)r["YwNo"] == "DD0001");
+                OnShown<MiraRex.UI.SaleCar.FrmSaleCarSKAction>(sk =>
+                {
+                    Field<SpinEdit>(sk, "txtSkJe").Value = 5000;
+                    Invoke(sk, "btnOK_Click");
+                });
+                Field<SimpleButton>(form, "btnSK").PerformClick();
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+                AppDomain.CurrentDomain.SetData("type", sales.GetRCValue("YwType"));
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Equal("订单", client.GetData("type"));
+            AppDomain.Unload(client);
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "SELECT l.GName + '|' + l.LszfType + '|' + CAST(l.Ys AS nvarchar(20)) + '|' + CAST(s.SkJe AS nvarchar(20))"
+                    + " FROM UT_H_Lsz AS l JOIN UV_S_CarSale AS s ON s.YwNo = l.YwNo WHERE l.YwNo = 'DD0001'";
+                Assert.Equal("孙七|车辆销售|5000.00|5000.00", cmd.ExecuteScalar());
             }
         }
 

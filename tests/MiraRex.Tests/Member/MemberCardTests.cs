@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
@@ -12,7 +13,8 @@ namespace MiraRex.Tests.Member
 {
     /// <summary>
     /// Member cards through the callers the member screens use (FrmAddMembers, FrmMemberRecharge):
-    /// a card opened for a customer's car, then recharged; a top-up made on the recharge screen itself.
+    /// a card opened for a customer's car, then recharged; a top-up made on the recharge screen itself; a top-up
+    /// refunded on its refund dialog (FrmMemberUnRecharge), within the card's balance.
     /// </summary>
     [Collection("SqlServer")]
     public class MemberCardTests
@@ -92,6 +94,50 @@ namespace MiraRex.Tests.Member
                 cmd.CommandText = "SELECT SUM(Ys) FROM UT_H_Lsz WHERE LszfType = N'会员充值' AND GName LIKE 'HY0001%'";
                 Assert.Equal(500m, cmd.ExecuteScalar());
             }
+        }
+
+        [Fact]
+        public void ARefundOfATopUpTakesTheAmountOffTheCardUpToItsBalance()
+        {
+            var members = CallerFactory<IMemberMgService>.Instance;
+            Assert.True(members.AddMember(new VipAndCarsInfo
+            {
+                VipNo = "HY14003", VipName = "郑十", VipMobile = "13800014003", VipBh = "HY14003", VipTtype = "普通会员", VipZt = "有效", CreatePer = "管理员",
+                VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo>()
+            }));
+            members.AddBalance(new VipCzInput(new List<IntegralInfo> { new IntegralInfo
+            {
+                VipNo = "HY14003", Type = "现金", Integral = 300, IntegralPrice = 300, IntegralTtype = IntegralTtype.充值.ToString(),
+                IntegralXM = "充值", IntegralDate = DateTime.Now, Fkfs = "现金", Per = "管理员", Handno = Handno
+            } }, new List<LszInfo> { new LszInfo
+            {
+                SZType = SZType.其它收入.ToString(), GName = "HY14003(郑十)", Fkfs = "现金", Ys = 300, LszfType = LszType.会员充值.ToString(),
+                LszfDate = DateTime.Now, YWXm = "充值", Per = "管理员", Handno = Handno
+            } }));
+            var client = ClientDomain.Run(db, () => CarStockTests.Catch(() =>
+            {
+                var shown = CarStockTests.AnswerYes();
+                CarStockTests.EnterBehindLicence();
+                // Opened for the card's top-up record, as the member screen opens it for the focused one.
+                var topUp = CallerFactory<IMemberMgService>.Instance.GetIntegrals("VipNo='HY14003'").Single();
+                var form = new MiraRex.UI.Member.FrmMemberUnRecharge("HY14003") { ID = topUp.ID.ToString() };
+                form.Show();
+                Application.DoEvents();
+                var amount = CarStockTests.Field<SpinEdit>(form, "txtTkJe");
+                var tried = new List<decimal> { amount.Value };
+                amount.Value = 400; // more than the card holds: refused
+                CarStockTests.Invoke(form, "btnSave_Click");
+                amount.Value = 120;
+                CarStockTests.Invoke(form, "btnSave_Click");
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+                AppDomain.CurrentDomain.SetData("offered", tried[0]);
+            }));
+            Assert.Equal(new[] { "提示信息|退款金额须大于0且不超过300.00！" }, (string[])client.GetData("shown"));
+            Assert.Equal(300m, client.GetData("offered"));
+            AppDomain.Unload(client);
+            Assert.Equal(180m, members.GetVipInfo("HY14003").Balance);
+            var refund = Assert.Single(members.GetIntegrals("VipNo='HY14003' AND IntegralTtype='退款'"));
+            Assert.Equal(-120m, refund.IntegralPrice);
         }
     }
 }
