@@ -773,6 +773,10 @@ INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefaul
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'领料默认显示最大库存条数', N'int', N'0', N'0', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'首页显示业务提醒类型', N'nvarchar', N'保养到期|保险到期|年审到期|流失客户|新增客户|3DC提醒', N'保养到期|保险到期|年审到期|流失客户|新增客户|3DC提醒', N'', N'1001')
 GO
+-- Report layouts shared by all computers (MacAddress OBVOZA_DEFAULT): the work order's settlement slip,
+-- shown in the preview before it is printed.
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'维修结算单', N'', N'MiraRex.WxjsReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'维修管理', 1)
+GO
 -- Reminder rules (提醒规则) of the home page and the follow-up screen.
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN, SysValueN4, SysValueN5, SysValueN6, SysValueL, Note, Handno) VALUES (N'user', N'提醒规则', N'保险到期', N'int', N'', 30, 0, 0, 0, 0, N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN, SysValueN4, SysValueN5, SysValueN6, SysValueL, Note, Handno) VALUES (N'user', N'提醒规则', N'保养到期', N'int', N'', 7, 5000, 90, 30, 0, N'', N'1001')
@@ -973,8 +977,8 @@ INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Tabl
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'RK', N'Put', 13, N'UT_B_Putin', N'Rkno', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'RT', N'InThNo', 14, N'UT_B_Putin', N'Rkno', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'KT', N'T2', 15, N'UT_B_Putin', N'Rkno', N'HHHHYYMMDDNNNN', N'')
-INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'SK', N'SK', 16, N'UT_H_Ysyf', N'Skno', N'HHHHYYMMDDNNNN', N'')
-INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'FK', N'FK', 17, N'UT_H_Ysyf', N'Skno', N'HHHHYYMMDDNNNN', N'')
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'SK', N'SK', 16, N'UT_H_Ysyf', N'YwNo', N'HHHHYYMMDDNNNN', N'')
+INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'FK', N'FK', 17, N'UT_H_Ysyf', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'DZ', N'DZD', 18, N'UT_H_YsyfDzd', N'Dzdno', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'CZ', N'VipCz', 19, N'UT_G_Integral', N'IntegralNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'FW', N'CardBuy', 20, N'UT_X_CardBuy', N'CardNo', N'HHHHYYMMDDNNNN', N'')
@@ -993,6 +997,13 @@ INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Tabl
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'ZC', 33, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'SR', N'billskpz', 34, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'billszpz', 35, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
+GO
+
+-- A department of the shop (staff and users belong to one) and a role to give users.
+INSERT INTO dbo.T_ACL_OU (PID, HandNo, Name, NameJC, Category, Company_ID, CompanyName, Creator, Creator_ID, CreateTime, SortCode, Deleted, Enabled)
+SELECT ID, N'1001', N'维修部', N'维修部', N'部门', CAST(ID AS nvarchar(20)), Name, N'admin', N'1', GETDATE(), N'0101', 0, 1 FROM dbo.T_ACL_OU WHERE HandNo = N'1001' AND Category = N'公司'
+INSERT INTO dbo.T_ACL_Role (Name, Note, SortCode, Company_ID, CompanyName, Creator, Creator_ID, CreateTime, Deleted)
+SELECT N'前台接待', N'接车、开单', N'02', CAST(ID AS nvarchar(20)), Name, N'admin', N'1', GETDATE(), 0 FROM dbo.T_ACL_OU WHERE HandNo = N'1001' AND Category = N'公司'
 GO
 
 -- Bill number formats of the car inbound slip, the car transfer and the member top-ups.
@@ -1034,4 +1045,16 @@ INSERT INTO dbo.UT_X_Car (Szm, Cp, Cxi, CxiName, CxYear, CxName, Country) VALUES
 INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'063001', N'维修业务', N'', N'001', N'admin', GETDATE(), N'063', 0)
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'063001001', N'063001', N'完工提醒', N'完工提醒', N'001', N'', N'', N'1001', N'admin', GETDATE())
 INSERT INTO dbo.UT_A_MessageTemplate (Type, TemplateCate, TemplateName, TemplateContent, IsEnable, Handno) VALUES (N'DX', N'完工提醒', N'完工提醒', N'尊敬的{客户名称}，您的爱车{车牌号}已完工。', 1, N'1001')
+GO
+
+-- The income and expense business types (收入, 支出; their category in Cate) and the payment ways (收支方式)
+-- the income/expense vouchers take.
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'13001', N'收入', N'', N'13001', N'admin', GETDATE(), N'-1', 0)
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'13002', N'支出', N'', N'13002', N'admin', GETDATE(), N'-1', 0)
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'13003', N'收支方式', N'', N'13003', N'admin', GETDATE(), N'-1', 0)
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13001001', N'13001', N'其他收入', N'其他收入', N'001', N'', N'营业外收入', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13002001', N'13002', N'办公费', N'办公费', N'001', N'', N'管理费用', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13002002', N'13002', N'房租', N'房租', N'002', N'', N'管理费用', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13003001', N'13003', N'现金', N'现金', N'001', N'', N'', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13003002', N'13003', N'银行转账', N'银行转账', N'002', N'', N'', N'1001', N'admin', GETDATE())
 GO
