@@ -28,6 +28,13 @@ namespace MiraRex.Tests.Member
         public void EachSeededScreenOpensFromTheMainWindowAndLoadsItsData()
         {
             ClientDomain.SetMenuEdition(db, "基础版");
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                // The distributors screen lists those of the configured service account (another test may set its id).
+                cmd.CommandText = "UPDATE UT_G_Saleman SET AppID = ISNULL((SELECT MAX(SysValueC) FROM UT_A_SysSet WHERE SysName = N'微信服务号AppID' AND Handno = '1001'), '') WHERE Openid = 'oSample0001'";
+                cmd.ExecuteNonQuery();
+            }
             try
             {
                 var client = ClientDomain.Run(db, OpenEachScreen);
