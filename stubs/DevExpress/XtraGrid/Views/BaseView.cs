@@ -32,8 +32,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.Utils.Menu.DXPopupMenu Menu { get; set; }
         public bool IsLoading { get { return updateLock > 0; } }
 
-        /// <summary>The data source of the grid the view shows.</summary>
-        public object DataSource { get { return gridControl?.DataSource; } }
+        /// <summary>The data source of the grid the view shows; a DataTable is given as the DefaultView its rows come from.</summary>
+        public object DataSource { get { var ds = gridControl?.DataSource; return ds is DataTable && string.IsNullOrEmpty(gridControl.DataMember) ? ((DataTable)ds).DefaultView : ds; } }
         public abstract int RowCount { get; }
         public virtual int DataRowCount { get { return RowCount; } }
 
