@@ -155,6 +155,11 @@ namespace MiraRex.UI.Maintenance
             winGridSFLX.RegisterDrawCardImgByIsCard("sflx");
         }
 
+        /// <summary>
+        /// The form's own Load reads the order and then shows it; before that there is nothing to show.
+        /// </summary>
+        public override void FormOnLoad() { }
+
         private void FrmMaiPreCashier_Load(object sender, EventArgs e)
         {
             ghModel = wxService.GetGhRelevantInfo(gh, XmType.正式, OutType.领料出库);//获取工单其他信息

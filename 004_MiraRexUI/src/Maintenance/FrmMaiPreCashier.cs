@@ -252,6 +252,11 @@ namespace MiraRex.UI.Maintenance
             UIExtension.RegFocusSelectAll(txtYHJe);
         }
 
+        /// <summary>
+        /// The form's own Load reads the order and then shows it; before that there is nothing to show.
+        /// </summary>
+        public override void FormOnLoad() { }
+
         private void FrmMaiPreCashier_Load(object sender, EventArgs e)
         {
             var model = wxService.GetGhCustomerByGh(gh);
