@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MiraRex.BaseUI;
+using MiraRex.Entity;
+using MiraRex.Model;
+using MiraRex.Services;
+using MiraRex.Tests.Support;
+using MiraRex.UI;
+using MiraRex.UI.AuthorServices;
+using MiraRex.UI.Maintenance;
+using Xunit;
+
+namespace MiraRex.Tests.Maintenance
+{
+    /// <summary>
+    /// The maintenance jobs through their screens' own code: the dialog is filled as a user fills it and its
+    /// button pressed; the database is read afterwards.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class JobScreenTests
+    {
+        readonly SqlServerFixture db;
+        public JobScreenTests(SqlServerFixture db) { this.db = db; }
+
+        /// <summary>
+        /// The seeded user logged in behind the licence check (what a passed check leaves behind is set here), with
+        /// the main window when the job needs it (ClientDomain.EnterMainForm); the message boxes shown, errors, and
+        /// dialogs the job did not expect (closed), as they come.
+        /// </summary>
+        static List<string> Start(bool mainWindow = false)
+        {
+            var shown = ClientDomain.ReadMessageBoxes();
+            if (mainWindow)
+            {
+                ClientDomain.EnterMainForm();
+                // The home page's own faults are the start's, not these jobs'.
+                shown.Clear();
+            }
+            else
+            {
+                var logon = new Logon();
+                UserInfo user = logon.CheckUser("admin", "12345678");
+                Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
+                Assert.True(logon.EnterSystem(user, "12345678", false));
+            }
+            Application.ThreadException += (s, e) => shown.Add("error|" + e.Exception);
+            Application.Idle += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal && x.GetType().Namespace.StartsWith("MiraRex.UI")).ToList())
+                {
+                    shown.Add("dialog|" + f.GetType().Name);
+                    f.Close();
+                }
+            };
+            return shown;
+        }
+
+        /// <summary>The job in the client's domain; the seeded menus name the edition the licence answer names meanwhile.</summary>
+        AppDomain Run(CrossAppDomainDelegate job)
+        {
+            ClientDomain.SetMenuEdition(db, "基础版");
+            try { return ClientDomain.Run(db, job); }
+            finally { ClientDomain.SetMenuEdition(db, ""); }
+        }
+
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static void Type(Form form, string field, string text)
+        {
+            object editor = Field<object>(form, field);
+            editor.GetType().GetProperty("Text", typeof(string)).SetValue(editor, text);
+        }
+
+        static void Click(Form form, string button)
+        {
+            Field<global::DevExpress.XtraEditors.SimpleButton>(form, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        static string CheckIn(string ch)
+        {
+            var user = new UserInfo { Name = "admin", FullName = "管理员" };
+            var now = DateTime.Now;
+            return CallerFactory<IMaintenanceMgService>.Instance.AddGH(new GhModel(user)
+            {
+                Handno = "1001",
+                GhInfo = new GhInfo
+                {
+                    Ch = ch, GName = "钱亮", Linkman = "钱亮", LinkmanMobile = "13800000041", Handno = "1001", GhType = GhType.维修.ToString(),
+                    GhState = GhState.在修.ToString(), Wxlx = "保养", Sflx = "现金", Jcr = user.FullName, JcDate = now, YjDate = now, KNo = "9000"
+                },
+                CustomerInfo = new CustomerInfo { Ch = ch, GName = "钱亮", Linkman = "钱亮", LinkmanMobile = "13800000041", Cp = "大众", Handno = "1001" }
+            });
+        }
+
+        /// <summary>An order in repair with one labour item; the item's ID.</summary>
+        static string OrderWithAnItem(string ch)
+        {
+            string gh = CheckIn(ch);
+            Assert.True(CallerFactory<IMaintenanceMgService>.Instance.AddProject(new List<GhXmInfo>
+            {
+                new GhXmInfo { Gh = gh, XmType = XmType.正式.ToString(), XlXm = "更换刹车片", XlFy = 120, XlTime = 1, Sflx = "现金", SflxType = SflxType.收费类.ToString(), Wxlx = "保养", Handno = "1001", Per = "管理员" }
+            }));
+            return CallerFactory<IGhXmService>.Instance.Find("Gh='" + gh + "'").Single().ID.ToString();
+        }
+
+        static void Ok(Form form)
+        {
+            form.AcceptButton.PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void AnAppointmentIsBookedAndANewCustomerFollowedUpOnTheirForms()
+        {
+            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            {
+                var shown = Start();
+                // The appointment, as the appointment screen's add button opens its form.
+                var yy = new FrmEditYY { GhType = GhType.预约 };
+                yy.Show();
+                Application.DoEvents();
+                Type(yy, "txtCh", "贵A4Y001");
+                Type(yy, "txtGName", "邓蓉");
+                Type(yy, "txtLinkman", "邓蓉");
+                Type(yy, "txtLinkmanMobile", "13800000042");
+                Type(yy, "txtCp", "大众");
+                Type(yy, "txtCxName", "朗逸");
+                Type(yy, "txtSflx", "现金");
+                Field<WxLxControl>(yy, "wxLxControl").SetWxlx("保养");
+                Click(yy, "btnSave");
+
+                // The follow-up call, as the reminder screen opens its form on the focused customer row.
+                string gh = CheckIn("贵A4H001");
+                var visit = new FrmEditVisit("新增客户")
+                {
+                    ywInfo = CallerFactory<ICusSupService>.Instance.GetCustomerByView("Ch=N'贵A4H001'", null, true).Rows[0],
+                    ywDate = DateTime.Today, Gh = gh
+                };
+                visit.Show();
+                Application.DoEvents();
+                // A top-level state picked: the state and its detail are the same.
+                Type(visit, "txtHfStateMx", "满意");
+                Type(visit, "txtHfState", "满意");
+                Type(visit, "txtHfNote", "保养后车况良好");
+                Click(visit, "btnConfrim");
+                AppDomain.CurrentDomain.SetData("result", new[] { yy.GhInfo == null ? "" : yy.GhInfo.Gh });
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            string booked = ((string[])client.GetData("result"))[0];
+            AppDomain.Unload(client);
+
+            Assert.StartsWith("WY1001", booked);
+            var booking = CallerFactory<IMaintenanceMgService>.Instance.GetYYInfo("贵A4Y001", "1001");
+            Assert.Equal(booked, booking.Gh);
+            Assert.Equal(new[] { GhType.预约.ToString(), "邓蓉" }, new[] { booking.GhType, booking.Linkman });
+            Assert.Equal(DateTime.Today.AddDays(1).AddHours(10), booking.YyDate);
+
+            var call = CallerFactory<IHfService>.Instance.Find("Ch='贵A4H001'").Single();
+            Assert.Equal(new[] { "新增客户", "满意", "保养后车况良好", "系统管理员" }, new[] { call.HfType, call.HfState, call.HfNote, call.HfPer });
+        }
+
+        [Fact]
+        public void AnItemIsDispatchedAndCompletedAndTheOrderSettledAtTheCashier()
+        {
+            var client = Run(() => ClientDomain.Catch(() =>
+            {
+                // The settlement's satisfaction survey reaches for the main window.
+                var shown = Start(true);
+                string id = OrderWithAnItem("贵A4J001");
+
+                // Dispatch (the dispatch screen's dialog): trade and team for the chosen item.
+                var dispatch = new FrmDispatch();
+                dispatch.IDList.Add(id);
+                dispatch.Show();
+                Application.DoEvents();
+                Type(dispatch, "txtXlGz", "机修");
+                Field<WxBzControl>(dispatch, "txtXlBz").Value = "机修一组";
+                Ok(dispatch);
+
+                // Completion of the item (the dispatch screen's dialog).
+                var wg = new FrmWg();
+                wg.IDlist.Add(id);
+                wg.Show();
+                Application.DoEvents();
+                Field<global::DevExpress.XtraEditors.DateEdit>(wg, "txtWgDate").DateTime = DateTime.Today.AddHours(16);
+                Ok(wg);
+
+                // The order completed, then settled on the cashier's dialog with the amount due in cash.
+                string gh = CallerFactory<IGhXmService>.Instance.FindByID(id).Gh;
+                Assert.True(CallerFactory<IMaintenanceMgService>.Instance.CompleteConfirm(new WgInfo(gh, "管理员", DateTime.Now, DateTime.Now, DateTime.Now, "", "", Context.Current.UserInfo, null)));
+                var cashier = new FrmCashierConfirm(gh);
+                cashier.Show();
+                Application.DoEvents();
+                Click(cashier, "btnConfrim");
+                AppDomain.CurrentDomain.SetData("result", new object[] { id, gh, dispatch.result, wg.result, cashier.DialogResult.ToString() });
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            var result = (object[])client.GetData("result");
+            AppDomain.Unload(client);
+
+            Assert.Equal(new object[] { true, true, "OK" }, result.Skip(2).ToArray());
+            var item = CallerFactory<IGhXmService>.Instance.FindByID((string)result[0]);
+            Assert.Equal(new[] { "机修", "机修一组" }, new[] { item.XlGz, item.XlBz });
+            Assert.Equal(DateTime.Today, item.PgDate.Date);
+            Assert.Equal(DateTime.Today.AddHours(16), item.WgDate);
+            string gh2 = (string)result[1];
+            Assert.Equal(GhState.已结算.ToString(), CallerFactory<IMaintenanceMgService>.Instance.GetGhState(gh2));
+            Assert.Equal(120m, CallerFactory<ILszService>.Instance.Find("YwNo='" + gh2 + "'").Sum(x => x.Ys - x.Yf));
+        }
+    }
+}
