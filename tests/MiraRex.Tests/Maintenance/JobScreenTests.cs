@@ -202,6 +202,7 @@ namespace MiraRex.Tests.Maintenance
                 Click(cashier, "btnConfrim");
                 AppDomain.CurrentDomain.SetData("result", new object[] { id, gh, dispatch.result, wg.result, cashier.DialogResult.ToString() });
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+                MainForm.Instance.Close();
             }));
             Assert.Empty((string[])client.GetData("shown"));
             var result = (object[])client.GetData("result");
