@@ -23,6 +23,11 @@ namespace MiraRex.Tests.Services
         {
             this.db = db;
             conn = EncodeHelper.AES_Encrypt(db.ConnectionString);
+        }
+
+        /// <summary>Called by each test: the class's first test gets a fresh database after the constructor has run.</summary>
+        void SetServiceAddresses()
+        {
             SetSysArg(db, "微信服务号服务地址", WebStandIn.Url + "wxfw/");
             SetSysArg(db, "微信服务号AppID", "wx-test");
             SetSysArg(db, "微信企业号服务地址", WebStandIn.Url + "wxqy/");
@@ -44,6 +49,7 @@ namespace MiraRex.Tests.Services
         [Fact]
         public void ATemplateCreatedForTheServiceAccountIsFoundByItsId()
         {
+            SetServiceAddresses();
             var sender = Sender.Create(new SmInitInfo(conn, "1001"));
 
             var created = sender.CreateTemplate(new List<CreateTemplateInfo> { new CreateTemplateInfo { TMID = "OPENTM001", TMName = "维修完工通知" } });
@@ -57,6 +63,7 @@ namespace MiraRex.Tests.Services
         [Fact]
         public void AWeComTextIsSentAndRecorded()
         {
+            SetServiceAddresses();
             var init = new SmInitInfo(conn, "1001");
 
             TextMessageState state = Sender.Create(init).QySender.SendText(new TextMessageRequest
@@ -72,6 +79,7 @@ namespace MiraRex.Tests.Services
         [Fact]
         public void FollowersChangeTheirReferrerOnTheServiceAccount()
         {
+            SetServiceAddresses();
             var api = new WxDmsApi(conn, "1001");
 
             UApiResult changed = api.ChangeSaleRelation("o-saleman", new[] { "o-fan1", "o-fan2" });
