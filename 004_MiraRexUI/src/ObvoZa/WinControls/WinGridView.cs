@@ -436,11 +436,12 @@ namespace ObvoZa.WinControls
         #endregion
 
         #region 权限
-        /// <summary>功能权限，由程序启动时设置（空功能号视为有权限）</summary>
-        public static Func<string, bool> FunctionChecker;
+        /// <summary>功能权限：登录用户的功能（空功能号视为有权限）</summary>
+        public static Func<string, bool> FunctionChecker = MiraRex.BaseUI.Context.HasFunction;
 
-        /// <summary>字段权限，由程序启动时设置</summary>
-        public static Func<string, bool> FieldChecker;
+        /// <summary>字段权限：字段权限方案中的字段（FunFiled/字段）须有该功能</summary>
+        public static Func<string, bool> FieldChecker = field => !MiraRex.BaseUI.Context.Current.FunFileds.Contains(field.ToUpper())
+            || MiraRex.BaseUI.Context.HasFunction(MiraRex.Model.StaticConfig.FUNFILED_PREFIX + "/" + field);
 
         static bool HasFunction(string functionId)
         {
