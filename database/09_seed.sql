@@ -654,10 +654,10 @@ INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefaul
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'库存是否成本均价', N'int', N'0', N'0', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'开票方式是否必填', N'int', N'0', N'0', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'录音文件地址', N'nvarchar', N'', N'', N'', N'1001')
-INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'微信企业号服务地址', N'nvarchar', N'', N'', N'', N'1001')
+INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'微信企业号服务地址', N'nvarchar', N'http://127.0.0.1:18080/wxqy/', N'', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'微信企业号访问连接字符串', N'nvarchar', N'', N'', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'微信服务号AppID', N'nvarchar', N'', N'', N'', N'1001')
-INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'微信服务号服务地址', N'nvarchar', N'', N'', N'', N'1001')
+INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'微信服务号服务地址', N'nvarchar', N'http://127.0.0.1:18080/wxfw/', N'', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'必填项可忽略的字段', N'nvarchar', N'', N'', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'急件出库检索规则', N'nvarchar', N'', N'', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'成本价的格式', N'nvarchar', N'0.00', N'0.00', N'', N'1001')
@@ -693,7 +693,7 @@ INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefaul
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'智能外呼地址', N'nvarchar', N'', N'', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'更新文件下载地址', N'nvarchar', N'', N'', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'服务卡销售财务确认', N'int', N'0', N'0', N'', N'1001')
-INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'服务端地址', N'nvarchar', N'', N'', N'', N'1001')
+INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'服务端地址', N'nvarchar', N'http://127.0.0.1:18080/dmsservices/', N'', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'未提取调拨入库单自动检测', N'int', N'0', N'0', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'未结算不打印支付方式', N'int', N'0', N'0', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'材料合并打印区分项', N'nvarchar', N'', N'', N'', N'1001')
@@ -999,9 +999,9 @@ INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Tabl
 INSERT INTO dbo.UT_A_Dformat (Dformat_qz, Dformat_type, Dformat_no, Dformat_Table, Dformat_Field, Dformat_Template, Note) VALUES (N'ZC', N'billszpz', 35, N'UT_H_Szls', N'YwNo', N'HHHHYYMMDDNNNN', N'')
 GO
 
--- A department of the shop (staff and users belong to one) and a role to give users.
+-- A department of the shop (staff and users belong to one; no shop number of its own, so the shop's number finds the shop alone) and a role to give users.
 INSERT INTO dbo.T_ACL_OU (PID, HandNo, Name, NameJC, Category, Company_ID, CompanyName, Creator, Creator_ID, CreateTime, SortCode, Deleted, Enabled)
-SELECT ID, N'1001', N'维修部', N'维修部', N'部门', CAST(ID AS nvarchar(20)), Name, N'admin', N'1', GETDATE(), N'0101', 0, 1 FROM dbo.T_ACL_OU WHERE HandNo = N'1001' AND Category = N'公司'
+SELECT ID, N'', N'维修部', N'维修部', N'部门', CAST(ID AS nvarchar(20)), Name, N'admin', N'1', GETDATE(), N'0101', 0, 1 FROM dbo.T_ACL_OU WHERE HandNo = N'1001' AND Category = N'公司'
 INSERT INTO dbo.T_ACL_Role (Name, Note, SortCode, Company_ID, CompanyName, Creator, Creator_ID, CreateTime, Deleted)
 SELECT N'前台接待', N'接车、开单', N'02', CAST(ID AS nvarchar(20)), Name, N'admin', N'1', GETDATE(), 0 FROM dbo.T_ACL_OU WHERE HandNo = N'1001' AND Category = N'公司'
 GO
@@ -1041,6 +1041,8 @@ INSERT INTO dbo.UT_S_CarCustomer (GuNo, GuName, Gutel, CusType, Linkman, Linkman
 INSERT INTO dbo.UT_X_Driver (Ch, Name, Company, Mobile, ZjCode, JszCode, Handno, CreateDate) VALUES (N'贵A00001', N'张强', N'', N'13800000003', N'520102198001010011', N'520102198001010011', N'1001', GETDATE())
 INSERT INTO dbo.UT_X_WxCode (XlCode, XlXm, Wxlx, XlTime, XlFy, XlGz, Sflx, PyCode, Ty, Handno, TypeMark, XlType) VALUES (N'X0001', N'更换机油', N'保养', 0.5, 60, N'机修', N'现金', N'GHJY', N'通用', N'1001', 0, N'标准项目')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN, Note, Handno) VALUES (N'user', N'服务卡类型', N'保养套餐', N'nvarchar', N'', 0, N'', N'1001')
+INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, Note, Handno) VALUES (N'user', N'短信配置', N'短信配置', N'nvarchar', N'<SmsConfigInfo><SmsRootUrl>http://127.0.0.1:18080/api/smsapi/</SmsRootUrl><DbName>MiraRex</DbName><Signature>总店</Signature><UserName>1001</UserName><PassWord>1001</PassWord><AccEnable>true</AccEnable></SmsConfigInfo>', N'', N'1001')
+INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, Note, Handno) VALUES (N'user', N'易米云呼叫配置', N'易米云呼叫配置', N'nvarchar', N'<YiTelSysSetInfo><Host>http://127.0.0.1:18080/ymtel</Host><Appid>1001</Appid><MainAccountId>1001</MainAccountId><MainAccountToken>1001</MainAccountToken><SubAccountId>1001</SubAccountId><SubAccountToken>1001</SubAccountToken></YiTelSysSetInfo>', N'', N'1001')
 INSERT INTO dbo.UT_X_Car (Szm, Cp, Cxi, CxiName, CxYear, CxName, Country) VALUES (N'D', N'大众', N'速腾', N'速腾', N'2020', N'速腾 1.4T', N'德国')
 INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'063001', N'维修业务', N'', N'001', N'admin', GETDATE(), N'063', 0)
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'063001001', N'063001', N'完工提醒', N'完工提醒', N'001', N'', N'', N'1001', N'admin', GETDATE())
