@@ -12,7 +12,7 @@ namespace MiraRex.Tests.StockFlow
 {
     /// <summary>
     /// The stock jobs worked on their screens as a user works them, from the main window, with the database checked
-    /// afterwards: a purchase receipt confirmed into stock (采购入库), a counter sale confirmed out of stock (销售出库), a transfer to another depot (库存调仓), a stock count
+    /// afterwards: a purchase receipt of two lines confirmed into stock (采购入库) and listed on the stock screen, a counter sale confirmed out of stock (销售出库), a transfer to another depot (库存调仓), a stock count
     /// confirmed (库存盘点).
     /// </summary>
     [Collection("SqlServer")]
@@ -90,13 +90,13 @@ namespace MiraRex.Tests.StockFlow
         }
     
         [Fact]
-        public void APurchaseReceiptOfOneLineIsConfirmedIntoStock()
+        public void APurchaseReceiptOfTwoLinesIsConfirmedIntoStockAndTheStockScreenListsBoth()
         {
             var shown = Run(db, () => ClientDomain.Catch(() =>
             {
                 var driver = new ScreenDriver();
                 var screen = driver.Open<MiraRex.UI.Accessory.FrmPutin>("PJGL_JCGL_CGRK");
-                // 新增入库单: the supplier, then (one line at a time) the line's part, amount and prices.
+                // 新增入库单: the supplier, then (one line at a time) each line's part, amount and prices.
                 driver.OnDialog<MiraRex.UI.Accessory.FrmAddIn>(slip =>
                 {
                     Field<System.Windows.Forms.Control>(slip, "txtGyname").Text = "T13配件供应商";
@@ -106,14 +106,17 @@ namespace MiraRex.Tests.StockFlow
                 });
                 driver.OnDialog<MiraRex.UI.Accessory.FrmEditPutin>(line =>
                 {
-                    Field<System.Windows.Forms.Control>(line, "txtNno").Text = "T13-R1";
-                    Field<System.Windows.Forms.Control>(line, "txtName").Text = "雨刮片";
-                    Field<System.Windows.Forms.Control>(line, "txtUnit").Text = "副";
-                    Field<System.Windows.Forms.Control>(line, "txtInamount").Text = "3";
-                    Field<System.Windows.Forms.Control>(line, "txtPrice_B").Text = "15";
-                    Field<System.Windows.Forms.Control>(line, "txtPrice_C").Text = "15";
-                    Field<System.Windows.Forms.Control>(line, "txtPrice_R").Text = "30";
-                    Click(line, "btnAdd_Click");
+                    foreach (var l in new[] { new[] { "T13-R1", "雨刮片", "副", "3", "15", "30" }, new[] { "T13-R2", "机油滤芯", "个", "4", "20", "45" } })
+                    {
+                        Field<System.Windows.Forms.Control>(line, "txtNno").Text = l[0];
+                        Field<System.Windows.Forms.Control>(line, "txtName").Text = l[1];
+                        Field<System.Windows.Forms.Control>(line, "txtUnit").Text = l[2];
+                        Field<System.Windows.Forms.Control>(line, "txtInamount").Text = l[3];
+                        Field<System.Windows.Forms.Control>(line, "txtPrice_B").Text = l[4];
+                        Field<System.Windows.Forms.Control>(line, "txtPrice_C").Text = l[4];
+                        Field<System.Windows.Forms.Control>(line, "txtPrice_R").Text = l[5];
+                        Click(line, "btnAdd_Click");
+                    }
                     line.Close();
                 });
                 Click(screen, "btnAddIn_Click");
@@ -121,12 +124,20 @@ namespace MiraRex.Tests.StockFlow
                 driver.OnDialog<MiraRex.UI.Accessory.FrmEditRepairName>(names => Click(names, "btnOK_Click"));
                 driver.OnDialog<MiraRex.UI.Accessory.FrmInStockOK>(ok => Click(ok, "btnOK_Click"));
                 Click(screen, "btnOKIn_Click");
+                // 库存记录: the received parts searched by their code and listed with their amounts.
+                var stock = driver.Open<FrmStock>("PJGL_CKGL_KCCX");
+                Field<System.Windows.Forms.Control>(stock, "txtNno").Text = "T13-R";
+                Click(stock, "btnSearch_Click");
+                var view = Field<ObvoZa.WinControls.WinGridView>(stock, "winGrid").gridView1;
+                driver.Shown.AddRange(Enumerable.Range(0, view.RowCount).Select(i => "listed|" + view.GetRowCellValue(i, "Nno") + ":" + Convert.ToDecimal(view.GetRowCellValue(i, "Kcamount")).ToString("0")).OrderBy(x => x));
                 driver.Done();
             }));
-            Assert.Equal(new string[0], shown);
-            var part = CallerFactory<IStockService>.Instance.Find("Handno='1001' and Nno='T13-R1'").Single();
-            Assert.Equal(new object[] { 3m, 15m, "主仓", "T13配件供应商" }, new object[] { part.Kcamount, part.Price_B, part.Depot, part.Gyname });
+            Assert.Equal(new[] { "listed|T13-R1:3", "listed|T13-R2:4" }, shown);
+            var parts = CallerFactory<IStockService>.Instance.Find("Handno='1001' and Nno like 'T13-R%'").OrderBy(x => x.Nno).ToList();
+            Assert.Equal(new[] { "T13-R1:3:15:主仓:T13配件供应商", "T13-R2:4:20:主仓:T13配件供应商" },
+                parts.Select(x => x.Nno + ":" + x.Kcamount.ToString("0") + ":" + x.Price_B.ToString("0") + ":" + x.Depot + ":" + x.Gyname).ToArray());
             Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Inls WHERE Nno='T13-R1' AND Inamount=3 AND Gyname=N'T13配件供应商' AND RkType=N'零散入库'"));
+            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Inls WHERE Nno='T13-R2' AND Inamount=4 AND Gyname=N'T13配件供应商' AND RkType=N'零散入库'"));
             Assert.Equal(0, Count(db, "SELECT COUNT(*) FROM UT_B_Putin WHERE Gyname=N'T13配件供应商'"));
         }
     
