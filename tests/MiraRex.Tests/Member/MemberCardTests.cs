@@ -14,7 +14,8 @@ namespace MiraRex.Tests.Member
     /// <summary>
     /// Member cards through the callers the member screens use (FrmAddMembers, FrmMemberRecharge):
     /// a card opened for a customer's car, then recharged; a top-up made on the recharge screen itself; a top-up
-    /// refunded on its refund dialog (FrmMemberUnRecharge), within the card's balance.
+    /// refunded on its refund dialog (FrmMemberUnRecharge), within the card's balance; a service package sold to a member
+    /// (FrmServiceCardBuy) and a fan added as a distributor (FrmSaleman, its add dialog).
     /// </summary>
     [Collection("SqlServer")]
     public class MemberCardTests
@@ -93,6 +94,49 @@ namespace MiraRex.Tests.Member
             {
                 cmd.CommandText = "SELECT SUM(Ys) FROM UT_H_Lsz WHERE LszfType = N'会员充值' AND GName LIKE 'HY0001%'";
                 Assert.Equal(500m, cmd.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void APackageSoldToAMemberIsStoredAsItsServiceCardAndAFanAddedAsDistributor()
+        {
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "UPDATE UT_A_SysSet SET SysValueL2 = 1, SysValueN = 300, SysValueN2 = 365 WHERE SysLb = N'服务卡类型' AND SysName = N'保养套餐';"
+                    + "INSERT INTO UT_X_WxCode (XlCode, XlXm, Wxlx, XlFy, XlGz, Ty, Handno, TypeMark, ItemType, DefXfCi) VALUES (N'X0001', N'更换机油', N'保养', 300, N'机修', N'保养套餐', N'1001', 1, 0, 1);"
+                    + "INSERT INTO UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, Note, Handno) VALUES (N'user', N'分销配置', N'分销配置', N'nvarchar', N'<SaleConfigInfo><Levels><SalemanLevel><LevelValue>1</LevelValue><LevelName>一级分销员</LevelName></SalemanLevel></Levels></SaleConfigInfo>', N'', N'1001');"
+                    + "INSERT INTO UT_G_ServiceUser (AppID, Openid, Subscribe, Nickname, FullName, Mobile) VALUES (N'wx01', N'oFans14004', 1, N'小周', N'周五', N'13800014004')";
+                cmd.ExecuteNonQuery();
+            }
+            var client = ClientDomain.Run(db, () => CarStockTests.Catch(() =>
+            {
+                var shown = CarStockTests.AnswerYes();
+                CarStockTests.EnterBehindLicence();
+                var form = new MiraRex.UI.Member.FrmServiceCardBuy("HY0001");
+                form.Show();
+                Application.DoEvents();
+                CarStockTests.Invoke(form, "btnSave_Click");
+                // A fan added as a distributor on the distributors' screen, through its add dialog.
+                var salemen = new MiraRex.UI.Marketing.FrmSaleman();
+                salemen.Show();
+                Application.DoEvents();
+                CarStockTests.OnShown<MiraRex.UI.Marketing.FrmServiceUseToSale>(add => CarStockTests.Invoke(add, "btnOK_Click"));
+                CarStockTests.Field<SimpleButton>(salemen, "btnAdd").PerformClick();
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+                AppDomain.CurrentDomain.SetData("no", form.CardNo);
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            string cardNo = (string)client.GetData("no");
+            AppDomain.Unload(client);
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "SELECT VipNo + '|' + CardName + '|' + CONVERT(varchar(20), Price_S) FROM UT_X_CardBuy WHERE CardNo = @no";
+                var no = cmd.CreateParameter(); no.ParameterName = "@no"; no.Value = cardNo ?? ""; cmd.Parameters.Add(no);
+                Assert.Equal("HY0001|保养套餐|300.00", cmd.ExecuteScalar());
+                cmd.CommandText = "SELECT FullName + '|' + Mobile + '|' + CONVERT(varchar(10), LevelValue) FROM UT_G_Saleman WHERE Openid = N'oFans14004'";
+                Assert.Equal("周五|13800014004|1", cmd.ExecuteScalar());
             }
         }
 
