@@ -217,5 +217,41 @@ namespace MiraRex.Tests.Maintenance
             Assert.Equal(GhState.已结算.ToString(), CallerFactory<IMaintenanceMgService>.Instance.GetGhState(gh2));
             Assert.Equal(120m, CallerFactory<ILszService>.Instance.Find("YwNo='" + gh2 + "'").Sum(x => x.Ys - x.Yf));
         }
+    
+
+        [Fact]
+        public void AWorkOrderIsCreatedAtCheckInOnTheNewOrderDialog()
+        {
+            var client = Run(() => ClientDomain.Catch(() =>
+            {
+                var shown = Start(true);
+                // The work-order screen opened from its menu; the dialog its new-order button opens, owned by the main
+                // window, filled from the seeded customer's car.
+                var screen = RibbonPageHelper.LoadMdiForm(MainForm.Instance, typeof(FrmMaintenanceV2), "mdi", "WXGL_QT_JD", "维修工单");
+                var frm = new FrmEditGhWx { Owner = MainForm.Instance };
+                frm.Show();
+                Application.DoEvents();
+                Type(frm, "txtCh", "贵A00001");
+                Type(frm, "txtGName", "王建国");
+                Type(frm, "txtLinkman", "王建国");
+                Type(frm, "txtLinkmanMobile", "13800000001");
+                Type(frm, "txtKNo", "12000");
+                Type(frm, "txtSflx", "现金");
+                Field<WxLxControl>(frm, "wxLxControl").SetWxlx("保养");
+                Ok(frm);
+
+                AppDomain.CurrentDomain.SetData("result", new[] { frm.AddGh ?? "", frm.DialogResult.ToString() });
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+                MainForm.Instance.Close();
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            var result = (string[])client.GetData("result");
+            AppDomain.Unload(client);
+
+            Assert.Equal("OK", result[1]);
+            var order = CallerFactory<IGhService>.Instance.Find("Gh='" + result[0] + "'").Single();
+            Assert.Equal(new[] { "贵A00001", "王建国", "13800000001", "保养", GhState.在修.ToString(), GhType.维修.ToString() },
+                new[] { order.Ch, order.GName, order.LinkmanMobile, order.Wxlx, order.GhState, order.GhType });
+        }
     }
 }
