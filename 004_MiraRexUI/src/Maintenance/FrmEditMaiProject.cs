@@ -228,7 +228,7 @@ namespace MiraRex.UI.Maintenance
             //获得并绑定工种
             string[] dictTypes = new string[] { "工种" };
             Dictionary<string, Dictionary<string, string>> dicList = basicService.GetDicByDictTypes(Context.Current.OUInfo.HandNo, dictTypes, false);
-            txtXlGz.BindDictItems(dicList, "工种");
+            txtXlGz.BindDictItems(dicList, "工种", true);
 
             // The default trade names are swapped for whichever variant the trade dictionary
             // actually holds, so SetXlGz only proposes values that exist in the list. If both 电工

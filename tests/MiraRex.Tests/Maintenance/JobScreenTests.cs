@@ -240,6 +240,16 @@ namespace MiraRex.Tests.Maintenance
                 Field<WxLxControl>(frm, "wxLxControl").SetWxlx("保养");
                 Ok(frm);
 
+                // A labour item added on the dialog the screen's add-item button opens for the new order.
+                var item = new FrmEditMaiProject(frm.AddGh ?? "") { XmType = XmType.正式 };
+                item.Show();
+                Application.DoEvents();
+                Type(item, "txtXlXm", "更换机油");
+                Field<global::DevExpress.XtraEditors.SpinEdit>(item, "txtXlFy").Value = 80;
+                Field<global::DevExpress.XtraEditors.SpinEdit>(item, "txtXlTime").Value = 1;
+                Type(item, "txtWxlx", "保养");
+                Type(item, "txtSflx", "现金");
+                Click(item, "btnAdd");
                 AppDomain.CurrentDomain.SetData("result", new[] { frm.AddGh ?? "", frm.DialogResult.ToString() });
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 MainForm.Instance.Close();
@@ -252,6 +262,8 @@ namespace MiraRex.Tests.Maintenance
             var order = CallerFactory<IGhService>.Instance.Find("Gh='" + result[0] + "'").Single();
             Assert.Equal(new[] { "贵A00001", "王建国", "13800000001", "保养", GhState.在修.ToString(), GhType.维修.ToString() },
                 new[] { order.Ch, order.GName, order.LinkmanMobile, order.Wxlx, order.GhState, order.GhType });
+            var labour = CallerFactory<IGhXmService>.Instance.Find("Gh='" + result[0] + "'").Single();
+            Assert.Equal(new object[] { "更换机油", 80m, XmType.正式.ToString(), "现金" }, new object[] { labour.XlXm, labour.XlFy, labour.XmType, labour.Sflx });
         }
     }
 }
