@@ -220,8 +220,9 @@ namespace MiraRex.Tests.Maintenance
     
 
         [Fact]
-        public void AWorkOrderIsCreatedAtCheckInOnTheNewOrderDialog()
+        public void AWorkOrderIsCreatedAtCheckInAndGetsALabourItemAndAPartOnItsDialogs()
         {
+            Assert.True(CallerFactory<IStockService>.Instance.Insert(new StockInfo { Nno = "JY-5W30", Name = "机油", Unit = "桶", Kcamount = 5, Price_R = 60, Price_B = 40, Handno = "1001", Depot = "总库" }));
             var client = Run(() => ClientDomain.Catch(() =>
             {
                 var shown = Start(true);
@@ -249,7 +250,17 @@ namespace MiraRex.Tests.Maintenance
                 Field<global::DevExpress.XtraEditors.SpinEdit>(item, "txtXlTime").Value = 1;
                 Type(item, "txtWxlx", "保养");
                 Type(item, "txtSflx", "现金");
+                Type(item, "txtXlGz", "机修");
+                Field<WxBzControl>(item, "txtXlBz").Value = "机修一组";
                 Click(item, "btnAdd");
+
+                // A part in stock issued to the order on the parts-issue screen the order's issue button opens.
+                var issue = new FrmOutLs { PartGh = frm.AddGh ?? "", LoadType = "前台接待调用" };
+                issue.PartGhID = CallerFactory<IGhService>.Instance.Find("Gh='" + issue.PartGh + "'").Single().ID.ToString();
+                issue.Show();
+                Application.DoEvents();
+                issue.AutoAddOutLs(CallerFactory<IStockService>.Instance.Find("Nno='JY-5W30'").Single());
+                Application.DoEvents();
                 AppDomain.CurrentDomain.SetData("result", new[] { frm.AddGh ?? "", frm.DialogResult.ToString() });
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 MainForm.Instance.Close();
@@ -264,6 +275,9 @@ namespace MiraRex.Tests.Maintenance
                 new[] { order.Ch, order.GName, order.LinkmanMobile, order.Wxlx, order.GhState, order.GhType });
             var labour = CallerFactory<IGhXmService>.Instance.Find("Gh='" + result[0] + "'").Single();
             Assert.Equal(new object[] { "更换机油", 80m, XmType.正式.ToString(), "现金" }, new object[] { labour.XlXm, labour.XlFy, labour.XmType, labour.Sflx });
+            var part = CallerFactory<IMaintenanceMgService>.Instance.GetParts(result[0], OutType.领料出库).Single();
+            Assert.Equal(new object[] { "JY-5W30", 1m, 60m }, new object[] { part.Nno, part.Ckamount, part.Price_R });
+            Assert.Equal(4m, CallerFactory<IStockService>.Instance.Find("Nno='JY-5W30'").Single().Kcamount);
         }
     }
 }
