@@ -217,5 +217,67 @@ namespace MiraRex.Tests.Maintenance
             Assert.Equal(GhState.已结算.ToString(), CallerFactory<IMaintenanceMgService>.Instance.GetGhState(gh2));
             Assert.Equal(120m, CallerFactory<ILszService>.Instance.Find("YwNo='" + gh2 + "'").Sum(x => x.Ys - x.Yf));
         }
+    
+
+        [Fact]
+        public void AWorkOrderIsCreatedAtCheckInAndGetsALabourItemAndAPartOnItsDialogs()
+        {
+            Assert.True(CallerFactory<IStockService>.Instance.Insert(new StockInfo { Nno = "JY-5W30", Name = "机油", Unit = "桶", Kcamount = 5, Price_R = 60, Price_B = 40, Handno = "1001", Depot = "总库" }));
+            var client = Run(() => ClientDomain.Catch(() =>
+            {
+                var shown = Start(true);
+                // The work-order screen opened from its menu; the dialog its new-order button opens, owned by the main
+                // window, filled from the seeded customer's car.
+                var screen = RibbonPageHelper.LoadMdiForm(MainForm.Instance, typeof(FrmMaintenanceV2), "mdi", "WXGL_QT_JD", "维修工单");
+                var frm = new FrmEditGhWx { Owner = MainForm.Instance };
+                frm.Show();
+                Application.DoEvents();
+                Type(frm, "txtCh", "贵A00001");
+                Type(frm, "txtGName", "王建国");
+                Type(frm, "txtLinkman", "王建国");
+                Type(frm, "txtLinkmanMobile", "13800000001");
+                Type(frm, "txtKNo", "12000");
+                Type(frm, "txtSflx", "现金");
+                Field<WxLxControl>(frm, "wxLxControl").SetWxlx("保养");
+                Ok(frm);
+
+                // A labour item added on the dialog the screen's add-item button opens for the new order.
+                var item = new FrmEditMaiProject(frm.AddGh ?? "") { XmType = XmType.正式 };
+                item.Show();
+                Application.DoEvents();
+                Type(item, "txtXlXm", "更换机油");
+                Field<global::DevExpress.XtraEditors.SpinEdit>(item, "txtXlFy").Value = 80;
+                Field<global::DevExpress.XtraEditors.SpinEdit>(item, "txtXlTime").Value = 1;
+                Type(item, "txtWxlx", "保养");
+                Type(item, "txtSflx", "现金");
+                Type(item, "txtXlGz", "机修");
+                Field<WxBzControl>(item, "txtXlBz").Value = "机修一组";
+                Click(item, "btnAdd");
+
+                // A part in stock issued to the order on the parts-issue screen the order's issue button opens.
+                var issue = new FrmOutLs { PartGh = frm.AddGh ?? "", LoadType = "前台接待调用" };
+                issue.PartGhID = CallerFactory<IGhService>.Instance.Find("Gh='" + issue.PartGh + "'").Single().ID.ToString();
+                issue.Show();
+                Application.DoEvents();
+                issue.AutoAddOutLs(CallerFactory<IStockService>.Instance.Find("Nno='JY-5W30'").Single());
+                Application.DoEvents();
+                AppDomain.CurrentDomain.SetData("result", new[] { frm.AddGh ?? "", frm.DialogResult.ToString() });
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+                MainForm.Instance.Close();
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            var result = (string[])client.GetData("result");
+            AppDomain.Unload(client);
+
+            Assert.Equal("OK", result[1]);
+            var order = CallerFactory<IGhService>.Instance.Find("Gh='" + result[0] + "'").Single();
+            Assert.Equal(new[] { "贵A00001", "王建国", "13800000001", "保养", GhState.在修.ToString(), GhType.维修.ToString() },
+                new[] { order.Ch, order.GName, order.LinkmanMobile, order.Wxlx, order.GhState, order.GhType });
+            var labour = CallerFactory<IGhXmService>.Instance.Find("Gh='" + result[0] + "'").Single();
+            Assert.Equal(new object[] { "更换机油", 80m, XmType.正式.ToString(), "现金" }, new object[] { labour.XlXm, labour.XlFy, labour.XmType, labour.Sflx });
+            var part = CallerFactory<IMaintenanceMgService>.Instance.GetParts(result[0], OutType.领料出库).Single();
+            Assert.Equal(new object[] { "JY-5W30", 1m, 60m }, new object[] { part.Nno, part.Ckamount, part.Price_R });
+            Assert.Equal(4m, CallerFactory<IStockService>.Instance.Find("Nno='JY-5W30'").Single().Kcamount);
+        }
     }
 }
