@@ -148,34 +148,38 @@ namespace MiraRex.UI.Accessory
             return importer;
         }
 
-        /// <summary>
-        /// 送货单图片交给识别服务，识别结果（预览表格）载入明细
-        /// </summary>
         private void btnAi_Click(object sender, EventArgs e)
         {
-            using (var dlg = new OpenFileDialog { Filter = "图片|*.jpg;*.jpeg;*.png;*.bmp", Multiselect = true })
+            using (var dlg = new OpenFileDialog { Filter = "图片或表格|*.jpg;*.jpeg;*.png;*.bmp;*.xls;*.xlsx", Multiselect = true })
             {
-                if (dlg.ShowDialog(this) != DialogResult.OK) return;
-                try
+                if (dlg.ShowDialog(this) == DialogResult.OK) Recognise(dlg.FileNames);
+            }
+        }
+
+        /// <summary>
+        /// 送货单图片或表格交给识别服务（报表类型2：系统库存-供应商），识别结果（预览表格）载入明细
+        /// </summary>
+        void Recognise(string[] files)
+        {
+            try
+            {
+                var request = new TableAnalysisRequestData(Context.Current.UserInfo.FullName, 2, false, files.ToList());
+                if (!Importer().Process(request)) throw new Exception("识别失败！");
+                Importer().GetViewFile(true, null);
+                DataSet ds;
+                foreach (var info in Importer().GetViewPutList(out ds))
                 {
-                    var request = new TableAnalysisRequestData(Context.Current.UserInfo.FullName, 0, false, dlg.FileNames.ToList());
-                    if (!Importer().Process(request)) throw new Exception("识别失败！");
-                    Importer().GetViewFile(true, null);
-                    DataSet ds;
-                    foreach (var info in Importer().GetViewPutList(out ds))
-                    {
-                        DataRow row = table.NewRow();
-                        row["Nno"] = info.Nno; row["Name"] = info.Name; row["Unit"] = info.Unit;
-                        row["Inamount"] = info.Inamount.ToString("0.##"); row["Price_B"] = info.Price_B.ToString("0.####");
-                        row["Price_R"] = info.Price_R.ToString("0.####"); row["Depot"] = info.Depot; row["Posi"] = info.Posi;
-                        row["Brand"] = info.Brand; row["Ty"] = info.Ty;
-                        table.Rows.Add(row);
-                    }
+                    DataRow row = table.NewRow();
+                    row["Nno"] = info.Nno; row["Name"] = info.Name; row["Unit"] = info.Unit;
+                    row["Inamount"] = info.Inamount.ToString("0.##"); row["Price_B"] = info.Price_B.ToString("0.####");
+                    row["Price_R"] = info.Price_R.ToString("0.####"); row["Depot"] = info.Depot; row["Posi"] = info.Posi;
+                    row["Brand"] = info.Brand; row["Ty"] = info.Ty;
+                    table.Rows.Add(row);
                 }
-                catch (Exception ex)
-                {
-                    MessageDxUtil.ShowError("图片识别失败：" + ex.Message);
-                }
+            }
+            catch (Exception ex)
+            {
+                MessageDxUtil.ShowError("图片识别失败：" + ex.Message);
             }
         }
 

@@ -1,0 +1,95 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using MiraRex.Core;
+using MiraRex.Entity;
+using MiraRex.Tests.Services;
+using MiraRex.Tests.Support;
+using MiraRex.UI.Accessory;
+using NPOI.HSSF.UserModel;
+using ObvoZa.Framework;
+using ObvoZa.SmsApi;
+using Xunit;
+using static MiraRex.Tests.StockFlow.ScreenDriver;
+
+namespace MiraRex.Tests.StockFlow
+{
+    /// <summary>
+    /// 采购入库's AI import (FrmImportRk): a supplier's spreadsheet sent to the portal's table analyser (reached through
+    /// the branch's 短信配置 setting, pointed at the web services' stand-in) comes back as the slip's lines.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class TableImportTests
+    {
+        readonly SqlServerFixture db;
+        public TableImportTests(SqlServerFixture db) { this.db = db; }
+
+        /// <summary>A delivery note as suppliers send it: a title, the header on the third row, its own captions, a total.</summary>
+        static readonly string good = Path.Combine(Path.GetTempPath(), "t16-good.xls"), bad = Path.Combine(Path.GetTempPath(), "t16-bad.xls");
+
+        static void Sheet(string file, params object[][] rows)
+        {
+            var book = new HSSFWorkbook();
+            var sheet = book.CreateSheet("送货单");
+            for (int r = 0; r < rows.Length; r++)
+            {
+                var line = sheet.CreateRow(r);
+                for (int c = 0; c < rows[r].Length; c++)
+                    if (rows[r][c] is string) line.CreateCell(c).SetCellValue((string)rows[r][c]); else line.CreateCell(c).SetCellValue(Convert.ToDouble(rows[r][c]));
+            }
+            using (var fs = File.Create(file)) book.Write(fs);
+        }
+
+        [Fact]
+        public void ASuppliersSheetOfTwoPartsBecomesTheSlipsLinesAndASheetWithNoPartTableIsRefused()
+        {
+            var settings = BLLFactory<BasicsBLL<SysSetInfo>>.Create(EncodeHelper.AES_Encrypt(db.ConnectionString));
+            var row = settings.FindSingle("Type='user' AND SysLb='短信配置' AND Handno='1001'");
+            var config = ObvoZa.SmsApi.XmlConvertor.XmlToObject<SmsConfigInfo>(row.SysValueC);
+            config.SmsRootUrl = WebStandIn.Url + "api/smsapi/";
+            row.SysValueC = ObvoZa.SmsApi.XmlConvertor.ObjectToXml(config, false);
+            settings.Update(row, row.ID);
+            Sheet(good, new object[] { "华信汽配送货单" }, new object[] { "客户：总店" },
+                new object[] { "序号", "零件号", "品名", "单位", "数量", "单价", "金额" },
+                new object[] { 1, "T16-A1", "刹车片", "套", 2, 180, 360 },
+                new object[] { 2, "T16-A2", "火花塞", "个", 4, 35.5, 142 },
+                new object[] { "合计", "", "", "", 6, "", 502 });
+            Sheet(bad, new object[] { "货号", "描述", "件数" }, new object[] { "X1", "刹车片", 2 });
+
+            var shown = Run(db, () => ClientDomain.Catch(() =>
+            {
+                var driver = new ScreenDriver();
+                var screen = driver.Open<FrmPutin>("PJGL_JCGL_CGRK");
+                driver.OnDialog<FrmAddIn>(slip =>
+                {
+                    Field<Control>(slip, "txtGyname").Text = "T16表格供应商";
+                    Field<Control>(slip, "txtFkfs").Text = "现金";
+                    Field<Control>(slip, "txtDepot").Text = "主仓";
+                    Click(slip, "btnBillNoOpen_Click");
+                });
+                driver.OnDialog<FrmEditPutin>(line => line.Close());
+                Click(screen, "btnAddIn_Click");
+                var import = screen.OpenAiImport();
+                MethodInfo recognise = typeof(FrmImportRk).GetMethod("Recognise", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (string file in new[] { bad, good })
+                {
+                    recognise.Invoke(import, new object[] { new[] { file } });
+                    Application.DoEvents();
+                }
+                foreach (DataRow line in Field<DataTable>(import, "table").Rows)
+                    driver.Shown.Add("line|" + string.Join(":", line["Nno"], line["Name"], line["Unit"], line["Inamount"], line["Price_B"]));
+                Click(import, "btnImport_Click");
+                driver.Done();
+            }));
+            Assert.Equal(new[] { "错误信息|图片识别失败：未找到配件表格（表头应含配件编码、名称、数量、单价等列）",
+                "line|T16-A1:刹车片:套:2:180", "line|T16-A2:火花塞:个:4:35.5", "提示信息|导入将替换入库单【RK】的全部明细，是否继续？", "提示信息|导入完成，共2条明细！" },
+                shown.Select(x => Regex.Replace(x, @"RK\d+", "RK")));
+            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T16-A1' AND Name=N'刹车片' AND Inamount=2 AND Price_B=180 AND Gyname=N'T16表格供应商' AND RkType=N'零散入库'"));
+            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T16-A2' AND Unit=N'个' AND Inamount=4 AND Price_B=35.5 AND Gyname=N'T16表格供应商' AND RkType=N'零散入库'"));
+        }
+    }
+}
