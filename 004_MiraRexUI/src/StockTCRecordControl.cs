@@ -117,7 +117,7 @@ namespace MiraRex.UI
         {
             SearchCondition sc = new SearchCondition(); 
             sc.AddCondition("Nno", Nno, SqlOperator.Equal);
-            sc.AddCondition("StockType", BillType.库存调仓单.ToString(), SqlOperator.Equal);
+            sc.AddCondition("StockType", "库存调仓", SqlOperator.Equal);
             sc.AddCondition("handno", Context.Current.OUInfo.HandNo, SqlOperator.Equal);
             string sql = sc.BuildConditionSql().Replace("Where", ""); 
             return sql;

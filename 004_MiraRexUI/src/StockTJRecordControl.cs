@@ -123,7 +123,7 @@ namespace MiraRex.UI
         {
             SearchCondition sc = new SearchCondition(); 
             sc.AddCondition("Nno", Nno, SqlOperator.Equal);
-            sc.AddCondition("StockType", BillType.库存跳价单.ToString(), SqlOperator.Equal);
+            sc.AddCondition("StockType", "库存调价", SqlOperator.Equal);
             sc.AddCondition("handno", Context.Current.OUInfo.HandNo, SqlOperator.Equal);
             string sql = sc.BuildConditionSql().Replace("Where", ""); 
             return sql;
