@@ -152,7 +152,8 @@ namespace ObvoZa.JdyApi
 
             // 获取账套list
             var url = UrlOper.UrlCombine(JdyAppInfo.BaseUrl, "jdyaccouting/service");
-            JdySidDbid result = JdyGet<JdySidDbid>(url);
+            url = UrlOper.AddParam(url, "access_token", access_token.data?.access_token);
+            JdySidDbid result = Json.ToObject<JdySidDbid>(RestClientHelper.CreateRestClient(url).Execute(GettRequest(Method.GET)).Content);
             return result;
         }
 
@@ -177,7 +178,7 @@ namespace ObvoZa.JdyApi
 
             if (model == null || model.data == null || string.IsNullOrEmpty(model.data.auth_code)) return string.Empty;
 
-            url = UrlOper.UrlCombine("https://sso.jdy.com/", "mvc/sso/kdCloudAuthCodeLogin");
+            url = UrlOper.UrlCombine(System.Configuration.ConfigurationManager.AppSettings["JdySsoUrl"] ?? "https://sso.jdy.com/", "mvc/sso/kdCloudAuthCodeLogin");
             url = UrlOper.AddParam(url, "authCode", model.data.auth_code);
             if (string.IsNullOrEmpty(config.dbIdUrl)) config.dbIdUrl = "https://vip1.jdy.com";
             var relayState = "{0}/default-newer.jsp?dbid={1}&enterSource=&tab=#" + tab;

@@ -186,7 +186,7 @@ namespace ObvoZa.JdyApi
 
         #endregion
         #region 授权管理接口
-        private static string jdySmsUrl = "http://sms.vendor.example/api/jdyapi/";
+        private static string jdySmsUrl = System.Configuration.ConfigurationManager.AppSettings["JdySmsUrl"] ?? "http://sms.vendor.example/api/jdyapi/";
         public static JdyAppInfo GetAppInfo(string connString, string handno)
         {
             return ExecuteBySms<JdyAppInfo>("GetAppInfo", connString, handno);

@@ -83,7 +83,7 @@ namespace ObvoZa.JdyApi
             this.clientId = clientId;
             this.clientSecret = clientSecret;
         }
-        public static string BaseUrl = "https://api.kingdee.com/";
+        public static string BaseUrl = System.Configuration.ConfigurationManager.AppSettings["JdyApiUrl"] ?? "https://api.kingdee.com/";
         public string agentShortName { get; set; }
         public string agentPassword { get; set; }
         public string clientId { get; set; }
