@@ -53,6 +53,7 @@ public static class Program
         Inspection.Map(app);
         InsuranceRelay.Map(app);
         TableImport.Map(app);
+        CloudAccounting.Map(app);
         Console.WriteLine("web services stand-in listening on " + Options.BaseUrl);
         app.Run();
         return 0;
