@@ -14,14 +14,14 @@ using MiraRex.BaseUI;
 
 namespace MiraRex.UI {
     public class PartsXjApi {
-        private const string domain = "xj.quote-service.example";
+        private static readonly string baseUrl = System.Configuration.ConfigurationManager.AppSettings["PartsXjUrl"] ?? "http://xj.quote-service.example:6546/";
+        private static readonly string domain = new Uri(baseUrl).Host;
 
-        private const string baseUrl = "http://xj.quote-service.example:6546/";
-        private const string apiUrl = "http://xj.quote-service.example:6546/api/Dms/";
+        private static readonly string apiUrl = baseUrl + "api/Dms/";
 
         private static HttpWebRequestHelper request;
         public const string desKey = "CHANGEME";
-        public const string bjUrlTemplate = "http://xj.quote-service.example:6546/baojia/index/{0}";
+        public static readonly string bjUrlTemplate = baseUrl + "baojia/index/{0}";
         /// <summary>
         /// Runs once per process, so the cookie carries the user name read from SysArg at first
         /// use; a later change of that user name is not picked up.

@@ -66,7 +66,7 @@ namespace MiraRex.UI
             //获取报价链接文本
             string text = FrmXjLinkTemplate.GetSaleHtFb();
             string linkStr = UrlOper.Base64Encrypt(EncodeHelper.DesEncrypt(order.OrderXj.ID.ToString(), "ChangeMe"));
-            string href = string.Format("http://quote.example:6546/baojia/index/{0}", linkStr);
+            string href = string.Format((System.Configuration.ConfigurationManager.AppSettings["PartsXjUrl"] ?? "http://quote.example:6546/") + "baojia/index/{0}", linkStr);
             if (string.IsNullOrWhiteSpace(text))
                 return order.XjUser.CompanyName + "配件询价单:" + href;
             else
