@@ -1059,4 +1059,8 @@ INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Ha
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13002002', N'13002', N'房租', N'房租', N'002', N'', N'管理费用', N'1001', N'admin', GETDATE())
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13003001', N'13003', N'现金', N'现金', N'001', N'', N'', N'1001', N'admin', GETDATE())
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'13003002', N'13003', N'银行转账', N'银行转账', N'002', N'', N'', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'055001', N'055', N'保养件', N'保养件', N'001', N'', N'', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'055002', N'055', N'机修件', N'机修件', N'002', N'', N'', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'055003', N'055', N'钣喷件', N'钣喷件', N'003', N'', N'', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'055004', N'055', N'电器件', N'电器件', N'004', N'', N'', N'1001', N'admin', GETDATE())
 GO
