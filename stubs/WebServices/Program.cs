@@ -54,6 +54,7 @@ public static class Program
         InsuranceRelay.Map(app);
         TableImport.Map(app);
         CloudAccounting.Map(app);
+        PartsInquiry.Map(app);
         Console.WriteLine("web services stand-in listening on " + Options.BaseUrl);
         app.Run();
         return 0;
