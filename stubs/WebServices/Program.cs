@@ -52,6 +52,7 @@ public static class Program
         CallCentre.Map(app);
         Inspection.Map(app);
         InsuranceRelay.Map(app);
+        Diagnostician.Map(app);
         Console.WriteLine("web services stand-in listening on " + Options.BaseUrl);
         app.Run();
         return 0;
