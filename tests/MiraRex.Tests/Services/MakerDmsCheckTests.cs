@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MiraRex.Entity;
+using MiraRex.Model;
+using MiraRex.Services;
+using MiraRex.Tests.Support;
+using MiraRex.UI;
+using MiraRex.UI.Maintenance;
+using Xunit;
+
+namespace MiraRex.Tests.Services
+{
+    /// <summary>
+    /// Completion on the work-order screen (FrmMaintenanceV2) checked against the maker's DMS database (CjDmsSync), here a
+    /// second SQL Server stand-in serving SLDMS from stubs/SqlServer/SLDMS, named by the system settings 厂家DMS同步链接 and
+    /// 厂家DMS完工状态检测.
+    /// </summary>
+    [Collection("SqlServer")]
+    public class MakerDmsCheckTests
+    {
+        readonly SqlServerFixture db;
+        public MakerDmsCheckTests(SqlServerFixture db) { this.db = db; }
+
+        static string CheckIn(string ch)
+        {
+            var now = DateTime.Now;
+            return CallerFactory<IMaintenanceMgService>.Instance.AddGH(new GhModel(new UserInfo { Name = "admin", FullName = "管理员" })
+            {
+                Handno = "1001",
+                GhInfo = new GhInfo
+                {
+                    Ch = ch, GName = "周海", Linkman = "周海", LinkmanMobile = "13800000161", Handno = "1001", GhType = GhType.维修.ToString(),
+                    GhState = GhState.在修.ToString(), Wxlx = "保养", Sflx = "现金", Jcr = "管理员", JcDate = now, YjDate = now, KNo = "16000"
+                },
+                CustomerInfo = new CustomerInfo { Ch = ch, GName = "周海", Linkman = "周海", LinkmanMobile = "13800000161", Cp = "大众", Handno = "1001" }
+            });
+        }
+
+        static void Execute(string connectionString, string sql, params object[] values)
+        {
+            using (var c = new SqlConnection(connectionString))
+            using (var cmd = new SqlCommand(sql, c))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>In the client's domain: each order focused on the work-order screen and completed as its button does.</summary>
+        [Serializable]
+        class Completion
+        {
+            public string Open, Closed;
+
+            public void Run() => ClientDomain.Catch(() =>
+            {
+                var shown = ClientDomain.ReadMessageBoxes();
+                ClientDomain.EnterMainForm();
+                shown.Clear();
+                Application.Idle += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal && x is FrmMaiCompleted).ToList())
+                    {
+                        shown.Add("dialog|" + f.GetType().Name);
+                        f.Close();
+                    }
+                };
+                var screen = RibbonPageHelper.LoadMdiForm(MainForm.Instance, typeof(FrmMaintenanceV2), "mdi", "WXGL_QT_JD", "维修工单");
+                var grid = (ObvoZa.WinControls.WinGridView)screen.GetType().GetField("winGridGD", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+                var completion = screen.GetType().GetMethod("SwitchCompletion", BindingFlags.Instance | BindingFlags.NonPublic);
+                var seen = new List<string>();
+                foreach (string gh in new[] { Open, Closed })
+                {
+                    grid.SetFocusedRow("Gh", gh);
+                    Application.DoEvents();
+                    seen.Add(grid.GetRCValue("Gh", -1));
+                    completion.Invoke(screen, null);
+                    Application.DoEvents();
+                    seen.Add(string.Join(";", shown));
+                    shown.Clear();
+                }
+                AppDomain.CurrentDomain.SetData("seen", seen.ToArray());
+                MainForm.Instance.Close();
+            });
+        }
+
+        [Fact]
+        public void CompletionIsRefusedWhileTheMakersOrderIsOpenAndGoesOnWhenItIsClosed()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string data = Path.Combine(Path.GetTempPath(), "sldms-test-" + port + ".db");
+            var dms = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --data \"{2}\" --schema \"{3}\" --password \"{4}\" --database SLDMS",
+                Path.Combine(db.RepoRoot, "stubs", "SqlServer", "bin", "Debug", "net10.0", "SqlServer.dll"), port, data,
+                Path.Combine(db.RepoRoot, "stubs", "SqlServer", "SLDMS"), SqlServerFixture.Password)) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            try
+            {
+                string line;
+                while ((line = dms.StandardOutput.ReadLine()) != null && !line.Contains("listening on")) { }
+                string dmsConn = "Data Source=127.0.0.1," + port + ";Initial Catalog=SLDMS;User ID=sa;Password=" + SqlServerFixture.Password;
+                string open = CheckIn("鄂A16001"), closed = CheckIn("鄂A16002");
+                Execute(dmsConn, "INSERT INTO dbo.tFMS_RepairOrder (Code, State) VALUES (@p0, 0), (@p1, 1)", open, closed);
+                Execute(db.ConnectionString, "UPDATE UT_A_SysSet SET SysValueC = @p0 WHERE SysName = N'厂家DMS同步链接' AND Handno = '1001'", dmsConn);
+                Execute(db.ConnectionString, "UPDATE UT_A_SysSet SET SysValueC = '1' WHERE SysName = N'厂家DMS完工状态检测' AND Handno = '1001'");
+                ClientDomain.SetMenuEdition(db, "基础版");
+                AppDomain client;
+                try
+                {
+                    client = ClientDomain.Run(db, new Completion { Open = open, Closed = closed }.Run);
+                }
+                finally { ClientDomain.SetMenuEdition(db, ""); }
+                var seenList = (string[])client.GetData("seen");
+                AppDomain.Unload(client);
+
+                Assert.Equal(new[] { open, "提示信息|厂家DMS系统工单未完工,不允许完工！", closed, "dialog|FrmMaiCompleted" }, seenList);
+            }
+            finally
+            {
+                try { dms.Kill(); dms.WaitForExit(5000); } catch (InvalidOperationException) { }
+                SqlConnection.ClearAllPools();
+                foreach (var f in new[] { "", "-wal", "-shm" }) File.Delete(data + f);
+            }
+        }
+    }
+}
