@@ -55,6 +55,7 @@ public static class Program
         TableImport.Map(app);
         CloudAccounting.Map(app);
         PartsInquiry.Map(app);
+        Diagnostician.Map(app);
         Console.WriteLine("web services stand-in listening on " + Options.BaseUrl);
         app.Run();
         return 0;
