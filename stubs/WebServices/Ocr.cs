@@ -23,7 +23,7 @@ public static class Ocr
         ("有效期限", new[] { "valid_period" }),
     };
 
-    static string Run(string program, string arguments, byte[] input)
+    internal static string Run(string program, string arguments, byte[] input)
     {
         var psi = new ProcessStartInfo(program, arguments) { RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true };
         // One thread: tesseract's OpenMP threads spin for a long time on a busy machine.

@@ -1,10 +1,12 @@
 // Stands in for the vendor portal's table analyser of the stock-in import (TableImportRk: POST /api/dmsapi/TableAnalyzer,
 // its address from the 短信配置 setting through SmsConstant.GetRkUrl). Each posted file (FileUrl: an http address or a path
-// on this machine) is read as a spreadsheet by NPOI; in each sheet the header is the first row in which two or more
-// captions name a stock-in field (by the client's caption or a supplier's usual one: 编码, 数量, 单价 ...). The answer
+// on this machine) is read as a spreadsheet by NPOI, or, when it is none, as a picture of one by the machine's tesseract
+// (Ocr.Run, TSV: words with their boxes; a line's words closer than its height make one cell); in each sheet the header is
+// the first row in which two or more captions name a stock-in field (by the client's caption or a supplier's usual one:
+// 编码, 数量, 单价 ...), a picture's cells below it going to the header cell whose column holds their middle. The answer
 // (TableAnalysisResult) holds an .xls (Base64Data) of those sheets, the header row first with the fields' captions as the
 // client names them, then the rows under it; and Mappings: for each of its sheets, the fields found and their columns.
-// Only report type 2 (系统库存-供应商) is served; a picture or a file with no such table is refused (Code 1).
+// Only report type 2 (系统库存-供应商) is served; a file with no such table, or a picture without tesseract, is refused (Code 1).
 using System.Text.RegularExpressions;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -55,8 +57,10 @@ public static class TableImport
                 try
                 {
                     byte[] data = url.StartsWith("http", StringComparison.OrdinalIgnoreCase) ? await web.GetByteArrayAsync(url) : File.ReadAllBytes(url);
-                    source = WorkbookFactory.Create(new MemoryStream(data));
+                    try { source = WorkbookFactory.Create(new MemoryStream(data)); }
+                    catch (Exception) { source = Picture(data) ?? throw new InvalidDataException(); }
                 }
+                catch (InvalidOperationException ex) { return Refuse(ex.Message); }
                 catch (Exception) { return Refuse("无法识别文件：" + Path.GetFileName(url)); }
                 for (int s = 0; s < source.NumberOfSheets; s++)
                 {
@@ -69,6 +73,35 @@ public static class TableImport
             book.Write(output);
             return Http.Json(new { Code = 0, Message = "识别成功", Base64Data = Convert.ToBase64String(output.ToArray()), Mappings = mappings });
         });
+    }
+
+    /// <summary>A picture's table as a sheet, from its header line on; null when tesseract reads no word.</summary>
+    static IWorkbook Picture(byte[] data)
+    {
+        var lines = Ocr.Run("tesseract", "stdin stdout -l chi_sim+eng --psm 6 tsv", data).Split('\n').Select(l => l.Split('\t'))
+            .Where(w => w.Length == 12 && w[0] == "5" && w[11].Trim() != "")
+            .GroupBy(w => w[2] + "." + w[3] + "." + w[4], w => (Left: int.Parse(w[6]), Right: int.Parse(w[6]) + int.Parse(w[8]), Height: int.Parse(w[9]), Text: w[11].Trim()))
+            .Select(line => line.OrderBy(w => w.Left).Aggregate(new List<(int Left, int Right, int Height, string Text)>(), (cells, w) =>
+            {
+                if (cells.Count > 0 && w.Left - cells[^1].Right < Math.Max(w.Height, cells[^1].Height))
+                    cells[^1] = (cells[^1].Left, w.Right, cells[^1].Height, cells[^1].Text + w.Text);
+                else cells.Add(w);
+                return cells;
+            })).ToList();
+        if (lines.Count == 0) return null;
+        var book = new HSSFWorkbook();
+        ISheet sheet = book.CreateSheet("图片");
+        var header = lines.FirstOrDefault(cells => cells.Count(c => FieldOf(c.Text) != null) >= 2);
+        foreach (var cells in lines.SkipWhile(cells => cells != header))
+        {
+            IRow row = sheet.CreateRow(sheet.PhysicalNumberOfRows);
+            foreach (var cell in cells)
+            {
+                int c = cells == header ? header.IndexOf(cell) : Enumerable.Range(1, header.Count - 1).Count(i => cell.Left + cell.Right >= header[i - 1].Right + header[i].Left);
+                row.GetCell(c, MissingCellPolicy.CREATE_NULL_AS_BLANK).SetCellValue(row.GetCell(c).StringCellValue + cell.Text);
+            }
+        }
+        return book;
     }
 
     static IResult Refuse(string message) => Http.Json(new { Code = 1, Message = message });

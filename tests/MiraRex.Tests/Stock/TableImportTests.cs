@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,8 +21,9 @@ using static MiraRex.Tests.StockFlow.ScreenDriver;
 namespace MiraRex.Tests.StockFlow
 {
     /// <summary>
-    /// 采购入库's AI import (FrmImportRk): a supplier's spreadsheet sent to the portal's table analyser (reached through
-    /// the branch's 短信配置 setting, pointed at the web services' stand-in) comes back as the slip's lines.
+    /// 采购入库's AI import (FrmImportRk): a supplier's spreadsheet, or a picture of its delivery note, sent to the portal's
+    /// table analyser (reached through the branch's 短信配置 setting, pointed at the web services' stand-in) comes back as the
+    /// slip's lines.
     /// </summary>
     [Collection("SqlServer")]
     public class TableImportTests
@@ -29,7 +32,8 @@ namespace MiraRex.Tests.StockFlow
         public TableImportTests(SqlServerFixture db) { this.db = db; }
 
         /// <summary>A delivery note as suppliers send it: a title, the header on the third row, its own captions, a total.</summary>
-        static readonly string good = Path.Combine(Path.GetTempPath(), "t16-good.xls"), bad = Path.Combine(Path.GetTempPath(), "t16-bad.xls");
+        static readonly string good = Path.Combine(Path.GetTempPath(), "t16-good.xls"), bad = Path.Combine(Path.GetTempPath(), "t16-bad.xls"),
+            photo = Path.Combine(Path.GetTempPath(), "t16-photo.png");
 
         static void Sheet(string file, params object[][] rows)
         {
@@ -44,8 +48,22 @@ namespace MiraRex.Tests.StockFlow
             using (var fs = File.Create(file)) book.Write(fs);
         }
 
+        /// <summary>A delivery note drawn as a picture without ruled lines, one text a cell.</summary>
+        static void Picture(string file, params string[][] rows)
+        {
+            using (var image = new Bitmap(900, 70 * rows.Length + 30))
+            using (var draw = Graphics.FromImage(image))
+            using (var font = new Font("WenQuanYi Micro Hei", 28, GraphicsUnit.Pixel))
+            {
+                draw.Clear(Color.White);
+                for (int r = 0; r < rows.Length; r++)
+                    for (int c = 0; c < rows[r].Length; c++) draw.DrawString(rows[r][c], font, Brushes.Black, 20 + 170 * c, 20 + 70 * r);
+                image.Save(file, ImageFormat.Png);
+            }
+        }
+
         [Fact]
-        public void ASuppliersSheetOfTwoPartsBecomesTheSlipsLinesAndASheetWithNoPartTableIsRefused()
+        public void ASuppliersSheetOrPictureOfTwoPartsBecomesTheSlipsLinesAndASheetWithNoPartTableIsRefused()
         {
             var settings = BLLFactory<BasicsBLL<SysSetInfo>>.Create(EncodeHelper.AES_Encrypt(db.ConnectionString));
             var row = settings.FindSingle("Type='user' AND SysLb='短信配置' AND Handno='1001'");
@@ -59,6 +77,7 @@ namespace MiraRex.Tests.StockFlow
                 new object[] { 2, "T16-A2", "火花塞", "个", 4, 35.5, 142 },
                 new object[] { "合计", "", "", "", 6, "", 502 });
             Sheet(bad, new object[] { "货号", "描述", "件数" }, new object[] { "X1", "刹车片", 2 });
+            Picture(photo, new[] { "零件号", "品名", "单位", "数量", "单价" }, new[] { "T16-P1", "机滤", "个", "3", "25.5" }, new[] { "T16-P2", "轮胎", "条", "4", "420" });
 
             var shown = Run(db, () => ClientDomain.Catch(() =>
             {
@@ -75,7 +94,7 @@ namespace MiraRex.Tests.StockFlow
                 Click(screen, "btnAddIn_Click");
                 var import = screen.OpenAiImport();
                 MethodInfo recognise = typeof(FrmImportRk).GetMethod("Recognise", BindingFlags.Instance | BindingFlags.NonPublic);
-                foreach (string file in new[] { bad, good })
+                foreach (string file in new[] { bad, photo, good })
                 {
                     recognise.Invoke(import, new object[] { new[] { file } });
                     Application.DoEvents();
@@ -86,7 +105,8 @@ namespace MiraRex.Tests.StockFlow
                 driver.Done();
             }));
             Assert.Equal(new[] { "错误信息|图片识别失败：未找到配件表格（表头应含配件编码、名称、数量、单价等列）",
-                "line|T16-A1:刹车片:套:2:180", "line|T16-A2:火花塞:个:4:35.5", "提示信息|导入将替换入库单【RK】的全部明细，是否继续？", "提示信息|导入完成，共2条明细！" },
+                "line|T16-P1:机滤:个:3:25.5", "line|T16-P2:轮胎:条:4:420",
+                "line|T16-A1:刹车片:套:2:180", "line|T16-A2:火花塞:个:4:35.5", "提示信息|导入将替换入库单【RK】的全部明细，是否继续？", "提示信息|导入完成，共4条明细！" },
                 shown.Select(x => Regex.Replace(x, @"RK\d+", "RK")));
             Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T16-A1' AND Name=N'刹车片' AND Inamount=2 AND Price_B=180 AND Gyname=N'T16表格供应商' AND RkType=N'零散入库'"));
             Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T16-A2' AND Unit=N'个' AND Inamount=4 AND Price_B=35.5 AND Gyname=N'T16表格供应商' AND RkType=N'零散入库'"));
