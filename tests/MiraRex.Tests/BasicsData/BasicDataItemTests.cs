@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
 using MiraRex.UI.BasicsData;
 using ObvoZa.WinControls;
@@ -20,60 +21,33 @@ namespace MiraRex.Tests.BasicsData
         readonly SqlServerFixture db;
         public BasicDataItemTests(SqlServerFixture db) { this.db = db; }
 
-        object[] Row(string sql)
+        /// <summary>A dialog that its own code left open is closed, so the screen under it goes on.</summary>
+        static void CloseIfLeftOpen(Form dlg)
         {
-            using (var c = db.Open())
-            using (var cmd = c.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                using (var r = cmd.ExecuteReader())
-                {
-                    if (!r.Read()) return null;
-                    var row = new object[r.FieldCount];
-                    r.GetValues(row);
-                    Assert.False(r.Read());
-                    return row;
-                }
-            }
-        }
-
-        /// <summary>Fills and saves the dialog of the given type once it shows (in the client's domain).</summary>
-        static void OnDialog<T>(Action<T> fill) where T : Form
-        {
-            bool done = false;
-            Application.Idle += (s, e) =>
-            {
-                var dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dlg == null || done) return;
-                done = true;
-                try { fill(dlg); }
-                catch (Exception ex) { AppDomain.CurrentDomain.SetData("error", ex.ToString()); }
-                // A dialog that its own code left open is closed here, so the screen under it goes on.
-                if (!dlg.IsDisposed && dlg.Visible && dlg.DialogResult == DialogResult.None) { AppDomain.CurrentDomain.SetData("left open", dlg.GetType().Name); dlg.Close(); }
-            };
+            if (!dlg.IsDisposed && dlg.Visible && dlg.DialogResult == DialogResult.None) { AppDomain.CurrentDomain.SetData("left open", dlg.GetType().Name); dlg.Close(); }
         }
 
         [Fact]
         public void ALabourItemAddedFromTheLabourItemScreenIsSavedAndListed()
         {
-            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var shown = ClientDomain.ReadMessageBoxes();
-                var main = BasicsClient.Enter();
-                var screen = RibbonPageHelper.LoadMdiForm(main, typeof(FrmGhXm), "mdi", "JCSJ_QX_WXXM", "工时项目");
-                Application.DoEvents();
-                var grid = BasicsClient.Field<WinGridView>(screen, "winGrid");
+                var shown = ReadMessageBoxes();
+                EnterMainForm(true);
+                var screen = Open<FrmGhXm>("JCSJ_QX_WXXM", "工时项目");
+                var grid = Field<WinGridView>(screen, "winGrid");
                 int before = grid.gridView1.RowCount;
-                OnDialog<FrmAddGhXm>(dlg =>
+                OnShown<FrmAddGhXm>(dlg =>
                 {
-                    BasicsClient.Set(dlg, "txtXlCode", "X0101");
-                    BasicsClient.Set(dlg, "txtXlXm", "四轮定位");
-                    BasicsClient.Set(dlg, "txtXlGz", "机修");
-                    BasicsClient.Set(dlg, "txtXlTime", 1m);
-                    BasicsClient.Set(dlg, "txtXlFy", 120m);
-                    BasicsClient.Click(dlg, "btnOK");
+                    Set(dlg, "txtXlCode", "X0101");
+                    Set(dlg, "txtXlXm", "四轮定位");
+                    Set(dlg, "txtXlGz", "机修");
+                    Set(dlg, "txtXlTime", 1m);
+                    Set(dlg, "txtXlFy", 120m);
+                    Press(dlg, "btnOK");
+                    CloseIfLeftOpen(dlg);
                 });
-                BasicsClient.Click(screen, "btnAddXM");
+                Press(screen, "btnAddXM");
                 var me = AppDomain.CurrentDomain;
                 me.SetData("result", new[] { before, grid.gridView1.RowCount });
                 me.SetData("shown", shown.ToArray());
@@ -83,41 +57,30 @@ namespace MiraRex.Tests.BasicsData
             Assert.Equal(counts[0] + 1, counts[1]);
             AppDomain.Unload(client);
             Assert.Equal(new object[] { "X0101", "机修", 1m, 120m, "SLDW", "标准项目", "1001" },
-                Row("SELECT XlCode, XlGz, XlTime, XlFy, PyCode, XlType, Handno FROM UT_X_WxCode WHERE XlXm = N'四轮定位'"));
+                db.Row("SELECT XlCode, XlGz, XlTime, XlFy, PyCode, XlType, Handno FROM UT_X_WxCode WHERE XlXm = N'四轮定位'"));
         }
     
-        static void Press(Form form, string text)
-        {
-            var queue = new System.Collections.Generic.Queue<Control>(new[] { (Control)form });
-            while (queue.Count > 0)
-            {
-                var c = queue.Dequeue();
-                var button = c as global::DevExpress.XtraEditors.SimpleButton;
-                if (button != null && button.Text == text) { button.PerformClick(); Application.DoEvents(); return; }
-                foreach (Control child in c.Controls) queue.Enqueue(child);
-            }
-            throw new InvalidOperationException("no button " + text);
-        }
-
         [Fact]
         public void ADictionaryItemAddedInTheDictionaryDialogIsSavedUnderItsType()
         {
-            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var shown = ClientDomain.ReadMessageBoxes();
-                var main = BasicsClient.Enter();
+                var shown = ReadMessageBoxes();
+                var main = EnterMainForm(true);
                 int rows = -1;
-                OnDialog<MiraRex.UI.FrmDictionary>(dict =>
+                OnShown<MiraRex.UI.FrmDictionary>(dict =>
                 {
-                    OnDialog<FrmEditDictData>(dlg =>
+                    OnShown<FrmEditDictData>(dlg =>
                     {
-                        BasicsClient.Set(dlg, "txtName", "轮胎");
-                        BasicsClient.Set(dlg, "txtValue", "轮胎");
-                        BasicsClient.Click(dlg, "btnOK");
+                        Set(dlg, "txtName", "轮胎");
+                        Set(dlg, "txtValue", "轮胎");
+                        Press(dlg, "btnOK");
+                        CloseIfLeftOpen(dlg);
                     });
                     Press(dict, "新增");
-                    rows = BasicsClient.Field<WinGridView>(dict, "winGrid").gridView1.RowCount;
+                    rows = Field<WinGridView>(dict, "winGrid").gridView1.RowCount;
                     Press(dict, "关闭");
+                    CloseIfLeftOpen(dict);
                 });
                 SysSetUtil.SetDicData(main, "工种");
                 var me = AppDomain.CurrentDomain;
@@ -129,26 +92,26 @@ namespace MiraRex.Tests.BasicsData
             int listed = (int)client.GetData("rows");
             AppDomain.Unload(client);
             Assert.Equal(new object[] { "轮胎", "1001" },
-                Row("SELECT d.Value, d.Handno FROM TB_DictData d JOIN TB_DictType t ON t.ID = d.DictType_ID WHERE t.Name = N'工种' AND d.Name = N'轮胎'"));
-            Assert.Equal(Convert.ToInt32(Row("SELECT COUNT(*) FROM TB_DictData d JOIN TB_DictType t ON t.ID = d.DictType_ID WHERE t.Name = N'工种' AND d.Handno = N'1001'")[0]), listed);
+                db.Row("SELECT d.Value, d.Handno FROM TB_DictData d JOIN TB_DictType t ON t.ID = d.DictType_ID WHERE t.Name = N'工种' AND d.Name = N'轮胎'"));
+            Assert.Equal(Convert.ToInt32(db.Row("SELECT COUNT(*) FROM TB_DictData d JOIN TB_DictType t ON t.ID = d.DictType_ID WHERE t.Name = N'工种' AND d.Handno = N'1001'")[0]), listed);
         }
     
         [Fact]
         public void ANumericSystemParameterEditedInItsDialogTakesANumberOnly()
         {
-            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var shown = ClientDomain.ReadMessageBoxes();
-                BasicsClient.Enter();
+                var shown = ReadMessageBoxes();
+                EnterMainForm(true);
                 var arg = CallerFactory<IBasicMgService>.Instance.GetArgByWxCode("Type='system' And SysName='上传Pdf自动转图片' And Handno='1001'", "order by ID").Single();
                 var dlg = new FrmEditSysArg { ID = arg.ID.ToString() };
                 dlg.Show();
                 Application.DoEvents();
-                BasicsClient.Set(dlg, "txtSysValueC", "是");
-                BasicsClient.Click(dlg, "btnOK");
+                Set(dlg, "txtSysValueC", "是");
+                Press(dlg, "btnOK");
                 var refused = dlg.DialogResult.ToString();
-                BasicsClient.Set(dlg, "txtSysValueC", "1");
-                BasicsClient.Click(dlg, "btnOK");
+                Set(dlg, "txtSysValueC", "1");
+                Press(dlg, "btnOK");
                 var me = AppDomain.CurrentDomain;
                 me.SetData("result", new[] { refused, dlg.DialogResult.ToString() });
                 me.SetData("shown", shown.ToArray());
@@ -157,7 +120,7 @@ namespace MiraRex.Tests.BasicsData
             Assert.Equal(new[] { "None", "OK" }, (string[])client.GetData("result"));
             AppDomain.Unload(client);
             Assert.Equal(new object[] { "1", "int", "系统参数" },
-                Row("SELECT SysValueC, SysType, SysLb FROM UT_A_SysSet WHERE Type = N'system' AND SysName = N'上传Pdf自动转图片' AND Handno = N'1001'"));
+                db.Row("SELECT SysValueC, SysType, SysLb FROM UT_A_SysSet WHERE Type = N'system' AND SysName = N'上传Pdf自动转图片' AND Handno = N'1001'"));
         }
     }
 }

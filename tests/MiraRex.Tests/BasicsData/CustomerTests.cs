@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
 using MiraRex.UI.BasicsData;
 using Xunit;
@@ -22,47 +23,38 @@ namespace MiraRex.Tests.BasicsData
         [Fact]
         public void ACustomerWithTwoVehiclesIsAddedFoundAndEdited()
         {
-            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var shown = ClientDomain.ReadMessageBoxes();
-                var main = BasicsClient.Enter();
-                var list = (FrmCustomer)RibbonPageHelper.LoadMdiForm(main, typeof(FrmCustomer), "mdi", "JCSJ_QX_KFCL", "客户车辆资料");
-                Application.DoEvents();
+                var shown = ReadMessageBoxes();
+                EnterMainForm(true);
+                var list = Open<FrmCustomer>("JCSJ_QX_KFCL", "客户车辆资料");
                 // Each edit dialog the list opens (modal) is filled by the next step and saved.
                 var steps = new Queue<Action<FrmEditCustomer>>();
-                var handled = new List<Form>();
                 string loaded = null;
-                Application.Idle += (s, e) =>
-                {
-                    foreach (var dlg in Application.OpenForms.OfType<FrmEditCustomer>().Where(f => f.Visible && !handled.Contains(f)).ToList())
-                    {
-                        handled.Add(dlg);
-                        steps.Dequeue()(dlg);
-                        BasicsClient.Click(dlg, "btnOK");
-                    }
-                };
                 foreach (var car in new[] { new[] { "贵A3D001", "LSVAU2180N2300001", "大众" }, new[] { "贵A3D002", "LSVAU2180N2300002", "丰田" } })
                     steps.Enqueue(dlg =>
                     {
-                        BasicsClient.Set(dlg, "txtCh", car[0]);
-                        BasicsClient.Field<MiraRex.UI.txtVinNoControl>(dlg, "VinControl").txtVinNo.Text = car[1];
-                        BasicsClient.Set(dlg, "txtCp", car[2]);
-                        BasicsClient.Set(dlg, "txtGName", "韦东");
-                        BasicsClient.Set(dlg, "txtLinkmanMobile", "13900000301");
+                        Set(dlg, "txtCh", car[0]);
+                        Field<MiraRex.UI.txtVinNoControl>(dlg, "VinControl").txtVinNo.Text = car[1];
+                        Set(dlg, "txtCp", car[2]);
+                        Set(dlg, "txtGName", "韦东");
+                        Set(dlg, "txtLinkmanMobile", "13900000301");
                     });
                 steps.Enqueue(dlg =>
                 {
-                    loaded = BasicsClient.Field<Control>(dlg, "txtGName").Text;
-                    BasicsClient.Set(dlg, "txtLinkman", "韦小东");
+                    loaded = Field<Control>(dlg, "txtGName").Text;
+                    Set(dlg, "txtLinkman", "韦小东");
                 });
-                BasicsClient.Click(list, "btnAdd");
-                BasicsClient.Click(list, "btnAdd");
-                BasicsClient.Set(list, "searchKey", "韦东");
-                BasicsClient.Click(list, "btnSearchKey");
-                var grid = BasicsClient.Field<ObvoZa.WinControls.WinGridView>(list, "winGrid");
+                for (int i = steps.Count; i > 0; i--)
+                    OnShown<FrmEditCustomer>(dlg => { steps.Dequeue()(dlg); Press(dlg, "btnOK"); });
+                Press(list, "btnAdd");
+                Press(list, "btnAdd");
+                Set(list, "searchKey", "韦东");
+                Press(list, "btnSearchKey");
+                var grid = Field<ObvoZa.WinControls.WinGridView>(list, "winGrid");
                 string[] found = Enumerable.Range(0, grid.gridView1.RowCount).Select(i => grid.GetRCValue("Ch", i)).OrderBy(x => x).ToArray();
                 string focused = grid.GetRCValue("Ch");
-                BasicsClient.Click(list, "btnEdit");
+                Press(list, "btnEdit");
                 var me = AppDomain.CurrentDomain;
                 me.SetData("result", new object[] { string.Join(",", found), loaded, steps.Count });
                 me.SetData("edited", focused);

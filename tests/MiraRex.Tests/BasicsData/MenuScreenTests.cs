@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraGrid;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
 using Xunit;
 
@@ -20,26 +20,15 @@ namespace MiraRex.Tests.BasicsData
         public MenuScreenTests(SqlServerFixture db) { this.db = db; }
 
         /// <summary>Whether a grid of the screen shows rows.</summary>
-        static string Rows(Control form)
-        {
-            var queue = new Queue<Control>(new[] { form });
-            while (queue.Count > 0)
-            {
-                var c = queue.Dequeue();
-                var grid = c as GridControl;
-                if (grid != null && grid.MainView != null && grid.MainView.RowCount > 0) return "rows";
-                foreach (Control child in c.Controls) queue.Enqueue(child);
-            }
-            return "no rows";
-        }
+        static string Rows(Control form) { return Grids(form).Any(g => g.MainView != null && g.MainView.RowCount > 0) ? "rows" : "no rows"; }
 
         [Fact]
         public void EachSeededScreenOpensFromTheMainWindowAndLoadsItsData()
         {
-            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var shown = ReadBoxes();
-                var main = BasicsClient.Enter();
+                var shown = ReadMessageBoxes();
+                var main = EnterMainForm(true);
                 var opened = new List<string>();
                 // A dialog screen is read and closed once it shows.
                 Application.Idle += (s, e) =>
@@ -51,22 +40,19 @@ namespace MiraRex.Tests.BasicsData
                     }
                 };
                 // The ribbon's buttons made of the seeded menu rows: the WinformType in Tag, the FunctionId as Name.
-                var buttons = main.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item)
-                    .Where(b => b.Tag != null && (b.Tag.ToString().StartsWith("MiraRex.UI.BasicsData.") || b.Tag.ToString().StartsWith("MiraRex.UI.SystemMain."))).ToList();
+                var buttons = MenuButtons(main, "MiraRex.UI.BasicsData", "MiraRex.UI.SystemMain");
                 var report = new List<string>();
                 Application.ThreadException += (s, e) => report.Add(e.Exception.ToString());
                 foreach (var button in buttons)
                 {
-                    string[] tag = button.Tag.ToString().Split(',');
-                    string showType = tag.Length > 2 ? tag[2].ToLower() : "mdi";
-                    Type type = typeof(MainForm).Assembly.GetType(tag[0]);
+                    string showType = ShowType(button.Tag.ToString());
                     int before = shown.Count;
                     string error = null;
                     Form form = null;
-                    try { form = RibbonPageHelper.LoadMdiForm(main, type, showType, button.Name, button.Caption); Application.DoEvents(); }
+                    try { form = OpenMenu(main, button.Tag.ToString(), button.Name, button.Caption); }
                     catch (Exception ex) { error = ex.ToString(); }
                     string rows = form == null || showType == "dialog" ? "" : Rows(form);
-                    report.Add(type.Name + "|" + error + string.Join(";", shown.Skip(before)) + "|" + rows);
+                    report.Add(button.Tag.ToString().Split(',')[0].Split('.').Last() + "|" + error + string.Join(";", shown.Skip(before)) + "|" + rows);
                     if (form != null && !form.IsDisposed && form.MdiParent == main) form.Close();
                 }
                 var me = AppDomain.CurrentDomain;
@@ -86,6 +72,5 @@ namespace MiraRex.Tests.BasicsData
             Assert.Equal(new[] { "FrmCpSet|rows" }, o);
         }
 
-        static List<string> ReadBoxes() { return ClientDomain.ReadMessageBoxes(); }
     }
 }

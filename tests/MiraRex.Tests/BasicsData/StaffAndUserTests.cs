@@ -6,6 +6,7 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
 using MiraRex.UI.AuthorServices;
 using MiraRex.UI.BasicsData;
@@ -24,53 +25,36 @@ namespace MiraRex.Tests.BasicsData
         readonly SqlServerFixture db;
         public StaffAndUserTests(SqlServerFixture db) { this.db = db; }
 
-        object[] Row(string sql)
-        {
-            using (var c = db.Open())
-            using (var cmd = c.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                using (var r = cmd.ExecuteReader())
-                {
-                    if (!r.Read()) return null;
-                    var row = new object[r.FieldCount];
-                    r.GetValues(row);
-                    Assert.False(r.Read());
-                    return row;
-                }
-            }
-        }
-
         [Fact]
         public void AStaffMemberAddedInTheEditDialogIsSavedWithCompanyAndDepartment()
         {
-            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var shown = ClientDomain.ReadMessageBoxes();
-                BasicsClient.Enter();
+                var shown = ReadMessageBoxes();
+                EnterMainForm(true);
                 var dlg = new FrmEditStaff();
                 dlg.Show();
                 Application.DoEvents();
-                BasicsClient.Set(dlg, "txtFullName", "罗平");
-                BasicsClient.Set(dlg, "txtMobilePhone", "13900000401");
-                var dept = BasicsClient.Field<SearchDeptControl>(dlg, "txtDept");
+                Set(dlg, "txtFullName", "罗平");
+                Set(dlg, "txtMobilePhone", "13900000401");
+                var dept = Field<SearchDeptControl>(dlg, "txtDept");
                 dept.Value = dept.list.Single(x => x.Name == "维修部").ID.ToString();
-                BasicsClient.Click(dlg, "btnSave");
+                Press(dlg, "btnSave");
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
             }));
             Assert.Empty((string[])client.GetData("shown"));
             AppDomain.Unload(client);
             Assert.Equal(new object[] { "13900000401", "1001", "总店", "维修部", "男" },
-                Row("SELECT MobilePhone, HandNo, CompanyName, DeptName, Gender FROM TB_Staff WHERE FullName = N'罗平'"));
+                db.Row("SELECT MobilePhone, HandNo, CompanyName, DeptName, Gender FROM TB_Staff WHERE FullName = N'罗平'"));
         }
     
         [Fact]
         public void AUserAddedInTheEditDialogGetsItsDepartmentAndTheTickedRole()
         {
-            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var shown = ClientDomain.ReadMessageBoxes();
-                BasicsClient.Enter();
+                var shown = ReadMessageBoxes();
+                EnterMainForm(true);
                 var success = new System.Collections.Generic.List<string>();
                 Application.Idle += (s, e) =>
                 {
@@ -83,13 +67,13 @@ namespace MiraRex.Tests.BasicsData
                 var dlg = new MiraRex.UI.SystemMain.FrmEditUser();
                 dlg.Show();
                 Application.DoEvents();
-                BasicsClient.Set(dlg, "txtName", "qiantai1");
-                BasicsClient.Set(dlg, "txtFullName", "蒙丽");
-                var dept = BasicsClient.Field<SearchDeptControl>(dlg, "txtDept");
+                Set(dlg, "txtName", "qiantai1");
+                Set(dlg, "txtFullName", "蒙丽");
+                var dept = Field<SearchDeptControl>(dlg, "txtDept");
                 dept.Value = dept.list.Single(x => x.Name == "维修部").ID.ToString();
-                var roles = BasicsClient.Field<TreeView>(dlg, "treeSetRole");
+                var roles = Field<TreeView>(dlg, "treeSetRole");
                 roles.Nodes[0].Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "前台接待").Checked = true;
-                BasicsClient.Click(dlg, "btnOK");
+                Press(dlg, "btnOK");
                 var me = AppDomain.CurrentDomain;
                 me.SetData("result", new object[] { dlg.DialogResult.ToString(), string.Join(",", success) });
                 me.SetData("shown", shown.ToArray());
@@ -98,34 +82,27 @@ namespace MiraRex.Tests.BasicsData
             Assert.Equal(new object[] { "OK", "FrmAddUserSuccess" }, (object[])client.GetData("result"));
             AppDomain.Unload(client);
             Assert.Equal(new object[] { "蒙丽", "维修部", "总店", "前台接待" },
-                Row("SELECT u.FullName, u.DeptName, u.CompanyName, r.Name FROM T_ACL_User u JOIN T_ACL_User_Role ur ON ur.User_ID = u.ID JOIN T_ACL_Role r ON r.ID = ur.Role_ID WHERE u.Name = N'qiantai1'"));
+                db.Row("SELECT u.FullName, u.DeptName, u.CompanyName, r.Name FROM T_ACL_User u JOIN T_ACL_User_Role ur ON ur.User_ID = u.ID JOIN T_ACL_Role r ON r.ID = ur.Role_ID WHERE u.Name = N'qiantai1'"));
         }
     
         [Fact]
         public void AUserChangesItsPasswordInTheDialogAfterAWrongOldOneIsRefused()
         {
-            var client = BasicsClient.Run(db, () => ClientDomain.Catch(() =>
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var shown = ClientDomain.ReadMessageBoxes();
+                var shown = ReadMessageBoxes();
                 var sys = CallerFactory<ISystemMgService>.Instance;
                 Assert.True(sys.AddUser(new UserInfo { Name = "mima1", FullName = "韩冰", Password = "12345678", HandNo = "1001", Company_ID = "1", CompanyName = "总店" }));
-                // The user logs in behind the licence check.
-                var logon = new Logon();
-                UserInfo user = logon.CheckUser("mima1", "12345678");
-                Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
-                Assert.True(logon.EnterSystem(user, "12345678", false));
+                EnterBehindLicence("mima1");
                 var dlg = new FrmModifyPassword();
                 dlg.Show();
                 Application.DoEvents();
-                BasicsClient.Set(dlg, "txtOldPwd", "87654321");
-                BasicsClient.Set(dlg, "txtNewPwd", "hb202401");
-                BasicsClient.Set(dlg, "txtConfirmPwd", "hb202401");
-                var ok = dlg.Controls.OfType<global::DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "确定");
-                ok.PerformClick();
-                Application.DoEvents();
-                BasicsClient.Set(dlg, "txtOldPwd", "12345678");
-                ok.PerformClick();
-                Application.DoEvents();
+                Set(dlg, "txtOldPwd", "87654321");
+                Set(dlg, "txtNewPwd", "hb202401");
+                Set(dlg, "txtConfirmPwd", "hb202401");
+                Press(dlg, "确定");
+                Set(dlg, "txtOldPwd", "12345678");
+                Press(dlg, "确定");
                 var me = AppDomain.CurrentDomain;
                 me.SetData("result", dlg.DialogResult.ToString());
                 me.SetData("shown", shown.ToArray());

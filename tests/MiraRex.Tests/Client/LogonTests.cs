@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using System.Xml;
 using MiraRex.BaseUI;
-using MiraRex.Entity;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
-using MiraRex.UI.AuthorServices;
 using Xunit;
 
 namespace MiraRex.Tests.Client
@@ -26,14 +22,10 @@ namespace MiraRex.Tests.Client
         readonly SqlServerFixture db;
         public LogonTests(SqlServerFixture db) { this.db = db; }
 
-        AppDomain RunAsClient(CrossAppDomainDelegate callback) { return ClientDomain.Run(db, callback); }
-        static List<string> ReadMessageBoxes() { return ClientDomain.ReadMessageBoxes(); }
-        static void Run(Action body) { ClientDomain.Catch(body); }
-
         [Fact]
         public void AnEmptyNameAndAWrongPasswordAreRefused()
         {
-            var client = RunAsClient(() => Run(() =>
+            var client = Run(db, () => Catch(() =>
             {
                 var shown = ReadMessageBoxes();
                 var logon = new Logon();
@@ -51,7 +43,7 @@ namespace MiraRex.Tests.Client
         [Fact]
         public void TheSeededUserReachesTheLicenceCheckWhichRefuses()
         {
-            var client = RunAsClient(() => Run(() =>
+            var client = Run(db, () => Catch(() =>
             {
                 var shown = ReadMessageBoxes();
                 var logon = new Logon();
@@ -68,71 +60,54 @@ namespace MiraRex.Tests.Client
         [Fact]
         public void BehindTheLicenceCheckTheUserEntersTheMainFormWithTheSeededMenu()
         {
-            ClientDomain.SetMenuEdition(db, "基础版");
-            try
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var client = RunAsClient(() => Run(() =>
-                {
-                    var shown = ReadMessageBoxes();
-                    var main = ClientDomain.EnterMainForm();
-                    var button = main.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item).First(i => i.Name == "CWGL_SFKGL_YSYF");
-                    var me = AppDomain.CurrentDomain;
-                    me.SetData("result", new object[] { Context.Current.UserInfo.LoginLogId > 0, MainForm.Instance == main, button.Tag, button.Enabled });
-                    me.SetData("pages", main.Ribbon.Pages.Select(p => p.Text).ToArray());
-                    me.SetData("status", main.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Take(3).Select(i => i.Text).ToArray());
-                    me.SetData("children", main.MdiChildren.Select(f => f.GetType().Name).ToArray());
-                    me.SetData("shown", shown.ToArray());
-                    main.Close();
-                }));
-                Assert.Empty((string[])client.GetData("shown"));
-                Assert.Equal(new object[] { true, true, "MiraRex.UI.Finance.FrmCollectPay,MiraRex.UI.exe", true }, (object[])client.GetData("result"));
-                Assert.Equal(new[] { "维修管理", "配件管理", "财务管理", "会员管理", "营销管理", "车辆销售", "基础数据", "系统管理" }, (string[])client.GetData("pages"));
-                Assert.Equal(new[] { "用户：系统管理员", "机构：总店", "版本：基础版" }, (string[])client.GetData("status"));
-                Assert.Contains("NavigationForm", (string[])client.GetData("children"));
-                AppDomain.Unload(client);
-            }
-            finally
-            {
-                ClientDomain.SetMenuEdition(db, "");
-            }
+                var shown = ReadMessageBoxes();
+                var main = EnterMainForm();
+                var button = main.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).Select(l => l.Item).First(i => i.Name == "CWGL_SFKGL_YSYF");
+                var me = AppDomain.CurrentDomain;
+                me.SetData("result", new object[] { Context.Current.UserInfo.LoginLogId > 0, MainForm.Instance == main, button.Tag, button.Enabled });
+                me.SetData("pages", main.Ribbon.Pages.Select(p => p.Text).ToArray());
+                me.SetData("status", main.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Take(3).Select(i => i.Text).ToArray());
+                me.SetData("children", main.MdiChildren.Select(f => f.GetType().Name).ToArray());
+                me.SetData("shown", shown.ToArray());
+                main.Close();
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Equal(new object[] { true, true, "MiraRex.UI.Finance.FrmCollectPay,MiraRex.UI.exe", true }, (object[])client.GetData("result"));
+            Assert.Equal(new[] { "维修管理", "配件管理", "财务管理", "会员管理", "营销管理", "车辆销售", "基础数据", "系统管理" }, (string[])client.GetData("pages"));
+            Assert.Equal(new[] { "用户：系统管理员", "机构：总店", "版本：基础版" }, (string[])client.GetData("status"));
+            Assert.Contains("NavigationForm", (string[])client.GetData("children"));
+            AppDomain.Unload(client);
         }
 
         /// <summary>Clicks the home page's label as a user does.</summary>
         static void ClickHomeLabel(NavigationForm home, string name)
         {
-            var label = (Label)typeof(NavigationForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(home);
+            var label = Field<Label>(home, name);
             Assert.True(label.Enabled, name);
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(label, new object[] { EventArgs.Empty });
-            Application.DoEvents();
+            Invoke(label, "OnClick", EventArgs.Empty);
         }
 
         [Fact]
         public void TheHomePageLinksOpenTheirScreensInTheMainForm()
         {
-            ClientDomain.SetMenuEdition(db, "基础版");
-            try
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var client = RunAsClient(() => Run(() =>
-                {
-                    var shown = ReadMessageBoxes();
-                    var main = ClientDomain.EnterMainForm();
-                    var home = main.MdiChildren.OfType<NavigationForm>().Single();
-                    // A label named after its function opens the screen of that function's menu; "Type|FunctionId" names the screen.
-                    ClickHomeLabel(home, "HYGL_HYGL_HYKGL");
-                    ClickHomeLabel(home, "label51");
-                    var me = AppDomain.CurrentDomain;
-                    me.SetData("children", main.MdiChildren.Select(f => f.GetType().Name + "|" + f.Text).ToArray());
-                    me.SetData("shown", shown.ToArray());
-                    main.Close();
-                }));
-                Assert.Empty((string[])client.GetData("shown"));
-                Assert.Equal(new[] { "NavigationForm|基础版--软件首页()", "FrmMemberMain|会员界面", "FrmReceivables|收款" }, (string[])client.GetData("children"));
-                AppDomain.Unload(client);
-            }
-            finally
-            {
-                ClientDomain.SetMenuEdition(db, "");
-            }
+                var shown = ReadMessageBoxes();
+                var main = EnterMainForm();
+                var home = main.MdiChildren.OfType<NavigationForm>().Single();
+                // A label named after its function opens the screen of that function's menu; "Type|FunctionId" names the screen.
+                ClickHomeLabel(home, "HYGL_HYGL_HYKGL");
+                ClickHomeLabel(home, "label51");
+                var me = AppDomain.CurrentDomain;
+                me.SetData("children", main.MdiChildren.Select(f => f.GetType().Name + "|" + f.Text).ToArray());
+                me.SetData("shown", shown.ToArray());
+                main.Close();
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Equal(new[] { "NavigationForm|基础版--软件首页()", "FrmMemberMain|会员界面", "FrmReceivables|收款" }, (string[])client.GetData("children"));
+            AppDomain.Unload(client);
         }
 
         [Fact]
@@ -147,9 +122,9 @@ namespace MiraRex.Tests.Client
                     cmd.CommandText = "UPDATE T_ACL_Function SET AppVersionType = N'专业版' WHERE ControlID IN (N'pageHY', N'HYGL_HYGL_HYKGL')";
                     cmd.ExecuteNonQuery();
                 }
-                var client = RunAsClient(() => Run(() =>
+                var client = Run(db, () => Catch(() =>
                 {
-                    var main = ClientDomain.EnterMainForm();
+                    var main = EnterMainForm();
                     var home = main.MdiChildren.OfType<NavigationForm>().Single();
                     Func<string, object> field = name => typeof(NavigationForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(home);
                     var tabs = new[] { "pageSY", "pageHY", "pageCW" }.Select(n => ((global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem)field(n)).Visible);
@@ -169,7 +144,7 @@ namespace MiraRex.Tests.Client
         [Fact]
         public void TheAutoLoginSwitchLogsInUpToTheLicenceCheckWhichRefuses()
         {
-            var client = RunAsClient(() => Run(() =>
+            var client = Run(db, () => Catch(() =>
             {
                 var shown = ReadMessageBoxes();
                 MethodInfo main = typeof(Portal).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
@@ -189,7 +164,7 @@ namespace MiraRex.Tests.Client
         [Fact]
         public void TheBoardSwitchesOpenTheirBoardsWithoutALogin()
         {
-            var client = RunAsClient(() => Run(() =>
+            var client = Run(db, () => Catch(() =>
             {
                 var shown = ReadMessageBoxes();
                 var opened = new List<string>();

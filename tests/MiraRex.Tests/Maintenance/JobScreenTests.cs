@@ -1,15 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Model;
+using MiraRex.BaseUI;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
-using MiraRex.UI.AuthorServices;
 using MiraRex.UI.Maintenance;
 using Xunit;
 
@@ -24,64 +23,6 @@ namespace MiraRex.Tests.Maintenance
     {
         readonly SqlServerFixture db;
         public JobScreenTests(SqlServerFixture db) { this.db = db; }
-
-        /// <summary>
-        /// The seeded user logged in behind the licence check (what a passed check leaves behind is set here), with
-        /// the main window when the job needs it (ClientDomain.EnterMainForm); the message boxes shown, errors, and
-        /// dialogs the job did not expect (closed), as they come.
-        /// </summary>
-        static List<string> Start(bool mainWindow = false)
-        {
-            var shown = ClientDomain.ReadMessageBoxes();
-            if (mainWindow)
-            {
-                ClientDomain.EnterMainForm();
-                // The home page's own faults are the start's, not these jobs'.
-                shown.Clear();
-            }
-            else
-            {
-                var logon = new Logon();
-                UserInfo user = logon.CheckUser("admin", "12345678");
-                Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
-                Assert.True(logon.EnterSystem(user, "12345678", false));
-            }
-            Application.ThreadException += (s, e) => shown.Add("error|" + e.Exception);
-            Application.Idle += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal && x.GetType().Namespace.StartsWith("MiraRex.UI")).ToList())
-                {
-                    shown.Add("dialog|" + f.GetType().Name);
-                    f.Close();
-                }
-            };
-            return shown;
-        }
-
-        /// <summary>The job in the client's domain; the seeded menus name the edition the licence answer names meanwhile.</summary>
-        AppDomain Run(CrossAppDomainDelegate job)
-        {
-            ClientDomain.SetMenuEdition(db, "基础版");
-            try { return ClientDomain.Run(db, job); }
-            finally { ClientDomain.SetMenuEdition(db, ""); }
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        static void Type(Form form, string field, string text)
-        {
-            object editor = Field<object>(form, field);
-            editor.GetType().GetProperty("Text", typeof(string)).SetValue(editor, text);
-        }
-
-        static void Click(Form form, string button)
-        {
-            Field<global::DevExpress.XtraEditors.SimpleButton>(form, button).PerformClick();
-            Application.DoEvents();
-        }
 
         static string CheckIn(string ch)
         {
@@ -110,18 +51,12 @@ namespace MiraRex.Tests.Maintenance
             return CallerFactory<IGhXmService>.Instance.Find("Gh='" + gh + "'").Single().ID.ToString();
         }
 
-        static void Ok(Form form)
-        {
-            form.AcceptButton.PerformClick();
-            Application.DoEvents();
-        }
-
         [Fact]
         public void AnAppointmentIsBookedAndANewCustomerFollowedUpOnTheirForms()
         {
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = Start();
+                var shown = Start(false);
                 // The appointment, as the appointment screen's add button opens its form.
                 var yy = new FrmEditYY { GhType = GhType.预约 };
                 yy.Show();
@@ -134,7 +69,7 @@ namespace MiraRex.Tests.Maintenance
                 Type(yy, "txtCxName", "朗逸");
                 Type(yy, "txtSflx", "现金");
                 Field<WxLxControl>(yy, "wxLxControl").SetWxlx("保养");
-                Click(yy, "btnSave");
+                Press(yy, "btnSave");
 
                 // The follow-up call, as the reminder screen opens its form on the focused customer row.
                 string gh = CheckIn("贵A4H001");
@@ -149,7 +84,7 @@ namespace MiraRex.Tests.Maintenance
                 Type(visit, "txtHfStateMx", "满意");
                 Type(visit, "txtHfState", "满意");
                 Type(visit, "txtHfNote", "保养后车况良好");
-                Click(visit, "btnConfrim");
+                Press(visit, "btnConfrim");
                 AppDomain.CurrentDomain.SetData("result", new[] { yy.GhInfo == null ? "" : yy.GhInfo.Gh });
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
             }));
@@ -170,7 +105,7 @@ namespace MiraRex.Tests.Maintenance
         [Fact]
         public void AnItemIsDispatchedAndCompletedAndTheOrderSettledAtTheCashier()
         {
-            var client = Run(() => ClientDomain.Catch(() =>
+            var client = RunInEdition(db, () => Catch(() =>
             {
                 // The settlement's satisfaction survey reaches for the main window.
                 var shown = Start(true);
@@ -183,7 +118,7 @@ namespace MiraRex.Tests.Maintenance
                 Application.DoEvents();
                 Type(dispatch, "txtXlGz", "机修");
                 Field<WxBzControl>(dispatch, "txtXlBz").Value = "机修一组";
-                Ok(dispatch);
+                Press(dispatch, "AcceptButton");
 
                 // Completion of the item (the dispatch screen's dialog).
                 var wg = new FrmWg();
@@ -191,7 +126,7 @@ namespace MiraRex.Tests.Maintenance
                 wg.Show();
                 Application.DoEvents();
                 Field<global::DevExpress.XtraEditors.DateEdit>(wg, "txtWgDate").DateTime = DateTime.Today.AddHours(16);
-                Ok(wg);
+                Press(wg, "AcceptButton");
 
                 // The order completed, then settled on the cashier's dialog with the amount due in cash.
                 string gh = CallerFactory<IGhXmService>.Instance.FindByID(id).Gh;
@@ -199,7 +134,7 @@ namespace MiraRex.Tests.Maintenance
                 var cashier = new FrmCashierConfirm(gh);
                 cashier.Show();
                 Application.DoEvents();
-                Click(cashier, "btnConfrim");
+                Press(cashier, "btnConfrim");
                 AppDomain.CurrentDomain.SetData("result", new object[] { id, gh, dispatch.result, wg.result, cashier.DialogResult.ToString() });
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 MainForm.Instance.Close();
@@ -223,12 +158,12 @@ namespace MiraRex.Tests.Maintenance
         public void AWorkOrderIsCreatedAtCheckInAndGetsALabourItemAndAPartOnItsDialogs()
         {
             Assert.True(CallerFactory<IStockService>.Instance.Insert(new StockInfo { Nno = "JY-5W30", Name = "机油", Unit = "桶", Kcamount = 5, Price_R = 60, Price_B = 40, Handno = "1001", Depot = "总库" }));
-            var client = Run(() => ClientDomain.Catch(() =>
+            var client = RunInEdition(db, () => Catch(() =>
             {
                 var shown = Start(true);
                 // The work-order screen opened from its menu; the dialog its new-order button opens, owned by the main
                 // window, filled from the seeded customer's car.
-                var screen = RibbonPageHelper.LoadMdiForm(MainForm.Instance, typeof(FrmMaintenanceV2), "mdi", "WXGL_QT_JD", "维修工单");
+                var screen = Open<FrmMaintenanceV2>("WXGL_QT_JD", "维修工单");
                 var frm = new FrmEditGhWx { Owner = MainForm.Instance };
                 frm.Show();
                 Application.DoEvents();
@@ -239,7 +174,7 @@ namespace MiraRex.Tests.Maintenance
                 Type(frm, "txtKNo", "12000");
                 Type(frm, "txtSflx", "现金");
                 Field<WxLxControl>(frm, "wxLxControl").SetWxlx("保养");
-                Ok(frm);
+                Press(frm, "AcceptButton");
 
                 // A labour item added on the dialog the screen's add-item button opens for the new order.
                 var item = new FrmEditMaiProject(frm.AddGh ?? "") { XmType = XmType.正式 };
@@ -252,7 +187,7 @@ namespace MiraRex.Tests.Maintenance
                 Type(item, "txtSflx", "现金");
                 Type(item, "txtXlGz", "机修");
                 Field<WxBzControl>(item, "txtXlBz").Value = "机修一组";
-                Click(item, "btnAdd");
+                Press(item, "btnAdd");
 
                 // A part in stock issued to the order on the parts-issue screen the order's issue button opens.
                 var issue = new FrmOutLs { PartGh = frm.AddGh ?? "", LoadType = "前台接待调用" };

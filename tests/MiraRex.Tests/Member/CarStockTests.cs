@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Tests.Support;
 using MiraRex.UI;
-using MiraRex.UI.AuthorServices;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI.CarSale;
 using Xunit;
 
@@ -35,9 +33,9 @@ namespace MiraRex.Tests.Member
                 cmd.CommandText = "INSERT INTO UT_A_Supplier (Handno, Gyno, Gyname, Linkman, PyCode, SupType) VALUES ('1001', 'GY14001', N'一汽丰田', N'周八', 'YQFT', N'采购供应商')";
                 cmd.ExecuteNonQuery();
             }
-            var client = ClientDomain.Run(db, () => Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = AnswerYes();
+                var shown = AnswerMessageBoxes("打印");
                 EnterBehindLicence();
                 var form = new FrmEditRkno();
                 form.Show();
@@ -46,7 +44,6 @@ namespace MiraRex.Tests.Member
                 var gyname = Field<PopupContainerEdit>(form, "txtGyname");
                 gyname.Text = "一汽";
                 Invoke(gyname, "OnKeyDown", new KeyEventArgs(Keys.F4));
-                Application.DoEvents();
                 gyname.Properties.PopupControl.Controls.OfType<SimpleButton>().First(b => b.Name == "btnOk").PerformClick();
                 Field<Control>(form, "txtPosi").Text = "展厅";
                 Field<Control>(form, "txtFkfs").Text = "现金";
@@ -83,9 +80,9 @@ namespace MiraRex.Tests.Member
                     + " VALUES ('CR14', GETDATE(), N'展厅', 100000, 110000, N'待售', 'LSVDC000000000014', N'大众', N'宝来', 1, N'管理员', '1001', '')";
                 cmd.ExecuteNonQuery();
             }
-            var client = ClientDomain.Run(db, () => Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = AnswerYes();
+                var shown = AnswerMessageBoxes("打印");
                 EnterBehindLicence();
                 var form = new MiraRex.UI.SaleCar.FrmSaleModifyWarehouse();
                 form.Show();
@@ -104,7 +101,7 @@ namespace MiraRex.Tests.Member
                 string dcno = transfer.Single().Dcno;
                 // Confirmed in its dialog; the print offered afterwards is declined.
                 OnShown<MiraRex.UI.CarSale.FrmSaleWareHouseConfrim>(confirm =>
-                    Controls(confirm).OfType<SimpleButton>().First(b => b.Text == "确认").PerformClick());
+                    All(confirm).OfType<SimpleButton>().First(b => b.Text == "确认").PerformClick());
                 Field<SimpleButton>(form, "btnConfrimDc").PerformClick();
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("dcno", dcno);
@@ -128,9 +125,9 @@ namespace MiraRex.Tests.Member
         [Fact]
         public void AnOrdersDepositCollectedOnTheCollectionScreenIsBookedToTheOrder()
         {
-            var client = ClientDomain.Run(db, () => Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = AnswerYes();
+                var shown = AnswerMessageBoxes("打印");
                 EnterBehindLicence();
                 var form = new MiraRex.UI.SaleCar.FrmSaleCarSk();
                 form.Show();
@@ -158,80 +155,6 @@ namespace MiraRex.Tests.Member
                     + " FROM UT_H_Lsz AS l JOIN UV_S_CarSale AS s ON s.YwNo = l.YwNo WHERE l.YwNo = 'DD0001'";
                 Assert.Equal("孙七|车辆销售|5000.00|5000.00", cmd.ExecuteScalar());
             }
-        }
-
-        /// <summary>Runs the action once on the first visible form of type T (a dialog the code under test opens).</summary>
-        internal static void OnShown<T>(Action<T> action) where T : Form
-        {
-            EventHandler handler = null;
-            handler = (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                Application.Idle -= handler;
-                action(f);
-            };
-            Application.Idle += handler;
-        }
-
-        static IEnumerable<Control> Controls(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in Controls(c)) yield return d;
-            }
-        }
-
-        /// <summary>ClientDomain.Catch, the whole fault also written out (the test's message shows only its start).</summary>
-        internal static void Catch(Action body)
-        {
-            ClientDomain.Catch(() => { try { body(); } catch (Exception ex) { Console.WriteLine(ex); throw; } });
-        }
-
-        /// <summary>Logs the seeded user in and sets what a passed licence check leaves behind.</summary>
-        internal static void EnterBehindLicence()
-        {
-            var logon = new Logon();
-            UserInfo user = logon.CheckUser("admin", "12345678");
-            Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
-            Assert.True(logon.EnterSystem(user, "12345678", false));
-        }
-
-        /// <summary>Message boxes shown, as "caption|text"; each is answered Yes, but an offer to print No.</summary>
-        internal static List<string> AnswerYes()
-        {
-            var shown = new List<string>();
-            Application.Idle += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    var text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    shown.Add(f.Text + "|" + (text == null ? "" : text.GetValue(f)));
-                    f.DialogResult = shown.Last().Contains("打印") ? DialogResult.No : DialogResult.Yes;
-                }
-            };
-            return shown;
-        }
-
-        internal static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-                PropertyInfo p = t.GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (p != null) return (T)p.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        internal static object Invoke(object o, string method, params object[] args)
-        {
-            MethodInfo m = null;
-            for (Type t = o.GetType(); m == null; t = t.BaseType)
-                m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-            return m.Invoke(o, m.GetParameters().Length == 2 && args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
         }
     }
 }

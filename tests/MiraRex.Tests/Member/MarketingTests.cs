@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using MiraRex.Entity;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using Xunit;
 
 namespace MiraRex.Tests.Member
@@ -24,21 +25,21 @@ namespace MiraRex.Tests.Member
         [Fact]
         public void AProspectFiledFromTheListIsStoredWithItsFirstFollowUp()
         {
-            var client = ClientDomain.Run(db, () => CarStockTests.Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = CarStockTests.AnswerYes();
-                CarStockTests.EnterBehindLicence();
+                var shown = AnswerMessageBoxes("打印");
+                EnterBehindLicence();
                 var list = new MiraRex.UI.Marketing.FrmPotentialGu();
                 list.Show();
                 Application.DoEvents();
-                CarStockTests.OnShown<MiraRex.UI.Marketing.FrmEditPotentialGu>(edit =>
+                OnShown<MiraRex.UI.Marketing.FrmEditPotentialGu>(edit =>
                 {
-                    CarStockTests.Field<Control>(edit, "txtCh").Text = "粤B14002";
-                    CarStockTests.Field<Control>(edit, "txtGName").Text = "吴九";
-                    CarStockTests.Field<Control>(edit, "txtLinkmanMobile").Text = "13800014002";
-                    CarStockTests.Field<SimpleButton>(edit, "btnOK").PerformClick();
+                    Field<Control>(edit, "txtCh").Text = "粤B14002";
+                    Field<Control>(edit, "txtGName").Text = "吴九";
+                    Field<Control>(edit, "txtLinkmanMobile").Text = "13800014002";
+                    Field<SimpleButton>(edit, "btnOK").PerformClick();
                 });
-                CarStockTests.Field<SimpleButton>(list, "btnAdd").PerformClick();
+                Field<SimpleButton>(list, "btnAdd").PerformClick();
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
             }));
             Assert.Empty((string[])client.GetData("shown"));
@@ -54,18 +55,18 @@ namespace MiraRex.Tests.Member
         [Fact]
         public void AnOpportunityEnteredForACarIsStoredWithItsNextContactDate()
         {
-            var client = ClientDomain.Run(db, () => CarStockTests.Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = CarStockTests.AnswerYes();
-                CarStockTests.EnterBehindLicence();
+                var shown = AnswerMessageBoxes("打印");
+                EnterBehindLicence();
                 var form = new MiraRex.UI.CustomerOpp.FrmEditCustomerOppV2("粤B00001", "");
                 form.Show();
                 Application.DoEvents();
-                var view = CarStockTests.Field<GridView>(form, "winGridMx");
+                var view = Field<GridView>(form, "winGridMx");
                 var opp = (CustomerOppInfo)view.GetRow(0);
                 opp.XlXm = "更换刹车片";
                 opp.ExpireDate = DateTime.Today.AddDays(30);
-                CarStockTests.Invoke(form, "btnConfrim_Click");
+                Invoke(form, "btnConfrim_Click");
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("result", form.DialogResult.ToString());
             }));

@@ -5,6 +5,7 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
@@ -67,19 +68,19 @@ namespace MiraRex.Tests.Member
         [Fact]
         public void ATopUpOnTheRechargeScreenCreditsTheCardAndBooksThePayment()
         {
-            var client = ClientDomain.Run(db, () => CarStockTests.Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = CarStockTests.AnswerYes();
-                CarStockTests.EnterBehindLicence();
+                var shown = AnswerMessageBoxes("打印");
+                EnterBehindLicence();
                 var form = new MiraRex.UI.Member.FrmMemberRecharge("HY0001");
                 form.Show();
                 Application.DoEvents();
                 // Paid 500, credited 600: the screen asks whether that is meant.
-                CarStockTests.Field<SpinEdit>(form, "txtCZJe").Value = 500;
-                CarStockTests.Field<SpinEdit>(form, "txtDZJe").Value = 600;
-                CarStockTests.Invoke(form, "btnSave_Click");
+                Field<SpinEdit>(form, "txtCZJe").Value = 500;
+                Field<SpinEdit>(form, "txtDZJe").Value = 600;
+                Invoke(form, "btnSave_Click");
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
-                AppDomain.CurrentDomain.SetData("no", CarStockTests.Field<string>(form, "IntegralNo"));
+                AppDomain.CurrentDomain.SetData("no", Field<string>(form, "IntegralNo"));
             }));
             Assert.Equal(new[] { "警告信息|付款金额和充卡金额不相符，请确认是否为正常业务操作?" }, (string[])client.GetData("shown"));
             string integralNo = (string)client.GetData("no");
@@ -109,20 +110,20 @@ namespace MiraRex.Tests.Member
                     + "INSERT INTO UT_G_ServiceUser (AppID, Openid, Subscribe, Nickname, FullName, Mobile) VALUES (N'wx01', N'oFans14004', 1, N'小周', N'周五', N'13800014004')";
                 cmd.ExecuteNonQuery();
             }
-            var client = ClientDomain.Run(db, () => CarStockTests.Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = CarStockTests.AnswerYes();
-                CarStockTests.EnterBehindLicence();
+                var shown = AnswerMessageBoxes("打印");
+                EnterBehindLicence();
                 var form = new MiraRex.UI.Member.FrmServiceCardBuy("HY0001");
                 form.Show();
                 Application.DoEvents();
-                CarStockTests.Invoke(form, "btnSave_Click");
+                Invoke(form, "btnSave_Click");
                 // A fan added as a distributor on the distributors' screen, through its add dialog.
                 var salemen = new MiraRex.UI.Marketing.FrmSaleman();
                 salemen.Show();
                 Application.DoEvents();
-                CarStockTests.OnShown<MiraRex.UI.Marketing.FrmServiceUseToSale>(add => CarStockTests.Invoke(add, "btnOK_Click"));
-                CarStockTests.Field<SimpleButton>(salemen, "btnAdd").PerformClick();
+                OnShown<MiraRex.UI.Marketing.FrmServiceUseToSale>(add => Invoke(add, "btnOK_Click"));
+                Field<SimpleButton>(salemen, "btnAdd").PerformClick();
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("no", form.CardNo);
             }));
@@ -158,21 +159,21 @@ namespace MiraRex.Tests.Member
                 SZType = SZType.其它收入.ToString(), GName = "HY14003(郑十)", Fkfs = "现金", Ys = 300, LszfType = LszType.会员充值.ToString(),
                 LszfDate = DateTime.Now, YWXm = "充值", Per = "管理员", Handno = Handno
             } }));
-            var client = ClientDomain.Run(db, () => CarStockTests.Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = CarStockTests.AnswerYes();
-                CarStockTests.EnterBehindLicence();
+                var shown = AnswerMessageBoxes("打印");
+                EnterBehindLicence();
                 // Opened for the card's top-up record, as the member screen opens it for the focused one.
                 var topUp = CallerFactory<IMemberMgService>.Instance.GetIntegrals("VipNo='HY14003'").Single();
                 var form = new MiraRex.UI.Member.FrmMemberUnRecharge("HY14003") { ID = topUp.ID.ToString() };
                 form.Show();
                 Application.DoEvents();
-                var amount = CarStockTests.Field<SpinEdit>(form, "txtTkJe");
+                var amount = Field<SpinEdit>(form, "txtTkJe");
                 var tried = new List<decimal> { amount.Value };
                 amount.Value = 400; // more than the card holds: refused
-                CarStockTests.Invoke(form, "btnSave_Click");
+                Invoke(form, "btnSave_Click");
                 amount.Value = 120;
-                CarStockTests.Invoke(form, "btnSave_Click");
+                Invoke(form, "btnSave_Click");
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("offered", tried[0]);
             }));

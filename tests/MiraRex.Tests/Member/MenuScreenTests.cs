@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraGrid;
 using MiraRex.BaseUI;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
 using Xunit;
 
@@ -27,7 +27,6 @@ namespace MiraRex.Tests.Member
         [Fact]
         public void EachSeededScreenOpensFromTheMainWindowAndLoadsItsData()
         {
-            ClientDomain.SetMenuEdition(db, "基础版");
             using (var c = db.Open())
             using (var cmd = c.CreateCommand())
             {
@@ -35,26 +34,22 @@ namespace MiraRex.Tests.Member
                 cmd.CommandText = "UPDATE UT_G_Saleman SET AppID = ISNULL((SELECT MAX(SysValueC) FROM UT_A_SysSet WHERE SysName = N'微信服务号AppID' AND Handno = '1001'), '') WHERE Openid = 'oSample0001'";
                 cmd.ExecuteNonQuery();
             }
-            try
+            var client = RunInEdition(db, OpenEachScreen);
+            var opened = (string[])client.GetData("opened");
+            Assert.Equal("", string.Join("\n", (string[])client.GetData("shown")));
+            Assert.Equal("", string.Join("\n", (string[])client.GetData("errors")));
+            AppDomain.Unload(client);
+            Assert.Equal(new[]
             {
-                var client = ClientDomain.Run(db, OpenEachScreen);
-                var opened = (string[])client.GetData("opened");
-                Assert.Equal("", string.Join("\n", (string[])client.GetData("shown")));
-                Assert.Equal("", string.Join("\n", (string[])client.GetData("errors")));
-                AppDomain.Unload(client);
-                Assert.Equal(new[]
-                {
-                    "FrmMemberMain rows", "FrmServiceCardHistory rows", "FrmPotentialGu rows", "FrmSaleman rows", "FrmServiceUser rows",
-                    "FrmWxYyRule rows", "FrmSaleModifyWarehouse rows", "FrmSaleCarSearch rows", "FrmJZListStatistics rows",
-                    "FrmSaleCarDkSelect rows", "FrmSaleCarSk rows"
-                }, opened);
-            }
-            finally { ClientDomain.SetMenuEdition(db, ""); }
+                "FrmMemberMain rows", "FrmServiceCardHistory rows", "FrmPotentialGu rows", "FrmSaleman rows", "FrmServiceUser rows",
+                "FrmWxYyRule rows", "FrmSaleModifyWarehouse rows", "FrmSaleCarSearch rows", "FrmJZListStatistics rows",
+                "FrmSaleCarDkSelect rows", "FrmSaleCarSk rows"
+            }, opened);
         }
 
         static void OpenEachScreen()
         {
-            var shown = ClientDomain.ReadMessageBoxes();
+            var shown = ReadMessageBoxes();
             var errors = new List<string>();
             Application.ThreadException += (s, e) => errors.Add(e.Exception.ToString());
             var opened = new List<string>();
@@ -68,7 +63,7 @@ namespace MiraRex.Tests.Member
 
         static void OpenEach(List<string> shown, List<string> errors, List<string> opened)
         {
-            MainForm main = ClientDomain.EnterMainForm();
+            MainForm main = EnterMainForm();
             errors.Clear(); // the home page's own faults belong to the start
             Form dialog = null;
             Application.Idle += (s, e) =>
@@ -83,12 +78,11 @@ namespace MiraRex.Tests.Member
                 string[] tag = menu.WinformType.Split(',');
                 if (!Areas.Any(a => tag[0].StartsWith("MiraRex.UI." + a + "."))) continue;
                 Type type = typeof(MainForm).Assembly.GetType(tag[0], true);
-                string showType = tag.Length > 2 ? tag[2] : "mdi";
+                string showType = ShowType(menu.WinformType);
                 if (showType == "dialog")
-                    Application.Idle += WaitFor(type, f => dialog = f);
+                    OnShown(type, f => dialog = f);
                 int before = shown.Count + errors.Count;
-                Form form = RibbonPageHelper.LoadMdiForm(main, type, showType, menu.FunctionId, menu.Name);
-                Application.DoEvents();
+                Form form = OpenMenu(main, menu.WinformType, menu.FunctionId, menu.Name);
                 if (showType != "dialog")
                 {
                     opened.Add(form == null ? type.Name + " none" : Describe(form));
@@ -97,19 +91,6 @@ namespace MiraRex.Tests.Member
                 if (shown.Count + errors.Count > before) opened.Add(type.Name + " failed");
             }
             main.Close();
-        }
-
-        static EventHandler WaitFor(Type type, Action<Form> found)
-        {
-            EventHandler handler = null;
-            handler = (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType() == type && x.Visible);
-                if (f == null) return;
-                Application.Idle -= handler;
-                found(f);
-            };
-            return handler;
         }
 
         static IEnumerable<MenuNodeInfo> Leaves(IEnumerable<MenuNodeInfo> nodes)
@@ -124,17 +105,8 @@ namespace MiraRex.Tests.Member
         /// <summary>The form's type and whether a grid of it shows rows (which grids do, other tests may change).</summary>
         static string Describe(Form form)
         {
-            bool rows = Controls(form).OfType<GridControl>().Any(g => g.DataSource != null && g.MainView != null && g.MainView.DataRowCount > 0);
+            bool rows = Grids(form).Any(g => g.DataSource != null && g.MainView != null && g.MainView.DataRowCount > 0);
             return form.GetType().Name + (rows ? " rows" : " empty");
-        }
-
-        static IEnumerable<Control> Controls(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in Controls(c)) yield return d;
-            }
         }
     }
 }

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using MiraRex.Core;
 using MiraRex.Entity;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using ObvoZa.Framework;
 using ObvoZa.SmsApi;
 using MiraRex.BaseUI;
@@ -51,15 +52,6 @@ namespace MiraRex.Tests.Services
         {
             Assert.NotNull(new Logon().CheckUser("admin", "12345678"));
             Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
-        }
-
-        static T Field<T>(object form, string name)
-        {
-            for (var type = form.GetType(); ; type = type.BaseType)
-            {
-                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (field != null) return (T)field.GetValue(form);
-            }
         }
 
         [Fact]

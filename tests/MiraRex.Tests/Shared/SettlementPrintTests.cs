@@ -8,6 +8,7 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
 using Xunit;
 
@@ -23,15 +24,6 @@ namespace MiraRex.Tests.Shared
     {
         readonly SqlServerFixture db;
         public SettlementPrintTests(SqlServerFixture db) { this.db = db; }
-
-        static IEnumerable<Control> All(Control c)
-        {
-            foreach (Control x in c.Controls)
-            {
-                yield return x;
-                foreach (var y in All(x)) yield return y;
-            }
-        }
 
         [Fact]
         public void TheSlipPrintedFromTheCarsRepairHistoryPreviewsTheOrder()
@@ -50,58 +42,47 @@ namespace MiraRex.Tests.Shared
             {
                 new GhXmInfo { Gh = gh, XmType = XmType.正式.ToString(), XlXm = "更换刹车片", XlFy = 160, XlTime = 1, Sflx = "现金", SflxType = SflxType.收费类.ToString(), Handno = "1001", Per = user.FullName }
             }));
-            ClientDomain.SetMenuEdition(db, "基础版");
-            try
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+                var shown = ReadMessageBoxes();
+                EnterBehindLicence();
+                var me = AppDomain.CurrentDomain;
+                // The print options are confirmed (打印预览); the preview is read and closed unprinted.
+                Application.Idle += (s, e) =>
                 {
-                    var shown = ClientDomain.ReadMessageBoxes();
-                    var logon = new Logon();
-                    UserInfo admin = logon.CheckUser("admin", "12345678");
-                    Context.Current.Author = new MiraRex.UI.AuthorServices.ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
-                    Assert.True(logon.EnterSystem(admin, "12345678", false));
-                    var me = AppDomain.CurrentDomain;
-                    // The print options are confirmed (打印预览); the preview is read and closed unprinted.
-                    Application.Idle += (s, e) =>
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                     {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                        if (f.GetType().Name == "FrmSelJSReport")
+                            ((global::DevExpress.XtraEditors.SimpleButton)All(f).Single(c => c.Name == "btnConfrim")).PerformClick();
+                        var preview = f as CustomReportViewerDialog;
+                        if (preview == null) continue;
+                        var sources = preview.RpViewer.LocalReport.DataSources;
+                        var order = (DataTable)sources["GhInfo"].Value;
+                        me.SetData("preview", new[]
                         {
-                            if (f.GetType().Name == "FrmSelJSReport")
-                                ((global::DevExpress.XtraEditors.SimpleButton)All(f).Single(c => c.Name == "btnConfrim")).PerformClick();
-                            var preview = f as CustomReportViewerDialog;
-                            if (preview == null) continue;
-                            var sources = preview.RpViewer.LocalReport.DataSources;
-                            var order = (DataTable)sources["GhInfo"].Value;
-                            me.SetData("preview", new[]
-                            {
-                                preview.Text, Path(preview.RpViewer.LocalReport.ReportPath), order.Rows[0]["Gh"] + "|" + order.Rows[0]["Ch"] + "|" + order.Rows[0]["GName"],
-                                string.Join(",", ((IEnumerable<GhXmInfo>)sources["GhXmInfo"].Value).Select(x => x.XlXm + ":" + x.XlFy.ToString("0"))),
-                            });
-                            preview.Close();
-                        }
-                    };
-                    // The car's record on its repair history, as the grids' menu item 维修历史 opens it; then 打印结算单.
-                    MenuCh.Ch = "贵A5P001";
-                    MenuCh.VinNo = null;
-                    MenuCh.SelectType = ChSelectType.WX;
-                    var record = new MenuCh();
-                    record.Show();
-                    Application.DoEvents();
-                    ((global::DevExpress.XtraEditors.DropDownButton)All(record).Single(c => c.Name == "btnPrintJSD")).PerformClick();
-                    Application.DoEvents();
-                    me.SetData("shown", shown.ToArray());
-                    record.Close();
-                }));
-                var shownPreview = (string[])client.GetData("preview");
-                var boxes = (string[])client.GetData("shown");
-                AppDomain.Unload(client);
-                Assert.Empty(boxes);
-                Assert.Equal(new[] { "维修结算单(贵A5P001)", "MiraRex.WxjsReport.rdlc", gh + "|贵A5P001|潘越", "更换刹车片:160" }, shownPreview);
-            }
-            finally
-            {
-                ClientDomain.SetMenuEdition(db, "");
-            }
+                            preview.Text, Path(preview.RpViewer.LocalReport.ReportPath), order.Rows[0]["Gh"] + "|" + order.Rows[0]["Ch"] + "|" + order.Rows[0]["GName"],
+                            string.Join(",", ((IEnumerable<GhXmInfo>)sources["GhXmInfo"].Value).Select(x => x.XlXm + ":" + x.XlFy.ToString("0"))),
+                        });
+                        preview.Close();
+                    }
+                };
+                // The car's record on its repair history, as the grids' menu item 维修历史 opens it; then 打印结算单.
+                MenuCh.Ch = "贵A5P001";
+                MenuCh.VinNo = null;
+                MenuCh.SelectType = ChSelectType.WX;
+                var record = new MenuCh();
+                record.Show();
+                Application.DoEvents();
+                ((global::DevExpress.XtraEditors.DropDownButton)All(record).Single(c => c.Name == "btnPrintJSD")).PerformClick();
+                Application.DoEvents();
+                me.SetData("shown", shown.ToArray());
+                record.Close();
+            }));
+            var shownPreview = (string[])client.GetData("preview");
+            var boxes = (string[])client.GetData("shown");
+            AppDomain.Unload(client);
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "维修结算单(贵A5P001)", "MiraRex.WxjsReport.rdlc", gh + "|贵A5P001|潘越", "更换刹车片:160" }, shownPreview);
         }
 
         static string Path(string file) { return System.IO.Path.GetFileName(file); }

@@ -5,7 +5,7 @@ using MiraRex.Tests.Support;
 using MiraRex.UI;
 using MiraRex.UI.Finance;
 using Xunit;
-using static MiraRex.Tests.StockFlow.ScreenDriver;
+using static MiraRex.Tests.Support.ClientDomain;
 
 namespace MiraRex.Tests.StockFlow
 {
@@ -23,89 +23,89 @@ namespace MiraRex.Tests.StockFlow
         [Fact]
         public void AnExpenseVoucherOfOneLineIsSavedAndListed()
         {
-            var shown = Run(db, () => ClientDomain.Catch(() =>
+            var shown = RunForShown(db, () => Catch(() =>
             {
-                var driver = new ScreenDriver();
+                var noted = Start(true);
                 // 收支管理 opens as a dialog; 新增 opens the voucher, an expense by default, with five empty lines.
-                driver.OnDialog<FrmSzManagement>(screen =>
+                OnShown<FrmSzManagement>(screen =>
                 {
-                    driver.OnDialog<FrmSzPzInfo>(voucher =>
+                    OnShown<FrmSzPzInfo>(voucher =>
                     {
                         var lines = (List<SzlsInfo>)Field<global::DevExpress.XtraGrid.Views.Grid.GridView>(voucher, "winGridXm").GridControl.DataSource;
                         lines[0].YWXm = "T13 复印纸";
                         lines[0].LszfType = "办公费";
                         lines[0].Fkfs = "现金";
                         lines[0].Yf = 25;
-                        Click(voucher, "btnSave_Click");
+                        Invoke(voucher, "btnSave_Click");
                         voucher.Close();
                     });
-                    Click(screen, "btnAdd_Click");
+                    Invoke(screen, "btnAdd_Click");
                     var listed = Field<ObvoZa.WinControls.WinGridView>(screen, "winGridDetial").DataSource as System.Data.DataTable;
-                    driver.Shown.Add("listed|" + listed.Select("YWXm='T13 复印纸'").Length);
+                    noted.Add("listed|" + listed.Select("YWXm='T13 复印纸'").Length);
                     screen.Close();
                 });
-                RibbonPageHelper.LoadMdiForm(driver.Main, typeof(FrmSzManagement), "dialog", "CWGL_SFKGL_SZGL", "收支管理");
-                driver.Done();
+                RibbonPageHelper.LoadMdiForm(MainForm.Instance, typeof(FrmSzManagement), "dialog", "CWGL_SFKGL_SZGL", "收支管理");
+                Done(noted);
             }));
             Assert.Equal(new[] { "提示信息|确认保存凭证吗？", "listed|1" }, shown);
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_H_Szls WHERE YWXm=N'T13 复印纸' AND SZType=N'支出' AND LszfType=N'办公费' AND Yf=25 AND Ys=0 AND Fkfs=N'现金' AND Kpfs=N'不开票' AND SzNo LIKE N'记-%' AND Handno='1001'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Szls WHERE YWXm=N'T13 复印纸' AND SZType=N'支出' AND LszfType=N'办公费' AND Yf=25 AND Ys=0 AND Fkfs=N'现金' AND Kpfs=N'不开票' AND SzNo LIKE N'记-%' AND Handno='1001'"));
         }
     
         [Fact]
         public void ACreditSaleReceivableIsCollectedInCashOnTheReceiptScreen()
         {
-            Assert.Equal(1, Count(db, "INSERT INTO UT_H_Ysyf (Handno, GName, GuType, YsyfDate, YsyfType, YwNo, YwXm, Ys, Skje, Fkfs, Kpfs, Per) "
+            Assert.Equal(1, db.Count("INSERT INTO UT_H_Ysyf (Handno, GName, GuType, YsyfDate, YsyfType, YwNo, YwXm, Ys, Skje, Fkfs, Kpfs, Per) "
                 + "VALUES ('1001', N'T13收款客户', N'配件客户', GETDATE(), N'销售', 'T13-SO-1', N'出库:T13收款客户【挂账：100】', 100, 0, N'挂账', N'不开票', 'admin'); SELECT @@ROWCOUNT"));
-            var shown = Run(db, () => ClientDomain.Catch(() =>
+            var shown = RunForShown(db, () => Catch(() =>
             {
-                var driver = new ScreenDriver();
-                var screen = driver.Open<FrmReceivables>("CWGL_SFKGL_SK");
+                var noted = Start(true);
+                var screen = Open<FrmReceivables>("CWGL_SFKGL_SK");
                 Field<System.Windows.Forms.Control>(screen, "txtGName").Text = "T13收款客户";
-                Click(screen, "btnSearch_Click");
+                Invoke(screen, "btnSearch_Click");
                 // 添加 takes the focused receivable into the statement; 确认收款 opens the collection dialog, cash by default.
-                Click(screen, "btnAdd_Click");
-                driver.OnDialog<FrmSKConfirm>(dialog =>
+                Invoke(screen, "btnAdd_Click");
+                OnShown<FrmSKConfirm>(dialog =>
                 {
                     Field<global::DevExpress.XtraEditors.CheckEdit>(dialog, "CheckIsPrint").Checked = false;
-                    driver.Shown.Add("due|" + Field<global::DevExpress.XtraEditors.TextEdit>(dialog, "txtYSJe").Text);
-                    Click(dialog, "btnConfrim_Click");
+                    noted.Add("due|" + Field<global::DevExpress.XtraEditors.TextEdit>(dialog, "txtYSJe").Text);
+                    Invoke(dialog, "btnConfrim_Click");
                 });
-                Click(screen, "btnOK_Click");
-                driver.Shown.Add("listed|" + Field<ObvoZa.WinControls.WinGridView>(screen, "winGridMain").gridView1.RowCount);
-                driver.Done();
+                Invoke(screen, "btnOK_Click");
+                noted.Add("listed|" + Field<ObvoZa.WinControls.WinGridView>(screen, "winGridMain").gridView1.RowCount);
+                Done(noted);
             }));
             Assert.Equal(new[] { "due|￥100.00", "listed|0" }, shown);
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_H_Ysyf WHERE YwNo='T13-SO-1' AND Skje=100 AND Skno LIKE '%,'"));
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_H_Ysyf AS r WHERE r.YwNo IN (SELECT REPLACE(Skno, ',', '') FROM UT_H_Ysyf WHERE YwNo='T13-SO-1') AND r.Ys=-100"));
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T13收款客户' AND Ys=100 AND Fkfs=N'现金'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf WHERE YwNo='T13-SO-1' AND Skje=100 AND Skno LIKE '%,'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf AS r WHERE r.YwNo IN (SELECT REPLACE(Skno, ',', '') FROM UT_H_Ysyf WHERE YwNo='T13-SO-1') AND r.Ys=-100"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T13收款客户' AND Ys=100 AND Fkfs=N'现金'"));
         }
     
         [Fact]
         public void ASupplierPayableIsPaidInCashOnThePaymentScreen()
         {
-            Assert.Equal(1, Count(db, "INSERT INTO UT_H_Ysyf (Handno, GName, GuType, YsyfDate, YsyfType, YwNo, YwXm, Yf, Skje, Fkfs, Kpfs, Per) "
+            Assert.Equal(1, db.Count("INSERT INTO UT_H_Ysyf (Handno, GName, GuType, YsyfDate, YsyfType, YwNo, YwXm, Yf, Skje, Fkfs, Kpfs, Per) "
                 + "VALUES ('1001', N'T13供应商', N'供应商', GETDATE(), N'应付款', 'T13-RK-1', N'入库:T13供应商【挂账：80】', 80, 0, N'挂账', N'不开票', 'admin'); SELECT @@ROWCOUNT"));
-            var shown = Run(db, () => ClientDomain.Catch(() =>
+            var shown = RunForShown(db, () => Catch(() =>
             {
-                var driver = new ScreenDriver();
-                var screen = driver.Open<FrmPayables>("CWGL_SFKGL_FK");
+                var noted = Start(true);
+                var screen = Open<FrmPayables>("CWGL_SFKGL_FK");
                 Field<System.Windows.Forms.Control>(screen, "txtGName").Text = "T13供应商";
-                Click(screen, "BindData");
+                Invoke(screen, "BindData");
                 // 加入付款, then 确认付款 opens the payment dialog, cash by default.
                 Field<DzdComponent>(screen, "dzdComponent").AddInfo();
-                driver.OnDialog<FrmPayConfirm>(dialog =>
+                OnShown<FrmPayConfirm>(dialog =>
                 {
                     Field<global::DevExpress.XtraEditors.CheckEdit>(dialog, "CheckIsPrint").Checked = false;
-                    driver.Shown.Add("due|" + Field<global::DevExpress.XtraEditors.TextEdit>(dialog, "txtYSJe").Text);
-                    Click(dialog, "btnConfrim_Click");
+                    noted.Add("due|" + Field<global::DevExpress.XtraEditors.TextEdit>(dialog, "txtYSJe").Text);
+                    Invoke(dialog, "btnConfrim_Click");
                 });
                 Field<global::DevExpress.XtraEditors.SimpleButton>(screen, "btnOK").PerformClick();
-                driver.Shown.Add("listed|" + Field<ObvoZa.WinControls.WinGridView>(screen, "winGridMain").gridView1.RowCount);
-                driver.Done();
+                noted.Add("listed|" + Field<ObvoZa.WinControls.WinGridView>(screen, "winGridMain").gridView1.RowCount);
+                Done(noted);
             }));
             Assert.Equal(new[] { "due|￥80.00", "listed|0" }, shown);
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_H_Ysyf WHERE YwNo='T13-RK-1' AND Skje=80 AND Skno LIKE 'FK%,'"));
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T13供应商' AND Yf=80 AND Fkfs=N'现金'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf WHERE YwNo='T13-RK-1' AND Skje=80 AND Skno LIKE 'FK%,'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T13供应商' AND Yf=80 AND Fkfs=N'现金'"));
         }
     }
 }

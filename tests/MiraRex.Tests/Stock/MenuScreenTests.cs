@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraBars;
-using DevExpress.XtraGrid;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
 using Xunit;
 
@@ -25,75 +24,54 @@ namespace MiraRex.Tests.StockFlow
         [Fact]
         public void EachScreenOfThePartsStockAndFinanceMenusOpensAndLoadsItsData()
         {
-            ClientDomain.SetMenuEdition(db, "基础版");
-            try
+            var client = RunInEdition(db, () => Catch(() =>
             {
-                var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+                var shown = ReadMessageBoxes();
+                var faults = new List<string>();
+                Application.ThreadException += (s, e) => faults.Add(e.Exception.ToString());
+                var main = EnterMainForm();
+                var report = new List<string>();
+                var buttons = MenuButtons(main, "MiraRex.UI.Accessory", "MiraRex.UI.Stock", "MiraRex.UI.Finance")
+                    .Where(b => !b.Tag.ToString().StartsWith("MiraRex.UI.Finance.FrmJdyManagement,")).ToList();
+                foreach (var button in buttons)
                 {
-                    var shown = ClientDomain.ReadMessageBoxes();
-                    var faults = new List<string>();
-                    Application.ThreadException += (s, e) => faults.Add(e.Exception.ToString());
-                    var main = ClientDomain.EnterMainForm();
-                    var report = new List<string>();
-                    var buttons = main.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks.Cast<BarItemLink>())
-                        .Select(l => l.Item).OfType<BarButtonItem>()
-                        .Where(b => b.Tag != null && new[] { "MiraRex.UI.Accessory.", "MiraRex.UI.Stock.", "MiraRex.UI.Finance." }.Any(b.Tag.ToString().StartsWith))
-                        .Where(b => !b.Tag.ToString().StartsWith("MiraRex.UI.Finance.FrmJdyManagement,"))
-                        .ToList();
-                    foreach (var button in buttons)
+                    // The menu button's tag: type, assembly[, show type].
+                    Type type = typeof(MainForm).Assembly.GetType(button.Tag.ToString().Split(',')[0]);
+                    string showType = ShowType(button.Tag.ToString());
+                    int messages = shown.Count, errors = faults.Count;
+                    string bound = null;
+                    EventHandler closeDialog = (s, e) =>
                     {
-                        // The menu button's tag: type, assembly[, show type].
-                        string[] tag = button.Tag.ToString().Split(',', ';');
-                        Type type = typeof(MainForm).Assembly.GetType(tag[0].Trim());
-                        string showType = tag.Length > 2 ? tag[2].ToLower() : "mdi";
-                        int messages = shown.Count, errors = faults.Count;
-                        string bound = null;
-                        EventHandler closeDialog = (s, e) =>
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType() == type && x.Visible).ToList())
                         {
-                            foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType() == type && x.Visible).ToList())
-                            {
-                                bound = BoundGrids(f);
-                                f.Close();
-                            }
-                        };
-                        if (showType == "dialog") Application.Idle += closeDialog;
-                        Form form = RibbonPageHelper.LoadMdiForm(main, type, showType, button.Name, button.Caption);
-                        Application.Idle -= closeDialog;
-                        Application.DoEvents();
-                        if (showType != "dialog" && form != null)
-                        {
-                            bound = BoundGrids(form);
-                            form.Close();
-                            Application.DoEvents();
+                            bound = BoundGrids(f);
+                            f.Close();
                         }
-                        report.Add(type.Name + " " + (bound ?? "not opened") + " " + string.Join(" / ", shown.Skip(messages))
-                            + string.Join(" / ", faults.Skip(errors)));
+                    };
+                    if (showType == "dialog") Application.Idle += closeDialog;
+                    Form form = OpenMenu(main, button.Tag.ToString(), button.Name, button.Caption);
+                    Application.Idle -= closeDialog;
+                    if (showType != "dialog" && form != null)
+                    {
+                        bound = BoundGrids(form);
+                        form.Close();
+                        Application.DoEvents();
                     }
-                    AppDomain.CurrentDomain.SetData("report", report.ToArray());
-                    main.Close();
-                }));
-                var lines = (string[])client.GetData("report");
-                AppDomain.Unload(client);
-                Assert.Equal(22, lines.Length);
-                // FrmPutin binds its grid only when there are receipts, the stock statistics when asked to.
-                Assert.Equal(new[] { "FrmInvoicingStatistics grids:0 ", "FrmPutin grids:0 " },
-                    lines.Where(l => !l.EndsWith(" ") || !l.Contains(" grids:") || l.Contains(" grids:0 ")).OrderBy(l => l).ToArray());
-            }
-            finally { ClientDomain.SetMenuEdition(db, ""); }
+                    report.Add(type.Name + " " + (bound ?? "not opened") + " " + string.Join(" / ", shown.Skip(messages))
+                        + string.Join(" / ", faults.Skip(errors)));
+                }
+                AppDomain.CurrentDomain.SetData("report", report.ToArray());
+                main.Close();
+            }));
+            var lines = (string[])client.GetData("report");
+            AppDomain.Unload(client);
+            Assert.Equal(22, lines.Length);
+            // FrmPutin binds its grid only when there are receipts, the stock statistics when asked to.
+            Assert.Equal(new[] { "FrmInvoicingStatistics grids:0 ", "FrmPutin grids:0 " },
+                lines.Where(l => !l.EndsWith(" ") || !l.Contains(" grids:") || l.Contains(" grids:0 ")).OrderBy(l => l).ToArray());
         }
 
         /// <summary>"grids:N " with N the grids of the form bound to a data source.</summary>
-        static string BoundGrids(Control root)
-        {
-            int n = 0;
-            Walk(root, c => { var g = c as GridControl; if (g != null && g.DataSource != null) n++; });
-            return "grids:" + n;
-        }
-
-        static void Walk(Control c, Action<Control> visit)
-        {
-            visit(c);
-            foreach (Control child in c.Controls) Walk(child, visit);
-        }
+        static string BoundGrids(Control root) { return "grids:" + Grids(root).Count(g => g.DataSource != null); }
     }
 }

@@ -4,9 +4,10 @@ using DevExpress.XtraEditors;
 using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
+using MiraRex.UI;
 using MiraRex.UI.Stock;
 using Xunit;
-using static MiraRex.Tests.StockFlow.ScreenDriver;
+using static MiraRex.Tests.Support.ClientDomain;
 
 namespace MiraRex.Tests.StockFlow
 {
@@ -36,75 +37,75 @@ namespace MiraRex.Tests.StockFlow
         public void TwoOfFivePartsAreMovedToAnotherDepot()
         {
             int id = Part("T13-W1", 5);
-            var shown = Run(db, () => ClientDomain.Catch(() =>
+            var shown = RunForShown(db, () => Catch(() =>
             {
-                var driver = new ScreenDriver("打印");
-                var screen = driver.Open<FrmModifyWarehouse>("PJGL_CKGL_TCJL");
+                var noted = Start(true, "打印");
+                var screen = Open<FrmModifyWarehouse>("PJGL_CKGL_TCJL");
                 Field<System.Windows.Forms.Control>(screen, "txtNno").Text = "T13-W1";
-                Click(screen, "btnAddPutin_Click");
-                driver.OnDialog<FrmModifyWarehouseAdd>(f =>
+                Invoke(screen, "btnAddPutin_Click");
+                OnShown<FrmModifyWarehouseAdd>(f =>
                 {
                     Field<ComboBoxEdit>(f, "txtNdepot").Text = "副仓";
                     Field<ComboBoxEdit>(f, "txtNposi").Text = "B2";
                     Field<SpinEdit>(f, "txtDcamount").Value = 2;
-                    Click(f, "btnOK_Click");
+                    Invoke(f, "btnOK_Click");
                 });
-                Click(screen, "btnAddCommitity_Click");
-                Click(screen, "btnOKIn_Click");
-                driver.Done();
+                Invoke(screen, "btnAddCommitity_Click");
+                Invoke(screen, "btnOKIn_Click");
+                Done(noted);
             }));
             Assert.Equal(new[] { "提示信息|您确定调仓么？", "提示信息|确定成功！是否打印调价单？" }, shown);
             var rows = CallerFactory<IStockService>.Instance.Find("Handno='1001' and Nno='T13-W1'").OrderBy(x => x.ID).ToList();
             Assert.Equal(new[] { "主仓/A1:3", "副仓/B2:2" }, rows.Select(x => x.Depot + "/" + x.Posi + ":" + x.Kcamount.ToString("0")).ToArray());
             Assert.Equal(id, rows[0].ID);
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_E_StockTJ WHERE Nno='T13-W1' AND Ndepot=N'副仓' AND Nposi='B2' AND Dcamount=2 AND StockNo<>''"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_E_StockTJ WHERE Nno='T13-W1' AND Ndepot=N'副仓' AND Nposi='B2' AND Dcamount=2 AND StockNo<>''"));
         }
     
         [Fact]
         public void ACountOfFourAgainstFiveInStockIsConfirmedAndTheStockIsFour()
         {
             int id = Part("T13-C1", 5);
-            var shown = Run(db, () => ClientDomain.Catch(() =>
+            var shown = RunForShown(db, () => Catch(() =>
             {
-                var driver = new ScreenDriver();
-                var stock = driver.Open<FrmStock>("PJGL_CKGL_KCCX");
+                var noted = Start(true);
+                var stock = Open<FrmStock>("PJGL_CKGL_KCCX");
                 // 库存合并: the part found, taken to the count list, counted 4, the count sheet made; then 库存盘点.
-                driver.OnDialog<FrmStockMerge>(merge =>
+                OnShown<FrmStockMerge>(merge =>
                 {
                     Field<System.Windows.Forms.Control>(merge, "txtNno").Text = "T13-C1";
-                    Click(merge, "btnSearch_Click");
-                    Click(merge, "butToPd_Click");
-                    driver.OnDialog<FrmPKcamount>(f => { Field<SpinEdit>(f, "txtPKcamount").Value = 4; Click(f, "btnOK_Click"); });
-                    Click(merge, "btnPdKcamount_Click");
-                    Click(merge, "btnConfirmPd_Click");
+                    Invoke(merge, "btnSearch_Click");
+                    Invoke(merge, "butToPd_Click");
+                    OnShown<FrmPKcamount>(f => { Field<SpinEdit>(f, "txtPKcamount").Value = 4; Invoke(f, "btnOK_Click"); });
+                    Invoke(merge, "btnPdKcamount_Click");
+                    Invoke(merge, "btnConfirmPd_Click");
                 });
-                Click(stock, "btnKchb_Click");
-                var count = driver.Main.MdiChildren.OfType<MiraRex.UI.Stock.CK.FrmInventory>().Single();
-                Click(count, "btnConfirm_Click");
-                driver.Done();
+                Invoke(stock, "btnKchb_Click");
+                var count = MainForm.Instance.MdiChildren.OfType<MiraRex.UI.Stock.CK.FrmInventory>().Single();
+                Invoke(count, "btnConfirm_Click");
+                Done(noted);
             }));
             Assert.Equal(new[] { "提示信息|是否确认生成盘点单？", "提示信息|盘点单已生成，是否跳转到盘点界面？",
                 "提示信息|确认盘点后将按盘点数量调整库存，是否继续？", "提示信息|盘点确认完成！" }, shown);
             Assert.Equal(4m, CallerFactory<IStockService>.Instance.FindByID(id.ToString()).Kcamount);
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_E_Stock_Pd WHERE Nno='T13-C1' AND PdZt=N'已确认' AND Kcamount=5 AND PKcamount=4 AND Pdmount=-1"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_E_Stock_Pd WHERE Nno='T13-C1' AND PdZt=N'已确认' AND Kcamount=5 AND PKcamount=4 AND Pdmount=-1"));
         }
     
         [Fact]
         public void APurchaseReceiptOfTwoLinesIsConfirmedIntoStockAndTheStockScreenListsBoth()
         {
-            var shown = Run(db, () => ClientDomain.Catch(() =>
+            var shown = RunForShown(db, () => Catch(() =>
             {
-                var driver = new ScreenDriver();
-                var screen = driver.Open<MiraRex.UI.Accessory.FrmPutin>("PJGL_JCGL_CGRK");
+                var noted = Start(true);
+                var screen = Open<MiraRex.UI.Accessory.FrmPutin>("PJGL_JCGL_CGRK");
                 // 新增入库单: the supplier, then (one line at a time) each line's part, amount and prices.
-                driver.OnDialog<MiraRex.UI.Accessory.FrmAddIn>(slip =>
+                OnShown<MiraRex.UI.Accessory.FrmAddIn>(slip =>
                 {
                     Field<System.Windows.Forms.Control>(slip, "txtGyname").Text = "T13配件供应商";
                     Field<System.Windows.Forms.Control>(slip, "txtFkfs").Text = "现金";
                     Field<System.Windows.Forms.Control>(slip, "txtDepot").Text = "主仓";
-                    Click(slip, "btnBillNoOpen_Click");
+                    Invoke(slip, "btnBillNoOpen_Click");
                 });
-                driver.OnDialog<MiraRex.UI.Accessory.FrmEditPutin>(line =>
+                OnShown<MiraRex.UI.Accessory.FrmEditPutin>(line =>
                 {
                     foreach (var l in new[] { new[] { "T13-R1", "雨刮片", "副", "3", "15", "30" }, new[] { "T13-R2", "机油滤芯", "个", "4", "20", "45" } })
                     {
@@ -115,30 +116,30 @@ namespace MiraRex.Tests.StockFlow
                         Field<System.Windows.Forms.Control>(line, "txtPrice_B").Text = l[4];
                         Field<System.Windows.Forms.Control>(line, "txtPrice_C").Text = l[4];
                         Field<System.Windows.Forms.Control>(line, "txtPrice_R").Text = l[5];
-                        Click(line, "btnAdd_Click");
+                        Invoke(line, "btnAdd_Click");
                     }
                     line.Close();
                 });
-                Click(screen, "btnAddIn_Click");
+                Invoke(screen, "btnAddIn_Click");
                 // 入库确认.
-                driver.OnDialog<MiraRex.UI.Accessory.FrmEditRepairName>(names => Click(names, "btnOK_Click"));
-                driver.OnDialog<MiraRex.UI.Accessory.FrmInStockOK>(ok => Click(ok, "btnOK_Click"));
-                Click(screen, "btnOKIn_Click");
+                OnShown<MiraRex.UI.Accessory.FrmEditRepairName>(names => Invoke(names, "btnOK_Click"));
+                OnShown<MiraRex.UI.Accessory.FrmInStockOK>(ok => Invoke(ok, "btnOK_Click"));
+                Invoke(screen, "btnOKIn_Click");
                 // 库存记录: the received parts searched by their code and listed with their amounts.
-                var stock = driver.Open<FrmStock>("PJGL_CKGL_KCCX");
+                var stock = Open<FrmStock>("PJGL_CKGL_KCCX");
                 Field<System.Windows.Forms.Control>(stock, "txtNno").Text = "T13-R";
-                Click(stock, "btnSearch_Click");
+                Invoke(stock, "btnSearch_Click");
                 var view = Field<ObvoZa.WinControls.WinGridView>(stock, "winGrid").gridView1;
-                driver.Shown.AddRange(Enumerable.Range(0, view.RowCount).Select(i => "listed|" + view.GetRowCellValue(i, "Nno") + ":" + Convert.ToDecimal(view.GetRowCellValue(i, "Kcamount")).ToString("0")).OrderBy(x => x));
-                driver.Done();
+                noted.AddRange(Enumerable.Range(0, view.RowCount).Select(i => "listed|" + view.GetRowCellValue(i, "Nno") + ":" + Convert.ToDecimal(view.GetRowCellValue(i, "Kcamount")).ToString("0")).OrderBy(x => x));
+                Done(noted);
             }));
             Assert.Equal(new[] { "listed|T13-R1:3", "listed|T13-R2:4" }, shown);
             var parts = CallerFactory<IStockService>.Instance.Find("Handno='1001' and Nno like 'T13-R%'").OrderBy(x => x.Nno).ToList();
             Assert.Equal(new[] { "T13-R1:3:15:主仓:T13配件供应商", "T13-R2:4:20:主仓:T13配件供应商" },
                 parts.Select(x => x.Nno + ":" + x.Kcamount.ToString("0") + ":" + x.Price_B.ToString("0") + ":" + x.Depot + ":" + x.Gyname).ToArray());
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Inls WHERE Nno='T13-R1' AND Inamount=3 AND Gyname=N'T13配件供应商' AND RkType=N'零散入库'"));
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Inls WHERE Nno='T13-R2' AND Inamount=4 AND Gyname=N'T13配件供应商' AND RkType=N'零散入库'"));
-            Assert.Equal(0, Count(db, "SELECT COUNT(*) FROM UT_B_Putin WHERE Gyname=N'T13配件供应商'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Inls WHERE Nno='T13-R1' AND Inamount=3 AND Gyname=N'T13配件供应商' AND RkType=N'零散入库'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Inls WHERE Nno='T13-R2' AND Inamount=4 AND Gyname=N'T13配件供应商' AND RkType=N'零散入库'"));
+            Assert.Equal(0, db.Count("SELECT COUNT(*) FROM UT_B_Putin WHERE Gyname=N'T13配件供应商'"));
         }
     
         [Fact]
@@ -146,37 +147,37 @@ namespace MiraRex.Tests.StockFlow
         {
             // No supplier: the sale screen's search asks for Gyname = '' while its supplier box is empty (SearchCondition keeps empty values).
             int id = Part("T13-S1", 5, "");
-            var shown = Run(db, () => ClientDomain.Catch(() =>
+            var shown = RunForShown(db, () => Catch(() =>
             {
-                var driver = new ScreenDriver();
-                var screen = driver.Open<MiraRex.UI.Accessory.FrmSales>("PJGL_XSGL_XSCK");
+                var noted = Start(true);
+                var screen = Open<MiraRex.UI.Accessory.FrmSales>("PJGL_XSGL_XSCK");
                 Field<System.Windows.Forms.Control>(screen, "txtNno").Text = "T13-S1";
-                Click(screen, "btnSearch_Click");
+                Invoke(screen, "btnSearch_Click");
                 // 新增: the buyer and the payment way; 添加配件: two of the found part; 出库确认.
-                driver.OnDialog<MiraRex.UI.Accessory.FrmAddSales>(slip =>
+                OnShown<MiraRex.UI.Accessory.FrmAddSales>(slip =>
                 {
                     Field<System.Windows.Forms.Control>(slip, "txtGName").Text = "T13散客";
                     Field<System.Windows.Forms.Control>(slip, "txtFkfs").Text = "现金";
-                    Click(slip, "btnOK_Click");
+                    Invoke(slip, "btnOK_Click");
                 });
-                Click(screen, "btnAddSale_Click");
-                driver.OnDialog<MiraRex.UI.Accessory.FormSalesAddParts>(line =>
+                Invoke(screen, "btnAddSale_Click");
+                OnShown<MiraRex.UI.Accessory.FormSalesAddParts>(line =>
                 {
                     Field<System.Windows.Forms.Control>(line, "txtCkamount").Text = "2";
-                    Click(line, "btnOK_Click");
+                    Invoke(line, "btnOK_Click");
                 });
-                Click(screen, "btnAddCommitity_Click");
-                driver.OnDialog<MiraRex.UI.Accessory.FrmSaleOK>(ok =>
+                Invoke(screen, "btnAddCommitity_Click");
+                OnShown<MiraRex.UI.Accessory.FrmSaleOK>(ok =>
                 {
                     Field<global::DevExpress.XtraEditors.CheckEdit>(ok, "chkPrint").Checked = false;
-                    Click(ok, "btnOK_Click");
+                    Invoke(ok, "btnOK_Click");
                 });
-                Click(screen, "btnOKIn_Click");
-                driver.Done();
+                Invoke(screen, "btnOKIn_Click");
+                Done(noted);
             }));
             Assert.Equal(new string[0], shown);
             Assert.Equal(3m, CallerFactory<IStockService>.Instance.FindByID(id.ToString()).Kcamount);
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T13-S1' AND Ckamount=2 AND GName=N'T13散客' AND Fkfs=N'现金' AND OutType=N'销售出库' AND StockID=" + id));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T13-S1' AND Ckamount=2 AND GName=N'T13散客' AND Fkfs=N'现金' AND OutType=N'销售出库' AND StockID=" + id));
         }
     }
 }

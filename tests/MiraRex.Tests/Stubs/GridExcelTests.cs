@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using MiraRex.Tests.Support;
 using MiraRex.UI;
 using MiraRex.Entity;
 using NPOI.HSSF.UserModel;
@@ -33,7 +34,7 @@ namespace MiraRex.Tests.Stubs
         /// <summary>Answers the next save dialog with the given file (Mono's file dialog is a form of its own).</summary>
         static void SaveAs(string file)
         {
-            Modal.OnNext("DialogForm", form =>
+            ClientDomain.OnShown("DialogForm", form =>
             {
                 object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
@@ -70,7 +71,8 @@ namespace MiraRex.Tests.Stubs
                 Assert.Equal("配件5", grid.gridView1.GetRowCellValue(0, "Name"));
 
                 SaveAs(file);
-                var done = Modal.NextMessage();
+                var done = new List<string>();
+                ClientDomain.OnShown("MessageBoxForm", box => { done.Add(ClientDomain.MessageText(box)); box.Close(); });
                 grid.pager.btnExport.PerformClick();
                 Assert.Equal(new[] { "导出操作完成！" }, done);
             }

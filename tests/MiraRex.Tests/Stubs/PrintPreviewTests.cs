@@ -29,9 +29,9 @@ namespace MiraRex.Tests.Stubs
         static List<DataTable> ReadPreview(string typeName)
         {
             var shown = new List<DataTable>();
-            Modal.OnNext(typeName, form =>
+            ClientDomain.OnShown(typeName, form =>
             {
-                shown.AddRange(Modal.All<DataGridView>(form).Select(g => (DataTable)g.DataSource));
+                shown.AddRange(ClientDomain.All(form).OfType<DataGridView>().Select(g => (DataTable)g.DataSource));
                 form.Close();
             });
             return shown;
@@ -62,7 +62,7 @@ namespace MiraRex.Tests.Stubs
             using (var form = new FrmPrintGs { Gh = gh, ShowInTaskbar = false })
             {
                 form.Show();
-                Modal.All<SimpleButton>(form).Single(b => b.Text == "打印(&P)").PerformClick();
+                ClientDomain.All(form).OfType<SimpleButton>().Single(b => b.Text == "打印(&P)").PerformClick();
             }
 
             Assert.Equal(gh, Parameter(preview, "工单号"));

@@ -6,13 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 using CefSharp.WinForms;
 using DevExpress.XtraEditors;
-using MiraRex.BaseUI;
 using MiraRex.Core;
 using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
 using MiraRex.UI;
-using MiraRex.UI.AuthorServices;
 using MiraRex.UI.BasicsData;
 using Xunit;
 
@@ -39,21 +37,18 @@ namespace MiraRex.Tests.Stubs
             AppDomain client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
             {
                 var shown = ClientDomain.ReadMessageBoxes();
-                var logon = new Logon();
-                UserInfo user = logon.CheckUser("admin", "12345678");
-                Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
-                Assert.True(logon.EnterSystem(user, "12345678", false));
+                ClientDomain.EnterBehindLicence();
                 using (var form = new FrmEditFee { ShowInTaskbar = false })
                 {
                     form.Show();
-                    Modal.Named<SimpleButton>(form, "btnSave").PerformClick();
+                    ClientDomain.Named<SimpleButton>(form, "btnSave").PerformClick();
                     Assert.Equal(new[] { "提示信息|【名称 】不能为空！" }, shown);
 
-                    Modal.Named<TextEdit>(form, "txtSysName").Text = "金卡年费";
-                    Modal.Named<SpinEdit>(form, "txtSysValueN").Value = 680m;
-                    Modal.Named<CheckEdit>(form, "checkNotCs").Checked = true;
-                    Assert.False(Modal.Named<SpinEdit>(form, "txtSysValueN2").Enabled);
-                    Modal.Named<SimpleButton>(form, "btnSave").PerformClick();
+                    ClientDomain.Named<TextEdit>(form, "txtSysName").Text = "金卡年费";
+                    ClientDomain.Named<SpinEdit>(form, "txtSysValueN").Value = 680m;
+                    ClientDomain.Named<CheckEdit>(form, "checkNotCs").Checked = true;
+                    Assert.False(ClientDomain.Named<SpinEdit>(form, "txtSysValueN2").Enabled);
+                    ClientDomain.Named<SimpleButton>(form, "btnSave").PerformClick();
                 }
                 Assert.Single(shown);
 
@@ -64,9 +59,9 @@ namespace MiraRex.Tests.Stubs
                 using (var form = new FrmEditFee { ID = saved.ID.ToString(), ShowInTaskbar = false })
                 {
                     form.Show();
-                    Assert.Equal("金卡年费", Modal.Named<TextEdit>(form, "txtSysName").Text);
-                    Assert.Equal(36500m, Modal.Named<SpinEdit>(form, "txtSysValueN2").Value);
-                    Assert.Equal("总店", Modal.Named<SelectDataFunHandnoControl>(form, "txtHandno").Text);
+                    Assert.Equal("金卡年费", ClientDomain.Named<TextEdit>(form, "txtSysName").Text);
+                    Assert.Equal(36500m, ClientDomain.Named<SpinEdit>(form, "txtSysValueN2").Value);
+                    Assert.Equal("总店", ClientDomain.Named<SelectDataFunHandnoControl>(form, "txtHandno").Text);
                 }
             }));
             AppDomain.Unload(client);
@@ -78,7 +73,7 @@ namespace MiraRex.Tests.Stubs
             using (var form = new FrmBrowserChromeBxLtd { ShowInTaskbar = false })
             {
                 form.Show();
-                Control cpic = Modal.Named<Panel>(form, "panel_Cpic");
+                Control cpic = ClientDomain.Named<Panel>(form, "panel_Cpic");
                 Assert.Equal("http://issue.cpic.com.cn/ecar/view/portal/page/common/login.html", CEFHelper.GetBrowserMainUrl(cpic));
 
                 ChromiumWebBrowser browser = CEFHelper.GetBrowser(cpic);
@@ -86,7 +81,7 @@ namespace MiraRex.Tests.Stubs
                 browser.AddressChanged += (s, e) => events.Add("address:" + e.Address);
                 browser.FrameLoadEnd += (s, e) => events.Add("loaded");
                 CEFHelper.Load(cpic, "http://issue.cpic.com.cn/ecar/view/portal/page/common/index.html");
-                Modal.Named<SimpleButton>(form, "btnBxLog_Cpic").PerformClick();
+                ClientDomain.Named<SimpleButton>(form, "btnBxLog_Cpic").PerformClick();
 
                 const string quote = "http://issue.cpic.com.cn/ecar/view/portal/page/quick_quotation/quick_quotation.html";
                 Assert.Equal(quote, CEFHelper.GetBrowserMainUrl(cpic));

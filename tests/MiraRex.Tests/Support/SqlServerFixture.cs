@@ -119,6 +119,35 @@ namespace MiraRex.Tests.Support
             return c;
         }
 
+        /// <summary>The one value the query reads, as a number.</summary>
+        public int Count(string sql)
+        {
+            using (var c = Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                return Convert.ToInt32(cmd.ExecuteScalar());
+            }
+        }
+
+        /// <summary>The one row the query reads (null for none).</summary>
+        public object[] Row(string sql)
+        {
+            using (var c = Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                using (var r = cmd.ExecuteReader())
+                {
+                    if (!r.Read()) return null;
+                    var row = new object[r.FieldCount];
+                    r.GetValues(row);
+                    Assert.False(r.Read());
+                    return row;
+                }
+            }
+        }
+
         public void Dispose()
         {
             Stop();
