@@ -12,7 +12,6 @@ using DevExpress.XtraEditors;
 using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Services;
-using MiraRex.Tests.Stubs;
 using MiraRex.Tests.Support;
 using MiraRex.UI;
 using MiraRex.UI.AuthorServices;
@@ -50,11 +49,6 @@ namespace MiraRex.Tests.Services
             Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
         }
 
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         [Fact]
         public void AnOrdersPartsAreAskedForTheSupplierQuotesOnTheLinkAndTheQuoteIsChosen()
         {
@@ -72,13 +66,13 @@ namespace MiraRex.Tests.Services
                 var confirm = new FrmXunJiaConfrim(ch, gh);
                 confirm.Show();
                 Application.DoEvents();
-                Modal.All<SimpleButton>(confirm).Single(b => b.Text == "下一步").PerformClick();
+                ClientDomain.All(confirm).OfType<SimpleButton>().Single(b => b.Text == "下一步").PerformClick();
                 var posted = confirm.DialogResult;
                 // Step 3: the quote link the dealer sends to suppliers.
                 var copy = new FrmXujiaCopyLink(ch, gh);
                 copy.Show();
                 Application.DoEvents();
-                string link = Regex.Match(Field<MemoEdit>(copy, "txtLink").Text, @"http://\S+").Value;
+                string link = Regex.Match(ClientDomain.Field<MemoEdit>(copy, "txtLink").Text, @"http://\S+").Value;
                 copy.Close();
 
                 // The supplier opens the link and fills in the form: original prices for both parts, a brand price for one.
@@ -101,7 +95,7 @@ namespace MiraRex.Tests.Services
                 var check = new FrmCheckBaoJia(gh, quotes);
                 check.Show();
                 Application.DoEvents();
-                Modal.Named<SimpleButton>(check, "btnSave").PerformClick();
+                ClientDomain.Named<SimpleButton>(check, "btnSave").PerformClick();
                 var chosen = check.DialogResult;
                 var simple = PartsXjApi.GetSimpOrderBjData(new System.Collections.Generic.List<string> { gh }).Single();
                 var merged = XunJiaHelper.GetMergeParts(gh);
@@ -142,7 +136,7 @@ namespace MiraRex.Tests.Services
                 var confirm = new FrmXunJiaConfrim("粤B86020", gh);
                 confirm.Show();
                 Application.DoEvents();
-                Modal.All<SimpleButton>(confirm).Single(b => b.Text == "下一步").PerformClick();
+                ClientDomain.All(confirm).OfType<SimpleButton>().Single(b => b.Text == "下一步").PerformClick();
                 Application.DoEvents();
                 AppDomain.CurrentDomain.SetData("result", new object[]
                 {

@@ -16,7 +16,7 @@ using NPOI.HSSF.UserModel;
 using ObvoZa.Framework;
 using ObvoZa.SmsApi;
 using Xunit;
-using static MiraRex.Tests.StockFlow.ScreenDriver;
+using static MiraRex.Tests.Support.ClientDomain;
 
 namespace MiraRex.Tests.StockFlow
 {
@@ -79,19 +79,19 @@ namespace MiraRex.Tests.StockFlow
             Sheet(bad, new object[] { "货号", "描述", "件数" }, new object[] { "X1", "刹车片", 2 });
             Picture(photo, new[] { "零件号", "品名", "单位", "数量", "单价" }, new[] { "T16-P1", "机滤", "个", "3", "25.5" }, new[] { "T16-P2", "轮胎", "条", "4", "420" });
 
-            var shown = Run(db, () => ClientDomain.Catch(() =>
+            var shown = RunForShown(db, () => Catch(() =>
             {
-                var driver = new ScreenDriver();
-                var screen = driver.Open<FrmPutin>("PJGL_JCGL_CGRK");
-                driver.OnDialog<FrmAddIn>(slip =>
+                var noted = Start(true);
+                var screen = Open<FrmPutin>("PJGL_JCGL_CGRK");
+                OnShown<FrmAddIn>(slip =>
                 {
                     Field<Control>(slip, "txtGyname").Text = "T16表格供应商";
                     Field<Control>(slip, "txtFkfs").Text = "现金";
                     Field<Control>(slip, "txtDepot").Text = "主仓";
-                    Click(slip, "btnBillNoOpen_Click");
+                    Invoke(slip, "btnBillNoOpen_Click");
                 });
-                driver.OnDialog<FrmEditPutin>(line => line.Close());
-                Click(screen, "btnAddIn_Click");
+                OnShown<FrmEditPutin>(line => line.Close());
+                Invoke(screen, "btnAddIn_Click");
                 var import = screen.OpenAiImport();
                 MethodInfo recognise = typeof(FrmImportRk).GetMethod("Recognise", BindingFlags.Instance | BindingFlags.NonPublic);
                 foreach (string file in new[] { bad, photo, good })
@@ -100,16 +100,16 @@ namespace MiraRex.Tests.StockFlow
                     Application.DoEvents();
                 }
                 foreach (DataRow line in Field<DataTable>(import, "table").Rows)
-                    driver.Shown.Add("line|" + string.Join(":", line["Nno"], line["Name"], line["Unit"], line["Inamount"], line["Price_B"]));
-                Click(import, "btnImport_Click");
-                driver.Done();
+                    noted.Add("line|" + string.Join(":", line["Nno"], line["Name"], line["Unit"], line["Inamount"], line["Price_B"]));
+                Invoke(import, "btnImport_Click");
+                Done(noted);
             }));
             Assert.Equal(new[] { "错误信息|图片识别失败：未找到配件表格（表头应含配件编码、名称、数量、单价等列）",
                 "line|T16-P1:机滤:个:3:25.5", "line|T16-P2:轮胎:条:4:420",
                 "line|T16-A1:刹车片:套:2:180", "line|T16-A2:火花塞:个:4:35.5", "提示信息|导入将替换入库单【RK】的全部明细，是否继续？", "提示信息|导入完成，共4条明细！" },
                 shown.Select(x => Regex.Replace(x, @"RK\d+", "RK")));
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T16-A1' AND Name=N'刹车片' AND Inamount=2 AND Price_B=180 AND Gyname=N'T16表格供应商' AND RkType=N'零散入库'"));
-            Assert.Equal(1, Count(db, "SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T16-A2' AND Unit=N'个' AND Inamount=4 AND Price_B=35.5 AND Gyname=N'T16表格供应商' AND RkType=N'零散入库'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T16-A1' AND Name=N'刹车片' AND Inamount=2 AND Price_B=180 AND Gyname=N'T16表格供应商' AND RkType=N'零散入库'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T16-A2' AND Unit=N'个' AND Inamount=4 AND Price_B=35.5 AND Gyname=N'T16表格供应商' AND RkType=N'零散入库'"));
         }
     }
 }
