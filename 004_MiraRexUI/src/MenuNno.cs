@@ -57,65 +57,38 @@ namespace MiraRex.UI
         }
 
         /// <summary>
-        /// 首次选中时建立该页的控件并加载此配件的数据
+        /// 首次选中时建立该页的控件并加载此配件的数据（控件先放到页上：记录控件借所在窗体显示加载状态，不在窗体上时不加载）
         /// </summary>
         private void LoadPage(XtraTabPage page)
         {
             if (page.Controls.Count > 0) return;
-            Control control = null;
             switch ((NnoSelectType)page.Tag)
             {
                 case NnoSelectType.Info:
-                    var info = new StockInfoControl();
                     string where = string.Format("Nno='{0}' AND Handno='{1}'", (nno ?? "").Replace("'", "''"), Context.Current.OUInfo.HandNo.Replace("'", "''"));
                     StockInfo stock = CallerFactory<IStockService>.Instance.Find(where).FirstOrDefault();
-                    info.ShowInfo(stock ?? new StockInfo { Nno = nno });
-                    control = info;
+                    Put(page, new StockInfoControl()).ShowInfo(stock ?? new StockInfo { Nno = nno });
                     break;
-                case NnoSelectType.IN:
-                    var inHistory = new StockInHistoryControl();
-                    inHistory.RefreshData(nno);
-                    control = inHistory;
-                    break;
-                case NnoSelectType.OUT:
-                    var outHistory = new StockOutHistoryControl();
-                    outHistory.RefreshData(nno);
-                    control = outHistory;
-                    break;
-                case NnoSelectType.KC:
-                    var kc = new StockKcRecordControl();
-                    kc.RefreshData(nno);
-                    control = kc;
-                    break;
-                case NnoSelectType.BK:
-                    var bk = new StockBKRecordControl();
-                    bk.RefreshData(nno);
-                    control = bk;
-                    break;
-                case NnoSelectType.PD:
-                    var pd = new StockPdRecordControl();
-                    pd.RefreshData(nno);
-                    control = pd;
-                    break;
-                case NnoSelectType.TJ:
-                    var tj = new StockTJRecordControl();
-                    tj.RefreshData(nno);
-                    control = tj;
-                    break;
-                case NnoSelectType.TC:
-                    var tc = new StockTCRecordControl();
-                    tc.RefreshData(nno);
-                    control = tc;
-                    break;
+                case NnoSelectType.IN: Put(page, new StockInHistoryControl()).RefreshData(nno); break;
+                case NnoSelectType.OUT: Put(page, new StockOutHistoryControl()).RefreshData(nno); break;
+                case NnoSelectType.KC: Put(page, new StockKcRecordControl()).RefreshData(nno); break;
+                case NnoSelectType.BK: Put(page, new StockBKRecordControl()).RefreshData(nno); break;
+                case NnoSelectType.PD: Put(page, new StockPdRecordControl()).RefreshData(nno); break;
+                case NnoSelectType.TJ: Put(page, new StockTJRecordControl()).RefreshData(nno); break;
+                case NnoSelectType.TC: Put(page, new StockTCRecordControl()).RefreshData(nno); break;
                 case NnoSelectType.FJ:
-                    var card = new BizAttachmentCardControl();
+                    var card = Put(page, new BizAttachmentCardControl());
                     card.Initializer(new CardArgInfo(true, true));
                     card.ReloadData(new Dictionary<AttOwnerKey, string> { { AttOwnerKey.Nno, nno } });
-                    control = card;
                     break;
             }
+        }
+
+        private static T Put<T>(XtraTabPage page, T control) where T : Control
+        {
             control.Dock = DockStyle.Fill;
             page.Controls.Add(control);
+            return control;
         }
     }
 }

@@ -52,6 +52,13 @@ namespace MiraRex.Tests.StockFlow
                 });
                 Invoke(screen, "btnAddCommitity_Click");
                 Invoke(screen, "btnOKIn_Click");
+                // The part window's 调仓记录 tab lists the transfer.
+                MiraRex.UI.MenuNno.Nno = "T13-W1";
+                MiraRex.UI.MenuNno.SelectType = MiraRex.UI.NnoSelectType.TC;
+                var part = new MiraRex.UI.MenuNno();
+                part.Show();
+                Assert.Single((System.Collections.IList)Grids(part).Single().DataSource);
+                part.Close();
                 Done(noted);
             }));
             Assert.Equal(new[] { "提示信息|您确定调仓么？", "提示信息|确定成功！是否打印调价单？" }, shown);
