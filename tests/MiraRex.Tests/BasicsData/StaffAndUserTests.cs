@@ -56,14 +56,11 @@ namespace MiraRex.Tests.BasicsData
                 var shown = ReadMessageBoxes();
                 EnterMainForm(true);
                 var success = new System.Collections.Generic.List<string>();
-                Application.Idle += (s, e) =>
+                OnShown<MiraRex.UI.SystemMain.FrmAddUserSuccess>(f =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f is MiraRex.UI.SystemMain.FrmAddUserSuccess).ToList())
-                    {
-                        success.Add(f.GetType().Name);
-                        f.Close();
-                    }
-                };
+                    success.Add(f.GetType().Name);
+                    f.Close();
+                });
                 var dlg = new MiraRex.UI.SystemMain.FrmEditUser();
                 dlg.Show();
                 Application.DoEvents();

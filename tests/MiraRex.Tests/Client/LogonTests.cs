@@ -126,7 +126,7 @@ namespace MiraRex.Tests.Client
                 {
                     var main = EnterMainForm();
                     var home = main.MdiChildren.OfType<NavigationForm>().Single();
-                    Func<string, object> field = name => typeof(NavigationForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(home);
+                    Func<string, object> field = name => Field<object>(home, name);
                     var tabs = new[] { "pageSY", "pageHY", "pageCW" }.Select(n => ((global::DevExpress.XtraBars.Ribbon.BackstageViewTabItem)field(n)).Visible);
                     var links = new[] { "HYGL_HYGL_HYKGL", "HYGL_HYGL_FWK" }.Select(n => ((Label)field(n)).Enabled);
                     AppDomain.CurrentDomain.SetData("result", tabs.Concat(links).ToArray());

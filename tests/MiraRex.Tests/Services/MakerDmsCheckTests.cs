@@ -6,13 +6,13 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
 using MiraRex.UI.Maintenance;
 using Xunit;
@@ -62,30 +62,25 @@ namespace MiraRex.Tests.Services
         {
             public string Open, Closed;
 
-            public void Run() => ClientDomain.Catch(() =>
+            public void Run() => Catch(() =>
             {
-                var shown = ClientDomain.ReadMessageBoxes();
-                ClientDomain.EnterMainForm();
+                var shown = ReadMessageBoxes();
+                EnterMainForm();
                 shown.Clear();
-                Application.Idle += (s, e) =>
+                OnShown<FrmMaiCompleted>(f =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.Modal && x is FrmMaiCompleted).ToList())
-                    {
-                        shown.Add("dialog|" + f.GetType().Name);
-                        f.Close();
-                    }
-                };
-                var screen = RibbonPageHelper.LoadMdiForm(MainForm.Instance, typeof(FrmMaintenanceV2), "mdi", "WXGL_QT_JD", "维修工单");
-                var grid = (ObvoZa.WinControls.WinGridView)screen.GetType().GetField("winGridGD", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
-                var completion = screen.GetType().GetMethod("SwitchCompletion", BindingFlags.Instance | BindingFlags.NonPublic);
+                    shown.Add("dialog|" + f.GetType().Name);
+                    f.Close();
+                });
+                var screen = ClientDomain.Open<FrmMaintenanceV2>("WXGL_QT_JD", "维修工单");
+                var grid = Field<ObvoZa.WinControls.WinGridView>(screen, "winGridGD");
                 var seen = new List<string>();
                 foreach (string gh in new[] { Open, Closed })
                 {
                     grid.SetFocusedRow("Gh", gh);
                     Application.DoEvents();
                     seen.Add(grid.GetRCValue("Gh", -1));
-                    completion.Invoke(screen, null);
-                    Application.DoEvents();
+                    Invoke(screen, "SwitchCompletion");
                     seen.Add(string.Join(";", shown));
                     shown.Clear();
                 }
@@ -114,13 +109,7 @@ namespace MiraRex.Tests.Services
                 Execute(dmsConn, "INSERT INTO dbo.tFMS_RepairOrder (Code, State) VALUES (@p0, 0), (@p1, 1)", open, closed);
                 Execute(db.ConnectionString, "UPDATE UT_A_SysSet SET SysValueC = @p0 WHERE SysName = N'厂家DMS同步链接' AND Handno = '1001'", dmsConn);
                 Execute(db.ConnectionString, "UPDATE UT_A_SysSet SET SysValueC = '1' WHERE SysName = N'厂家DMS完工状态检测' AND Handno = '1001'");
-                ClientDomain.SetMenuEdition(db, "基础版");
-                AppDomain client;
-                try
-                {
-                    client = ClientDomain.Run(db, new Completion { Open = open, Closed = closed }.Run);
-                }
-                finally { ClientDomain.SetMenuEdition(db, ""); }
+                var client = RunInEdition(db, new Completion { Open = open, Closed = closed }.Run);
                 var seenList = (string[])client.GetData("seen");
                 AppDomain.Unload(client);
 

@@ -9,12 +9,10 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.XtraEditors;
-using MiraRex.BaseUI;
 using MiraRex.Entity;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
 using MiraRex.UI;
-using MiraRex.UI.AuthorServices;
 using Xunit;
 
 namespace MiraRex.Tests.Services
@@ -45,8 +43,7 @@ namespace MiraRex.Tests.Services
             config.Root.Element("appSettings").Elements("add").Single(x => (string)x.Attribute("key") == "PartsXjUrl")
                 .SetAttributeValue("value", Environment.GetEnvironmentVariable(StandInUrl));
             config.Save(file);
-            Assert.NotNull(new Logon().CheckUser("admin", "12345678"));
-            Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
+            ClientDomain.EnterBehindLicence();
         }
 
         [Fact]

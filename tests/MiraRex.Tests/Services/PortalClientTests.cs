@@ -11,9 +11,7 @@ using MiraRex.Tests.Support;
 using static MiraRex.Tests.Support.ClientDomain;
 using ObvoZa.Framework;
 using ObvoZa.SmsApi;
-using MiraRex.BaseUI;
 using MiraRex.UI;
-using MiraRex.UI.AuthorServices;
 using MiraRex.UI.OnLinePay;
 using Xunit;
 
@@ -47,13 +45,6 @@ namespace MiraRex.Tests.Services
             return config;
         }
 
-        /// <summary>In the client, logged in behind the licence check (what a passed check leaves behind is set here).</summary>
-        static void LogIn()
-        {
-            Assert.NotNull(new Logon().CheckUser("admin", "12345678"));
-            Context.Current.Author = new ServerAuthorResultInfo { AllowUse = true, Version = "基础版", MaxUser = 1 };
-        }
-
         [Fact]
         public void AMessageSavedForSendingGoesOutSignedAndItsRecordKeepsTheAnswer()
         {
@@ -74,10 +65,10 @@ namespace MiraRex.Tests.Services
         public void TheFunctionsOnSaleComeFromThePortalAndAnOrderIsPaidOnlyWhenThePortalSaysSo()
         {
             Configure("1001");
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = ClientDomain.ReadMessageBoxes();
-                LogIn();
+                var shown = ReadMessageBoxes();
+                EnterBehindLicence();
                 var buy = new FrmFunctionBuy();
                 buy.Show();
                 Application.DoEvents();
@@ -107,10 +98,10 @@ namespace MiraRex.Tests.Services
         public void ADrivingLicencePhotoIsReadOnTheOcrScreenAndItsVinDecoded()
         {
             Configure("1001");
-            var client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            var client = Run(db, () => Catch(() =>
             {
-                var shown = ClientDomain.ReadMessageBoxes();
-                LogIn();
+                var shown = ReadMessageBoxes();
+                EnterBehindLicence();
                 var frm = new FrmOcrBxCar();
                 frm.Show();
                 Application.DoEvents();
