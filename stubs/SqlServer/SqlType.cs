@@ -151,7 +151,7 @@ public static class Values
         {
             var n = ToNumber(v, t);
             if (n is long) return n;
-            double d = Math.Round((double)n, t.Name.Contains("money") ? 4 : t.Scale, MidpointRounding.AwayFromZero);
+            double d = Math.Round((double)n, t.Name.Contains("money") ? 4 : Math.Min((int)t.Scale, 15), MidpointRounding.AwayFromZero);
             return d == Math.Truncate(d) && Math.Abs(d) < 1e15 ? (long)d : d;
         }
         if (t.Name is "float" or "real") { var n = ToNumber(v, t); return System.Convert.ToDouble(n, Inv); }
@@ -195,7 +195,7 @@ public static class Values
         {
             var n = ToNumber(v);
             decimal m = n is long l ? l : (decimal)(double)n;
-            return Math.Round(m, t.Scale, MidpointRounding.AwayFromZero);
+            return Math.Round(m, Math.Min((int)t.Scale, 28), MidpointRounding.AwayFromZero);
         }
         if (t.Name is "float" or "real") return System.Convert.ToDouble(ToNumber(v), Inv);
         if (t.Name == "uniqueidentifier") return v is byte[] g ? new Guid(g) : Guid.TryParse(System.Convert.ToString(v), out var gg) ? gg : Guid.Empty;

@@ -148,7 +148,7 @@ public sealed class TdsWriter
                 if (v == null) { B(0); break; }
                 {
                     int size = DecimalSize(t.Precision);
-                    decimal m = Math.Round(Convert.ToDecimal(v), t.Scale, MidpointRounding.AwayFromZero);
+                    decimal m = Math.Round(Convert.ToDecimal(v), Math.Min((int)t.Scale, 28), MidpointRounding.AwayFromZero);
                     bool neg = m < 0; m = Math.Abs(m);
                     var big = new System.Numerics.BigInteger(m * Pow10(t.Scale));
                     var mag = big.ToByteArray(isUnsigned: true, isBigEndian: false);
