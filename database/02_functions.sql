@@ -124,7 +124,7 @@ END
 GO
 
 -- Fee totals of a work order from its labour items and issued parts (Sender computes the amount
--- a customer bears the same way): 0 = estimate, 1 = formal after discount, 2 = customer-borne
+-- a customer bears the same way): 0 = formal before discount, 1 = after discount, 2 = customer-borne
 -- (not 免费类), 2_1 = customer-borne before discount, A = the A order; Price_B/Price_C = parts
 -- cost, XmPrice_B = labour cost, Price_J/Price_X = reception and technician commission.
 CREATE FUNCTION [dbo].[getGhFy] (@Gh nvarchar(100))
@@ -135,12 +135,12 @@ SELECT t.*,
     CASE WHEN t.WxFy2_1 = 0 THEN 0 ELSE CAST(1 - t.WxFy2 / t.WxFy2_1 AS decimal(18, 4)) END AS WxYhl,
     CASE WHEN t.ClFy2_1 = 0 THEN 0 ELSE CAST(1 - t.ClFy2 / t.ClFy2_1 AS decimal(18, 4)) END AS ClYhl
 FROM (SELECT g.Gh, g.Handno,
-    ISNULL((SELECT SUM(XlFy) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = '估算'), 0) AS WxFy0,
+    ISNULL((SELECT SUM(XlFy) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = '正式'), 0) AS WxFy0,
     ISNULL((SELECT SUM(XlFy * (1 - WxYhl)) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = '正式'), 0) AS WxFy1,
     ISNULL((SELECT SUM(XlFy * (1 - WxYhl)) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = '正式' AND SflxType <> '免费类'), 0) AS WxFy2,
     ISNULL((SELECT SUM(XlFy) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = '正式' AND SflxType <> '免费类'), 0) AS WxFy2_1,
     ISNULL((SELECT SUM(XlFy * (1 - WxYhl)) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = 'A单'), 0) AS WxFyA,
-    ISNULL((SELECT SUM(Ckamount * Price_S) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType = '维修估算'), 0) AS ClFy0,
+    ISNULL((SELECT SUM(Ckamount * Price_S) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货')), 0) AS ClFy0,
     ISNULL((SELECT SUM(Ckamount * Price_S * (1 - Yhl)) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货')), 0) AS ClFy1,
     ISNULL((SELECT SUM(Ckamount * Price_S * (1 - Yhl)) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货') AND SflxType <> '免费类'), 0) AS ClFy2,
     ISNULL((SELECT SUM(Ckamount * Price_S) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货') AND SflxType <> '免费类'), 0) AS ClFy2_1,

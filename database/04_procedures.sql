@@ -232,7 +232,8 @@ WHERE s.Handno = @Handno AND s.Kcamount <> 0
 SELECT * FROM dbo.UT_E_Stock_Pd WHERE PdNo = @PdNo
 GO
 
--- Daily snapshot of stock and vehicles for the opening-balance and analysis screens.
+-- Daily snapshot of stock and vehicles for the opening-balance and analysis screens, dated the day
+-- it is taken (BackDate without time).
 CREATE PROCEDURE [dbo].[MiraRex_Plan_Day_StockBack]
 AS
 DELETE FROM dbo.UT_E_StockBack WHERE CONVERT(varchar(10), BackDate, 120) = CONVERT(varchar(10), GETDATE(), 120)
@@ -240,12 +241,12 @@ INSERT INTO dbo.UT_E_StockBack (Nno, Name, Ty, Xl, Brand, Chandi, Ggxh, Unit, Co
     Price_T, Depot, Posi, Kcamount, NewIndate, Gyno, GyName, Rkno, Per, Handno, StockId, BackDate, Kpfs, Nno1, Nno2,
     Smcode, Name1, Name2, Lb1, Lb2, Lb3, Note, Englishname)
 SELECT Nno, Name, Ty, Xl, Brand, Chandi, Ggxh, Unit, Color, Price_B, Price_C, Price_W, Price_R, Price_T, Depot, Posi,
-    Kcamount, Newindate, Gyno, Gyname, Rkno, Per, Handno, ID, GETDATE(), Kpfs, Nno1, Nno2, Smcode, Name1, Name2, Lb1,
-    Lb2, Lb3, Note, Englishname
+    Kcamount, Newindate, Gyno, Gyname, Rkno, Per, Handno, ID, CAST(CONVERT(varchar(10), GETDATE(), 120) AS datetime), Kpfs,
+    Nno1, Nno2, Smcode, Name1, Name2, Lb1, Lb2, Lb3, Note, Englishname
 FROM dbo.UT_E_Stock WHERE Kcamount <> 0
 DELETE FROM dbo.UT_X_Customer_back WHERE CONVERT(varchar(10), BackDate, 120) = CONVERT(varchar(10), GETDATE(), 120)
 INSERT INTO dbo.UT_X_Customer_back (Ch, Handno, LastJcDate, BackDate)
-SELECT Ch, Handno, LastJcDate, GETDATE() FROM dbo.UT_X_Customer
+SELECT Ch, Handno, LastJcDate, CAST(CONVERT(varchar(10), GETDATE(), 120) AS datetime) FROM dbo.UT_X_Customer
 GO
 
 CREATE PROCEDURE [dbo].[sp_Delele_Back_Stock] @Handno nvarchar(100)
@@ -259,9 +260,11 @@ DELETE FROM dbo.UT_X_Customer_back WHERE Handno = @Handno
 GO
 
 -- Purchase-sales-stock statistics of a period per part and the grouping columns the screen checks
--- (@GroupFields like '|Nno|Brand|Depot|'): opening and closing stock, receipts (regular and
--- transfer), issues (requisition, sale, transfer) and the difference to the stock on hand; costs
--- with and without tax. @Depot filters the store.
+-- (@GroupFields like '|Nno|Brand|Depot|'): opening and closing stock from the stock backups of the
+-- period's ends (the first on or after @StartDate, the last on or before @EndDate, the day after
+-- the period), receipts (regular and transfer) and issues (requisition, sale, transfer) in between,
+-- and what the closing backup differs from opening + receipts - issues; costs with and without
+-- tax. @Depot filters the store.
 CREATE PROCEDURE [dbo].[MiraRexStockStatistics] @StartDate nvarchar(30), @EndDate nvarchar(30), @Handno nvarchar(100),
     @Nno nvarchar(100), @Name nvarchar(100), @Depot nvarchar(100), @Gyname nvarchar(100), @Brand nvarchar(100),
     @Xl nvarchar(100), @Lb1 nvarchar(100), @GroupFields nvarchar(500)
@@ -274,9 +277,9 @@ SET @extra = N''
 IF CHARINDEX(',Name,', ',' + @g + ',') = 0 SET @extra = @extra + N'MAX(Name) AS Name,'
 IF CHARINDEX(',Ty,', ',' + @g + ',') = 0 SET @extra = @extra + N'MAX(Ty) AS Ty,'
 SET @sql = N'SELECT ' + @g + N',' + @extra + N' MAX(Lb1) AS Lb1,
-    SUM(CASE WHEN K = 0 AND DDate < @s THEN Qty ELSE 0 END) AS 期初库存,
-    SUM(CASE WHEN K = 0 AND DDate < @s THEN Qty * Price_B ELSE 0 END) AS 期初成本含税,
-    SUM(CASE WHEN K = 0 AND DDate < @s THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 期初成本不含税,
+    SUM(CASE WHEN K = 0 THEN Qty ELSE 0 END) AS 期初库存,
+    SUM(CASE WHEN K = 0 THEN Qty * Price_B ELSE 0 END) AS 期初成本含税,
+    SUM(CASE WHEN K = 0 THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 期初成本不含税,
     SUM(CASE WHEN K = 1 AND DDate >= @s AND DDate < @e THEN Qty ELSE 0 END) AS 常规入库数量,
     SUM(CASE WHEN K = 1 AND DDate >= @s AND DDate < @e THEN Qty * Price_B ELSE 0 END) AS 常规入库成本含税,
     SUM(CASE WHEN K = 1 AND DDate >= @s AND DDate < @e THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 常规入库成本不含税,
@@ -300,21 +303,24 @@ SET @sql = N'SELECT ' + @g + N',' + @extra + N' MAX(Lb1) AS Lb1,
     SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN -Qty * Price_B ELSE 0 END) AS 总出库成本,
     SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN -Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 总出库成本不含税,
     SUM(CASE WHEN K IN (3, 4, 5) AND DDate >= @s AND DDate < @e THEN Je + Qty * Price_B ELSE 0 END) AS 总出库毛利,
-    SUM(CASE WHEN K BETWEEN 1 AND 5 AND DDate < @e OR K = 0 AND DDate < @e THEN Qty ELSE 0 END) AS 期末库存,
-    SUM(CASE WHEN K BETWEEN 1 AND 5 AND DDate < @e OR K = 0 AND DDate < @e THEN Qty * Price_B ELSE 0 END) AS 期末成本含税,
-    SUM(CASE WHEN K BETWEEN 1 AND 5 AND DDate < @e OR K = 0 AND DDate < @e THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 期末成本不含税,
+    SUM(CASE WHEN K = 9 THEN Qty ELSE 0 END) AS 期末库存,
+    SUM(CASE WHEN K = 9 THEN Qty * Price_B ELSE 0 END) AS 期末成本含税,
+    SUM(CASE WHEN K = 9 THEN Qty * Price_B / (1 + TaxRate) ELSE 0 END) AS 期末成本不含税,
     SUM(CASE WHEN K = 9 THEN Qty WHEN K BETWEEN 0 AND 5 THEN -Qty ELSE 0 END) AS 相差数量,
     SUM(CASE WHEN K = 9 THEN Qty * Price_B WHEN K BETWEEN 0 AND 5 THEN -Qty * Price_B ELSE 0 END) AS 相差金额,
     MAX(Handno) AS Handno
-FROM (SELECT CASE WHEN Indate < @s THEN 0 WHEN RkType LIKE ''%调拨%'' THEN 2 ELSE 1 END AS K, Nno, Name, Ty, Chandi, Gyname AS GyName,
+FROM (SELECT CASE WHEN Indate < @s OR Indate >= @e THEN -1 WHEN RkType LIKE ''%调拨%'' THEN 2 ELSE 1 END AS K, Nno, Name, Ty, Chandi, Gyname AS GyName,
         Brand, Xl, Depot, Posi, Lb1, Handno, Indate AS DDate, Inamount AS Qty, Price_B, 0 AS Je, TaxRate FROM dbo.UT_B_Inls
       UNION ALL
-      SELECT CASE WHEN OutDate < @s THEN 0 WHEN OutType LIKE ''领料%'' THEN 3 WHEN Fkfs = ''调拨'' OR SflxType = ''调拨'' THEN 5 ELSE 4 END,
+      SELECT CASE WHEN OutDate < @s OR OutDate >= @e THEN -1 WHEN OutType LIKE ''领料%'' THEN 3 WHEN Fkfs = ''调拨'' OR SflxType = ''调拨'' THEN 5 ELSE 4 END,
         Nno, Name, Ty, Chandi, Gyname, Brand, Xl, Depot, Posi, Lb1, Handno, OutDate, -Ckamount, Price_B,
         Ckamount * Price_S * (1 - Yhl), TaxRate FROM dbo.UT_D_OutLs WHERE IsJXC = 1
       UNION ALL
-      SELECT 9, Nno, Name, Ty, Chandi, Gyname, Brand, Xl, Depot, Posi, Lb1, Handno, GETDATE(), Kcamount, Price_B, 0, TaxRate
-        FROM dbo.UT_E_Stock) AS t
+      SELECT k.K, b.Nno, b.Name, b.Ty, b.Chandi, b.GyName, b.Brand, b.Xl, b.Depot, b.Posi, b.Lb1, b.Handno, b.BackDate,
+        b.Kcamount, b.Price_B, 0, ISNULL(s.TaxRate, 0)
+        FROM (SELECT 0 AS K, (SELECT MIN(BackDate) FROM dbo.UT_E_StockBack WHERE Handno = @h AND BackDate >= @s) AS D
+          UNION ALL SELECT 9, (SELECT MAX(BackDate) FROM dbo.UT_E_StockBack WHERE Handno = @h AND BackDate <= @e)) AS k
+        JOIN dbo.UT_E_StockBack AS b ON b.BackDate = k.D LEFT JOIN dbo.UT_E_Stock AS s ON s.ID = b.StockId) AS t
 WHERE Handno = @h AND (@nno = '''' OR Nno LIKE @nno + ''%'') AND (@name = '''' OR Name LIKE ''%'' + @name + ''%'')
   AND (@depot = '''' OR Depot = @depot) AND (@gyname = '''' OR GyName = @gyname) AND (@brand = '''' OR Brand = @brand)
   AND (@xl = '''' OR Xl = @xl) AND (@lb1 = '''' OR Lb1 = @lb1)
@@ -507,25 +513,96 @@ FROM dbo.UT_X_Gh AS g LEFT JOIN dbo.UT_X_Customer AS c ON c.Ch = g.Ch LEFT JOIN 
 WHERE g.Gh = @Gh
 GO
 
--- Output value of settled work orders grouped by day, month or year, with optional filters and an
--- extra condition (its quotes arrive as |).
+-- Output value of settled work orders (产值分类统计): one row per order, or per day, month or year
+-- (@GroupType Day/Month/Year) with their sums. A flag set to '1' adds a column per value of its
+-- dimension: @Fkfs the payment methods (paid by each), @Gz the work types and @Bz the teams (labour
+-- and parts charged to each), @Jcr 接车人_<name> and 其他接车人, @Tjr 推荐人_<name> and 其他推荐人,
+-- @Khlx 新客户 (first order of the car), 老客户, each customer type and 其他类型, @Wxlx 维修类型_<type>
+-- and 维修类型 (these hold the settled amount in the column the order falls in); per period @Khlx
+-- adds the count of orders of each column as <column>数. @Condition's quotes arrive as |.
 CREATE PROCEDURE [dbo].[sp_Repair] @Handno nvarchar(100), @Gz nvarchar(100), @Bz nvarchar(100), @Fkfs nvarchar(100),
     @Jcr nvarchar(100), @Tjr nvarchar(100), @Khlx nvarchar(100), @Wxlx nvarchar(100), @GroupType nvarchar(20),
     @Condition nvarchar(max)
 AS
-DECLARE @sql nvarchar(max), @key nvarchar(200)
-SET @key = CASE @GroupType WHEN 'Month' THEN N'CONVERT(varchar(7),JsDate,120)' WHEN 'Year' THEN N'CONVERT(varchar(4),JsDate,120)'
-    ELSE N'CONVERT(varchar(10),JsDate,120)' END
-SET @sql = N'SELECT ' + @key + N' AS JsDate, Handno, COUNT(*) AS GhNum, SUM(WxFy2) AS WxFy2, SUM(ClFy2) AS ClFy2,
-    SUM(GlFy) AS GlFy, SUM(FlFy) AS FlFy, SUM(QtFy) AS QtFy, SUM(JsJe) AS JsJe, SUM(SyJe) AS SyJe, SUM(WsJe) AS WsJe,
-    SUM(Price_B) AS Price_B, SUM(JsJe - Price_B) AS WxMl
-FROM dbo.UV_X_GhCustomer WHERE GhState <> ''作废'' AND JsDate > '''' AND Handno = @h
-  AND (@fkfs = '''' OR Fkfs = @fkfs) AND (@jcr = '''' OR Jcr = @jcr) AND (@tjr = '''' OR TjGuName = @tjr)
-  AND (@khlx = '''' OR CusType = @khlx) AND (@wxlx = '''' OR Wxlx = @wxlx)'
+DECLARE @sql nvarchar(max), @key nvarchar(200), @h nvarchar(200), @cols nvarchar(max), @sums nvarchar(max),
+    @lst nvarchar(max), @b nvarchar(500), @d nvarchar(1), @v nvarchar(200), @q nvarchar(400), @n nvarchar(300),
+    @f nvarchar(100), @c nvarchar(max), @e nvarchar(max)
+SET @h = N',' + @Handno + N','
+SET @cols = N''
+SET @sums = N''
+SET @lst = N','
+SET @b = N'WxFy1,ClFy1,WxFy2,ClFy2,JsJe,SyJe,LessJe,YsJe,WsJe,WxMl,Price_B,Price_X,Price_J,'
+WHILE @b > ''
+BEGIN
+    SET @n = LEFT(@b, CHARINDEX(',', @b) - 1)
+    SET @b = SUBSTRING(@b, CHARINDEX(',', @b) + 1, 500)
+    SET @sums = @sums + N', CAST(SUM(' + @n + N') AS decimal(18, 2)) AS ' + @n
+        + CASE WHEN @Khlx = '1' THEN N', CAST(COUNT(*) AS decimal(18, 2)) AS ' + @n + N'数' ELSE N'' END
+END
+SET @sums = @sums + N', CAST(CASE WHEN SUM(SyJe) = 0 THEN 0 ELSE SUM(WxMl) / SUM(SyJe) END AS decimal(18, 4)) AS WxMll'
+    + CASE WHEN @Khlx = '1' THEN N', CAST(COUNT(*) AS decimal(18, 2)) AS WxMll数' ELSE N'' END
+DECLARE vals CURSOR FOR
+    SELECT 1 AS s, 'F' AS d, x.Name AS v FROM dbo.TB_DictData AS x JOIN dbo.TB_DictType AS t ON t.ID = x.DictType_ID
+    WHERE @Fkfs = '1' AND t.Name = N'支付方式' AND CHARINDEX(',' + x.Handno + ',', @h) > 0 GROUP BY x.Name
+    UNION ALL SELECT 1, 'G', x.Name FROM dbo.TB_DictData AS x JOIN dbo.TB_DictType AS t ON t.ID = x.DictType_ID
+    WHERE @Gz = '1' AND t.Name = N'工种' AND CHARINDEX(',' + x.Handno + ',', @h) > 0 GROUP BY x.Name
+    UNION ALL SELECT 1, 'B', SysValueC FROM dbo.UT_A_SysSet WHERE @Bz = '1' AND SysLb = N'班组' AND SysValueC > ''
+        AND SysName NOT IN (N'综合', N'接车', N'质检', N'其它') AND CHARINDEX(',' + Handno + ',', @h) > 0 GROUP BY SysValueC
+    UNION ALL SELECT 1, 'J', ISNULL(Jcr, '') FROM dbo.UT_X_Gh WHERE @Jcr = '1' AND CHARINDEX(',' + Handno + ',', @h) > 0 GROUP BY ISNULL(Jcr, '')
+    UNION ALL SELECT 1, 'T', ISNULL(VipTjGuName, '') FROM dbo.UV_X_Customer WHERE @Tjr = '1' AND CHARINDEX(',' + Handno + ',', @h) > 0
+        GROUP BY ISNULL(VipTjGuName, '')
+    UNION ALL SELECT 1, 'N', N'新客户' WHERE @Khlx = '1'
+    UNION ALL SELECT 1, 'O', N'老客户' WHERE @Khlx = '1'
+    UNION ALL SELECT 1, 'K', ISNULL(CusType, '') FROM dbo.UV_X_Customer WHERE @Khlx = '1' AND CusType > '' AND CHARINDEX(',' + Handno + ',', @h) > 0
+        GROUP BY ISNULL(CusType, '')
+    UNION ALL SELECT 1, 'W', ISNULL(Wxlx, '') FROM dbo.UT_X_Gh WHERE @Wxlx = '1' AND CHARINDEX(',' + Handno + ',', @h) > 0 GROUP BY ISNULL(Wxlx, '')
+    UNION ALL SELECT 2, 'X', N'其他接车人' WHERE @Jcr = '1'
+    UNION ALL SELECT 2, 'Y', N'其他推荐人' WHERE @Tjr = '1'
+    UNION ALL SELECT 2, 'Z', N'其他类型' WHERE @Khlx = '1'
+    UNION ALL SELECT 2, 'V', N'维修类型' WHERE @Wxlx = '1'
+    ORDER BY 1
+OPEN vals
+FETCH NEXT FROM vals INTO @b, @d, @v
+WHILE @@FETCH_STATUS = 0
+BEGIN
+    SET @q = N'N''' + REPLACE(@v, '''', '''''') + N''''
+    SET @f = CASE WHEN @d IN ('J', 'X') THEN N'ISNULL(g.Jcr, '''')' WHEN @d IN ('T', 'Y') THEN N'ISNULL(g.VipTjGuName, '''')'
+        WHEN @d IN ('K', 'Z') THEN N'ISNULL(g.CusType, '''')' ELSE N'ISNULL(g.Wxlx, '''')' END
+    SET @n = N'[' + REPLACE(CASE @d WHEN 'J' THEN N'接车人_' WHEN 'T' THEN N'推荐人_' WHEN 'W' THEN N'维修类型_' ELSE N'' END + @v, ']', ']]') + N']'
+    SET @c = CASE WHEN @d IN ('J', 'T', 'K', 'W') THEN @f + N' = ' + @q
+        WHEN @d IN ('N', 'O') THEN CASE @d WHEN 'O' THEN N'' ELSE N'NOT ' END
+            + N'EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS p WHERE p.Ch = g.Ch AND p.GhState <> N''作废'' AND p.ID < g.ID)'
+        ELSE N'CHARINDEX(N'','' + ' + @f + N' + N'','', @lst) = 0' END
+    SET @e = CASE @d WHEN 'F' THEN N'ISNULL((SELECT SUM(l.Ys - l.Yf) FROM dbo.UT_H_Lsz AS l WHERE l.YwNo = g.Gh AND l.Fkfs = ' + @q + N'), 0)'
+        WHEN 'G' THEN N'XlGz' WHEN 'B' THEN N'XlBz' ELSE N'CASE WHEN ' + @c + N' THEN g.JsJe ELSE 0 END' END
+    IF @d IN ('G', 'B')
+        SET @e = N'ISNULL((SELECT SUM(x.XlFy * (1 - x.WxYhl)) FROM dbo.UT_X_GhXm AS x WHERE x.Gh = g.Gh AND x.XmType = N''正式''
+            AND x.SflxType <> N''免费类'' AND x.' + @e + N' = ' + @q + N'), 0) + ISNULL((SELECT SUM(o.Ckamount * o.Price_S * (1 - o.Yhl))
+            FROM dbo.UT_D_OutLs AS o WHERE o.Gh = g.Gh AND o.OutType IN (N''领料出库'', N''领料退货'') AND o.SflxType <> N''免费类''
+            AND o.' + @e + N' = ' + @q + N'), 0)'
+    IF @d IN ('J', 'T', 'K', 'W') SET @lst = @lst + @v + N','
+    SET @cols = @cols + N', ' + @e + N' AS ' + @n
+    SET @sums = @sums + N', CAST(SUM(' + @n + N') AS decimal(18, 2)) AS ' + @n
+    IF @Khlx = '1'
+    BEGIN
+        SET @n = LEFT(@n, LEN(@n) - 1) + N'数]'
+        SET @cols = @cols + N', CASE WHEN ' + @c + N' THEN 1 ELSE 0 END AS ' + @n
+        SET @sums = @sums + N', CAST(SUM(' + @n + N') AS decimal(18, 2)) AS ' + @n
+    END
+    FETCH NEXT FROM vals INTO @b, @d, @v
+END
+CLOSE vals
+DEALLOCATE vals
+SET @sql = N'SELECT g.*' + @cols + N' FROM dbo.UV_X_GhCustomer AS g
+WHERE g.GhState <> N''作废'' AND g.JsDate > '''' AND CHARINDEX(N'','' + g.Handno + N'','', @h) > 0'
     + CASE WHEN ISNULL(@Condition, '') > '' THEN N' AND (' + REPLACE(@Condition, '|', '''') + N')' ELSE N'' END
-    + N' GROUP BY ' + @key + N', Handno ORDER BY 1'
-EXEC sp_executesql @sql, N'@h nvarchar(100), @fkfs nvarchar(100), @jcr nvarchar(100), @tjr nvarchar(100),
-    @khlx nvarchar(100), @wxlx nvarchar(100)', @Handno, @Fkfs, @Jcr, @Tjr, @Khlx, @Wxlx
+SET @key = CASE @GroupType WHEN 'Day' THEN N'CONVERT(varchar(10), JsDate, 120)' WHEN 'Month' THEN N'CONVERT(varchar(7), JsDate, 120)'
+    WHEN 'Year' THEN N'CONVERT(varchar(4), JsDate, 120)' ELSE N'' END
+IF @key = N''
+    SET @sql = @sql + N' ORDER BY g.JsDate, g.Gh'
+ELSE
+    SET @sql = N'SELECT ' + @key + N' AS JsDate' + @sums + N' FROM (' + @sql + N') AS o GROUP BY ' + @key + N' ORDER BY 1'
+EXEC sp_executesql @sql, N'@h nvarchar(200), @lst nvarchar(max)', @h, @lst
 GO
 
 -- Work types (工种) and the labour and parts amounts per work type of the given work orders.
@@ -829,12 +906,13 @@ WHERE CHARINDEX(',' + Handno + ',', ',' + @Handnos + ',') > 0 AND LszfDate >= @S
 GROUP BY LszfType, Fkfs
 GO
 
--- Operating profit: repair, labour and sales income with their parts cost, other income and
--- expense, fees; then the detail lists (other income, other expense, fees, card income).
+-- Operating profit from the start to the end day, both included: repair, labour and sales income
+-- with their parts cost, other income and expense, fees; then the detail lists (other income, other expense, fees, card income).
 CREATE PROCEDURE [dbo].[sp_GetJyLrData] @StartDate datetime, @EndDate datetime, @Handnos nvarchar(max), @Type int
 AS
 DECLARE @WxSr decimal(18, 2), @XmSr decimal(18, 2), @XsSr decimal(18, 2), @WxPjCb decimal(18, 2), @XsPjCb decimal(18, 2),
     @QtSr decimal(18, 2), @QtZc decimal(18, 2), @CwFy decimal(18, 2), @KjSr decimal(18, 2), @CzSr decimal(18, 2)
+SET @EndDate = DATEADD(day, 1, CONVERT(varchar(10), @EndDate, 120))
 SELECT @WxSr = ISNULL(SUM(ClFy2), 0), @XmSr = ISNULL(SUM(WxFy2 + GlFy + FlFy + QtFy), 0), @WxPjCb = ISNULL(SUM(Price_B), 0)
 FROM dbo.UT_X_Gh WHERE GhState <> '作废' AND JsDate >= @StartDate AND JsDate < @EndDate AND CHARINDEX(',' + Handno + ',', ',' + @Handnos + ',') > 0
 SELECT @XsSr = ISNULL(SUM(Ckamount * Price_S * (1 - Yhl)), 0), @XsPjCb = ISNULL(SUM(Ckamount * Price_B), 0)

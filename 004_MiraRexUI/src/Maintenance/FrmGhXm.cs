@@ -302,9 +302,9 @@ namespace MiraRex.UI.Maintenance
             UIExtension.SetDate(txtWgDate1, DateTime.Now.AddDays(1 - DateTime.Now.Day));
             UIExtension.SetDate(txtWgDate2, DateTime.Now);
             txtHandno.Value = MiraRex.BaseUI.Context.Current.OUInfo.HandNo;
-            txtWxType.Properties.Items.Add(XmType.Repair);
-            txtWxType.Properties.Items.Add(XmType.Package);
-            txtWxType.Properties.Items.Add(XmType.Outsource);
+            txtWxType.Properties.Items.Add(XmType.正式);
+            txtWxType.Properties.Items.Add(XmType.估算);
+            txtWxType.Properties.Items.Add(XmType.A单);
         }
 
         /// <summary>
@@ -323,8 +323,8 @@ namespace MiraRex.UI.Maintenance
             {
                 condition.AddCondition("XlXm", txtXlXm.Text.Trim(), SqlOperator.Like);
                 condition.AddCondition("xmsflx", txtSflx.Text.Trim(), SqlOperator.Like);
-                // A blank item type is searched as Repair rather than as all types.
-                condition.AddCondition("XmType", string.IsNullOrEmpty(wxType) ? XmType.Repair.ToString() : wxType, SqlOperator.Equal);
+                // A blank item type is searched as 正式 rather than as all types.
+                condition.AddCondition("XmType", string.IsNullOrEmpty(wxType) ? XmType.正式.ToString() : wxType, SqlOperator.Equal);
                 // Brand and model are columns of the detail view only; their boxes are off on the summary tabs.
                 condition.AddCondition("Cp", txtCp.Text.Trim(), SqlOperator.Like);
                 condition.AddCondition("CxName", txtCxName.Text.Trim(), SqlOperator.Like);

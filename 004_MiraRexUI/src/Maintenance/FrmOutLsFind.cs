@@ -108,7 +108,7 @@ namespace MiraRex.UI.Maintenance
             }
             // Enum names concatenate as text, so this yields OutType In ('Out','CounterOut'). Only
             // these two out types are ever listed here.
-            condition.AddCondition("OutType", "'" + OutType.Out + "','"+OutType.CounterOut +"'", SqlOperator.In); 
+            condition.AddCondition("OutType", "'" + OutType.领料出库 + "','"+OutType.领料退货 +"'", SqlOperator.In); 
             // Callers take a bare predicate, so the "Where" keyword is stripped. The match is
             // case-sensitive and removes only "Where" spelled exactly so.
             string sql = condition.BuildConditionSql().Replace("Where", "");
@@ -136,7 +136,7 @@ namespace MiraRex.UI.Maintenance
             condition.AddCondition("VinNo", this.txtCh.Text.ToString().Trim(), SqlOperator.Like, true, "ChVinNoGnameLinkMan");
             condition.AddCondition("Gname", this.txtCh.Text.ToString().Trim(), SqlOperator.Like, true, "ChVinNoGnameLinkMan");
             condition.AddCondition("LinkMan", this.txtCh.Text.ToString().Trim(), SqlOperator.Like, true, "ChVinNoGnameLinkMan");
-            condition.AddCondition("OutType", "'" + OutType.Out + "','" + OutType.CounterOut + "'", SqlOperator.In); 
+            condition.AddCondition("OutType", "'" + OutType.领料出库 + "','" + OutType.领料退货 + "'", SqlOperator.In); 
             string sql = condition.BuildConditionSql().Replace("Where", "");
             if (IsDlDepot) sql = OPHelper.SetDepotWhere(sql);
             return sql;
@@ -670,10 +670,10 @@ namespace MiraRex.UI.Maintenance
                         outService.Update(model, model.ID);
                         UpdateDetialRow(view, model.ID);
 
-                        // Commission is kept equal on both halves of a linked pair. An Out record
-                        // updates its child (PID = this ID); a CounterOut record updates its
+                        // Commission is kept equal on both halves of a linked pair. A 领料出库 record
+                        // updates its child (PID = this ID); a 领料退货 record updates its
                         // parent (ID = this PID). Other out types change only the record itself.
-                        if (model.OutType == OutType.Out.ToString())
+                        if (model.OutType == OutType.领料出库.ToString())
                         {
                             var subModel = outService.FindSingle(string.Format("PID={0}", model.ID));
                             if (subModel != null)
@@ -683,7 +683,7 @@ namespace MiraRex.UI.Maintenance
                                 UpdateDetialRow(view, subModel.ID);
                             }
                         }
-                        else if (model.OutType == OutType.CounterOut.ToString())
+                        else if (model.OutType == OutType.领料退货.ToString())
                         {
                             var subModel = outService.FindSingle(string.Format("ID={0}", model.PID));
                             if (subModel != null)
