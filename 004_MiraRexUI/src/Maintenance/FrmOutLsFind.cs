@@ -106,7 +106,7 @@ namespace MiraRex.UI.Maintenance
           
             txtHandno.AddCondition(condition, "Handno");
             }
-            // Enum names concatenate as text, so this yields OutType In ('Out','CounterOut'). Only
+            // Enum names concatenate as text, so this yields OutType In ('领料出库','领料退货'). Only
             // these two out types are ever listed here.
             condition.AddCondition("OutType", "'" + OutType.领料出库 + "','"+OutType.领料退货 +"'", SqlOperator.In); 
             // Callers take a bare predicate, so the "Where" keyword is stripped. The match is

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using MiraRex.Entity;
@@ -49,6 +50,62 @@ namespace MiraRex.Tests.Maintenance
                 new GhXmInfo { Gh = gh, XmType = XmType.正式.ToString(), XlXm = "更换刹车片", XlFy = 120, XlTime = 1, Sflx = "现金", SflxType = SflxType.收费类.ToString(), Wxlx = "保养", Handno = "1001", Per = "管理员" }
             }));
             return CallerFactory<IGhXmService>.Instance.Find("Gh='" + gh + "'").Single().ID.ToString();
+        }
+
+        /// <summary>An order of one labour item of the work type (its price, less the discount rate) completed and settled by the payment method.</summary>
+        static string Settled(string ch, string gz, decimal fee, decimal yhl, string fkfs)
+        {
+            var wx = CallerFactory<IMaintenanceMgService>.Instance;
+            var user = new UserInfo { Name = "admin", FullName = "管理员" };
+            string gh = CheckIn(ch);
+            Assert.True(wx.AddProject(new List<GhXmInfo>
+            {
+                new GhXmInfo { Gh = gh, XmType = XmType.正式.ToString(), XlXm = "工时", XlFy = fee, WxYhl = yhl, XlTime = 1, XlGz = gz, Sflx = "现金", SflxType = SflxType.收费类.ToString(), Wxlx = "保养", Handno = "1001", Per = "管理员" }
+            }));
+            Assert.True(wx.CompleteConfirm(new WgInfo(gh, "管理员", DateTime.Now, DateTime.Now, DateTime.Now, "", "", user, null)));
+            var info = wx.GetGhRelevantInfo(gh, XmType.正式, OutType.领料出库).GhInfo;
+            info.JsJe = info.SyJe = info.YsJe = info.WxFy1 + info.ClFy1;
+            info.Fkfs = fkfs + ":" + info.JsJe;
+            info.Syr = info.Skr = "管理员";
+            info.JsDate = info.JzDate = DateTime.Now;
+            info.GhState = GhState.已结算.ToString();
+            Assert.True(wx.SaveCashier(new FinModel(user)
+            {
+                ghInfo = info,
+                LszList = new List<LszInfo> { new LszInfo { SZType = SZType.Gz.ToString(), GName = ch, LszfDate = DateTime.Now, LszfType = "维修", YwNo = gh, Ys = info.JsJe, Fkfs = fkfs, Per = "管理员", Ch = ch, Handno = "1001" } }
+            }));
+            return gh;
+        }
+
+        [Fact]
+        public void TheOutputReportListsTheSettledOrdersByPaymentMethodAndSumsThemPerWorkTypeAndMonth()
+        {
+            string cash = Settled("贵A4C001", "机修", 100, 0.1m, "现金"), wechat = Settled("贵A4C002", "钣金", 200, 0, "微信");
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                var screen = Open<FrmRepairPrint>("WXGL_QT_CZTJ", "产值分类统计");
+                Func<string, string> rows = cols => string.Join(";", ((DataTable)Field<object>(Field<object>(screen, "winGridGD"), "DataSource")).Rows.Cast<DataRow>()
+                    .Select(r => string.Join("|", cols.Split(',').Select(c => r[c] is decimal ? ((decimal)r[c]).ToString("0.##") : r[c].ToString()))));
+                Type(screen, "txtCh", "贵A4C");
+                Press(screen, "btnSearch");
+                string byOrder = rows("Gh,JsJe,现金,微信");
+                // Per work type, per month: the radio buttons a user clicks.
+                Field<global::DevExpress.XtraEditors.RadioGroup>(screen, "cekGroup").SelectedIndex = 1;
+                Field<global::DevExpress.XtraEditors.RadioGroup>(screen, "cekGroupType").SelectedIndex = 2;
+                Press(screen, "btnSearch");
+                AppDomain.CurrentDomain.SetData("result", new[] { byOrder, rows("JsDate,JsJe,机修,钣金") });
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            var result = (string[])client.GetData("result");
+            AppDomain.Unload(client);
+
+            Assert.Equal(cash + "|90|90|0;" + wechat + "|200|0|200", result[0]);
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM") + "|290|90|200", result[1]);
+            // 工单记录's 原始费用合计 and 优惠: the price before the discount and what was taken off.
+            var order = CallerFactory<IGhService>.Instance.Find("Gh='" + cash + "'").Single();
+            Assert.Equal(new[] { 100m, 90m }, new[] { order.WxFy0, order.WxFy1 });
         }
 
         [Fact]
