@@ -517,9 +517,9 @@ GO
 -- (@GroupType Day/Month/Year) with their sums. A flag set to '1' adds a column per value of its
 -- dimension: @Fkfs the payment methods (paid by each), @Gz the work types and @Bz the teams (labour
 -- and parts charged to each), @Jcr 接车人_<name> and 其他接车人, @Tjr 推荐人_<name> and 其他推荐人,
--- @Khlx 新客户 (first order of the car), 老客户, each customer type and 其他类型, @Wxlx 维修类型_<type>
--- and 维修类型 (these hold the settled amount in the column the order falls in); per period @Khlx
--- adds the count of orders of each column as <column>数. @Condition's quotes arrive as |.
+-- @Khlx 新客户 (the car's first settled order), 老客户, each customer type and 其他类型, @Wxlx
+-- 维修类型_<type> and 维修类型 (these hold the settled amount in the column the order falls in); per
+-- period @Khlx adds the count of orders of each column as <column>数. @Condition's quotes arrive as |.
 CREATE PROCEDURE [dbo].[sp_Repair] @Handno nvarchar(100), @Gz nvarchar(100), @Bz nvarchar(100), @Fkfs nvarchar(100),
     @Jcr nvarchar(100), @Tjr nvarchar(100), @Khlx nvarchar(100), @Wxlx nvarchar(100), @GroupType nvarchar(20),
     @Condition nvarchar(max)
@@ -571,7 +571,8 @@ BEGIN
     SET @n = N'[' + REPLACE(CASE @d WHEN 'J' THEN N'接车人_' WHEN 'T' THEN N'推荐人_' WHEN 'W' THEN N'维修类型_' ELSE N'' END + @v, ']', ']]') + N']'
     SET @c = CASE WHEN @d IN ('J', 'T', 'K', 'W') THEN @f + N' = ' + @q
         WHEN @d IN ('N', 'O') THEN CASE @d WHEN 'O' THEN N'' ELSE N'NOT ' END
-            + N'EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS p WHERE p.Ch = g.Ch AND p.GhState <> N''作废'' AND p.ID < g.ID)'
+            + N'EXISTS (SELECT 1 FROM dbo.UT_X_Gh AS p WHERE p.Ch = g.Ch AND p.GhState <> N''作废''
+                AND p.JsDate > '''' AND p.ID < g.ID)'
         ELSE N'CHARINDEX(N'','' + ' + @f + N' + N'','', @lst) = 0' END
     SET @e = CASE @d WHEN 'F' THEN N'ISNULL((SELECT SUM(l.Ys - l.Yf) FROM dbo.UT_H_Lsz AS l WHERE l.YwNo = g.Gh AND l.Fkfs = ' + @q + N'), 0)'
         WHEN 'G' THEN N'XlGz' WHEN 'B' THEN N'XlBz' ELSE N'CASE WHEN ' + @c + N' THEN g.JsJe ELSE 0 END' END
