@@ -429,7 +429,7 @@ namespace MiraRex.UI
             return item.Visibility == BarItemVisibility.Always;
         }
 
-        /// <summary>组（及下级组）中的布局项</summary>
+        /// <summary>组（及下级组、选项卡组各页）中的布局项</summary>
         public static List<LayoutControlItem> GetLayoutControlItem(this LayoutControlGroup group, Func<LayoutControlItem, bool> where = null)
         {
             var list = new List<LayoutControlItem>();
@@ -437,6 +437,10 @@ namespace MiraRex.UI
             {
                 var sub = item as LayoutControlGroup;
                 if (sub != null) list.AddRange(sub.GetLayoutControlItem(where));
+                var tabbed = item as TabbedGroup;
+                if (tabbed != null)
+                    foreach (BaseLayoutItem page in tabbed.TabPages)
+                        if (page is LayoutControlGroup) list.AddRange(((LayoutControlGroup)page).GetLayoutControlItem(where));
                 var layoutItem = item as LayoutControlItem;
                 if (layoutItem != null && layoutItem.Control != null && (where == null || where(layoutItem))) list.Add(layoutItem);
             }

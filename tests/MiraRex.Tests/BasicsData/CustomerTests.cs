@@ -12,7 +12,7 @@ namespace MiraRex.Tests.BasicsData
 {
     /// <summary>
     /// The customer screen as a user runs it behind the licence check: two vehicles of one customer added
-    /// through the list's add dialog, found again by the quick-search box, one of them edited.
+    /// through the list's add dialog (not without the required 车牌号), found again by the quick-search box, one of them edited.
     /// </summary>
     [Collection("SqlServer")]
     public class CustomerTests
@@ -34,6 +34,8 @@ namespace MiraRex.Tests.BasicsData
                 foreach (var car in new[] { new[] { "贵A3D001", "LSVAU2180N2300001", "大众" }, new[] { "贵A3D002", "LSVAU2180N2300002", "丰田" } })
                     steps.Enqueue(dlg =>
                     {
+                        // 车牌号 (required, on a tab page) left empty: refused, the dialog stays.
+                        if (car[0] == "贵A3D001") Press(dlg, "btnOK");
                         Set(dlg, "txtCh", car[0]);
                         Field<MiraRex.UI.txtVinNoControl>(dlg, "VinControl").txtVinNo.Text = car[1];
                         Set(dlg, "txtCp", car[2]);
@@ -60,7 +62,7 @@ namespace MiraRex.Tests.BasicsData
                 me.SetData("edited", focused);
                 me.SetData("shown", shown.ToArray());
             }));
-            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Equal(new[] { "【车牌号】不能为空！" }, ((string[])client.GetData("shown")).Select(x => x.Split('|')[1]));
             Assert.Equal(new object[] { "贵A3D001,贵A3D002", "韦东", 0 }, (object[])client.GetData("result"));
             string edited = (string)client.GetData("edited");
             AppDomain.Unload(client);
