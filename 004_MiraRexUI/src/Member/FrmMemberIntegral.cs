@@ -78,7 +78,8 @@ namespace MiraRex.UI.Member
                     VipNo = vipNo,
                     Type = "积分",
                     Per = Context.Current.UserInfo.FullName,
-                    Handno = Context.Current.OUInfo.HandNo
+                    Handno = Context.Current.OUInfo.HandNo,
+                    CWState = true
                 };
             }
             info.IntegralDate = txtIntegralDate.DateTime;
