@@ -67,6 +67,8 @@ namespace MiraRex.UI
             this.xtraTabbedMdiManager.MdiParent = this;
 
             this.IsMdiContainer = true;
+            // 语音识别：听写设备输入到主窗体（及其中窗体）的按键先交给 VoiceHelper
+            this.KeyPreview = true;
             this.Name = "MainForm";
             this.ClientSize = new System.Drawing.Size(1024, 700);
             this.WindowState = FormWindowState.Maximized;
@@ -98,8 +100,20 @@ namespace MiraRex.UI
             Splasher.Status = "正在加载首页……";
             OpenHomePage();
 
+            // 首页加载后，语音功能配置从服务端异步更新
+            if (SysArg.IsEnableVoice) VoiceHelper.UpdateConfig();
+
             // 心跳：在线用户数、服务器时间，被管理员强制下线时退出
             SecurityMsg.StartTask(task => this.BeginInvoke(new MethodInvoker(() => ShowTaskInfo(task))));
+        }
+
+        /// <summary>
+        /// 按键交给语音助手分析（未启用智能语音识别时它不处理）
+        /// </summary>
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            VoiceHelper.Parse(e);
+            base.OnKeyPress(e);
         }
 
         /// <summary>

@@ -2,6 +2,8 @@
 // Answers are the portal's XML <ResultInfo><Code/><Message/></ResultInfo>; Code 0 is success.
 // An account is opened on its first call with the password it gives and may send --sms-trial messages; each message
 // costs one per 70 characters (67 a part when longer), is recorded, and its delivery report waits for getstate.
+// GetVoiceFuncDatas answers the voice functions it holds (a keyword opens a menu function of the client) changed after
+// the date asked for, with the date of its newest change and the ids of all it holds (the client drops the others).
 using System.Text.RegularExpressions;
 using System.Xml.Linq;
 
@@ -25,8 +27,26 @@ public class SmsRecord
     public long ClientID { get; set; }
 }
 
+public class VoiceFunc
+{
+    public int Id;
+    public string FuncName, Level1Func;
+    public int FuncType;
+    public DateTime UpdateDate;
+    public (int Id, string KeyWord)[] Words;
+}
+
 public static class SmsPortal
 {
+    // FuncType 1: Level1Func names a menu function (its FunctionId) whose screen the keyword opens.
+    static readonly VoiceFunc[] voice =
+    {
+        new VoiceFunc { Id = 1, FuncName = "维修工单", Level1Func = "WXGL_QT_JD", FuncType = 1, UpdateDate = new DateTime(2024, 3, 1), Words = new[] { (1, "维修工单"), (2, "维修开单") } },
+        new VoiceFunc { Id = 2, FuncName = "库存记录", Level1Func = "PJGL_CKGL_KCCX", FuncType = 1, UpdateDate = new DateTime(2024, 3, 1), Words = new[] { (3, "查库存") } },
+        new VoiceFunc { Id = 3, FuncName = "客户车辆资料", Level1Func = "JCSJ_QX_KFCL", FuncType = 1, UpdateDate = new DateTime(2024, 6, 1), Words = new[] { (4, "客户资料") } },
+        new VoiceFunc { Id = 4, FuncName = "维修结算", Level1Func = "WXGL_CW_WXJS", FuncType = 1, UpdateDate = new DateTime(2024, 6, 1), Words = new[] { (5, "维修结算") } },
+    };
+
     public const string Root = "/api/smsapi/";
     static readonly Dictionary<string, SmsAccount> accounts = new Dictionary<string, SmsAccount>(StringComparer.OrdinalIgnoreCase);
 
@@ -90,6 +110,24 @@ public static class SmsPortal
             record.ReceiveDate = Http.Now;
             record.Message = string.Format("发送成功，{0}条", cost);
             return Result("0", Http.Element("Message", record));
+        });
+
+        app.MapMethods(Root + "GetVoiceFuncDatas", new[] { "GET", "POST" }, async (HttpRequest r) =>
+        {
+            var f = await Http.Fields(r);
+            // The client sends its last date as DateTime.ToString() of its culture; one not read asks for all.
+            if (!DateTime.TryParse(f.Get("lastTime"), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out DateTime last)
+                && !DateTime.TryParse(f.Get("lastTime"), System.Globalization.CultureInfo.GetCultureInfo("zh-CN"), System.Globalization.DateTimeStyles.None, out last))
+                last = DateTime.MinValue;
+            var changed = voice.Where(x => x.UpdateDate > last).Select(x => new XElement("VoiceFuncDatas",
+                new XElement("Id", x.Id), new XElement("FuncName", x.FuncName), new XElement("Level1Func", x.Level1Func), new XElement("Level2Func", ""),
+                new XElement("FuncType", x.FuncType), new XElement("UpdateDate", x.UpdateDate.ToString("s")), new XElement("Enable", "true"),
+                new XElement("WordList", x.Words.Select(w => new XElement("VoiceWordInfo", new XElement("Id", w.Id), new XElement("KeyWord", w.KeyWord), new XElement("FuncId", x.Id))))));
+            return Http.Xml(new XElement("VoiceDatas",
+                new XElement("UpdateDate", voice.Max(x => x.UpdateDate).ToString("s")),
+                new XElement("FuncDates", changed),
+                new XElement("FuncIds", voice.Select(x => new XElement("int", x.Id))),
+                new XElement("WordIds", voice.SelectMany(x => x.Words).Select(w => new XElement("int", w.Id)))));
         });
 
         app.MapMethods(Root + "getstate", new[] { "GET", "POST" }, async (HttpRequest r) =>

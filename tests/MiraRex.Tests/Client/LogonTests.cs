@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using MiraRex.BaseUI;
 using MiraRex.Tests.Support;
@@ -186,6 +188,65 @@ namespace MiraRex.Tests.Client
             Assert.Empty((string[])client.GetData("shown"));
             Assert.Equal(new[] { "FrmCusKanBan", "FrmYyKanBan", "FrmProgress" }, (string[])client.GetData("opened"));
             AppDomain.Unload(client);
+        }
+
+        /// <summary>Types the text into the main window's active form as a dictation device does: a WM_CHAR a character.</summary>
+        static void Say(MainForm main, string text)
+        {
+            Control target = main.ActiveMdiChild ?? (Control)main;
+            foreach (char c in text)
+                Invoke(target, "WndProc", Message.Create(target.Handle, 0x0102, (IntPtr)c, IntPtr.Zero));
+        }
+
+        [Fact]
+        public void WithVoiceOnPhrasesTypedIntoTheMainWindowRunItsCommandsAndOpenThePortalsScreens()
+        {
+            // 启用智能语音识别 on and the portal (短信配置) at the stand-in; both as seeded again after.
+            Action<string, string, string> set = (voice, from, to) =>
+            {
+                using (var c = db.Open())
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "UPDATE UT_A_SysSet SET SysValueC = N'" + voice + "' WHERE SysName = N'启用智能语音识别';"
+                        + "UPDATE UT_A_SysSet SET SysValueC = REPLACE(SysValueC, '" + from + "', '" + to + "') WHERE SysLb = N'短信配置' AND Handno = '1001'";
+                    cmd.ExecuteNonQuery();
+                }
+            };
+            set("1", "http://127.0.0.1:18080/", Services.WebStandIn.Url);
+            try
+            {
+                var client = RunInEdition(db, () => Catch(() =>
+                {
+                    string cache = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "VoiceFuncs.xml");
+                    File.Delete(cache);
+                    var shown = ReadMessageBoxes();
+                    // Under Mono the portal client's HttpUtility swaps the configuration system for System.Web's (KeepAppConfig): put back after.
+                    var configSystem = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+                    object config = configSystem?.GetValue(null);
+                    var main = EnterMainForm();
+                    // The portal's voice data comes while the main window loads.
+                    for (var until = DateTime.Now.AddSeconds(30); DateTime.Now < until && !(File.Exists(cache) && File.ReadAllText(cache).Contains("客户资料")); Thread.Sleep(100)) { }
+                    configSystem?.SetValue(null, config);
+                    var seen = new List<string>();
+                    OnShown<MiraRex.UI.SystemMain.FrmModifyPassword>(f => { seen.Add(f.Text); f.Close(); });
+                    Say(main, "修改密码");
+                    Say(main, "今天天气");
+                    seen.Add(string.Join(",", main.MdiChildren.Select(f => f.GetType().Name)));
+                    Say(main, "客户资料");
+                    seen.Add(string.Join(",", main.MdiChildren.Select(f => f.GetType().Name)));
+                    OnShown<Logon>(f => { seen.Add(Field<Control>(f, "txtUserName").Text + "|" + main.Visible); f.Close(); });
+                    Say(main, "锁屏");
+                    AppDomain.CurrentDomain.SetData("seen", seen.ToArray());
+                    AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+                }));
+                Assert.Empty((string[])client.GetData("shown"));
+                Assert.Equal(new[] { "修改密码", "NavigationForm", "NavigationForm,FrmCustomer", "admin|False" }, (string[])client.GetData("seen"));
+                AppDomain.Unload(client);
+            }
+            finally
+            {
+                set("0", Services.WebStandIn.Url, "http://127.0.0.1:18080/");
+            }
         }
     }
 }
