@@ -28,9 +28,36 @@ namespace MiraRex.UI.Member
         {
             UIExt.Prev(btnSave, () =>
             {
-                // The sale is saved by SaveDataTc, the package-sale path that the member screen
-                // waits on (CardNo, DialogResult and OnDataSaved).
-                SaveDataTc(sender);
+
+
+                CardBuyInfo info = GenerBuyInfo();
+                List<YsyfInfo> list2 = GenerYsyf();
+                List<LszInfo> list = GenerLsz();
+
+                List<WxCodeInfo> xmList = new List<WxCodeInfo>();
+                List<WxCodeInfo> pjList = new List<WxCodeInfo>();
+                (winGridXm.DataSource as List<CardCodeInfo> ?? new List<CardCodeInfo>()).ForEach(t => xmList.Add(new WxCodeInfo() { XlCode = t.XlCode, XlXm = t.XlXm, TypeMark = t.TypeMark, DefXfCi = t.DefXfCi, XlFy = t.XlFy, XlKhFy = t.XlKhFy, XlBzFy = t.XlBzFy, XlGz = t.XlGz, Data1 = t.Data1 }));
+                (winGridPj.DataSource as List<CardCodeInfo> ?? new List<CardCodeInfo>()).ForEach(t => pjList.Add(new WxCodeInfo() { XlCode = t.XlCode, XlXm = t.XlXm, TypeMark = t.TypeMark, DefXfCi = t.DefXfCi, XlFy = t.XlFy, Data1 = t.Data1 }));
+                List<CtInfo> cxList = new List<CtInfo>();
+                List<CtInfo> cpList = new List<CtInfo>();
+                List<YHQTP_Info> blist = new List<YHQTP_Info>();
+                // The package row focused in the upper grid is the one being sold; it goes in as a
+                // one-item list.
+                var sysList = new List<SysSetInfo>() { winGrid.GridView1.GetFocusedRow() as SysSetInfo };
+                // The callback gives the service a new document number for each record type it
+                // writes, tied to the current user.
+                bool flag = BizFactory.Member.ServiceCardBuy(info, list, list2, sysList, new List<int>(), xmList, pjList, cxList, cpList, (r) => DalHelper.NewHandNo(r.Name, Context.Current.UserInfo.UsName, false), blist);
+                // The parts list is reloaded whether or not the save succeeded.
+                getPartHandle(sender, null);
+                if (flag)
+                {
+                    DoFeedback(OperationResult.NewSuccessResult(info));
+                    MessageDxUtil.ShowWorkFinished();
+                }
+                else
+                {
+                    MessageDxUtil.ShowError("出现错误,保存失败！");
+                }
             });
         }
         /// <summary>

@@ -46,6 +46,27 @@ namespace MiraRex.UI.Member
         }
 
         /// <summary>
+        /// 售卡成功后交给等待它的会员界面：卡号、DialogResult 和 OnDataSaved，然后关闭
+        /// </summary>
+        void DoFeedback(OperationResult result)
+        {
+            if (result == null || !result.Success) return;
+            CardNo = ((CardBuyInfo)result.ObjectData).CardNo;
+            StateEx.ShowActionState(this, StateManager.ActionMessag);
+            this.DialogResult = DialogResult.OK;
+            this.ProcessDataSaved(this, new EventArgs());
+            this.Close();
+        }
+
+        /// <summary>
+        /// 重新加载所选套餐的项目和配件明细
+        /// </summary>
+        void getPartHandle(object sender, EventArgs e)
+        {
+            BindDataDetial();
+        }
+
+        /// <summary>
         /// 保存数据 套餐方式
         /// </summary>
         void SaveDataTc(object sender)

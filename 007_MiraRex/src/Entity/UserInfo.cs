@@ -120,6 +120,14 @@ namespace MiraRex.Entity
         }
 
         /// <summary>
+        /// 登录名（同 Name）
+        /// </summary>
+        public string UsName
+        {
+            get { return m_Name; }
+        }
+
+        /// <summary>
         /// 登录密码
         /// </summary>
         [DataMember]

@@ -78,7 +78,7 @@ namespace MiraRex.Tests.Member
                 // Paid 500, credited 600: the screen asks whether that is meant.
                 Field<SpinEdit>(form, "txtCZJe").Value = 500;
                 Field<SpinEdit>(form, "txtDZJe").Value = 600;
-                Invoke(form, "btnSave_Click");
+                Press(form, "btnSave");
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("no", Field<string>(form, "IntegralNo"));
             }));
@@ -117,7 +117,7 @@ namespace MiraRex.Tests.Member
                 var form = new MiraRex.UI.Member.FrmServiceCardBuy("HY0001");
                 form.Show();
                 Application.DoEvents();
-                Invoke(form, "btnSave_Click");
+                Press(form, "btnSave");
                 // A fan added as a distributor on the distributors' screen, through its add dialog.
                 var salemen = new MiraRex.UI.Marketing.FrmSaleman();
                 salemen.Show();
@@ -127,7 +127,7 @@ namespace MiraRex.Tests.Member
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("no", form.CardNo);
             }));
-            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Equal(new[] { "提示信息|操作完成！" }, (string[])client.GetData("shown"));
             string cardNo = (string)client.GetData("no");
             AppDomain.Unload(client);
             using (var c = db.Open())
@@ -171,9 +171,9 @@ namespace MiraRex.Tests.Member
                 var amount = Field<SpinEdit>(form, "txtTkJe");
                 var tried = new List<decimal> { amount.Value };
                 amount.Value = 400; // more than the card holds: refused
-                Invoke(form, "btnSave_Click");
+                Press(form, "btnSave");
                 amount.Value = 120;
-                Invoke(form, "btnSave_Click");
+                Press(form, "btnSave");
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("offered", tried[0]);
             }));
