@@ -15,7 +15,8 @@ namespace MiraRex.Tests.Member
     /// <summary>
     /// Member cards through the callers the member screens use (FrmAddMembers, FrmMemberRecharge):
     /// a card opened for a customer's car, then recharged; a top-up made on the recharge screen itself; a top-up
-    /// refunded on its refund dialog (FrmMemberUnRecharge), within the card's balance; a service package sold to a member
+    /// refunded on its refund dialog (FrmMemberUnRecharge), within the card's balance; points entered by hand (FrmMemberIntegral)
+    /// counted in the card's points; a service package sold to a member
     /// (FrmServiceCardBuy) and a fan added as a distributor (FrmSaleman, its add dialog).
     /// </summary>
     [Collection("SqlServer")]
@@ -138,6 +139,39 @@ namespace MiraRex.Tests.Member
                 Assert.Equal("HY0001|保养套餐|300.00", cmd.ExecuteScalar());
                 cmd.CommandText = "SELECT FullName + '|' + Mobile + '|' + CONVERT(varchar(10), LevelValue) FROM UT_G_Saleman WHERE Openid = N'oFans14004'";
                 Assert.Equal("周五|13800014004|1", cmd.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void PointsEnteredByHandOnTheCardCountInItsBalance()
+        {
+            Assert.True(CallerFactory<IMemberMgService>.Instance.AddMember(new VipAndCarsInfo
+            {
+                VipNo = "HY14005", VipName = "钱七", VipMobile = "13800014005", VipBh = "HY14005", VipTtype = "普通会员", VipZt = "有效", CreatePer = "管理员",
+                VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo>()
+            }));
+            var client = Run(db, () => Catch(() =>
+            {
+                var shown = AnswerMessageBoxes();
+                EnterBehindLicence();
+                // The points dialog the member screen's 积分 buttons open, once +120 and once -30.
+                foreach (decimal points in new[] { 120m, -30m })
+                {
+                    var form = new MiraRex.UI.Member.FrmMemberIntegral("HY14005");
+                    form.Show();
+                    Application.DoEvents();
+                    Set(form, "txtIntegral", points);
+                    Press(form, "保存");
+                }
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            AppDomain.Unload(client);
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "SELECT Integral FROM UV_X_MemberInfo WHERE VipNo = 'HY14005'";
+                Assert.Equal(90m, Convert.ToDecimal(cmd.ExecuteScalar()));
             }
         }
 
