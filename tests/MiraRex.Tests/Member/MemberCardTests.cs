@@ -15,7 +15,8 @@ namespace MiraRex.Tests.Member
     /// <summary>
     /// Member cards through the callers the member screens use (FrmAddMembers, FrmMemberRecharge):
     /// a card opened for a customer's car, then recharged; a top-up made on the recharge screen itself; a top-up
-    /// refunded on its refund dialog (FrmMemberUnRecharge), within the card's balance; a service package sold to a member
+    /// refunded on its refund dialog (FrmMemberUnRecharge), within the card's balance; points entered by hand (FrmMemberIntegral)
+    /// counted in the card's points; a service package sold to a member
     /// (FrmServiceCardBuy) and a fan added as a distributor (FrmSaleman, its add dialog).
     /// </summary>
     [Collection("SqlServer")]
@@ -78,7 +79,7 @@ namespace MiraRex.Tests.Member
                 // Paid 500, credited 600: the screen asks whether that is meant.
                 Field<SpinEdit>(form, "txtCZJe").Value = 500;
                 Field<SpinEdit>(form, "txtDZJe").Value = 600;
-                Invoke(form, "btnSave_Click");
+                Press(form, "btnSave");
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("no", Field<string>(form, "IntegralNo"));
             }));
@@ -117,7 +118,7 @@ namespace MiraRex.Tests.Member
                 var form = new MiraRex.UI.Member.FrmServiceCardBuy("HY0001");
                 form.Show();
                 Application.DoEvents();
-                Invoke(form, "btnSave_Click");
+                Press(form, "btnSave");
                 // A fan added as a distributor on the distributors' screen, through its add dialog.
                 var salemen = new MiraRex.UI.Marketing.FrmSaleman();
                 salemen.Show();
@@ -127,7 +128,7 @@ namespace MiraRex.Tests.Member
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("no", form.CardNo);
             }));
-            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Equal(new[] { "提示信息|操作完成！" }, (string[])client.GetData("shown"));
             string cardNo = (string)client.GetData("no");
             AppDomain.Unload(client);
             using (var c = db.Open())
@@ -138,6 +139,39 @@ namespace MiraRex.Tests.Member
                 Assert.Equal("HY0001|保养套餐|300.00", cmd.ExecuteScalar());
                 cmd.CommandText = "SELECT FullName + '|' + Mobile + '|' + CONVERT(varchar(10), LevelValue) FROM UT_G_Saleman WHERE Openid = N'oFans14004'";
                 Assert.Equal("周五|13800014004|1", cmd.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void PointsEnteredByHandOnTheCardCountInItsBalance()
+        {
+            Assert.True(CallerFactory<IMemberMgService>.Instance.AddMember(new VipAndCarsInfo
+            {
+                VipNo = "HY14005", VipName = "钱七", VipMobile = "13800014005", VipBh = "HY14005", VipTtype = "普通会员", VipZt = "有效", CreatePer = "管理员",
+                VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo>()
+            }));
+            var client = Run(db, () => Catch(() =>
+            {
+                var shown = AnswerMessageBoxes();
+                EnterBehindLicence();
+                // The points dialog the member screen's 积分 buttons open, once +120 and once -30.
+                foreach (decimal points in new[] { 120m, -30m })
+                {
+                    var form = new MiraRex.UI.Member.FrmMemberIntegral("HY14005");
+                    form.Show();
+                    Application.DoEvents();
+                    Set(form, "txtIntegral", points);
+                    Press(form, "保存");
+                }
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            AppDomain.Unload(client);
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "SELECT Integral FROM UV_X_MemberInfo WHERE VipNo = 'HY14005'";
+                Assert.Equal(90m, Convert.ToDecimal(cmd.ExecuteScalar()));
             }
         }
 
@@ -171,9 +205,9 @@ namespace MiraRex.Tests.Member
                 var amount = Field<SpinEdit>(form, "txtTkJe");
                 var tried = new List<decimal> { amount.Value };
                 amount.Value = 400; // more than the card holds: refused
-                Invoke(form, "btnSave_Click");
+                Press(form, "btnSave");
                 amount.Value = 120;
-                Invoke(form, "btnSave_Click");
+                Press(form, "btnSave");
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("offered", tried[0]);
             }));
