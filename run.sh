@@ -11,16 +11,27 @@ OUT=bin/Debug
 PKGS=${NUGET_PACKAGES:-$HOME/.nuget/packages}
 gui() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -n $((100 + RANDOM % 800)) -s '-screen 0 1280x1024x24' "$@"; fi; }
 build() { dotnet build MiraRex.sln -nologo -v:q -clp:NoSummary; }
+# The printer's stand-in (Mono prints through CUPS): without a default destination, cupsd is started and a
+# queue that prints to /dev/null becomes the default.
+printer() {
+  local SUDO=; [ "$(id -u)" -eq 0 ] || SUDO=sudo
+  command -v lpstat >/dev/null || { echo "no CUPS (.ci/run installs it): nothing can be printed" >&2; return; }
+  lpstat -d | grep -q 'destination:' && return
+  lpstat -r | grep -q 'is running' || $SUDO cupsd || true
+  for _ in $(seq 50); do lpstat -r | grep -q 'is running' && break; sleep 0.2; done
+  lpstat -p NullPrinter >/dev/null 2>&1 || $SUDO lpadmin -p NullPrinter -E -v file:///dev/null -m drv:///sample.drv/generic.ppd
+  $SUDO lpadmin -d NullPrinter
+}
 cmd=${1:-test}; shift || true
 case "$cmd" in
   test)
-    build
+    build; printer
     res=$(mktemp); rc=0
     gui mono "$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$OUT/MiraRex.Tests.dll" -parallel none -xml "$res" "$@" || rc=$?
     # The runner's exit code is lost when Mono fails while shutting down: the results file decides.
     if [ $rc -ne 0 ] || ! grep -q '<assembly [^>]*failed="0"' "$res" || grep -q '<assembly [^>]*errors="[1-9]' "$res"; then echo "tests failed" >&2; exit 1; fi ;;
   client)
-    build
+    build; printer
     mkdir -p data
     dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port 14333 --data data/MiraRex.db --schema database &
     sql=$!

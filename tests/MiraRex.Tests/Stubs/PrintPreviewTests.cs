@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -8,22 +9,25 @@ using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
+using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
+using MiraRex.UI.BasicsData;
 using MiraRex.UI.Maintenance;
+using ObvoZa.WinControls;
 using Xunit;
 
 namespace MiraRex.Tests.Stubs
 {
     /// <summary>
     /// The client's print jobs run through to their preview: a FastReport report the work-hour print builds from
-    /// the order (FrmPrintGs), and a local report PrintHelper hands to the report viewer (the payment voucher).
+    /// the order (FrmPrintGs), a local report PrintHelper hands to the report viewer (the payment voucher), and the lists'
+    /// print (WinGridView.PrintGridView) on the print preview, whose pages need a printer (the CUPS queue run.sh sets up).
     /// </summary>
     [Collection("SqlServer")]
     public class PrintPreviewTests
     {
-        public PrintPreviewTests(SqlServerFixture db)
-        {
-        }
+        readonly SqlServerFixture db;
+        public PrintPreviewTests(SqlServerFixture db) { this.db = db; }
 
         /// <summary>The tables the next preview window shows (its grids), the window closed once read.</summary>
         static List<DataTable> ReadPreview(string typeName)
@@ -70,6 +74,37 @@ namespace MiraRex.Tests.Stubs
             DataRow item = preview.Single(t => t.TableName == "工时").Rows.Cast<DataRow>().Single();
             Assert.Equal("更换刹车片", item["XlXm"]);
             Assert.Equal(150m, Convert.ToDecimal(item["XlFy"]));
+        }
+
+        [Fact]
+        public void ListsPrintTheirRowsOnAPreviewPage()
+        {
+            CallerFactory<ICusSupService>.Instance.AddWxCus("1001", new CustomerInfo { Ch = "贵A1P003", GName = "叶青", Linkman = "叶青", Handno = "1001" });
+            string[] shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                // Each preview (closed) noted as the pages its document makes for it and the printed list's rows.
+                Action<PrintPreviewDialog> read = f =>
+                {
+                    f.Close();
+                    var pages = new PreviewPrintController();
+                    f.Document.PrintController = pages;
+                    f.Document.Print();
+                    var rows = Field<DataTable>(f.Document, "data").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray));
+                    noted.Add("preview|" + pages.GetPreviewPageInfo().Length + "|" + string.Join(",", rows));
+                };
+                OnShown(read);
+                var grid = All(Open<FrmCustomer>("JCSJ_QX_KFCL", "客户车辆资料")).OfType<WinGridView>().First();
+                grid.BaseMenuStrip.Show(grid.gridControl1, new System.Drawing.Point(20, 40));
+                grid.BaseMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "打印列表(&P)").PerformClick();
+                Application.DoEvents();
+                OnShown(read);
+                Press(Open<UI.BasicsData.FrmGhXm>("JCSJ_QX_WXXM", "工时项目"), "btnPrint");
+                Done(noted);
+            }));
+            Assert.Equal(2, shown.Length);
+            Assert.Matches("^preview\\|[1-9][0-9]*\\|.*贵A1P003", shown[0]);
+            Assert.Matches("^preview\\|1\\|.*更换机油", shown[1]);
         }
 
         [Fact]
