@@ -781,6 +781,18 @@ GO
 -- Report layouts shared by all computers (MacAddress OBVOZA_DEFAULT): the work order's settlement slip,
 -- shown in the preview before it is printed.
 INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'维修结算单', N'', N'MiraRex.WxjsReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'维修管理', 1)
+-- The other prints whose format dialog offers the layout as its standard version (RepVerHelper), previewed alike.
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'维修施工单', N'', N'MiraRex.WxsgReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'维修管理', 2)
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'维修协议单', N'', N'MiraRex.WxxyReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'维修管理', 3)
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'维修报价单', N'', N'MiraRex.WxbjReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'维修管理', 4)
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'美容结算单', N'', N'MiraRex.MrjsReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'维修管理', 5)
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'采购入库清单', N'', N'MiraRex.InlsReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'配件管理', 6)
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'入库退货清单', N'', N'MiraRex.InlsThReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'配件管理', 7)
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'销售出库清单', N'', N'MiraRex.SaleReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'配件管理', 8)
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'销售退货清单', N'', N'MiraRex.SaleThReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'配件管理', 9)
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'收款预收款报表', N'', N'MiraRex.SkPzReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'财务管理', 10)
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'付款预付款报表', N'', N'MiraRex.FkPzReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'财务管理', 11)
+INSERT INTO dbo.UT_A_ReportSet (ReportName, PrinterName, FileName, IsNoPager, IsPreview, IsPrintSet, PrintNum, MacAddress, CateType, Seq) VALUES (N'车辆销售收款收据', N'', N'MiraRex.CarSaleSkReport.rdlc', 0, 1, 0, 1, N'OBVOZA_DEFAULT', N'整车销售', 12)
 GO
 -- Reminder rules (提醒规则) of the home page and the follow-up screen.
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN, SysValueN4, SysValueN5, SysValueN6, SysValueL, Note, Handno) VALUES (N'user', N'提醒规则', N'保险到期', N'int', N'', 30, 0, 0, 0, 0, N'', N'1001')

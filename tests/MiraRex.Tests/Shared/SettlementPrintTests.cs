@@ -10,6 +10,8 @@ using MiraRex.Services;
 using MiraRex.Tests.Support;
 using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
+using MiraRex.UI.Maintenance;
+using ObvoZa.WinControls;
 using Xunit;
 
 namespace MiraRex.Tests.Shared
@@ -17,7 +19,7 @@ namespace MiraRex.Tests.Shared
     /// <summary>
     /// The settlement print (PrintHelper.PrintWXJS): from a car's repair history its preview shows the order;
     /// it records each print of an order's items before printing (IMaintenanceMgService.SaveXmCl), and only a
-    /// recorded print goes to the printer.
+    /// recorded print goes to the printer. The job sheets (PrintHelper.PrintWXSG) of the work-order screen likewise.
     /// </summary>
     [Collection("SqlServer")]
     public class SettlementPrintTests
@@ -86,6 +88,58 @@ namespace MiraRex.Tests.Shared
         }
 
         static string Path(string file) { return System.IO.Path.GetFileName(file); }
+
+        [Fact]
+        public void TheJobSheetsOfACheckedInOrderPreviewTheOrder()
+        {
+            var wx = CallerFactory<IMaintenanceMgService>.Instance;
+            var user = new UserInfo { Name = "admin", FullName = "管理员" };
+            var now = DateTime.Now;
+            string gh = wx.AddGH(new GhModel(user)
+            {
+                Handno = "1001",
+                GhInfo = new GhInfo { Ch = "贵A5P002", GName = "潘越", Linkman = "潘越", Handno = "1001", GhType = GhType.维修.ToString(), GhState = GhState.在修.ToString(), Wxlx = "保养", Sflx = "现金", Jcr = user.FullName, JcDate = now, YjDate = now, KNo = "8000" },
+                CustomerInfo = new CustomerInfo { Ch = "贵A5P002", GName = "潘越", Linkman = "潘越", Handno = "1001" }
+            });
+            Assert.True(wx.AddProject(new List<GhXmInfo>
+            {
+                new GhXmInfo { Gh = gh, XmType = XmType.正式.ToString(), XlXm = "更换空滤", XlFy = 40, XlTime = 1, Sflx = "现金", SflxType = SflxType.收费类.ToString(), Handno = "1001", Per = user.FullName },
+                new GhXmInfo { Gh = gh, XmType = XmType.估算.ToString(), XlXm = "更换轮胎", XlFy = 300, XlTime = 1, Sflx = "现金", SflxType = SflxType.收费类.ToString(), Handno = "1001", Per = user.FullName }
+            }));
+            string[] shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                // The work-order screen's 打印施工单, its popup's item, the sheet's options confirmed (打印), the preview read.
+                var screen = Open<FrmMaintenanceV2>("WXGL_QT_JD", "维修工单");
+                var grid = Field<WinGridView>(screen, "winGridGD");
+                grid.SetFocusedRow("Ch", "贵A5P002");
+                Application.DoEvents();
+                Action<string> print = item =>
+                {
+                    Press(screen, "btnPrintSGD");
+                    Field<ContextMenuStrip>(Field<object>(screen, "popPrintSG"), "strip").Items.Cast<ToolStripItem>().Single(i => i.Text == item).PerformClick();
+                    Application.DoEvents();
+                };
+                foreach (string item in new[] { "正式施工单", "估算施工单" })
+                {
+                    OnShown<FrmSelSGReport>(f => Press(f, "打印"));
+                    OnShown<CustomReportViewerDialog>(f =>
+                    {
+                        var sources = f.RpViewer.LocalReport.DataSources;
+                        var order = ((DataTable)sources["GhInfo"].Value).Rows[0];
+                        noted.Add(string.Join("|", f.Text, Path(f.RpViewer.LocalReport.ReportPath), order["Gh"], order["Ch"], string.Join(",", ((IEnumerable<GhXmInfo>)sources["GhXmInfo"].Value).Select(x => x.XlXm))));
+                        f.Close();
+                    });
+                    print(item);
+                }
+                // With no order listed (a plate searched that has none) the sheet prints nothing, and nothing faults.
+                Type(screen, "searCH", "贵Z99999");
+                Press(screen, "btnSearch");
+                print("正式施工单");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "维修施工单(贵A5P002)|MiraRex.WxsgReport.rdlc|" + gh + "|贵A5P002|更换空滤", "维修施工单(贵A5P002)|MiraRex.WxsgReport.rdlc|" + gh + "|贵A5P002|更换轮胎" }, shown);
+        }
 
         [Fact]
         public void EachSettlementPrintCountsThePrintedItems()
