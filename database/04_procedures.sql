@@ -125,6 +125,11 @@ SELECT p.Nno, p.Name, p.Ty, p.Xl, p.Brand, p.Chandi, p.Ggxh, p.Unit, p.Color, p.
         AND s.Price_B = p.Price_B AND s.Handno = @Handno ORDER BY s.ID DESC), 0), @Handno, p.YsGs, p.TaxRate
 FROM dbo.UT_B_Putin AS p
 WHERE p.Rkno = @Rkno AND p.Handno = @Handno AND p.Nno > ''
+-- A return line (negative, PID = the receipt line it returns) adds to that line's returned quantity.
+UPDATE i SET Withdraw = i.Withdraw - p.Inamount
+FROM dbo.UT_B_Inls AS i
+JOIN (SELECT PID, SUM(Inamount) AS Inamount FROM dbo.UT_B_Putin
+      WHERE Rkno = @Rkno AND Handno = @Handno AND PID > 0 AND Inamount < 0 GROUP BY PID) AS p ON i.ID = p.PID
 DELETE FROM dbo.UT_B_Putin WHERE Rkno = @Rkno AND Handno = @Handno
 GO
 
@@ -193,7 +198,9 @@ GO
 CREATE PROCEDURE [dbo].[MiraRexRkTH] @Handno nvarchar(100), @Condition nvarchar(max)
 AS
 DECLARE @sql nvarchar(max)
-SET @sql = N'SELECT *, Inamount - Withdraw AS KtAmount FROM dbo.UT_B_Inls WHERE Handno=''' + REPLACE(@Handno, '''', '''''')
+-- Kcamount is the part's stock in the branch, over all its stock rows (as the return screen checks it).
+SET @sql = N'SELECT *, Inamount - Withdraw AS KtAmount, ISNULL((SELECT SUM(s.Kcamount) FROM dbo.UT_E_Stock AS s'
+    + N' WHERE s.Handno = i.Handno AND s.Nno = i.Nno), 0) AS Kcamount FROM dbo.UT_B_Inls AS i WHERE Handno=''' + REPLACE(@Handno, '''', '''''')
     + N''' AND Inamount > 0 ' + ISNULL(@Condition, '')
 EXEC (@sql)
 GO

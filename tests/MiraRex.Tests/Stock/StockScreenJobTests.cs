@@ -150,6 +150,41 @@ namespace MiraRex.Tests.StockFlow
         }
     
         [Fact]
+        public void OneOfTwoReceivedPartsIsReturnedAndAReturnOverTheStockIsRefused()
+        {
+            // Two received (a receipt confirmed into stock), then 入库退货: the line found, 添加 asks 3 (refused), then 1; 确认退货.
+            string rkno = CallerFactory<IBasicMgService>.Instance.GetBillNo(MiraRex.Model.BillType.PP, Handno);
+            var line = new PutinInfo { Rkno = rkno, RkType = "零散入库", Handno = Handno, Gyname = "T23供应商", Fkfs = "现金", Per = "admin",
+                Nno = "T23-B1", Name = "刹车片", Unit = "个", Inamount = 2, Price_B = 30, Price_C = 30, Price_R = 60, Depot = "主仓", Posi = "A1" };
+            Assert.True(CallerFactory<IPutinService>.Instance.Insert(line));
+            Assert.True(CallerFactory<IAccessoryInService>.Instance.AccessoryInOK(new MiraRex.Model.RkConfrimInfo(rkno, "admin", Handno, false)));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true, "打印");
+                var screen = Open<MiraRex.UI.Accessory.AccessoryReturn>("PJGL_JCGL_RKTH");
+                Set(screen, "txtNno", "T23-B1");
+                Press(screen, "btnAddPutin");
+                var found = Field<ObvoZa.WinControls.WinGridView>(screen, "winGrid").gridView1;
+                found.FocusedRowHandle = 0;
+                noted.Add("found|" + found.GetRowCellValue(0, "Kcamount"));
+                OnShown<MiraRex.UI.Accessory.FrmAccessoryReturnEdit>(f =>
+                {
+                    Set(f, "txtThamount", 3m);
+                    Press(f, "确定");
+                    Set(f, "txtThamount", 1m);
+                    Press(f, "确定");
+                });
+                Press(screen, "btnAddCommitity");
+                OnShown<MiraRex.UI.Accessory.FrmOutStockOK>(ok => Press(ok, "确认退货"));
+                Press(screen, "btnOKIn");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "found|2.00", "提示信息|退货数量不能大于可退数量和库存数量！", "提示信息|确认成功,是否打印入库退货单？" }, shown);
+            Assert.Equal(1m, CallerFactory<IStockService>.Instance.Find("Handno='1001' and Nno='T23-B1'").Sum(x => x.Kcamount));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Inls WHERE Nno='T23-B1' AND Inamount=2 AND Withdraw=1"));
+        }
+
+        [Fact]
         public void ACounterSaleOfTwoIsConfirmedOutOfStock()
         {
             // No supplier: the sale screen's search asks for Gyname = '' while its supplier box is empty (SearchCondition keeps empty values).
