@@ -52,32 +52,53 @@ namespace MiraRex.Tests.StockFlow
         }
     
         [Fact]
-        public void ACreditSaleReceivableIsCollectedInCashOnTheReceiptScreen()
+        public void ACreditSaleReceivableIsCollectedInCashAndTheCashierRecordListsItUnderItsType()
         {
             Assert.Equal(1, db.Count("INSERT INTO UT_H_Ysyf (Handno, GName, GuType, YsyfDate, YsyfType, YwNo, YwXm, Ys, Skje, Fkfs, Kpfs, Per) "
-                + "VALUES ('1001', N'T13收款客户', N'配件客户', GETDATE(), N'销售', 'T13-SO-1', N'出库:T13收款客户【挂账：100】', 100, 0, N'挂账', N'不开票', 'admin'); SELECT @@ROWCOUNT"));
+                + "VALUES ('1001', N'T13收款客户', N'配件客户', GETDATE(), N'销售', 'T13-SO-1', N'出库:T13收款客户【挂账：150】', 150, 0, N'挂账', N'不开票', 'admin'); SELECT @@ROWCOUNT"));
             var shown = RunForShown(db, () => Catch(() =>
             {
                 var noted = Start(true);
                 var screen = Open<FrmReceivables>("CWGL_SFKGL_SK");
-                Field<System.Windows.Forms.Control>(screen, "txtGName").Text = "T13收款客户";
-                Invoke(screen, "btnSearch_Click");
+                Set(screen, "txtGName", "T13收款客户");
+                Press(screen, "btnSearch");
                 // 添加 takes the focused receivable into the statement; 确认收款 opens the collection dialog, cash by default.
-                Invoke(screen, "btnAdd_Click");
+                Press(screen, "btnAdd");
                 OnShown<FrmSKConfirm>(dialog =>
                 {
                     Field<global::DevExpress.XtraEditors.CheckEdit>(dialog, "CheckIsPrint").Checked = false;
                     noted.Add("due|" + Field<global::DevExpress.XtraEditors.TextEdit>(dialog, "txtYSJe").Text);
-                    Invoke(dialog, "btnConfrim_Click");
+                    Press(dialog, "btnConfrim");
                 });
-                Invoke(screen, "btnOK_Click");
+                Press(screen, "btnOK");
                 noted.Add("listed|" + Field<ObvoZa.WinControls.WinGridView>(screen, "winGridMain").gridView1.RowCount);
+                // 收银记录 lists the collection; its type filter (选择业务类型) keeps only the chosen types.
+                var record = Open<FrmReceivablesRecord>("CWGL_SFKGL_SYTJ");
+                var rows = Field<ObvoZa.WinControls.WinGridView>(record, "winGridDetial");
+                Action<string> listed = type =>
+                {
+                    var table = (System.Data.DataTable)rows.DataSource;
+                    noted.Add(type + "|" + table.Select("GName='T13收款客户' AND Ys=150").Length + "|" + table.Select("LszfType NOT IN ('收款','预收款')").Length);
+                };
+                Press(record, "btnSearch");
+                listed("all");
+                Press(record, "btnSetYwType");
+                var types = Field<FinanceYwTypeControl>(record, "popYwType");
+                foreach (var only in new[] { 0, 1 })
+                {
+                    var all = Field<global::DevExpress.XtraEditors.CheckEdit>(types, "checkAll");
+                    all.Checked = true;
+                    all.Checked = false;
+                    Field<global::DevExpress.XtraEditors.CheckedListBoxControl>(types, "checkListCW").SetItemChecked(only, true);
+                    Press(types, "btnConfrim");
+                    listed(only == 0 ? "付款" : "收款");
+                }
                 Done(noted);
             }));
-            Assert.Equal(new[] { "due|￥100.00", "listed|0" }, shown);
-            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf WHERE YwNo='T13-SO-1' AND Skje=100 AND Skno LIKE '%,'"));
-            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf AS r WHERE r.YwNo IN (SELECT REPLACE(Skno, ',', '') FROM UT_H_Ysyf WHERE YwNo='T13-SO-1') AND r.Ys=-100"));
-            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T13收款客户' AND Ys=100 AND Fkfs=N'现金'"));
+            Assert.Equal(new[] { "due|￥150.00", "listed|0", "all|1|0", "付款|0|0", "收款|1|0" }, shown);
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf WHERE YwNo='T13-SO-1' AND Skje=150 AND Skno LIKE '%,'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf AS r WHERE r.YwNo IN (SELECT REPLACE(Skno, ',', '') FROM UT_H_Ysyf WHERE YwNo='T13-SO-1') AND r.Ys=-150"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T13收款客户' AND Ys=150 AND Fkfs=N'现金'"));
         }
     
         [Fact]
