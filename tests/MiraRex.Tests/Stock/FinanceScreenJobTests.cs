@@ -12,7 +12,7 @@ namespace MiraRex.Tests.StockFlow
     /// <summary>
     /// The finance jobs worked on their screens as a user works them, from the main window, with the database checked
     /// afterwards: an expense voucher (收支管理), a receivable collected (收款, its statement component DzdComponent and the
-    /// collection dialog FrmSKConfirm), a payable paid (付款, FrmPayConfirm).
+    /// collection dialog FrmSKConfirm) and listed on 收银记录, a payable paid (付款, FrmPayConfirm).
     /// </summary>
     [Collection("SqlServer")]
     public class FinanceScreenJobTests

@@ -13,7 +13,7 @@ namespace MiraRex.Tests.StockFlow
 {
     /// <summary>
     /// The stock jobs worked on their screens as a user works them, from the main window, with the database checked
-    /// afterwards: a purchase receipt of two lines confirmed into stock (采购入库) and listed on the stock screen, a counter sale confirmed out of stock (销售出库), a transfer to another depot (库存调仓), a stock count
+    /// afterwards: a purchase receipt of two lines confirmed into stock (采购入库) and listed on the stock screen, a received part returned (入库退货), a counter sale confirmed out of stock (销售出库), a transfer to another depot (库存调仓), a stock count
     /// confirmed (库存盘点).
     /// </summary>
     [Collection("SqlServer")]
