@@ -148,6 +148,7 @@ namespace MiraRex.UI
             this.Name = "FrmBrowserChromeBxCar";
             this.ShowInTaskbar = layout.ShowInTaskbar;
             this.Text = "汽车保险浏览器";
+            this.FormClosing += new FormClosingEventHandler(this.FrmBrowserChromeBxCar_FormClosing);
             layout.Dispose();
             this.layoutControl1.EndInit();
             this.ResumeLayout(false);

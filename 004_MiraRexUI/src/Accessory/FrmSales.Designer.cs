@@ -236,6 +236,7 @@ namespace MiraRex.UI.Accessory
             this.txtScanNo.Enter += new System.EventHandler(this.txtScanNo_Enter);
             this.txtScanNo.Click += new System.EventHandler(this.txtScanNo_Click);
             this.labXsNote.Click += new System.EventHandler(this.labXsNote_Click);
+            this.winGridCheck.OnRefresh += new System.EventHandler(this.winGridCheck_OnRefresh);
             this.Shown += new System.EventHandler(this.FrmOutLs_Shown);
             this.ClientSize = new System.Drawing.Size(1200, 760);
             this.Name = "FrmSales";

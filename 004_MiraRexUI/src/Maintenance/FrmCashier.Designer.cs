@@ -268,6 +268,12 @@ namespace MiraRex.UI.Maintenance
             this.checkGs.CheckedChanged += this.checkGs_CheckedChanged;
             this.btnExportKp.Click += this.btnExportKp_Click;
             this.btnPrintGSD.Click += this.btnGSD_Click;
+            this.btnJS.Click += this.btnJS_Click;
+            this.btnRefresh.Click += this.btnRefresh_Click;
+            this.btnZSJSD.ItemClick += this.btnZSJSD_ItemClick;
+            this.tabInfo.SelectedPageChanged += this.tabInfo_SelectedPageChanged;
+            this.btnSearch2.Click += this.btnSearch2_Click;
+            this.btnReSet.Click += this.btnReSet_Click;
             this.ClientSize = new System.Drawing.Size(1200, 760);
             this.Name = "FrmCashier";
             this.ResumeLayout(false);

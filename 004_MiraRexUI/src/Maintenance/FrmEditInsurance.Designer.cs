@@ -242,6 +242,12 @@ namespace MiraRex.UI.Maintenance
             this.Controls.Add(dock1);
             this.btnSave.Click += this.btnSave_Click;
             this.labEditCus.Click += this.labEditCus_Click;
+            this.btnOcrXsz.Click += this.btnOcrXsz_Click;
+            this.layoutControlItem2.MouseDown += this.layoutControlItem2_MouseDown;
+            this.layoutControlItem4.MouseDown += this.layoutControlItem4_MouseDown;
+            this.layoutControlItem6.MouseDown += this.layoutControlItem6_MouseDown;
+            this.layoutControlItem20.DoubleClick += this.layoutControlItem20_DoubleClick;
+            this.layoutControlItem48.DoubleClick += this.layoutControlItem48_DoubleClick;
             this.btnClose.Click += (s, e) => this.Close();
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.Name = "FrmEditInsurance";

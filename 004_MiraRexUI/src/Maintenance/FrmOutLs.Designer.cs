@@ -261,6 +261,13 @@ namespace MiraRex.UI.Maintenance
             this.barBtnVinNo.ItemClick += this.barBtnVinNo_ItemClick;
             this.labGh.Click += this.labGh_Click;
             this.labCh.Click += this.labCh_Click;
+            this.btnAddIn.Click += this.btnAddIn_Click;
+            this.btnAddCommitity.Click += this.btnAddCommitity_Click;
+            this.btnEdit.Click += this.btnEdit_Click;
+            this.btnOKIn.Click += this.btnOKIn_Click;
+            this.btnPrint.Click += this.btnPrint_Click;
+            this.btnSearch.Click += this.btnSearch_Click;
+            this.btnReSet.Click += this.btnReSet_Click;
             this.ClientSize = new System.Drawing.Size(1200, 760);
             this.Name = "FrmOutLs";
             this.ResumeLayout(false);

@@ -230,6 +230,7 @@ namespace MiraRex.UI.Maintenance
             this.radioBxGroup.SelectedIndexChanged += this.radioBxGroup_SelectedIndexChanged;
             this.btnViewOpp.LinkClicked += this.btnViewOpp_LinkClicked;
             this.btnFpHfper.Click += this.btnFpHfper_Click;
+            this.btnHF.Click += this.btnHF_Click;
             this.Load += this.FrmPilgrimage_Load;
             this.ClientSize = new System.Drawing.Size(1200, 760);
             this.Name = "FrmPilgrimage";
