@@ -961,6 +961,13 @@ INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Ha
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'078001', N'078', N'收费类', N'收费类', N'001', N'', N'', N'1001', N'admin', GETDATE())
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'078002', N'078', N'免费类', N'免费类', N'002', N'', N'', N'1001', N'admin', GETDATE())
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'078003', N'078', N'代付类', N'代付类', N'003', N'', N'', N'1001', N'admin', GETDATE())
+-- The kinds of 收费类型 are its child types, each with its charge types: the tree the charge-type pickers read (OPHelper.GetDicTreeData).
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'07801', N'收费类', N'', N'07801', N'admin', GETDATE(), N'078', 0)
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'07802', N'免费类', N'', N'07802', N'admin', GETDATE(), N'078', 0)
+INSERT INTO dbo.TB_DictType (ID, Name, Remark, Seq, Editor, LastUpdated, PID, InputType) VALUES (N'07803', N'代付类', N'', N'07803', N'admin', GETDATE(), N'078', 0)
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'07801001', N'07801', N'现金', N'现金', N'001', N'', N'', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'07802001', N'07802', N'免费', N'免费', N'001', N'', N'', N'1001', N'admin', GETDATE())
+INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'07803001', N'07803', N'保险', N'保险', N'001', N'', N'', N'1001', N'admin', GETDATE())
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'079001', N'079', N'机修组', N'机修组', N'001', N'', N'', N'1001', N'admin', GETDATE())
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'079002', N'079', N'钣喷组', N'钣喷组', N'002', N'', N'', N'1001', N'admin', GETDATE())
 INSERT INTO dbo.TB_DictData (ID, DictType_ID, Name, Value, Seq, Remark, Cate, Handno, Editor, LastUpdated) VALUES (N'079003', N'079', N'美容组', N'美容组', N'003', N'', N'', N'1001', N'admin', GETDATE())

@@ -468,7 +468,7 @@ namespace MiraRex.UI.Maintenance
                         {
                             StateEx.ShowTackState(this, delegate()
                             {
-                                listOutLs.Add(SaveAddOutLs(dlg.tempOutLsInfo));
+                                listOutLs.Add(SaveAddOutLs(dlg.tempOutLsInfo, dlg.tempInfo));
                                 BindDataOutls(true);
                                 CkHelper.SetFocusLastRow(winGridCheck);
                                 RefreshStock(dlg.tempInfo);

@@ -26,10 +26,11 @@ namespace MiraRex.UI.Maintenance
         }
 
         /// <summary>
-        /// 保存一条新增的领料出库明细
+        /// 保存一条新增的领料出库明细：出库对话框所开的库存配件（对话框的明细不带库存ID）
         /// </summary>
-        private OutLsInfo SaveAddOutLs(OutLsInfo info)
+        private OutLsInfo SaveAddOutLs(OutLsInfo info, StockInfo stock)
         {
+            info.StockID = stock.ID;
             return SaveAddOutLs(new List<OutLsInfo> { info })[0];
         }
 

@@ -431,6 +431,8 @@ namespace DevExpress.XtraEditors.Repository
         }
         public bool AutoExpandAllNodes { get; set; } = true;
         public override BaseEdit CreateEditor() { return new TreeListLookUpEdit(); }
+        /// <summary>The data of its tree list: set here, it is the tree's data source too, so the tree holds its nodes before it pops up.</summary>
+        public new object DataSource { get { return base.DataSource; } set { base.DataSource = value; TreeList.DataSource = value; } }
         /// <summary>Uses the tree list's data source when the item has none of its own.</summary>
         internal object EffectiveDataSource { get { return DataSource ?? treeList?.DataSource; } }
         public override string GetDisplayText(FormatInfo format, object editValue)
