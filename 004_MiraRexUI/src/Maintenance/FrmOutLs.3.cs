@@ -238,6 +238,8 @@ namespace MiraRex.UI.Maintenance
                 StateEx.ShowTackState(this, () =>
                     {
                         var listChg = frmBatch.ListOut;
+                        // The dialog's lines carry its edits (and the order it changed to): the caller's changes go on them.
+                        if (setInfo != null) listChg.ForEach(x => setInfo(x, x));
                         SaveEditList(listChg);
                     },
                     StateManager.SaveMessag);

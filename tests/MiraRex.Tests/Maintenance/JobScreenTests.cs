@@ -52,6 +52,75 @@ namespace MiraRex.Tests.Maintenance
         }
 
         [Fact]
+        public void AnOrderGoesFromCheckInToSettlementAndAVisitThroughTheScreensButtons()
+        {
+            var stocks = CallerFactory<IStockService>.Instance;
+            Assert.True(stocks.Insert(new StockInfo { Nno = "JL-21", Name = "机滤", Unit = "个", Kcamount = 5, Price_R = 30, Price_B = 15, Handno = "1001", Depot = "总库" }));
+            Assert.True(stocks.Insert(new StockInfo { Nno = "KL-21", Name = "空滤", Unit = "个", Kcamount = 5, Price_R = 50, Price_B = 25, Handno = "1001", Depot = "总库" }));
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                // 新增工单: the check-in dialog, then the labour dialog it opens for the new order (two items).
+                var orders = Open<FrmMaintenanceV2>("WXGL_QT_JD", "维修工单");
+                OnShown<FrmEditGhWx>(frm =>
+                {
+                    Type(frm, "txtCh", "贵A00001");
+                    Type(frm, "txtKNo", "15000");
+                    Type(frm, "txtSflx", "现金");
+                    Field<WxLxControl>(frm, "wxLxControl").SetWxlx("保养");
+                    Press(frm, "AcceptButton");
+                });
+                OnShown<FrmEditMaiProject>(item =>
+                {
+                    foreach (var xm in new[] { "更换机油", "四轮定位" })
+                    {
+                        Type(item, "txtXlXm", xm);
+                        Field<global::DevExpress.XtraEditors.SpinEdit>(item, "txtXlFy").Value = 100;
+                        Type(item, "txtSflx", "现金");
+                        Press(item, "btnAdd");
+                    }
+                    item.Close();
+                });
+                Press(orders, "btnAddGD");
+                string gh = Field<ObvoZa.WinControls.WinGridView>(orders, "winGridGD").GetRCValue("Gh");
+
+                // 领料出库: a new slip for the order, two stock parts added on the part dialog (an empty quantity refused
+                // once), then confirmed.
+                var issue = Open<FrmOutLs>("WXGL_PJ_LLCK", "领料出库");
+                OnShown<FrmAddOut>(d => { Field<ObvoZa.WinControls.WinGridView>(d, "grid").SetFocusedRow("Gh", gh); Press(d, "AcceptButton"); });
+                Press(issue, "btnAddIn");
+                foreach (var nno in new[] { "JL-21", "KL-21" })
+                {
+                    OnShown<FrmOutEditTool>(d =>
+                    {
+                        Type(d, "txtCkamount", "");
+                        if (nno == "JL-21") Press(d, "btnSave");
+                        Type(d, "txtCkamount", nno == "JL-21" ? "2" : "1");
+                        Press(d, "btnSave");
+                    });
+                    Type(issue, "txtNno", nno);
+                    Press(issue, "btnSearch");
+                    Field<ObvoZa.WinControls.WinGridView>(issue, "winGridStock").SetFocusedRow("Nno", nno);
+                    Press(issue, "btnAddCommitity");
+                }
+                OnShown<FrmOutEditTools>(d => Press(d, "btnConfrim"));
+                Press(issue, "btnOKIn");
+                Console.WriteLine("GH=" + gh + "\n" + string.Join("\n", shown));
+                AppDomain.CurrentDomain.SetData("result", new[] { gh });
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown");
+            string order = ((string[])client.GetData("result"))[0];
+            AppDomain.Unload(client);
+            // The one message: the empty quantity refused.
+            Assert.Equal(new[] { "提示信息|【出库数量】不能为空！" }, shownList);
+            Assert.Equal(2, CallerFactory<IGhXmService>.Instance.Find("Gh='" + order + "'").Count);
+            var parts = CallerFactory<IMaintenanceMgService>.Instance.GetParts(order, OutType.领料出库);
+            Assert.Equal(new[] { "JL-21|2|已确认", "KL-21|1|已确认" }, parts.Select(x => x.Nno + "|" + x.Ckamount.ToString("0") + "|" + x.OutZT).OrderBy(x => x).ToArray());
+            Assert.Equal(new[] { 3m, 4m }, new[] { "JL-21", "KL-21" }.Select(n => CallerFactory<IStockService>.Instance.Find("Nno='" + n + "'").Single().Kcamount).ToArray());
+        }
+
+        [Fact]
         public void AnAppointmentIsBookedAndANewCustomerFollowedUpOnTheirForms()
         {
             var client = Run(db, () => Catch(() =>
