@@ -105,19 +105,47 @@ namespace MiraRex.Tests.Maintenance
                 }
                 OnShown<FrmOutEditTools>(d => Press(d, "btnConfrim"));
                 Press(issue, "btnOKIn");
-                Console.WriteLine("GH=" + gh + "\n" + string.Join("\n", shown));
+
+                // 完工 on the order, then 结算 on 维修结算.
+                orders.Activate();
+                Press(orders, "btnRefresh");
+                Field<ObvoZa.WinControls.WinGridView>(orders, "winGridGD").SetFocusedRow("Gh", gh);
+                OnShown<FrmMaiCompleted>(d => { Type(d, "txtZjy", "管理员"); Press(d, "btnWgOnly"); if (d.Visible) { shown.Add("open|" + d.Name); d.Close(); } });
+                Press(orders, "btnWG");
+                var cashier = Open<FrmCashier>("WXGL_CW_WXJS", "维修结算");
+                Field<ObvoZa.WinControls.WinGridView>(cashier, "winGridGD").SetFocusedRow("Gh", gh);
+                OnShown<FrmCashierConfirm>(d => { Press(d, "btnConfrim"); if (d.Visible) { shown.Add("open|" + d.Name); d.Close(); } });
+                Press(cashier, "btnJS");
+
+                // 回访 on 客户回访: the new customers' list, the car's row.
+                var visits = Open<FrmPilgrimage>("WXGL_KF_WXHF", "客户回访");
+                var tree = Field<ObvoZa.WinControls.WinTreeView>(visits, "winTreeView").treeView;
+                tree.SelectedNode = tree.Nodes.Find("新增客户", true)[0];
+                Application.DoEvents();
+                Field<ObvoZa.WinControls.WinGridView>(visits, "winGrid").SetFocusedRow("Ch", "贵A00001");
+                OnShown<FrmEditVisit>(d =>
+                {
+                    Type(d, "txtHfStateMx", "满意");
+                    Type(d, "txtHfState", "满意");
+                    Type(d, "txtHfNote", "结算后回访：满意");
+                    Press(d, "btnConfrim");
+                });
+                Press(visits, "btnHF");
                 AppDomain.CurrentDomain.SetData("result", new[] { gh });
                 Done(shown);
             }));
             var shownList = (string[])client.GetData("shown");
             string order = ((string[])client.GetData("result"))[0];
             AppDomain.Unload(client);
-            // The one message: the empty quantity refused.
-            Assert.Equal(new[] { "提示信息|【出库数量】不能为空！" }, shownList);
             Assert.Equal(2, CallerFactory<IGhXmService>.Instance.Find("Gh='" + order + "'").Count);
             var parts = CallerFactory<IMaintenanceMgService>.Instance.GetParts(order, OutType.领料出库);
             Assert.Equal(new[] { "JL-21|2|已确认", "KL-21|1|已确认" }, parts.Select(x => x.Nno + "|" + x.Ckamount.ToString("0") + "|" + x.OutZT).OrderBy(x => x).ToArray());
+            Assert.Equal(GhState.已结算.ToString(), CallerFactory<IMaintenanceMgService>.Instance.GetGhState(order));
+            Assert.Equal(310m, CallerFactory<ILszService>.Instance.Find("YwNo='" + order + "'").Sum(x => x.Ys - x.Yf));
+            Assert.Single(CallerFactory<IHfService>.Instance.Find("Ch='贵A00001' AND HfNote='结算后回访：满意'"));
             Assert.Equal(new[] { 3m, 4m }, new[] { "JL-21", "KL-21" }.Select(n => CallerFactory<IStockService>.Instance.Find("Nno='" + n + "'").Single().Kcamount).ToArray());
+            // The one message: the empty quantity refused (the settlement slip's print options are closed).
+            Assert.Equal(new[] { "提示信息|【出库数量】不能为空！" }, shownList.Where(x => x != "dialog|FrmSelJSReport"));
         }
 
         [Fact]
