@@ -10,6 +10,7 @@ using MiraRex.Tests.Support;
 using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
 using MiraRex.UI.Maintenance;
+using ObvoZa.WinControls;
 using Xunit;
 
 namespace MiraRex.Tests.Maintenance
@@ -51,6 +52,7 @@ namespace MiraRex.Tests.Maintenance
             return CallerFactory<IGhXmService>.Instance.Find("Gh='" + gh + "'").Single().ID.ToString();
         }
 
+        /// <summary>An order from check-in to settlement and its follow-up call, as a user clicks through the screens.</summary>
         [Fact]
         public void AnOrderGoesFromCheckInToSettlementAndAVisitThroughTheScreensButtons()
         {
@@ -59,7 +61,7 @@ namespace MiraRex.Tests.Maintenance
             Assert.True(stocks.Insert(new StockInfo { Nno = "KL-21", Name = "空滤", Unit = "个", Kcamount = 5, Price_R = 50, Price_B = 25, Handno = "1001", Depot = "总库" }));
             var client = RunInEdition(db, () => Catch(() =>
             {
-                var shown = Start(true);
+                var shown = Start(true, "打印退货单");
                 // 新增工单: the check-in dialog, then the labour dialog it opens for the new order (two items).
                 var orders = Open<FrmMaintenanceV2>("WXGL_QT_JD", "维修工单");
                 OnShown<FrmEditGhWx>(frm =>
@@ -82,47 +84,54 @@ namespace MiraRex.Tests.Maintenance
                     item.Close();
                 });
                 Press(orders, "btnAddGD");
-                string gh = Field<ObvoZa.WinControls.WinGridView>(orders, "winGridGD").GetRCValue("Gh");
+                string gh = Field<WinGridView>(orders, "winGridGD").GetRCValue("Gh");
 
                 // 领料出库: a new slip for the order, two stock parts added on the part dialog (an empty quantity refused
                 // once), then confirmed.
                 var issue = Open<FrmOutLs>("WXGL_PJ_LLCK", "领料出库");
-                OnShown<FrmAddOut>(d => { Field<ObvoZa.WinControls.WinGridView>(d, "grid").SetFocusedRow("Gh", gh); Press(d, "AcceptButton"); });
+                OnShown<FrmAddOut>(d => { Field<WinGridView>(d, "grid").SetFocusedRow("Gh", gh); Press(d, "AcceptButton"); });
                 Press(issue, "btnAddIn");
                 foreach (var nno in new[] { "JL-21", "KL-21" })
                 {
                     OnShown<FrmOutEditTool>(d =>
                     {
-                        Type(d, "txtCkamount", "");
-                        if (nno == "JL-21") Press(d, "btnSave");
+                        if (nno == "JL-21") { Type(d, "txtCkamount", ""); Press(d, "btnSave"); }
                         Type(d, "txtCkamount", nno == "JL-21" ? "2" : "1");
                         Press(d, "btnSave");
                     });
                     Type(issue, "txtNno", nno);
                     Press(issue, "btnSearch");
-                    Field<ObvoZa.WinControls.WinGridView>(issue, "winGridStock").SetFocusedRow("Nno", nno);
+                    Field<WinGridView>(issue, "winGridStock").SetFocusedRow("Nno", nno);
                     Press(issue, "btnAddCommitity");
                 }
                 OnShown<FrmOutEditTools>(d => Press(d, "btnConfrim"));
                 Press(issue, "btnOKIn");
 
+                // 领料退货: one of the two 机滤 returned with 单个退货, then 确认退货 with its reason.
+                var back = Open<FrmAccessoryBack>("WXGL_PJ_LLTK", "领料退货");
+                Field<WinGridView>(back, "winGridView1").SetFocusedRow("Nno", "JL-21");
+                OnShown<FrmEditAccessoryBack>(d => { Field<global::DevExpress.XtraEditors.SpinEdit>(d, "txtAmount").Value = 1; Press(d, "AcceptButton"); });
+                Press(back, "btnLLTH");
+                OnShown<FrmAccessoryBackOK>(d => { Type(d, "txtNote", "多领"); Press(d, "AcceptButton"); });
+                Press(back, "btnOKIn");
+
                 // 完工 on the order, then 结算 on 维修结算.
                 orders.Activate();
                 Press(orders, "btnRefresh");
-                Field<ObvoZa.WinControls.WinGridView>(orders, "winGridGD").SetFocusedRow("Gh", gh);
-                OnShown<FrmMaiCompleted>(d => { Type(d, "txtZjy", "管理员"); Press(d, "btnWgOnly"); if (d.Visible) { shown.Add("open|" + d.Name); d.Close(); } });
+                Field<WinGridView>(orders, "winGridGD").SetFocusedRow("Gh", gh);
+                OnShown<FrmMaiCompleted>(d => { Type(d, "txtZjy", "管理员"); Press(d, "btnWgOnly"); });
                 Press(orders, "btnWG");
                 var cashier = Open<FrmCashier>("WXGL_CW_WXJS", "维修结算");
-                Field<ObvoZa.WinControls.WinGridView>(cashier, "winGridGD").SetFocusedRow("Gh", gh);
-                OnShown<FrmCashierConfirm>(d => { Press(d, "btnConfrim"); if (d.Visible) { shown.Add("open|" + d.Name); d.Close(); } });
+                Field<WinGridView>(cashier, "winGridGD").SetFocusedRow("Gh", gh);
+                OnShown<FrmCashierConfirm>(d => { Press(d, "btnConfrim"); });
                 Press(cashier, "btnJS");
 
                 // 回访 on 客户回访: the new customers' list, the car's row.
                 var visits = Open<FrmPilgrimage>("WXGL_KF_WXHF", "客户回访");
-                var tree = Field<ObvoZa.WinControls.WinTreeView>(visits, "winTreeView").treeView;
+                var tree = Field<WinTreeView>(visits, "winTreeView").treeView;
                 tree.SelectedNode = tree.Nodes.Find("新增客户", true)[0];
                 Application.DoEvents();
-                Field<ObvoZa.WinControls.WinGridView>(visits, "winGrid").SetFocusedRow("Ch", "贵A00001");
+                Field<WinGridView>(visits, "winGrid").SetFocusedRow("Ch", "贵A00001");
                 OnShown<FrmEditVisit>(d =>
                 {
                     Type(d, "txtHfStateMx", "满意");
@@ -138,14 +147,16 @@ namespace MiraRex.Tests.Maintenance
             string order = ((string[])client.GetData("result"))[0];
             AppDomain.Unload(client);
             Assert.Equal(2, CallerFactory<IGhXmService>.Instance.Find("Gh='" + order + "'").Count);
-            var parts = CallerFactory<IMaintenanceMgService>.Instance.GetParts(order, OutType.领料出库);
-            Assert.Equal(new[] { "JL-21|2|已确认", "KL-21|1|已确认" }, parts.Select(x => x.Nno + "|" + x.Ckamount.ToString("0") + "|" + x.OutZT).OrderBy(x => x).ToArray());
+            var parts = CallerFactory<IOutLsService>.Instance.Find("Gh='" + order + "'");
+            Assert.Equal(new[] { "JL-21|领料出库|2|已确认", "JL-21|领料退货|-1|已确认", "KL-21|领料出库|1|已确认" },
+                parts.Select(x => x.Nno + "|" + x.OutType + "|" + x.Ckamount.ToString("0") + "|" + x.OutZT).OrderBy(x => x).ToArray());
             Assert.Equal(GhState.已结算.ToString(), CallerFactory<IMaintenanceMgService>.Instance.GetGhState(order));
-            Assert.Equal(310m, CallerFactory<ILszService>.Instance.Find("YwNo='" + order + "'").Sum(x => x.Ys - x.Yf));
+            Assert.Equal(280m, CallerFactory<ILszService>.Instance.Find("YwNo='" + order + "'").Sum(x => x.Ys - x.Yf));
             Assert.Single(CallerFactory<IHfService>.Instance.Find("Ch='贵A00001' AND HfNote='结算后回访：满意'"));
-            Assert.Equal(new[] { 3m, 4m }, new[] { "JL-21", "KL-21" }.Select(n => CallerFactory<IStockService>.Instance.Find("Nno='" + n + "'").Single().Kcamount).ToArray());
-            // The one message: the empty quantity refused (the settlement slip's print options are closed).
-            Assert.Equal(new[] { "提示信息|【出库数量】不能为空！" }, shownList.Where(x => x != "dialog|FrmSelJSReport"));
+            Assert.Equal(new[] { 4m, 4m }, new[] { "JL-21", "KL-21" }.Select(n => CallerFactory<IStockService>.Instance.Find("Nno='" + n + "'").Single().Kcamount).ToArray());
+            // The messages: the empty quantity refused, the return confirmed (its slip not printed); the settlement
+            // slip's print options are closed.
+            Assert.Equal(new[] { "提示信息|【出库数量】不能为空！", "提示信息|确认成功！是否打印退货单？" }, shownList.Where(x => x != "dialog|FrmSelJSReport"));
         }
 
         [Fact]
