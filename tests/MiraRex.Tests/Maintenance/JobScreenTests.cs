@@ -11,6 +11,7 @@ using MiraRex.Tests.Support;
 using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
 using MiraRex.UI.Maintenance;
+using ObvoZa.WinControls;
 using Xunit;
 
 namespace MiraRex.Tests.Maintenance
@@ -106,6 +107,113 @@ namespace MiraRex.Tests.Maintenance
             // 工单记录's 原始费用合计 and 优惠: the price before the discount and what was taken off.
             var order = CallerFactory<IGhService>.Instance.Find("Gh='" + cash + "'").Single();
             Assert.Equal(new[] { 100m, 90m }, new[] { order.WxFy0, order.WxFy1 });
+        }
+
+        /// <summary>An order from check-in to settlement and its follow-up call, as a user clicks through the screens.</summary>
+        [Fact]
+        public void AnOrderGoesFromCheckInToSettlementAndAVisitThroughTheScreensButtons()
+        {
+            var stocks = CallerFactory<IStockService>.Instance;
+            Assert.True(stocks.Insert(new StockInfo { Nno = "JL-21", Name = "机滤", Unit = "个", Kcamount = 5, Price_R = 30, Price_B = 15, Handno = "1001", Depot = "总库" }));
+            Assert.True(stocks.Insert(new StockInfo { Nno = "KL-21", Name = "空滤", Unit = "个", Kcamount = 5, Price_R = 50, Price_B = 25, Handno = "1001", Depot = "总库" }));
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true, "打印退货单");
+                // 新增工单: the check-in dialog, then the labour dialog it opens for the new order (two items).
+                var orders = Open<FrmMaintenanceV2>("WXGL_QT_JD", "维修工单");
+                OnShown<FrmEditGhWx>(frm =>
+                {
+                    Type(frm, "txtCh", "贵A00001");
+                    Type(frm, "txtKNo", "15000");
+                    Type(frm, "txtSflx", "现金");
+                    Field<WxLxControl>(frm, "wxLxControl").SetWxlx("保养");
+                    Press(frm, "AcceptButton");
+                });
+                OnShown<FrmEditMaiProject>(item =>
+                {
+                    foreach (var xm in new[] { "更换机油", "四轮定位" })
+                    {
+                        Type(item, "txtXlXm", xm);
+                        Field<global::DevExpress.XtraEditors.SpinEdit>(item, "txtXlFy").Value = 100;
+                        Type(item, "txtSflx", "现金");
+                        Press(item, "btnAdd");
+                    }
+                    item.Close();
+                });
+                Press(orders, "btnAddGD");
+                string gh = Field<WinGridView>(orders, "winGridGD").GetRCValue("Gh");
+
+                // 领料出库: a new slip for the order, two stock parts added on the part dialog (an empty quantity refused
+                // once), then confirmed.
+                var issue = Open<FrmOutLs>("WXGL_PJ_LLCK", "领料出库");
+                OnShown<FrmAddOut>(d => { Field<WinGridView>(d, "grid").SetFocusedRow("Gh", gh); Press(d, "AcceptButton"); });
+                Press(issue, "btnAddIn");
+                foreach (var nno in new[] { "JL-21", "KL-21" })
+                {
+                    OnShown<FrmOutEditTool>(d =>
+                    {
+                        if (nno == "JL-21") { Type(d, "txtCkamount", ""); Press(d, "btnSave"); }
+                        Type(d, "txtCkamount", nno == "JL-21" ? "2" : "1");
+                        Press(d, "btnSave");
+                    });
+                    Type(issue, "txtNno", nno);
+                    Press(issue, "btnSearch");
+                    Field<WinGridView>(issue, "winGridStock").SetFocusedRow("Nno", nno);
+                    Press(issue, "btnAddCommitity");
+                }
+                OnShown<FrmOutEditTools>(d => Press(d, "btnConfrim"));
+                Press(issue, "btnOKIn");
+
+                // 领料退货: one of the two 机滤 returned with 单个退货, then 确认退货 with its reason.
+                var back = Open<FrmAccessoryBack>("WXGL_PJ_LLTK", "领料退货");
+                Field<WinGridView>(back, "winGridView1").SetFocusedRow("Nno", "JL-21");
+                OnShown<FrmEditAccessoryBack>(d => { Field<global::DevExpress.XtraEditors.SpinEdit>(d, "txtAmount").Value = 1; Press(d, "AcceptButton"); });
+                Press(back, "btnLLTH");
+                OnShown<FrmAccessoryBackOK>(d => { Type(d, "txtNote", "多领"); Press(d, "AcceptButton"); });
+                Press(back, "btnOKIn");
+
+                // 完工 on the order, then 结算 on 维修结算.
+                orders.Activate();
+                Press(orders, "btnRefresh");
+                Field<WinGridView>(orders, "winGridGD").SetFocusedRow("Gh", gh);
+                OnShown<FrmMaiCompleted>(d => { Type(d, "txtZjy", "管理员"); Press(d, "btnWgOnly"); });
+                Press(orders, "btnWG");
+                var cashier = Open<FrmCashier>("WXGL_CW_WXJS", "维修结算");
+                Field<WinGridView>(cashier, "winGridGD").SetFocusedRow("Gh", gh);
+                OnShown<FrmCashierConfirm>(d => { Press(d, "btnConfrim"); });
+                Press(cashier, "btnJS");
+
+                // 回访 on 客户回访: the new customers' list, the car's row.
+                var visits = Open<FrmPilgrimage>("WXGL_KF_WXHF", "客户回访");
+                var tree = Field<WinTreeView>(visits, "winTreeView").treeView;
+                tree.SelectedNode = tree.Nodes.Find("新增客户", true)[0];
+                Application.DoEvents();
+                Field<WinGridView>(visits, "winGrid").SetFocusedRow("Ch", "贵A00001");
+                OnShown<FrmEditVisit>(d =>
+                {
+                    Type(d, "txtHfStateMx", "满意");
+                    Type(d, "txtHfState", "满意");
+                    Type(d, "txtHfNote", "结算后回访：满意");
+                    Press(d, "btnConfrim");
+                });
+                Press(visits, "btnHF");
+                AppDomain.CurrentDomain.SetData("result", new[] { gh });
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown");
+            string order = ((string[])client.GetData("result"))[0];
+            AppDomain.Unload(client);
+            Assert.Equal(2, CallerFactory<IGhXmService>.Instance.Find("Gh='" + order + "'").Count);
+            var parts = CallerFactory<IOutLsService>.Instance.Find("Gh='" + order + "'");
+            Assert.Equal(new[] { "JL-21|领料出库|2|已确认", "JL-21|领料退货|-1|已确认", "KL-21|领料出库|1|已确认" },
+                parts.Select(x => x.Nno + "|" + x.OutType + "|" + x.Ckamount.ToString("0") + "|" + x.OutZT).OrderBy(x => x).ToArray());
+            Assert.Equal(GhState.已结算.ToString(), CallerFactory<IMaintenanceMgService>.Instance.GetGhState(order));
+            Assert.Equal(280m, CallerFactory<ILszService>.Instance.Find("YwNo='" + order + "'").Sum(x => x.Ys - x.Yf));
+            Assert.Single(CallerFactory<IHfService>.Instance.Find("Ch='贵A00001' AND HfNote='结算后回访：满意'"));
+            Assert.Equal(new[] { 4m, 4m }, new[] { "JL-21", "KL-21" }.Select(n => CallerFactory<IStockService>.Instance.Find("Nno='" + n + "'").Single().Kcamount).ToArray());
+            // The messages: the empty quantity refused, the return confirmed (its slip not printed); the settlement
+            // slip's print options are closed.
+            Assert.Equal(new[] { "提示信息|【出库数量】不能为空！", "提示信息|确认成功！是否打印退货单？" }, shownList.Where(x => x != "dialog|FrmSelJSReport"));
         }
 
         [Fact]
