@@ -1,5 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraLayout.LayoutControl): a container that places each item's
-// control at the item's location and size (as the Designer sets them, inside the item's padding), with
+// control at the item's location and size (as the Designer sets them, inside the item's padding), shown
+// when its item is shown and hidden when it is not, with
 // the item's caption in a Label beside or above it; bordered groups get a GroupBox, tabbed groups a
 // TabControl whose selected page's items are shown. When the control is larger or smaller than the
 // designed root group, the extra space goes to the stretchable items (grids, memos, empty space...),
@@ -89,7 +90,14 @@ namespace DevExpress.XtraLayout
         internal void EnsureChild(Control control) { if (control != null && control.Parent != this) Controls.Add(control); }
 
         public void BeginInit() { lockCount++; }
-        public void EndInit() { if (lockCount > 0) lockCount--; PerformItemLayout(); }
+        /// <summary>Ends the Designer's set-up: from here the layout, not the Visible the Designer gave a control, shows
+        /// or hides the controls of the items (shown with their item); code may still hide a control itself.</summary>
+        public void EndInit()
+        {
+            if (lockCount > 0) lockCount--;
+            foreach (var item in Items.OfType<LayoutControlItem>()) if (item.Control != null) hiddenByLayout.Add(item.Control);
+            PerformItemLayout();
+        }
         public void BeginUpdate() { lockCount++; }
         public void EndUpdate() { if (lockCount > 0) lockCount--; PerformItemLayout(); }
         public void Refresh(bool all) { PerformItemLayout(); }
@@ -154,7 +162,7 @@ namespace DevExpress.XtraLayout
         void Show(Control c, bool visible)
         {
             if (c == null) return;
-            if (!visible) { if (c.Visible) { c.Visible = false; hiddenByLayout.Add(c); } }
+            if (!visible) { if (c.Visible || hiddenByLayout.Contains(c)) { c.Visible = false; hiddenByLayout.Add(c); } }
             else if (hiddenByLayout.Remove(c)) c.Visible = true;
         }
 
