@@ -191,19 +191,21 @@ namespace DevExpress.XtraBars
     public class BarItemLinkCollection : IEnumerable<BarItemLink>, IEnumerable
     {
         readonly List<BarItemLink> links = new List<BarItemLink>();
+        /// <summary>Called when links are added or removed (a ribbon group redraws its page).</summary>
+        internal Action Changed;
         public int Count { get { return links.Count; } }
         public BarItemLink this[int index] { get { return links[index]; } }
         /// <summary>The links shown, in order.</summary>
         public int RecentLinkCount { get { return links.Count(l => l.Visible); } }
         public BarItemLink GetRecentLink(int index) { return links.Where(l => l.Visible).ElementAt(index); }
-        public BarItemLink Add(BarItem item) { var l = item is BarButtonItem ? new BarButtonItemLink(item) : new BarItemLink(item); links.Add(l); return l; }
+        public BarItemLink Add(BarItem item) { var l = item is BarButtonItem ? new BarButtonItemLink(item) : new BarItemLink(item); links.Add(l); Changed?.Invoke(); return l; }
         public BarItemLink Add(BarItem item, bool beginGroup) { var l = Add(item); l.BeginGroup = beginGroup; return l; }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
-        public BarItemLink Insert(int index, BarItem item) { var l = new BarItemLink(item); links.Insert(index, l); return l; }
-        public void Remove(BarItemLink link) { links.Remove(link); }
-        public void Remove(BarItem item) { links.RemoveAll(l => l.Item == item); }
-        public void RemoveAt(int index) { links.RemoveAt(index); }
-        public void Clear() { links.Clear(); }
+        public BarItemLink Insert(int index, BarItem item) { var l = new BarItemLink(item); links.Insert(index, l); Changed?.Invoke(); return l; }
+        public void Remove(BarItemLink link) { links.Remove(link); Changed?.Invoke(); }
+        public void Remove(BarItem item) { links.RemoveAll(l => l.Item == item); Changed?.Invoke(); }
+        public void RemoveAt(int index) { links.RemoveAt(index); Changed?.Invoke(); }
+        public void Clear() { links.Clear(); Changed?.Invoke(); }
         public IEnumerator<BarItemLink> GetEnumerator() { return links.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return links.GetEnumerator(); }
     }

@@ -21,7 +21,7 @@ namespace DevExpress.XtraBars.Ribbon
 {
     public class RibbonPageGroup
     {
-        public RibbonPageGroup() { ItemLinks = new BarItemLinkCollection(); }
+        public RibbonPageGroup() { ItemLinks = new BarItemLinkCollection { Changed = () => Ribbon?.RebuildPage(Page) }; }
         public RibbonPageGroup(string text) : this() { Text = text; }
         public string Text { get; set; }
         public string Name { get; set; }
@@ -101,24 +101,32 @@ namespace DevExpress.XtraBars.Ribbon
             tabs.TabPages.Clear();
             foreach (var page in Pages.Where(p => p.Visible))
             {
-                var tab = new TabPage(page.Text ?? "");
-                var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
-                foreach (var group in page.Groups.Where(g => g.Visible))
-                {
-                    if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
-                    foreach (var link in group.ItemLinks)
-                    {
-                        var t = link.Item.CreateToolStripItem(link, false);
-                        t.TextImageRelation = TextImageRelation.ImageAboveText;
-                        if (link.Item is BarItem && ((BarItem)link.Item).LargeGlyph != null) t.Image = link.Item.LargeGlyph;
-                        if (!group.Enabled) t.Enabled = false;
-                        var item = link.Item; var l = link;
-                        t.Click += (s, e) => RaiseItemClick(new ItemClickEventArgs(item, l));
-                        strip.Items.Add(t);
-                    }
-                }
-                tab.Controls.Add(strip);
+                var tab = new TabPage(page.Text ?? "") { Tag = page };
+                tab.Controls.Add(new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) });
                 tabs.TabPages.Add(tab);
+                RebuildPage(page);
+            }
+        }
+        /// <summary>Fills the ToolStrip of the page's tab with its groups' links (again when a group's links change).</summary>
+        internal void RebuildPage(RibbonPage page)
+        {
+            var tab = tabs.TabPages.Cast<TabPage>().FirstOrDefault(t => t.Tag == page);
+            if (lockCount > 0 || tab == null) return;
+            var strip = (ToolStrip)tab.Controls[0];
+            strip.Items.Clear();
+            foreach (var group in page.Groups.Where(g => g.Visible))
+            {
+                if (strip.Items.Count > 0) strip.Items.Add(new ToolStripSeparator());
+                foreach (var link in group.ItemLinks)
+                {
+                    var t = link.Item.CreateToolStripItem(link, false);
+                    t.TextImageRelation = TextImageRelation.ImageAboveText;
+                    if (link.Item is BarItem && ((BarItem)link.Item).LargeGlyph != null) t.Image = link.Item.LargeGlyph;
+                    if (!group.Enabled) t.Enabled = false;
+                    var item = link.Item; var l = link;
+                    t.Click += (s, e) => RaiseItemClick(new ItemClickEventArgs(item, l));
+                    strip.Items.Add(t);
+                }
             }
         }
     }
