@@ -468,7 +468,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             string field = string.IsNullOrEmpty(item.FieldName) ? column?.FieldName : item.FieldName;
             var values = new List<object>();
-            for (int h = 0; h < RowCount; h++) values.Add(GetRowCellValue(h, field));
+            // A summary of no field (a Count of rows) reads no cells.
+            for (int h = 0; h < RowCount; h++) values.Add(string.IsNullOrEmpty(field) ? null : GetRowCellValue(h, field));
             switch (item.SummaryType)
             {
                 case SummaryItemType.Count: item.SummaryValue = RowCount; break;
