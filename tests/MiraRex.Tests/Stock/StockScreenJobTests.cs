@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using DevExpress.XtraEditors;
 using MiraRex.Entity;
+using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
 using MiraRex.UI;
@@ -42,16 +43,16 @@ namespace MiraRex.Tests.StockFlow
                 var noted = Start(true, "打印");
                 var screen = Open<FrmModifyWarehouse>("PJGL_CKGL_TCJL");
                 Field<System.Windows.Forms.Control>(screen, "txtNno").Text = "T13-W1";
-                Invoke(screen, "btnAddPutin_Click");
+                Press(screen, "btnAddPutin");
                 OnShown<FrmModifyWarehouseAdd>(f =>
                 {
                     Field<ComboBoxEdit>(f, "txtNdepot").Text = "副仓";
                     Field<ComboBoxEdit>(f, "txtNposi").Text = "B2";
                     Field<SpinEdit>(f, "txtDcamount").Value = 2;
-                    Invoke(f, "btnOK_Click");
+                    Press(f, "确定");
                 });
-                Invoke(screen, "btnAddCommitity_Click");
-                Invoke(screen, "btnOKIn_Click");
+                Press(screen, "btnAddCommitity");
+                Press(screen, "btnOKIn");
                 // The part window's 调仓记录 tab lists the transfer.
                 MiraRex.UI.MenuNno.Nno = "T13-W1";
                 MiraRex.UI.MenuNno.SelectType = MiraRex.UI.NnoSelectType.TC;
@@ -69,6 +70,56 @@ namespace MiraRex.Tests.StockFlow
         }
     
         [Fact]
+        public void APriceChangeIsConfirmedAndThePartHasItsNewPrice()
+        {
+            int id = Part("T22-P1", 5);
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true, "打印");
+                var screen = Open<FrmModifyPrice>("PJGL_CKGL_TJJL");
+                Field<System.Windows.Forms.Control>(screen, "txtNno").Text = "T22-P1";
+                Press(screen, "btnSearch");
+                // 新增调价 on the found part: its new retail price; then 确认调价.
+                OnShown<FrmModifyPriceAdd>(f => { Field<SpinEdit>(f, "txtPrice_R").Value = 75; Press(f, "确定"); });
+                Press(screen, "btnAddCommitity");
+                Press(screen, "btnOKIn");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "提示信息|您确定调价么？", "提示信息|确定成功！是否打印调价单？" }, shown);
+            Assert.Equal(75m, CallerFactory<IStockService>.Instance.FindByID(id.ToString()).Price_R);
+        }
+
+        [Fact]
+        public void OneOfACounterSaleOfTwoIsReturnedOnTheSalesReturnScreen()
+        {
+            int id = Part("T22-B1", 5, "");
+            // The counter sale as 销售出库 saves it.
+            Assert.True(CallerFactory<IOutLsService>.Instance.Insert(new OutLsInfo
+            {
+                OutNo = CallerFactory<IBasicMgService>.Instance.GetBillNo(BillType.SaleOut, Handno), OutType = "销售出库", Handno = Handno, GName = "T22散客",
+                Fkfs = "现金", Kpfs = "不开票", Per = "admin", OutZT = "未确认", OutDate = DateTime.Now, Nno = "T22-B1", Name = "空气滤芯", Unit = "个", Ckamount = 2,
+                Price_S = 60, Price_B = 30, Price_C = 30, StockID = id, Depot = "主仓", Posi = "A1"
+            }));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true, "打印");
+                var screen = Open<MiraRex.UI.Accessory.FrmSalesOut>("PJGL_XSGL_XSTH");
+                Field<System.Windows.Forms.Control>(screen, "txtNno").Text = "T22-B1";
+                Press(screen, "btnAddPutin");
+                // 单个退货 of the sale line: one; then 确认退货 with the sale's customer and way of payment.
+                Field<ObvoZa.WinControls.WinGridView>(screen, "winGridView1").gridView1.FocusedRowHandle = 0;
+                OnShown<MiraRex.UI.Accessory.FrmSalesBack>(f => { Field<SpinEdit>(f, "txtThamount").Value = 1; Press(f, "确定"); });
+                Press(screen, "btnXSTH");
+                OnShown<MiraRex.UI.Accessory.FrmSaleBackOK>(f => Press(f, "确认退货"));
+                Press(screen, "btnOK");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "提示信息|确认成功！是否打印退货单？" }, shown);
+            Assert.Equal(4m, CallerFactory<IStockService>.Instance.FindByID(id.ToString()).Kcamount);
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T22-B1' AND OutType=N'销售出库退货' AND Ckamount=-1 AND GName=N'T22散客' AND OutNo<>''"));
+        }
+
+        [Fact]
         public void ACountOfFourAgainstFiveInStockIsConfirmedAndTheStockIsFour()
         {
             int id = Part("T13-C1", 5);
@@ -80,15 +131,17 @@ namespace MiraRex.Tests.StockFlow
                 OnShown<FrmStockMerge>(merge =>
                 {
                     Field<System.Windows.Forms.Control>(merge, "txtNno").Text = "T13-C1";
-                    Invoke(merge, "btnSearch_Click");
-                    Invoke(merge, "butToPd_Click");
-                    OnShown<FrmPKcamount>(f => { Field<SpinEdit>(f, "txtPKcamount").Value = 4; Invoke(f, "btnOK_Click"); });
-                    Invoke(merge, "btnPdKcamount_Click");
-                    Invoke(merge, "btnConfirmPd_Click");
+                    Press(merge, "btnSearch");
+                    Press(merge, "butToPd");
+                    OnShown<FrmPKcamount>(f => { Field<SpinEdit>(f, "txtPKcamount").Value = 4; Press(f, "确定"); });
+                    Press(merge, "btnPdKcamount");
+                    Press(merge, "btnConfirmPd");
                 });
-                Invoke(stock, "btnKchb_Click");
+                // 库存合并's item shows on the databases of the maker's test companies only (FrmStock): shown as there.
+                Field<global::DevExpress.XtraLayout.BaseLayoutItem>(stock, "layoutControlItem26").Visibility = global::DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                Press(stock, "btnKchb");
                 var count = MainForm.Instance.MdiChildren.OfType<MiraRex.UI.Stock.CK.FrmInventory>().Single();
-                Invoke(count, "btnConfirm_Click");
+                Press(count, "btnConfirm");
                 Done(noted);
             }));
             Assert.Equal(new[] { "提示信息|是否确认生成盘点单？", "提示信息|盘点单已生成，是否跳转到盘点界面？",
@@ -110,7 +163,7 @@ namespace MiraRex.Tests.StockFlow
                     Field<System.Windows.Forms.Control>(slip, "txtGyname").Text = "T13配件供应商";
                     Field<System.Windows.Forms.Control>(slip, "txtFkfs").Text = "现金";
                     Field<System.Windows.Forms.Control>(slip, "txtDepot").Text = "主仓";
-                    Invoke(slip, "btnBillNoOpen_Click");
+                    Press(slip, "btnBillNoOpen");
                 });
                 OnShown<MiraRex.UI.Accessory.FrmEditPutin>(line =>
                 {
@@ -123,19 +176,19 @@ namespace MiraRex.Tests.StockFlow
                         Field<System.Windows.Forms.Control>(line, "txtPrice_B").Text = l[4];
                         Field<System.Windows.Forms.Control>(line, "txtPrice_C").Text = l[4];
                         Field<System.Windows.Forms.Control>(line, "txtPrice_R").Text = l[5];
-                        Invoke(line, "btnAdd_Click");
+                        Press(line, "btnAdd");
                     }
                     line.Close();
                 });
-                Invoke(screen, "btnAddIn_Click");
+                Press(screen, "btnAddIn");
                 // 入库确认.
-                OnShown<MiraRex.UI.Accessory.FrmEditRepairName>(names => Invoke(names, "btnOK_Click"));
-                OnShown<MiraRex.UI.Accessory.FrmInStockOK>(ok => Invoke(ok, "btnOK_Click"));
-                Invoke(screen, "btnOKIn_Click");
+                OnShown<MiraRex.UI.Accessory.FrmEditRepairName>(names => Press(names, "确定"));
+                OnShown<MiraRex.UI.Accessory.FrmInStockOK>(ok => Press(ok, "确定"));
+                Press(screen, "btnOKIn");
                 // 库存记录: the received parts searched by their code and listed with their amounts.
                 var stock = Open<FrmStock>("PJGL_CKGL_KCCX");
                 Field<System.Windows.Forms.Control>(stock, "txtNno").Text = "T13-R";
-                Invoke(stock, "btnSearch_Click");
+                Press(stock, "btnSearch");
                 var view = Field<ObvoZa.WinControls.WinGridView>(stock, "winGrid").gridView1;
                 noted.AddRange(Enumerable.Range(0, view.RowCount).Select(i => "listed|" + view.GetRowCellValue(i, "Nno") + ":" + Convert.ToDecimal(view.GetRowCellValue(i, "Kcamount")).ToString("0")).OrderBy(x => x));
                 Done(noted);
@@ -159,27 +212,27 @@ namespace MiraRex.Tests.StockFlow
                 var noted = Start(true);
                 var screen = Open<MiraRex.UI.Accessory.FrmSales>("PJGL_XSGL_XSCK");
                 Field<System.Windows.Forms.Control>(screen, "txtNno").Text = "T13-S1";
-                Invoke(screen, "btnSearch_Click");
+                Press(screen, "btnSearch");
                 // 新增: the buyer and the payment way; 添加配件: two of the found part; 出库确认.
                 OnShown<MiraRex.UI.Accessory.FrmAddSales>(slip =>
                 {
                     Field<System.Windows.Forms.Control>(slip, "txtGName").Text = "T13散客";
                     Field<System.Windows.Forms.Control>(slip, "txtFkfs").Text = "现金";
-                    Invoke(slip, "btnOK_Click");
+                    Press(slip, "确定");
                 });
-                Invoke(screen, "btnAddSale_Click");
+                Press(screen, "btnAddSale");
                 OnShown<MiraRex.UI.Accessory.FormSalesAddParts>(line =>
                 {
                     Field<System.Windows.Forms.Control>(line, "txtCkamount").Text = "2";
-                    Invoke(line, "btnOK_Click");
+                    Press(line, "btnOK");
                 });
-                Invoke(screen, "btnAddCommitity_Click");
+                Press(screen, "btnAddCommitity");
                 OnShown<MiraRex.UI.Accessory.FrmSaleOK>(ok =>
                 {
                     Field<global::DevExpress.XtraEditors.CheckEdit>(ok, "chkPrint").Checked = false;
-                    Invoke(ok, "btnOK_Click");
+                    Press(ok, "确认出库");
                 });
-                Invoke(screen, "btnOKIn_Click");
+                Press(screen, "btnOKIn");
                 Done(noted);
             }));
             Assert.Equal(new string[0], shown);

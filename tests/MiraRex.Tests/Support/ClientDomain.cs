@@ -286,11 +286,13 @@ namespace MiraRex.Tests.Support
             editor.GetType().GetProperty("Text", typeof(string)).SetValue(editor, text);
         }
 
-        /// <summary>Clicks the button of the form's field of that name, or else the one showing that text, and lets the window handle what follows.</summary>
+        /// <summary>Clicks the button of the form's field of that name, or else the one showing that text, and lets the window handle what follows.
+        /// A button that does not show cannot be pressed.</summary>
         public static void Press(Control form, string button)
         {
             object control;
             if (!TryField(form, button, out control)) control = All(form).OfType<SimpleButton>().First(b => b.Text == button);
+            if (!((Control)control).Visible) throw new InvalidOperationException(form.GetType().Name + "." + button + " does not show");
             ((IButtonControl)control).PerformClick();
             Application.DoEvents();
         }
