@@ -94,15 +94,15 @@ namespace MiraRex.Tests.Member
                 OnShown<MiraRex.UI.SaleCar.FrmSaleStockDcEdit>(edit =>
                 {
                     edit.ActionList[0].NPosi = "二号库";
-                    Invoke(edit, "btnConfrim_Click");
+                    Press(edit, "btnConfrim");
                 });
-                Field<SimpleButton>(form, "btnAddDc").PerformClick();
+                Press(form, "btnAddDc");
                 var transfer = (List<CarStockDCInfo>)Field<ObvoZa.WinControls.WinGridView>(form, "winGridDc").DataSource;
                 string dcno = transfer.Single().Dcno;
                 // Confirmed in its dialog; the print offered afterwards is declined.
                 OnShown<MiraRex.UI.CarSale.FrmSaleWareHouseConfrim>(confirm =>
-                    All(confirm).OfType<SimpleButton>().First(b => b.Text == "确认").PerformClick());
-                Field<SimpleButton>(form, "btnConfrimDc").PerformClick();
+                    Press(confirm, "确认"));
+                Press(form, "btnConfrimDc");
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("dcno", dcno);
             }));
@@ -139,9 +139,9 @@ namespace MiraRex.Tests.Member
                 OnShown<MiraRex.UI.SaleCar.FrmSaleCarSKAction>(sk =>
                 {
                     Field<SpinEdit>(sk, "txtSkJe").Value = 5000;
-                    Invoke(sk, "btnOK_Click");
+                    Press(sk, "btnOK");
                 });
-                Field<SimpleButton>(form, "btnSK").PerformClick();
+                Press(form, "btnSK");
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
                 AppDomain.CurrentDomain.SetData("type", sales.GetRCValue("YwType"));
             }));
