@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using MiraRex.Entity;
+using MiraRex.Model;
+using MiraRex.Services;
 using MiraRex.Tests.Support;
 using MiraRex.UI;
 using MiraRex.UI.Finance;
@@ -26,20 +28,18 @@ namespace MiraRex.Tests.StockFlow
             var shown = RunForShown(db, () => Catch(() =>
             {
                 var noted = Start(true);
-                // 收支管理 opens as a dialog; 新增 opens the voucher, an expense by default, with five empty lines.
+                // 收支管理 opens as a dialog; 添加 opens the record, an expense by default.
                 OnShown<FrmSzManagement>(screen =>
                 {
-                    OnShown<FrmSzPzInfo>(voucher =>
+                    OnShown<FrmSzPzInfoV2>(record =>
                     {
-                        var lines = (List<SzlsInfo>)Field<global::DevExpress.XtraGrid.Views.Grid.GridView>(voucher, "winGridXm").GridControl.DataSource;
-                        lines[0].YWXm = "T13 复印纸";
-                        lines[0].LszfType = "办公费";
-                        lines[0].Fkfs = "现金";
-                        lines[0].Yf = 25;
-                        Invoke(voucher, "btnSave_Click");
-                        voucher.Close();
+                        Field<System.Windows.Forms.Control>(record, "txtYWXm").Text = "T13 复印纸";
+                        Field<System.Windows.Forms.Control>(record, "txtLszfType").Text = "办公费";
+                        Field<System.Windows.Forms.Control>(record, "txtFkfs").Text = "现金";
+                        Field<global::DevExpress.XtraEditors.SpinEdit>(record, "txtJe").Value = 25;
+                        Press(record, "保存");
                     });
-                    Invoke(screen, "btnAdd_Click");
+                    Press(screen, "btnAddV2");
                     var listed = Field<ObvoZa.WinControls.WinGridView>(screen, "winGridDetial").DataSource as System.Data.DataTable;
                     noted.Add("listed|" + listed.Select("YWXm='T13 复印纸'").Length);
                     screen.Close();
@@ -47,7 +47,7 @@ namespace MiraRex.Tests.StockFlow
                 RibbonPageHelper.LoadMdiForm(MainForm.Instance, typeof(FrmSzManagement), "dialog", "CWGL_SFKGL_SZGL", "收支管理");
                 Done(noted);
             }));
-            Assert.Equal(new[] { "提示信息|确认保存凭证吗？", "listed|1" }, shown);
+            Assert.Equal(new[] { "listed|1" }, shown);
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Szls WHERE YWXm=N'T13 复印纸' AND SZType=N'支出' AND LszfType=N'办公费' AND Yf=25 AND Ys=0 AND Fkfs=N'现金' AND Kpfs=N'不开票' AND SzNo LIKE N'记-%' AND Handno='1001'"));
         }
     
@@ -61,16 +61,16 @@ namespace MiraRex.Tests.StockFlow
                 var noted = Start(true);
                 var screen = Open<FrmReceivables>("CWGL_SFKGL_SK");
                 Field<System.Windows.Forms.Control>(screen, "txtGName").Text = "T13收款客户";
-                Invoke(screen, "btnSearch_Click");
+                Press(screen, "btnSearch");
                 // 添加 takes the focused receivable into the statement; 确认收款 opens the collection dialog, cash by default.
-                Invoke(screen, "btnAdd_Click");
+                Press(screen, "btnAdd");
                 OnShown<FrmSKConfirm>(dialog =>
                 {
                     Field<global::DevExpress.XtraEditors.CheckEdit>(dialog, "CheckIsPrint").Checked = false;
                     noted.Add("due|" + Field<global::DevExpress.XtraEditors.TextEdit>(dialog, "txtYSJe").Text);
-                    Invoke(dialog, "btnConfrim_Click");
+                    Press(dialog, "btnConfrim");
                 });
-                Invoke(screen, "btnOK_Click");
+                Press(screen, "btnOK");
                 noted.Add("listed|" + Field<ObvoZa.WinControls.WinGridView>(screen, "winGridMain").gridView1.RowCount);
                 Done(noted);
             }));
@@ -90,22 +90,54 @@ namespace MiraRex.Tests.StockFlow
                 var noted = Start(true);
                 var screen = Open<FrmPayables>("CWGL_SFKGL_FK");
                 Field<System.Windows.Forms.Control>(screen, "txtGName").Text = "T13供应商";
-                Invoke(screen, "BindData");
-                // 加入付款, then 确认付款 opens the payment dialog, cash by default.
-                Field<DzdComponent>(screen, "dzdComponent").AddInfo();
+                Press(screen, "查询");
+                // 查询, 加入付款, then 确认付款 opens the payment dialog, cash by default.
+                Press(screen, "加入付款");
                 OnShown<FrmPayConfirm>(dialog =>
                 {
                     Field<global::DevExpress.XtraEditors.CheckEdit>(dialog, "CheckIsPrint").Checked = false;
                     noted.Add("due|" + Field<global::DevExpress.XtraEditors.TextEdit>(dialog, "txtYSJe").Text);
-                    Invoke(dialog, "btnConfrim_Click");
+                    Press(dialog, "btnConfrim");
                 });
-                Field<global::DevExpress.XtraEditors.SimpleButton>(screen, "btnOK").PerformClick();
+                Press(screen, "btnOK");
                 noted.Add("listed|" + Field<ObvoZa.WinControls.WinGridView>(screen, "winGridMain").gridView1.RowCount);
                 Done(noted);
             }));
             Assert.Equal(new[] { "due|￥80.00", "listed|0" }, shown);
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf WHERE YwNo='T13-RK-1' AND Skje=80 AND Skno LIKE 'FK%,'"));
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T13供应商' AND Yf=80 AND Fkfs=N'现金'"));
+        }
+
+        [Fact]
+        public void AConfirmedReceiptIsConfirmedByFinance()
+        {
+            // A receipt of one part confirmed into stock, as 采购入库 saves and confirms it.
+            string rkno = CallerFactory<IBasicMgService>.Instance.GetBillNo(BillType.PP, "1001");
+            Func<string, decimal, PutinInfo> line = (nno, amount) => new PutinInfo
+            {
+                Rkno = rkno, RkType = "零散入库", Handno = "1001", Gyname = "T22财务供应商", Fkfs = "现金", Kpfs = "不开票", Per = "admin", Nno = nno, Name = "火花塞",
+                Unit = "个", Inamount = amount, Price_B = 30, Price_C = 30, Price_R = 60, Depot = "主仓", Posi = "A1"
+            };
+            Assert.True(CallerFactory<IPutinService>.Instance.InsertEx(line("", 0)) > 0);
+            Assert.True(CallerFactory<IPutinService>.Instance.Insert(line("T22-F1", 2)));
+            Assert.True(CallerFactory<IAccessoryInService>.Instance.AccessoryInOK(new RkConfrimInfo(rkno, "admin", "1001", false)));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var screen = Open<FrmFinanceConfirm>("CWGL_SYQR_WXQQ");
+                Field<System.Windows.Forms.Control>(screen, "txtGyname").Text = "T22财务供应商";
+                Press(screen, "btnSearch");
+                // 财务确认 of the receipt: paid in cash, no voucher printed.
+                OnShown<FrmInConfirm>(dialog =>
+                {
+                    Field<global::DevExpress.XtraEditors.CheckEdit>(dialog, "CheckIsPrint").Checked = false;
+                    Press(dialog, "btnConfrim");
+                });
+                Press(screen, "btnOK");
+                Done(noted);
+            }));
+            Assert.Empty(shown);
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Inls WHERE Rkno='" + rkno + "' AND RkZT=N'已确认'"));
         }
     }
 }
