@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using MiraRex.BaseUI;
 using MiraRex.Tests.Support;
 using static MiraRex.Tests.Support.ClientDomain;
@@ -186,6 +187,35 @@ namespace MiraRex.Tests.Client
             Assert.Empty((string[])client.GetData("shown"));
             Assert.Equal(new[] { "FrmCusKanBan", "FrmYyKanBan", "FrmProgress" }, (string[])client.GetData("opened"));
             AppDomain.Unload(client);
+        }
+
+        [Fact]
+        public void TheSystemPageShowsEachOfItsButtonsAndEachOpensItsScreen()
+        {
+            // 增值功能购买 lists what the vendor portal (the web services' stand-in) sells.
+            Assert.Equal(1, db.Count("UPDATE UT_A_SysSet SET SysValueC = REPLACE(SysValueC, 'http://127.0.0.1:18080/', '" + Services.WebStandIn.Url
+                + "') WHERE SysName = N'短信配置' AND Handno = '1001'; SELECT @@ROWCOUNT"));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var main = MainForm.Instance;
+                // The buttons drawn on the ribbon's 系统管理 tab.
+                var tabs = All(main.Ribbon).OfType<TabControl>().Single();
+                tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Text == "系统管理");
+                var drawn = tabs.SelectedTab.Controls.OfType<ToolStrip>().Single().Items.OfType<ToolStripButton>().Where(b => b.Available && b.Enabled).Select(b => b.Text).ToList();
+                // A click's plug-in loader looks for MiraRex.UI.exe beside the running program (here the test runner): each screen
+                // is opened as the loader opens it, from its button's Tag (a dialog is noted and closed as it shows).
+                foreach (var button in main.Ribbon.Pages.Single(p => p.Text == "系统管理").Groups.SelectMany(g => g.ItemLinks).Select(l => l.Item).OfType<BarButtonItem>())
+                {
+                    var form = OpenMenu(main, button.Tag.ToString(), button.Name, button.Caption);
+                    noted.Add(button.Caption + "|" + drawn.Contains(button.Caption) + "|" + form.GetType().Name);
+                    if (!form.IsDisposed && form.MdiParent == main) form.Close();
+                }
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "dialog|FrmCpSet", "厂牌车型设置|True|FrmCpSet", "首页|True|NavigationForm", "车险机器人|True|FrmSearchInsurance",
+                "车险助手|True|FrmBrowserChromeBxLtd", "汽车保险浏览器|True|FrmBrowserChromeBxCar", "车辆资料助手|True|FrmBrowserChromeBxCcs",
+                "dialog|FrmFunctionBuy", "增值功能购买|True|FrmFunctionBuy" }, shown);
         }
     }
 }
