@@ -3,7 +3,8 @@
 // when its item is shown and hidden when it is not, with
 // the item's caption in a Label beside or above it; bordered groups get a GroupBox, tabbed groups a
 // TabControl whose selected page's items are shown. When the control is larger or smaller than the
-// designed root group, the extra space goes to the stretchable items (grids, memos, empty space...),
+// designed root group, the extra space goes to the stretchable items (grids, memos, empty space...; an item
+// of custom size constraints shrinks no further than its MinSize),
 // and rows left empty by hidden items close up.
 using System;
 using System.Collections.Generic;
@@ -339,6 +340,7 @@ namespace DevExpress.XtraLayout
                 cuts = items.SelectMany(i => horizontal ? new[] { i.Location.X, i.Bounds.Right } : new[] { i.Location.Y, i.Bounds.Bottom }).Distinct().OrderBy(v => v).ToList();
                 if (cuts.Count == 0 || cuts[0] != 0) cuts.Insert(0, 0);
                 var kinds = new List<int>();
+                var least = new List<double>();
                 for (int k = 0; k + 1 < cuts.Count; k++)
                 {
                     int a = cuts[k], b = cuts[k + 1];
@@ -346,15 +348,26 @@ namespace DevExpress.XtraLayout
                     var shownItems = covering.Where(i => i.IsShownLocally()).ToList();
                     kinds.Add(shownItems.Count == 0 && covering.Count > 0 ? 0 : shownItems.Any(i => Stretches(i, horizontal)) ? 2 : 1);
                     lengths.Add(b - a);
+                    // An item of custom constraints shrinks no further than its MinSize.
+                    least.Add((b - a) * shownItems.Where(i => i.SizeConstraintsType == SizeConstraintsType.Custom)
+                        .Select(i => Math.Min(1, (horizontal ? i.MinSize.Width : i.MinSize.Height) / (double)Math.Max(1, horizontal ? i.Size.Width : i.Size.Height))).DefaultIfEmpty(0).Max());
                 }
-                int fixedLen = 0, elasticLen = 0;
-                for (int k = 0; k < lengths.Count; k++) { if (kinds[k] == 1) fixedLen += lengths[k]; else if (kinds[k] == 2) elasticLen += lengths[k]; }
-                double scale = elasticLen > 0 ? Math.Max(0, available - fixedLen) / (double)elasticLen : 1;
+                // The space left to the elastic spans is shared by their lengths; a span held at its least is taken out, and the rest shared again.
+                var held = new bool[lengths.Count];
+                double scale = 1;
+                for (bool again = true; again; )
+                {
+                    double fixedLen = 0, elasticLen = 0;
+                    for (int k = 0; k < lengths.Count; k++) { if (kinds[k] == 1) fixedLen += lengths[k]; else if (kinds[k] == 2) { if (held[k]) fixedLen += least[k]; else elasticLen += lengths[k]; } }
+                    scale = elasticLen > 0 ? Math.Max(0, available - fixedLen) / elasticLen : 1;
+                    again = false;
+                    for (int k = 0; k < lengths.Count; k++) if (kinds[k] == 2 && !held[k] && lengths[k] * scale < least[k]) held[k] = again = true;
+                }
                 double pos = 0;
                 placed.Add(0);
                 for (int k = 0; k < lengths.Count; k++)
                 {
-                    pos += kinds[k] == 0 ? 0 : kinds[k] == 1 ? lengths[k] : lengths[k] * scale;
+                    pos += kinds[k] == 0 ? 0 : kinds[k] == 1 ? lengths[k] : held[k] ? least[k] : lengths[k] * scale;
                     placed.Add((int)Math.Round(pos));
                 }
             }
