@@ -283,6 +283,7 @@ namespace MiraRex.UI.Maintenance
             this.btnDetialSearch.Click += this.btnDetialSearch_Click;
             this.simpleButton2.Click += this.btnSearch_Click;
             this.btnEditGs.Click += this.btnEditGsTc_Click;
+            this.tabbeInfo.TabPages.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.layMain, this.layBZ });
             this.tabbeInfo.SelectedPageChanged += this.tabbeInfo_SelectedPageChanged;
             this.ClientSize = new System.Drawing.Size(1200, 760);
             this.Name = "FrmGhXm";

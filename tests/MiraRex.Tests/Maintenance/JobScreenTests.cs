@@ -109,6 +109,27 @@ namespace MiraRex.Tests.Maintenance
             Assert.Equal(new[] { 100m, 90m }, new[] { order.WxFy0, order.WxFy1 });
         }
 
+        /// <summary>工时查询 from its menu: 查询 lists a completed order's 正式 labour item on the detail tab.</summary>
+        [Fact]
+        public void TheLabourHoursScreenListsTheFormalItemsOnSearch()
+        {
+            string gh = Settled("贵A4G001", "机修", 100, 0, "现金");
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                var screen = Open<FrmGhXm>("WXGL_CJ_GSCX", "工时查询");
+                Set(screen, "txtWxType", XmType.正式);
+                Press(screen, "simpleButton2");
+                var rows = ((DataTable)Field<WinGridView>(screen, "winGridMain").DataSource).Rows.Cast<DataRow>();
+                AppDomain.CurrentDomain.SetData("result", rows.Select(r => r["Gh"] + "|" + r["XlXm"]).ToArray());
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            var result = (string[])client.GetData("result");
+            AppDomain.Unload(client);
+            Assert.Contains(gh + "|工时", result);
+        }
+
         /// <summary>An order from check-in to settlement and its follow-up call, as a user clicks through the screens.</summary>
         [Fact]
         public void AnOrderGoesFromCheckInToSettlementAndAVisitThroughTheScreensButtons()
