@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Threading;
 using MiraRex.Entity;
 using MiraRex.Model;
 using MiraRex.Services;
+using MiraRex.Tests.Services;
 using MiraRex.Tests.Support;
 using static MiraRex.Tests.Support.ClientDomain;
 using System.Windows.Forms;
@@ -16,7 +19,7 @@ namespace MiraRex.Tests.Member
     /// Member cards through the callers the member screens use (FrmAddMembers, FrmMemberRecharge):
     /// a card opened for a customer's car, then recharged; a top-up made on the recharge screen itself; a top-up
     /// refunded on its refund dialog (FrmMemberUnRecharge), within the card's balance; points entered by hand (FrmMemberIntegral)
-    /// counted in the card's points; a service package sold to a member
+    /// counted in the card's points and carried to the Youzan shop's follower; a service package sold to a member
     /// (FrmServiceCardBuy) and a fan added as a distributor (FrmSaleman, its add dialog).
     /// </summary>
     [Collection("SqlServer")]
@@ -143,13 +146,21 @@ namespace MiraRex.Tests.Member
         }
 
         [Fact]
-        public void PointsEnteredByHandOnTheCardCountInItsBalance()
+        public void PointsEnteredByHandOnTheCardCountInItsBalanceAndReachTheShop()
         {
             Assert.True(CallerFactory<IMemberMgService>.Instance.AddMember(new VipAndCarsInfo
             {
                 VipNo = "HY14005", VipName = "钱七", VipMobile = "13800014005", VipBh = "HY14005", VipTtype = "普通会员", VipZt = "有效", CreatePer = "管理员",
-                VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo>()
+                VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo>(), VipOpenid = "oVip14005"
             }));
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, Note, Handno) VALUES (N'user', N'商城配置', N'商城配置', N'nvarchar', @shop, N'', N'1001')";
+                cmd.Parameters.AddWithValue("@shop", "<ShopConfigInfo><KdtId>14005</KdtId><ClientId>c14005</ClientId><Secret>s</Secret><ApiUrl>" + WebStandIn.Url
+                    + "</ApiUrl><AutoSyncIntegral>true</AutoSyncIntegral></ShopConfigInfo>");
+                cmd.ExecuteNonQuery();
+            }
             var client = Run(db, () => Catch(() =>
             {
                 var shown = AnswerMessageBoxes();
@@ -162,11 +173,20 @@ namespace MiraRex.Tests.Member
                     Application.DoEvents();
                     Set(form, "txtIntegral", points);
                     Press(form, "保存");
+                    // A user's pause: the shop sync of the entry (it marks the card as synced once) ends.
+                    for (int i = 0; i < 20 && !CallerFactory<IMemberMgService>.Instance.GetIntegrals("VipNo='HY14005' AND Type='shop'").Any(); i++) Thread.Sleep(250);
                 }
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
             }));
             Assert.Empty((string[])client.GetData("shown"));
             AppDomain.Unload(client);
+            using (var web = new WebClient())
+            {
+                string token = web.UploadString(WebStandIn.Url + "oauth/token?kdt_id=14005&client_id=c14005&client_secret=s&grant_type=silent", "").Split('"')[3], points = null;
+                for (int i = 0; i < 40 && points != "{\"response\":{\"point\":90}}"; i++, Thread.Sleep(250))
+                    points = web.DownloadString(WebStandIn.Url + "api/oauthentry/youzan.crm.fans.points/3.0.0/get?access_token=" + token + "&weixin_openid=oVip14005");
+                Assert.Equal("{\"response\":{\"point\":90}}", points);
+            }
             using (var c = db.Open())
             using (var cmd = c.CreateCommand())
             {

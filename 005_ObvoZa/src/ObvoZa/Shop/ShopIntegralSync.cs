@@ -218,14 +218,13 @@ namespace ObvoZa.Shop
                     result = IntegralApi.Increase(token, GenderInput(shopUser, vipInfo, (long)vipInfo.Integral));
                 }
                 //创建明细数据
-                if (result && shopNum > 0)
+                if (result)
                 {
-                    // The marker record ("勿删") is written only when the increase succeeded and the
-                    // shop balance is above zero; otherwise the first sync runs again next time.
-                    dalIntegral.InsertList(new List<IntegralInfo>() {
-                        GenderInfo(vipInfo, handno, shopNum),
-                        GenderInfo(vipInfo, handno, 0, null, "勿删", "shop")                    
-                    });
+                    // The marker record ("勿删") is written once the increase succeeded, so later syncs send only the
+                    // difference; the shop's own balance is booked in the DMS when it holds any.
+                    var records = new List<IntegralInfo>() { GenderInfo(vipInfo, handno, 0, null, "勿删", "shop") };
+                    if (shopNum > 0) records.Insert(0, GenderInfo(vipInfo, handno, shopNum));
+                    dalIntegral.InsertList(records);
                 }
                 // Returns true even when nothing was written, so the caller skips the difference
                 // step this time.
