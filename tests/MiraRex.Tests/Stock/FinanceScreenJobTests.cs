@@ -80,18 +80,16 @@ namespace MiraRex.Tests.StockFlow
                     var table = (System.Data.DataTable)rows.DataSource;
                     noted.Add(type + "|" + table.Select("GName='T13收款客户' AND Ys=150").Length + "|" + table.Select("LszfType NOT IN ('收款','预收款')").Length);
                 };
-                Press(record, "btnSearch");
-                listed("all");
-                Press(record, "btnSetYwType");
+                // The type filter is kept in the registry from run to run: all types first, then one.
                 var types = Field<FinanceYwTypeControl>(record, "popYwType");
-                foreach (var only in new[] { 0, 1 })
+                foreach (var only in new[] { -1, 0, 1 })
                 {
+                    Press(record, "btnSetYwType");
                     var all = Field<global::DevExpress.XtraEditors.CheckEdit>(types, "checkAll");
                     all.Checked = true;
-                    all.Checked = false;
-                    Field<global::DevExpress.XtraEditors.CheckedListBoxControl>(types, "checkListCW").SetItemChecked(only, true);
+                    if (only >= 0) { all.Checked = false; Field<global::DevExpress.XtraEditors.CheckedListBoxControl>(types, "checkListCW").SetItemChecked(only, true); }
                     Press(types, "btnConfrim");
-                    listed(only == 0 ? "付款" : "收款");
+                    listed(only < 0 ? "all" : only == 0 ? "付款" : "收款");
                 }
                 Done(noted);
             }));
