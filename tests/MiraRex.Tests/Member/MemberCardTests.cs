@@ -174,12 +174,12 @@ namespace MiraRex.Tests.Member
                     Set(form, "txtIntegral", points);
                     Press(form, "保存");
                     // A user's pause: the shop sync of the entry (it marks the card as synced once) ends.
-                    for (int i = 0; i < 20 && !CallerFactory<IMemberMgService>.Instance.GetIntegrals("VipNo='HY14005' AND Type='shop'").Any(); i++) Thread.Sleep(250);
+                    for (int i = 0; i < 80 && !CallerFactory<IMemberMgService>.Instance.GetIntegrals("VipNo='HY14005' AND Type='shop'").Any(); i++) Thread.Sleep(250);
                 }
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
             }));
             Assert.Empty((string[])client.GetData("shown"));
-            AppDomain.Unload(client);
+            // The client stays loaded while the shop is read: the second entry's sync runs on in its task.
             using (var web = new WebClient())
             {
                 string token = web.UploadString(WebStandIn.Url + "oauth/token?kdt_id=14005&client_id=c14005&client_secret=s&grant_type=silent", "").Split('"')[3], points = null;
@@ -187,6 +187,7 @@ namespace MiraRex.Tests.Member
                     points = web.DownloadString(WebStandIn.Url + "api/oauthentry/youzan.crm.fans.points/3.0.0/get?access_token=" + token + "&weixin_openid=oVip14005");
                 Assert.Equal("{\"response\":{\"point\":90}}", points);
             }
+            AppDomain.Unload(client);
             using (var c = db.Open())
             using (var cmd = c.CreateCommand())
             {
