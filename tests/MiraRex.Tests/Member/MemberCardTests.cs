@@ -173,8 +173,10 @@ namespace MiraRex.Tests.Member
                     Application.DoEvents();
                     Set(form, "txtIntegral", points);
                     Press(form, "保存");
-                    // A user's pause: the shop sync of the entry (it marks the card as synced once) ends.
+                    // A user's pause: the shop sync of the entry (it marks the card as synced once) ends, and the next
+                    // entry falls in another second (the shop counts a biz_no, member and second, once).
                     for (int i = 0; i < 80 && !CallerFactory<IMemberMgService>.Instance.GetIntegrals("VipNo='HY14005' AND Type='shop'").Any(); i++) Thread.Sleep(250);
+                    Thread.Sleep(1100);
                 }
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
             }));
