@@ -28,9 +28,9 @@ namespace MiraRex.UI.Maintenance
         /// tab. They stay null until BindDataXM or BindDataPJ first runs.
         /// </summary>
         IMaintenanceMgService wxService = CallerFactory<IMaintenanceMgService>.Instance;
-        XmType xmType = XmType.自修;
+        XmType xmType = XmType.正式;
         WinGridView winGridXM = null;
-        OutType outType = OutType.维修材料;
+        OutType outType = OutType.领料出库;
         WinGridView winGridPJ = null;
         SearchCondition advanceCondition = null;
 
@@ -168,7 +168,7 @@ namespace MiraRex.UI.Maintenance
         #region  获得查询条件
         /// <summary>
         /// Builds the WHERE text (without the keyword) plus a trailing ORDER BY for GetPgGhs. When
-        /// advanceCondition is null, the default excludes orders with the current handno, orders of
+        /// advanceCondition is null, the default keeps the current handno's orders, excluding orders of
         /// type 保养 and orders in state 已完工.
         /// </summary>
         private string GetConditionSql()
@@ -178,7 +178,7 @@ namespace MiraRex.UI.Maintenance
             if (t == null)
             {
                 t = new SearchCondition();
-                t.AddCondition("handno", strHandNo, SqlOperator.NotEqual);
+                t.AddCondition("handno", strHandNo, SqlOperator.Equal);
                 t.AddCondition("GhType", GhType.保养.ToString(), SqlOperator.NotEqual);
                 t.AddCondition("GhState", GhState.已完工, SqlOperator.NotEqual);
             }
@@ -204,14 +204,14 @@ namespace MiraRex.UI.Maintenance
                 strConditionSql = "(" + strConditionSql + ") and Gh like 'MR%'";
             }
             string strSafeHandNo = (strHandNo ?? "").Replace("'", "''");
-            // Only orders with at least one 自修 item under the current handno are listed.
-            strConditionSql += " and gh in (select gh from  UT_X_GhXm where handno='" + strSafeHandNo + "' and xmtype='"+XmType.自修+"')";
+            // Only orders with at least one 正式 (labour) item under the current handno are listed.
+            strConditionSql += " and gh in (select gh from  UT_X_GhXm where handno='" + strSafeHandNo + "' and xmtype='"+XmType.正式+"')";
             // The ORDER BY is appended last, so any condition added after this point would land
             // after it; new filters must go above. Orders that still have a self-repair item with
             // an empty xlbz under this handno sort first (0), all others second (1), each block
             // newest JcDate first.
             strConditionSql += " order by case "
-                + " when gh in (select gh from  UT_X_GhXm where xlbz='' and handno='" + strSafeHandNo + "' and xmtype='" + XmType.自修 + "') then 0 else 1 end, JcDate desc";
+                + " when gh in (select gh from  UT_X_GhXm where xlbz='' and handno='" + strSafeHandNo + "' and xmtype='" + XmType.正式 + "') then 0 else 1 end, JcDate desc";
             return strConditionSql;
         }
         #endregion
@@ -333,12 +333,12 @@ namespace MiraRex.UI.Maintenance
                 string strGh = this.winGridYY.GetRCValue("Gh");
                 List<GhXmInfo> lst = new List<GhXmInfo>();
                 // The 估算项目 tab loads 估算 items into winGridView2. Every other tab, including both
-                // material tabs, loads 自修 items into winGridView1.
+                // material tabs, loads 正式 items into winGridView1.
                 switch(tabInfo.SelectedTabPage.Name)
                 {
                     case "tabInfoZS":
                         this.winGridXM = this.winGridView1;
-                        xmType = XmType.自修;
+                        xmType = XmType.正式;
                         break;
                     case "tabInfoGS":
                         this.winGridXM = this.winGridView2;
@@ -346,7 +346,7 @@ namespace MiraRex.UI.Maintenance
                         break;
                     default:
                         this.winGridXM = this.winGridView1;
-                        xmType = XmType.自修;
+                        xmType = XmType.正式;
                         break;
                 }
                 lst = wxService.GetGhXmByGh(strGh,xmType);
@@ -406,20 +406,20 @@ namespace MiraRex.UI.Maintenance
             {
                 string strGh = this.winGridYY.GetRCValue("Gh");
                 List<OutLsInfo> lst = new List<OutLsInfo>();
-                // The material tabs map 维修材料 to winGridView4 and 估算材料 to winGridView3, matching
-                // the designer layout. Any other tab falls back to 维修材料 in winGridView4.
+                // The material tabs load the issued parts (领料出库) into winGridView4 and the estimate (维修估算) into winGridView3, matching
+                // the designer layout. Any other tab falls back to 领料出库 in winGridView4.
                 switch(tabInfo.SelectedTabPage.Name)
                 {
                     case "tabInfoCLZS":
-                        this.outType = OutType.维修材料;
+                        this.outType = OutType.领料出库;
                         this.winGridPJ = this.winGridView4;
                         break;
                     case "tabInfoCLGS":
-                        this.outType = OutType.估算材料;
+                        this.outType = OutType.维修估算;
                         this.winGridPJ = this.winGridView3;
                         break;
                     default:
-                        this.outType = OutType.维修材料;
+                        this.outType = OutType.领料出库;
                         this.winGridPJ = this.winGridView4;
                         break;
                 }

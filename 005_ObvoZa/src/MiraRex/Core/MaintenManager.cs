@@ -1525,6 +1525,9 @@ namespace MiraRex.Core
                 }
             }
             if (rss) rss = AddDetails<OutLsInfo>(list, trans);
+            // Each return line raises its issued line's (PID) returned quantity, as the sales return's confirm does.
+            foreach (var item in list.Where(x => x.PID > 0))
+                if (rss) rss = dalOutLs.AddWithdraw(item.PID, Math.Abs(item.Ckamount), trans);
             if (rss) rss = dalGh.UpdateGhFy(gh, trans);
             return rss;
         }
