@@ -558,7 +558,7 @@
             List<T> returnList = new List<T>();
             if (typeof(T) == typeof(YsyfInfo))
             {
-                string ysyfSql = @"select distinct {0} from UT_H_Ysyf as a with(nolock) left join UT_H_Ysyf as b with(nolock) on ((a.Skno>'' and a.Skno=b.YwNo) or (a.ID>0 and a.SID=b.ID)) and a.GName=b.GName where a.Fkfs NOT IN('冲预收','冲预付') and a.YwNo>'' and a.YwNo='{1}'";
+                string ysyfSql = @"select distinct {0},a.RecordType from UT_H_Ysyf as a with(nolock) left join UT_H_Ysyf as b with(nolock) on ((a.Skno>'' and a.Skno=b.YwNo) or (a.ID>0 and a.SID=b.ID)) and a.GName=b.GName where a.Fkfs NOT IN('冲预收','冲预付') and a.YwNo>'' and a.YwNo='{1}'";
                 returnList = GetList(string.Format(ysyfSql, field, SqlText(ywNo))) as List<T>;
             }
             else if (typeof(T) == typeof(YsyfDzdInfo))

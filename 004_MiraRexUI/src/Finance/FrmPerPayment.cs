@@ -165,7 +165,7 @@ namespace MiraRex.UI.Finance
                 GName = info.GName,
                 GuType = info.GuType,
                 LszfDate = info.SkDate,
-                LszfType = LszType.预收款.ToString(),
+                LszfType = LszType.预付款.ToString(),
                 YwNo = info.Skno,
                 YWXm =IsLoadDefYwxm(),
                 FpNo = info.FpNo,

@@ -331,7 +331,7 @@ namespace MiraRex.UI.Finance
                     GName = ysyf.GName,
                     GuType = ysyf.GuType,
                     LszfDate = ysyf.SkDate,
-                    LszfType = LszType.预收.ToString(),
+                    LszfType = LszType.预收款.ToString(),
                     YwNo = ysyf.Skno,
                     YWXm = ysyf.YwXm,
                     FpNo = ysyf.FpNo,

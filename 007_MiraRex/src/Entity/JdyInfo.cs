@@ -877,7 +877,6 @@ namespace MiraRex.Model
         开卡 = 24,
         配件入库运费 = 25,
         其他应付款 = 26,
-        预收 = 27,
         挂账也IsCardt = 28,
         MR = 29,
         JS = 30
