@@ -7,8 +7,9 @@ namespace MiraRex.Model
     {
         应收款,
         应付款,
-        收款,
-        付款,
+        // The receipt and payment screens name their side 收款/付款 or 应收款/应付款: one value each.
+        收款 = 应收款,
+        付款 = 应付款,
         应付,
         维修,
         费用,

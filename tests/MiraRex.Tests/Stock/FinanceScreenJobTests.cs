@@ -95,7 +95,7 @@ namespace MiraRex.Tests.StockFlow
             }));
             Assert.Equal(new[] { "due|￥150.00", "listed|0", "all|1|0", "付款|0|0", "收款|1|0" }, shown);
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf WHERE YwNo='T13-SO-1' AND Skje=150 AND Skno LIKE '%,'"));
-            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf AS r WHERE r.YwNo IN (SELECT REPLACE(Skno, ',', '') FROM UT_H_Ysyf WHERE YwNo='T13-SO-1') AND r.Ys=-150"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf AS r WHERE r.YwNo IN (SELECT REPLACE(Skno, ',', '') FROM UT_H_Ysyf WHERE YwNo='T13-SO-1') AND r.Ys=-150 AND r.Yf=0"));
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T13收款客户' AND Ys=150 AND Fkfs=N'现金'"));
         }
     
