@@ -103,7 +103,7 @@ namespace MiraRex.UI
 
             ghFy.MemberInfo = new MemberInfoDataTable();
             var vipNo = ghInfo.Rows[0]["VipNo"].ToString();
-            if (!string.IsNullOrWhiteSpace(vipNo) && xmType == XmType.正修)
+            if (!string.IsNullOrWhiteSpace(vipNo) && xmType == XmType.正式)
             {
                 DataRow drMember = memberService.GetMemberData(vipNo);
                 DataTable table = DataTableHelper.GetTableFromRows(drMember);
@@ -126,7 +126,7 @@ namespace MiraRex.UI
             bool isNotShowDfJe = frm != null && !frm.IsCheckAgent;
             List<string> ghs = GetGhs(ghInfo);
             DataTable dtSflx = wxService.GetSflxDataByGhs(ghs, xmType.ToString());
-            if (xmType == XmType.项目合并)
+            if (xmType == XmType.A单)
             {
                 DataTable dtSum = wxService.GetGhAFy(ghs);
                 ghFy.Glf = GetFy(dtSum, "GlFy");        //管理费
@@ -143,7 +143,7 @@ namespace MiraRex.UI
                 }
                 if (ghState.Equals(GhState.已关闭.ToString()))
                 {
-                    // For a closed merged order with no summary rows the amount is forced to 0.
+                    // For a closed A-list order with no summary rows the amount is forced to 0.
                     // Otherwise it is the rounded sum of labour, parts and fixed fees.
                     ghFy.SyJe = ((dtSum == null || dtSum.Rows.Count <= 0) ? 0 : (wxFy2 + clFy2 + gdFy)).ToFormulaVal();
                 }
@@ -157,7 +157,7 @@ namespace MiraRex.UI
                 var gdFkfs = ghInfo.Rows[0]["Fkfs"].ToString();
                 if (!string.IsNullOrEmpty(gdFkfs)) fkfs = gdFkfs;
                 ghFy.FkFs = string.Format("{0}:{1}", fkfs, ghFy.SyJe.ToString("0.00"));
-                // In merge mode row 0 of ghInfo is overwritten with the summary figures. The
+                // For the A list row 0 of ghInfo is overwritten with the summary figures. The
                 // Fy0/Fy1/Fy2 totals and the management-fee block further down read these rows
                 // back, so this must run before them.
                 ghInfo.Rows[0]["GlFySource"] = GetFy(dtSum, "GlFySource");
@@ -321,9 +321,9 @@ namespace MiraRex.UI
                 }
             }
 
-            if (xmType == XmType.维修报价)
+            if (xmType == XmType.估算)
             {
-                // For quotes, the stored figures count 收费类 and 代付类 rows after discount, leaving
+                // For estimates, the stored figures count 收费类 and 代付类 rows after discount, leaving
                 // out only 免费类 rows. The amount due is the pre-discount chargeable total plus
                 // fixed fees minus the discount.
                 ghInfo.Rows[0]["WxFy1"] = listXm.Where(x => !x.SflxType.Equals("免费类")).Sum(x => x.XlFy * (1 - x.WxYhl));
@@ -331,9 +331,9 @@ namespace MiraRex.UI
                 ghFy.SyJe = (ghFy.WxfK + ghFy.ClfK + gdFy - ghFy.YhJe).ToFormulaVal();
             }
 
-            if (xmType != XmType.正修)
+            if (xmType != XmType.正式)
             {
-                // For anything other than 正修, Fy2 is always rebuilt from the chargeable rows after
+                // For anything other than 正式, Fy2 is always rebuilt from the chargeable rows after
                 // discount. This replaces both the value read from ghInfo and the zero set above.
                 ghFy.Fy2 = listXm.Where(x => x.SflxType.Equals("收费类")).Sum(x => x.XlFy * (1 - x.WxYhl)) +
                    listPj.Where(x => x.SflxType.Equals("收费类")).Sum(x => x.Price_S * x.Ckamount * (1 - x.Yhl));
@@ -363,7 +363,7 @@ namespace MiraRex.UI
                 ghInfo.Rows[0]["ClFy2"] = pjFy;
             }
             //更改原付款方式显示为空
-            if (SysArg.WjsNoPrintFkfs && xmType==XmType.正修 && !ghState.Equals(GhState.已关闭.ToString())) ghFy.FkFs = " ";
+            if (SysArg.WjsNoPrintFkfs && xmType==XmType.正式 && !ghState.Equals(GhState.已关闭.ToString())) ghFy.FkFs = " ";
             ghFy.GhType = xmType.ToString();
             ghFy.ImageFile = UIHelper.GetImageByCpToReport(ghInfo.Rows[0]["Cp"].ToString());
             ghFy.Note = ghFy.Note == null ? "" : ghFy.Note;
@@ -522,11 +522,11 @@ namespace MiraRex.UI
                 //获取列表中要否执行产生汇总记录的出货类型
 
                 List<string> butypes = new List<string>();
-                // Only the outbound types that belong to each order kind are loaded. For 正修, issue
+                // Only the outbound types that belong to each order kind are loaded. For 正式, issue
                 // returns are fetched together with issues.
-                if (xmType == XmType.正修) butypes.AddRange(new string[] { "领料出库", "领料退货" });
-                else if (xmType == XmType.维修报价) butypes.Add("维修报价");
-                else if (xmType == XmType.项目合并) butypes.Add("维修A材料");
+                if (xmType == XmType.正式) butypes.AddRange(new string[] { "领料出库", "领料退货" });
+                else if (xmType == XmType.估算) butypes.Add("维修估算");
+                else if (xmType == XmType.A单) butypes.Add("维修A材料");
                 listPj.AddRange(plsService.Find($"OutType IN({SqlWhereHelper.JoinIn(butypes, false)}) AND Gh IN({ghwhere})"));
                 DataTable ghlistCus = wxService.GetGhCustomer($"Gh IN({ghwhere})");
                 foreach (DataRow dr in ghlistCus.Rows)
@@ -971,31 +971,31 @@ namespace MiraRex.UI
         {
             DataTable dtSituation = wxService.GetSituation(gh);
 
-            // Rows are counted in three groups: regular repair (items plus issues/returns), quote,
-            // and merged.
-            int whCount = dtSituation.Select("Ctype='" + XmType.正修 + "' OR Ctype='" + OutType.领料出库 + "' OR Ctype='" + OutType.领料退货 + "'").Count();
+            // Rows are counted in three groups: formal (items plus issues/returns), estimate,
+            // and A list.
+            int whCount = dtSituation.Select("Ctype='" + XmType.正式 + "' OR Ctype='" + OutType.领料出库 + "' OR Ctype='" + OutType.领料退货 + "'").Count();
 
-            int clCount = dtSituation.Select("Ctype='" + XmType.维修报价 + "' OR Ctype='" + OutType.维护报价出库 + "'").Count();
+            int clCount = dtSituation.Select("Ctype='" + XmType.估算 + "' OR Ctype='" + OutType.维修估算 + "'").Count();
 
-            int gsCount = dtSituation.Select("Ctype='" + XmType.项目合并 + "' OR Ctype='" + OutType.项目合并 + "'").Count();
+            int gsCount = dtSituation.Select("Ctype='" + XmType.A单 + "' OR Ctype='" + OutType.维修A材料 + "'").Count();
 
             switch (rType)
             {
                 case 1:
-                    // Mode 1 returns 1 when there is no quote or merged data. It returns 2 or 3
+                    // Mode 1 returns 1 when there is no estimate or A-list data. It returns 2 or 3
                     // only when that kind is the only one present.
                     if (clCount == 0 && gsCount == 0) return 1;
                     else if (clCount > 0 && whCount == 0 && gsCount == 0) return 2;
                     else if (gsCount > 0 && whCount == 0 && clCount == 0) return 3;
                     break;
                 case 2:
-                    // Mode 2 needs exactly one of regular or quote data. Mixed or empty data gives
+                    // Mode 2 needs exactly one of formal or estimate data. Mixed or empty data gives
                     // 0.
                     if (whCount > 0 && clCount == 0) return 1;
                     else if (clCount > 0 && whCount == 0) return 2;
                     break;
                 case 3:
-                    // Mode 3 returns 1 when there is no merged data, and 3 only when merged data
+                    // Mode 3 returns 1 when there is no A-list data, and 3 only when A-list data
                     // stands alone.
                     if (gsCount == 0) return 1;
                     else if (gsCount > 0 && whCount == 0 && clCount == 0) return 3;
@@ -1092,9 +1092,9 @@ namespace MiraRex.UI
         public static OutType GetOutType(XmType xmType)
         {
             OutType outType = OutType.领料出库;
-            // Any type other than quote or merged maps to the regular issue type.
-            if (xmType == XmType.维修报价) outType = OutType.维护报价出库;
-            else if (xmType == XmType.项目合并) outType = OutType.项目合并;
+            // Any type other than estimate or A list maps to the regular issue type.
+            if (xmType == XmType.估算) outType = OutType.维修估算;
+            else if (xmType == XmType.A单) outType = OutType.维修A材料;
             return outType;
         }
 

@@ -233,7 +233,7 @@ namespace MiraRex.UI.Member
                         //预结算结账了和车间派工中结账流程中如果需要先打印对帐单，再继续结账后面的流程
                         if (jsFrm.Navaigation == JsNvaigation.PrintJsd)
                         {
-                            GhHelper.PrintJsd(frm.AddGh, XmType.正修);
+                            GhHelper.PrintJsd(frm.AddGh, XmType.正式);
                         }
                     }, isCheckPrintJsd: chkPrintJsd, isYjsJump: isYjsJump);
                 };
@@ -252,7 +252,7 @@ namespace MiraRex.UI.Member
                     {
                         if (yJsFrm.Navigation == YjsNavigation.PrintJsd)
                         {
-                            GhHelper.PrintJsd(frm.AddGh, XmType.正修);
+                            GhHelper.PrintJsd(frm.AddGh, XmType.正式);
                         }
                         else if (yJsFrm.Navigation == YjsNavigation.ToJs)
                         {
@@ -324,7 +324,7 @@ namespace MiraRex.UI.Member
                             // OK.
                             Sender.Create(Context.SmInitInfo).SendCashier(frmEdit.AddGh);
 
-                            if (frmJs.Navaigation == JsNvaigation.PrintJsd) { GhHelper.PrintJsd(frmEdit.AddGh, XmType.正修); }
+                            if (frmJs.Navaigation == JsNvaigation.PrintJsd) { GhHelper.PrintJsd(frmEdit.AddGh, XmType.正式); }
                         }
                     }
                 }
@@ -361,7 +361,7 @@ namespace MiraRex.UI.Member
                         if (frmJs.ShowDialog(this) == DialogResult.OK)
                         {
                             Sender.Create(Context.SmInitInfo).SendCashier(ghRowID);
-                            if (frmJs.Navaigation == JsNvaigation.PrintJsd) { GhHelper.PrintJsd(ghRowID, XmType.正修); }
+                            if (frmJs.Navaigation == JsNvaigation.PrintJsd) { GhHelper.PrintJsd(ghRowID, XmType.正式); }
                         }
                     }
                     // This refresh runs whenever WgAuto is set, even when completion or checkout
