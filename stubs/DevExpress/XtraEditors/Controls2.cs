@@ -234,7 +234,17 @@ namespace DevExpress.XtraEditors
 
     public class XtraForm : Form
     {
+        readonly System.Threading.Thread thread = System.Threading.Thread.CurrentThread;
         public XtraForm() { LookAndFeel = new UserLookAndFeel(); Appearance = new AppearanceObject(); }
+        /// <summary>
+        /// Runs the method on the form's thread, as on .NET: Mono raises Load while it is still creating the window and
+        /// takes the form's thread only after, so a worker's Invoke during Load ran the method on the worker itself.
+        /// </summary>
+        public new object Invoke(Delegate method) { return Invoke(method, null); }
+        public new object Invoke(Delegate method, params object[] args)
+        {
+            return System.Threading.Thread.CurrentThread == thread || !IsHandleCreated ? base.Invoke(method, args) : EndInvoke(BeginInvoke(method, args));
+        }
         public UserLookAndFeel LookAndFeel { get; private set; }
         public AppearanceObject Appearance { get; private set; }
         public FormBorderEffect FormBorderEffect { get; set; }

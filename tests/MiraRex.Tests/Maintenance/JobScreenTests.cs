@@ -117,8 +117,8 @@ namespace MiraRex.Tests.Maintenance
             var client = RunInEdition(db, () => Catch(() =>
             {
                 var shown = Start(true);
+                ObvoZa.Framework.RegistryHelper.SaveValue("MiraRex_GhXm_tab_set", "0");
                 var screen = Open<FrmGhXm>("WXGL_CJ_GSCX", "工时查询");
-                Set(screen, "txtWxType", XmType.正式);
                 Press(screen, "simpleButton2");
                 var rows = ((DataTable)Field<WinGridView>(screen, "winGridMain").DataSource).Rows.Cast<DataRow>();
                 AppDomain.CurrentDomain.SetData("result", rows.Select(r => r["Gh"] + "|" + r["XlXm"]).ToArray());
@@ -128,6 +128,78 @@ namespace MiraRex.Tests.Maintenance
             var result = (string[])client.GetData("result");
             AppDomain.Unload(client);
             Assert.Contains(gh + "|工时", result);
+        }
+
+        /// <summary>
+        /// 工时查询's second tab (班组工时): 查询 lists a settled order's two teams a row each with their fees; a team chosen
+        /// lists its item and part; closed on that tab, the screen opens on it again.
+        /// </summary>
+        [Fact]
+        public void TheLabourHoursScreensTeamTabSumsTheItemsPerTeamAndIsShownAgainWhenReopened()
+        {
+            var wx = CallerFactory<IMaintenanceMgService>.Instance;
+            var user = new UserInfo { Name = "admin", FullName = "管理员" };
+            int stockId = CallerFactory<IStockService>.Instance.InsertEx(new StockInfo { Nno = "SCY-30", Name = "刹车油", Unit = "瓶", Kcamount = 5, Price_R = 40, Price_B = 20, Handno = "1001", Depot = "总库" });
+            string gh = CheckIn("贵A4G002");
+            Assert.True(wx.AddProject(new[] { new[] { "机修", "机修三组", "更换刹车片", "100" }, new[] { "钣金", "钣金三组", "补漆", "60" } }.Select(x => new GhXmInfo
+            {
+                Gh = gh, XmType = XmType.正式.ToString(), XlGz = x[0], XlBz = x[1], XlXm = x[2], XlFy = decimal.Parse(x[3]), XlKhFy = decimal.Parse(x[3]), XlTime = 1,
+                Sflx = "现金", SflxType = SflxType.收费类.ToString(), Wxlx = "保养", Handno = "1001", Per = "管理员"
+            }).ToList()));
+            Assert.False(string.IsNullOrEmpty(wx.AddParts(new List<OutLsInfo> { new OutLsInfo { Gh = gh, Handno = "1001", Nno = "SCY-30", Name = "刹车油", Unit = "瓶", Ckamount = 1, Price_B = 20, Price_S = 40,
+                StockID = stockId, Depot = "总库", XlGz = "机修", XlBz = "机修三组", Sflx = "现金", SflxType = SflxType.收费类.ToString(), Per = "管理员", OutZT = "已确认" } }, OutType.领料出库, true)));
+            Assert.True(wx.CompleteConfirm(new WgInfo(gh, "管理员", DateTime.Now, DateTime.Now, DateTime.Now, "", "", user, null)));
+            var info = wx.GetGhRelevantInfo(gh, XmType.正式, OutType.领料出库).GhInfo;
+            info.JsJe = info.SyJe = info.YsJe = info.WxFy1 + info.ClFy1;
+            info.Fkfs = "现金:" + info.JsJe;
+            info.Syr = info.Skr = "管理员";
+            info.JsDate = info.JzDate = DateTime.Now;
+            info.GhState = GhState.已结算.ToString();
+            Assert.True(wx.SaveCashier(new FinModel(user) { ghInfo = info, LszList = new List<LszInfo> { new LszInfo { SZType = SZType.Gz.ToString(), GName = "贵A4G002", LszfDate = DateTime.Now,
+                LszfType = "维修", YwNo = gh, Ys = info.JsJe, Fkfs = "现金", Per = "管理员", Ch = "贵A4G002", Handno = "1001" } } }));
+
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                ObvoZa.Framework.RegistryHelper.SaveValue("MiraRex_GhXm_tab_set", "0");
+                var screen = Open<FrmGhXm>("WXGL_CJ_GSCX", "工时查询");
+                var tabs = All(screen).OfType<TabControl>().Single();
+                var result = new List<string> { string.Join(",", tabs.TabPages.Cast<TabPage>().Select(p => p.Text)) };
+                var teams = Field<WinGridView>(screen, "winGridBZ");
+                var items = Field<WinGridView>(screen, "winGridBZGsDetial");
+                var parts = Field<WinGridView>(screen, "winGridBzClDetial");
+                Func<WinGridView, IEnumerable<DataRow>> rows = g => ((DataTable)g.DataSource)?.Rows.Cast<DataRow>() ?? new DataRow[0];
+                Func<FrmGhXm, bool> detailsBound = f => Field<WinGridView>(f, "winGridBZGsDetial").DataSource != null && Field<WinGridView>(f, "winGridBzClDetial").DataSource != null;
+                // The focused team's details load in tasks of their own: they are let finish before the next click and
+                // before the screen closes.
+                Action<Func<bool>> wait = done =>
+                {
+                    for (var until = DateTime.Now.AddSeconds(20); !done() && DateTime.Now < until; System.Threading.Thread.Sleep(20)) Application.DoEvents();
+                    for (var until = DateTime.Now.AddMilliseconds(500); DateTime.Now < until; System.Threading.Thread.Sleep(20)) Application.DoEvents();
+                };
+                // The user clicks the second tab's header, then 查询, then the team.
+                tabs.SelectedIndex = 1;
+                wait(() => detailsBound(screen));
+                Press(screen, "simpleButton2");
+                wait(() => detailsBound(screen));
+                result.Add(string.Join(";", rows(teams).Where(r => r["XlBz"].ToString().EndsWith("三组")).OrderBy(r => r["XlBz"])
+                    .Select(r => r["XlGz"] + "|" + r["XlBz"] + "|" + Convert.ToDecimal(r["XlFy"]).ToString("0.##") + "|" + Convert.ToDecimal(r["Sum_Price_R"]).ToString("0.##"))));
+                teams.gridView1.FocusedRowHandle = teams.GetRowHandel("XlBz", "机修三组");
+                wait(() => new[] { items, parts }.All(g => rows(g).Any() && rows(g).All(r => r["XlBz"].ToString() == "机修三组")));
+                result.Add(string.Join(";", rows(items).Select(r => r["Gh"] + "|" + r["XlXm"])) + " / " + string.Join(";", rows(parts).Select(r => r["Gh"] + "|" + r["Name"])));
+                screen.Close();
+                Application.DoEvents();
+
+                var again = Open<FrmGhXm>("WXGL_CJ_GSCX", "工时查询");
+                wait(() => detailsBound(again));
+                result.Add(All(again).OfType<TabControl>().Single().SelectedIndex + "|" + Field<WinGridView>(again, "winGridBZ").Visible + "|" + Field<WinGridView>(again, "winGridMain").Visible);
+                AppDomain.CurrentDomain.SetData("result", result.ToArray());
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            var found = (string[])client.GetData("result");
+            AppDomain.Unload(client);
+            Assert.Equal(new[] { "项目工时,班组工时", "机修|机修三组|100|40;钣金|钣金三组|60|0", gh + "|更换刹车片 / " + gh + "|刹车油", "1|True|False" }, found);
         }
 
         /// <summary>An order from check-in to settlement and its follow-up call, as a user clicks through the screens.</summary>
