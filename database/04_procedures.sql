@@ -489,17 +489,24 @@ FROM dbo.UT_X_Gh AS g JOIN dbo.UT_A_SysSet AS s ON s.Handno = g.Handno AND s.Sys
 WHERE g.Gh = @Gh AND g.GVipNo > '' AND g.JsDate > '' AND g.GhState <> '作废' AND s.SysValueN > 0
 GO
 
--- Default beauty/quick-service items for a branch (a member's card items first).
+-- Beauty/quick-service items for a branch as the beauty order form lists them (a member's card items first, with
+-- their total, used and remaining counts); those of the order @Gh ticked (IsCheck) with its count (CXfCi), fee, charge
+-- type and discount. Identity is the form's key of a row: card and item, or item and fee to four decimals.
 CREATE PROCEDURE [dbo].[sp_GetMrXlXm] @Handno nvarchar(100), @VipNo nvarchar(100), @Gh nvarchar(100)
 AS
-SELECT u.XlCode, u.XlXm, u.XlTime, u.XlFy, u.XlGz, u.Sflx, u.Unit, u.ItemType, b.CardNo, b.BindChs, u.XfYCi AS XFCi, 1 AS Seq
+SELECT u.CardNo + u.XlXm AS [Identity], u.XlCode, u.XlXm, u.XlTime, u.XlFy, u.XlGz, u.Sflx, u.Unit, u.ItemType, b.CardNo, b.BindChs,
+    u.ZCi, u.XfCi, u.XfYCi, ISNULL(x.Number, 1) AS CXfCi, CAST(CASE WHEN x.ID IS NULL THEN 0 ELSE 1 END AS bit) AS IsCheck,
+    ISNULL(x.WxYhl, u.Yhl) AS WxYhl, CAST(0 AS decimal(18,2)) AS XfIntegral, N'' AS Wxlx, u.XlKhFy, b.CWState, CAST(1 AS bit) AS IsEffective, b.Binded, 1 AS Seq
 FROM dbo.UT_X_CardUse AS u JOIN dbo.UT_X_CardBuy AS b ON b.CardNo = u.CardNo
-WHERE @VipNo > '' AND u.VipNo = @VipNo AND u.XfYCi > 0 AND b.IsReturn = 0 AND b.EndDate > GETDATE()
+LEFT JOIN dbo.UT_X_GhXm AS x ON @Gh > '' AND x.Gh = @Gh AND x.CardNo = u.CardNo AND x.XlXm = u.XlXm
+WHERE @VipNo > '' AND u.VipNo = @VipNo AND (u.XfYCi > 0 OR x.ID IS NOT NULL) AND b.IsReturn = 0 AND b.EndDate > GETDATE()
 UNION ALL
-SELECT w.XlCode, w.XlXm, w.XlTime, w.XlFy, w.XlGz, w.Sflx, w.Unit, w.ItemType, '', '', 0, 2
+SELECT w.XlXm + CAST(CAST(ISNULL(x.XlFy, w.XlFy) AS decimal(18,4)) AS nvarchar(50)), w.XlCode, w.XlXm, w.XlTime, ISNULL(x.XlFy, w.XlFy), w.XlGz,
+    ISNULL(x.Sflx, w.Sflx), w.Unit, w.ItemType, '', '', 0, 0, 0, 0, CAST(CASE WHEN x.ID IS NULL THEN 0 ELSE 1 END AS bit), ISNULL(x.WxYhl, 0),
+    w.XfIntegral, w.Wxlx, w.XlKhFy, CAST(1 AS bit), CAST(1 AS bit), CAST(0 AS bit), 2
 FROM dbo.UT_X_WxCode AS w
+LEFT JOIN dbo.UT_X_GhXm AS x ON @Gh > '' AND x.Gh = @Gh AND x.CardNo = '' AND x.XlXm = w.XlXm
 WHERE w.Handno = @Handno AND (w.XlGz LIKE '%美容%' OR w.XmCate LIKE '%美容%' OR w.TypeMark LIKE '%美容%')
-  AND NOT EXISTS (SELECT 1 FROM dbo.UT_X_GhXm AS x WHERE x.Gh = @Gh AND @Gh > '' AND x.XlXm = w.XlXm)
 GO
 
 -- Default materials of the beauty/quick-service items of a work order (package parts).

@@ -48,13 +48,13 @@ namespace MiraRex.UI.Maintenance
         private IBasicMgService basicService = CallerFactory<IBasicMgService>.Instance;
         private ICusSupService cusSupService = CallerFactory<ICusSupService>.Instance;
         private IMemberMgService mbService = CallerFactory<IMemberMgService>.Instance;
-        public XmType xmType = XmType.美容;
+        public XmType xmType = XmType.正式;
         public bool WgAuto = false;
         /// <summary>
         /// ghstate must be set by the caller before the form loads, because FormOnLoad reads it
         /// only once to lock the screen.
         /// </summary>
-        public GhState ghstate = GhState.新增;
+        public GhState ghstate = GhState.在修;
 
         DataTable defaultMrXm = null;
         List<MrXmBuyModel> listBuyMrXm = new List<MrXmBuyModel>();

@@ -165,5 +165,60 @@ namespace MiraRex.Tests.Maintenance
             }));
             Assert.Equal(new[] { "MiraRex.WxsgReport.rdlc|更换刹车片|刹车片|", "popup|False", "MiraRex.WxjsReport.rdlc|更换刹车片|刹车片|HY2001" }, shown);
         }
+
+        /// <summary>
+        /// 会员卡管理's 会员消费 (美容是否自动结算 and 会员消费是否打印清单 on) for member HY3203: a beauty item ticked on the
+        /// order form and saved, the order is completed and settled, and its statement, printed first, lists the item and
+        /// charges its fee.
+        /// </summary>
+        [Fact]
+        public void AMembersConsumptionOnTheCardScreenSettlesItsItemAndItsStatementListsIt()
+        {
+            var car = new CustomerInfo { Ch = "贵A32003", GName = "柳青", Linkman = "柳青", LinkmanMobile = "13800032003", Handno = "1001" };
+            Assert.True(CallerFactory<ICusSupService>.Instance.AddWxCus("1001", car) > 0);
+            Assert.True(CallerFactory<IMemberMgService>.Instance.AddMember(new VipAndCarsInfo
+            {
+                VipNo = "HY3203", VipBh = "HY3203", VipName = "柳青", VipMobile = "13800032003", VipTtype = "普通会员", VipZt = "有效", CreatePer = "管理员",
+                VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo> { car }
+            }));
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO UT_X_WxCode (XlCode, XlXm, Wxlx, XlTime, XlFy, XlGz, Sflx, Handno) VALUES (N'MR3203', N'精洗打蜡', N'美容', 1, 80, N'美容', N'现金', N'1001');"
+                    + "UPDATE UT_A_SysSet SET SysValueC = '1' WHERE SysName IN (N'美容是否自动结算', N'会员消费是否打印清单') AND Handno = '1001'";
+                cmd.ExecuteNonQuery();
+            }
+            string[] shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var cards = Open<MiraRex.UI.Member.FrmMemberMain>("HYGL_HYGL_HYKGL", "会员卡管理");
+                Field<WinGridView>(cards, "winGrid").SetFocusedRow("VipNo", "HY3203");
+                // The item ticked in the order form's check column, then 保存 (the form closed if it did not save).
+                OnShown<FrmEditGhMr>(f =>
+                {
+                    try
+                    {
+                        var items = Field<WinGridView>(f, "winGrid");
+                        var cells = Field<DataGridView>(items.gridControl1, "grid");
+                        items.SetFocusedRow("XlXm", "精洗打蜡");
+                        Invoke(cells, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(cells.Columns[GridCheckMarksSelection.CheckMarkFieldName].Index,
+                            items.gridView1.FocusedRowHandle, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+                        Press(f, "btnSave");
+                    }
+                    finally { if (f.Visible) f.Close(); }
+                });
+                OnShown<FrmCashierConfirm>(d => Press(d, "btnConfrim"));
+                OnShown<FrmPrintTicket>(t =>
+                {
+                    noted.Add(Field<Control>(t, "txtTicket").Text.Contains("精洗打蜡") ? "ticket|精洗打蜡" : "ticket|");
+                    t.Close();
+                });
+                Press(cards, "btnSale");
+                PopupItem(cards, "popSale", "会员消费");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "ticket|精洗打蜡" }, shown);
+            Assert.Equal(80m, Convert.ToDecimal(db.Row("SELECT JsJe FROM UT_X_Gh WHERE Ch = N'贵A32003'")[0]));
+        }
     }
 }
