@@ -854,7 +854,7 @@ namespace MiraRex.UI
 
         public static bool CheckAllowTD(string oldGh, WinGridView winGridGD = null)
         {
-            if (!CheckGhState(oldGh, GhState.已关闭.ToString())) return false;
+            if (!CheckGhState(oldGh, GhState.已结算.ToString())) return false;
             //如果该维修单存在退单记录则提示是否继续进行操作
             IGhService svrService = CallerFactory<IGhService>.Instance;
             // A return order stores the original order number in YyOrderNo, so finding one means

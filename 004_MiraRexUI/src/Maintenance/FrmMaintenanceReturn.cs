@@ -275,7 +275,7 @@ namespace MiraRex.UI.Maintenance
         /// </summary>
         private void BindDataXM()
         {
-            XmType xmType = XmType.维修;
+            XmType xmType = XmType.正式;
             var winView = winGridZSXM;
             winView.PrintTitle = string.Format("维修项目({0})-{1}", UIExtension.GetRCValue(winGridGD, "Gh", -1), xmType);
             winView.DisplayColumns = "XlXm,Sflx,XlGz,XlBz,XlFy,Wxyhl,XlFy1,XlKhFy,JjNum,XlBzFy,Wxlx,XlCode,XlTime,Price_B,Number,Note";

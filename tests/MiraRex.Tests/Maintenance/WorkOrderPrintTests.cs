@@ -220,5 +220,59 @@ namespace MiraRex.Tests.Maintenance
             Assert.Equal(new[] { "ticket|精洗打蜡" }, shown);
             Assert.Equal(80m, Convert.ToDecimal(db.Row("SELECT JsJe FROM UT_X_Gh WHERE Ch = N'贵A32003'")[0]));
         }
+    
+
+        /// <summary>
+        /// 会员卡管理's 消费撤销 on member HY3204's 消费 record of a settled order: the labour item taken back on the return
+        /// form (settle straight away), the return order settled with its statement printed first, whose slip lists the item.
+        /// </summary>
+        [Fact]
+        public void AConsumptionTakenBackOnTheCardScreenIsSettledAndItsStatementListsTheItem()
+        {
+            string gh = Order("贵A32004", "HY3204", XmType.正式);
+            var wx = CallerFactory<IMaintenanceMgService>.Instance;
+            var info = wx.GetGhRelevantInfo(gh, XmType.正式, OutType.领料出库).GhInfo;
+            info.JsJe = info.SyJe = info.YsJe = info.WxFy1 + info.ClFy1;
+            info.Fkfs = "现金:" + info.JsJe;
+            info.Syr = info.Skr = "管理员";
+            info.JsDate = info.JzDate = DateTime.Now;
+            info.GhState = GhState.已结算.ToString();
+            info.GVipNo = "HY3204";
+            Assert.True(wx.SaveCashier(new FinModel(new UserInfo { Name = "admin", FullName = "管理员" })
+            {
+                ghInfo = info,
+                LszList = new List<LszInfo> { new LszInfo { SZType = SZType.Gz.ToString(), GName = "贵A32004", LszfDate = DateTime.Now, LszfType = "维修", YwNo = gh, Ys = info.JsJe, Fkfs = "现金", Per = "管理员", Ch = "贵A32004", Handno = "1001" } },
+                IntegrList = new List<IntegralInfo> { new IntegralInfo { VipNo = "HY3204", Type = "现金", IntegralTtype = IntegralTtype.消费.ToString(), IntegralNo = gh, IntegralXM = "贵A32004:维修结算消费", Integral = -info.JsJe, Per = "管理员", Handno = "1001", CWState = true } }
+            }));
+            string[] shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                ObvoZa.Framework.RegistryHelper.SaveValue("MIRAREX_WX_RETURN", "0");
+                var cards = Open<MiraRex.UI.Member.FrmMemberMain>("HYGL_HYGL_HYKGL", "会员卡管理");
+                Field<WinGridView>(cards, "winGrid").SetFocusedRow("VipNo", "HY3204");
+                Application.DoEvents();
+                Field<MiraRex.UI.VipCzRecordControl>(cards, "vipCzRecordControl").winGrid.SetFocusedRow("IntegralXM", "贵A32004:维修结算消费");
+                Application.DoEvents();
+                // The labour item ticked in the original items' check column and added, then 确认 (the form closed if it did not save).
+                OnShown<FrmMaintenanceReturn>(f =>
+                {
+                    try
+                    {
+                        var items = Field<WinGridView>(f, "winGridZSXM");
+                        var cells = Field<DataGridView>(items.gridControl1, "grid");
+                        items.SetFocusedRow("XlXm", "更换刹车片");
+                        Invoke(cells, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(cells.Columns[GridCheckMarksSelection.CheckMarkFieldName].Index,
+                            items.gridView1.FocusedRowHandle, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+                        Press(f, "btnAddXm");
+                        Press(f, "btnConfrim");
+                    }
+                    finally { if (f.Visible) f.Close(); }
+                });
+                OnShown<FrmCashierConfirm>(d => { Field<global::DevExpress.XtraEditors.CheckEdit>(d, "checkPrjsd").Checked = true; Press(d, "btnConfrim"); });
+                Print<FrmSelJSReport>(noted, () => Press(cards, "btnXFDel"));
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "MiraRex.WxjsReport.rdlc|更换刹车片||HY3204" }, shown);
+        }
     }
 }
