@@ -313,14 +313,14 @@ namespace ObvoZa.WinControls
         }
 
         /// <summary>
-        /// 列脚显示按当前显示的数据算出的文字：T 为 DataTable 时传过滤后的表，为列表时传显示的各行
+        /// 列脚显示按当前显示的数据算出的文字：T 为 DataTable 时传过滤后的表，为列表或行类型时传显示的各行（行类型 T 时为 List&lt;T&gt;）
         /// </summary>
         public void CreateFilterCustomColumns<T>(Dictionary<string, Func<object, string>> columns) where T : class
         {
             filterCustomData = () =>
             {
                 if (typeof(T) == typeof(DataTable)) return GetFilterViewDataTable();
-                IList list = Activator.CreateInstance(typeof(T)) as IList;
+                IList list = Activator.CreateInstance(typeof(IList).IsAssignableFrom(typeof(T)) ? typeof(T) : typeof(List<T>)) as IList;
                 if (list == null) return null;
                 for (int i = 0; i < gridView1.RowCount; i++) list.Add(gridView1.GetRow(i));
                 return list;
