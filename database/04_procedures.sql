@@ -405,7 +405,7 @@ FROM (SELECT SflxType, Sflx, CASE WHEN CardNo > '' THEN 1 ELSE 0 END AS IsCard, 
       UNION ALL
       SELECT SflxType, Sflx, CASE WHEN CardNo > '' THEN 1 ELSE 0 END, 0, 0, Ckamount * Price_S, Ckamount * Price_S * (1 - Yhl)
         FROM dbo.UT_D_OutLs WHERE Gh = @Gh
-        AND OutType IN (CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料出库' END, CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料退货' END)) AS t
+        AND OutType IN (CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料出库' END, CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料退货' END, CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '美容出库' END)) AS t
 GROUP BY SflxType, Sflx
 SELECT f.*,
     CASE WHEN (SELECT COUNT(DISTINCT WxYhl) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = '正式') > 1 THEN 1 ELSE 0 END AS IsXmDXYH,

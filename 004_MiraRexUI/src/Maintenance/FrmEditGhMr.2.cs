@@ -604,8 +604,10 @@ namespace MiraRex.UI.Maintenance
                 //单号不为空且已经提交
                 if (!string.IsNullOrEmpty(this.txtGh.Text))
                 {
-                    // Parts are looked up by the bill number shown in txtGh.
-                    list = wxService.GetParts(this.txtGh.Text, OutType.MR);
+                    // Parts are looked up by the bill number shown in txtGh. Stored parts are
+                    // marked TianJ "-", so SaveUpdated deletes them before the list is added again.
+                    list = wxService.GetParts(this.txtGh.Text, OutType.美容出库);
+                    list.ForEach(x => x.TianJ = "-");
                 }
             }
             // Parts from CK_DEPOT are listed first, then all others, each group in its original

@@ -307,7 +307,7 @@ namespace MiraRex.UI.Maintenance
                 return false;
 
             //判断接待状态
-            if (ghstate == GhState.进厂有效)
+            if (ghstate == GhState.在修)
             {
                 if (!GhHelper.CheckGhState(model.GhInfo.Gh, GhState.在修.ToString()))
                 { return false; }
@@ -329,7 +329,7 @@ namespace MiraRex.UI.Maintenance
                 if (flag) LogDbHelper.SaveLog(GenerDbLog.GhEdit(model.GhInfo));
                 // Items and parts are rewritten only while the visit is in the 在修 state. In any
                 // other state only the header is edited.
-                if (ghstate == GhState.进厂有效)
+                if (ghstate == GhState.在修)
                 {
                     if (flag)
                     {
