@@ -554,7 +554,7 @@ namespace MiraRex.Data
             string where = "";
             if (outType == OutType.领料出库)
             {
-                var outTypes = new List<OutType>() { outType, OutType.领料退货 };
+                var outTypes = new List<OutType>() { outType, OutType.领料退货, OutType.美容出库 };
                 where = string.Format("Gh IN({0}) AND OutType IN({1})", SqlWhereHelper.JoinIn(ghs, false), SqlWhereHelper.JoinIn(outTypes, false));
             }
             else

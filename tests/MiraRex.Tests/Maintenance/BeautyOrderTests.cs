@@ -135,7 +135,7 @@ namespace MiraRex.Tests.Maintenance
                 OnShown<FrmPrintTicket>(t =>
                 {
                     string ticket = Field<Control>(t, "txtTicket").Text;
-                    noted.Add("ticket|" + ticket.Split('\n').Select(l => l.Trim()).FirstOrDefault(l => l.StartsWith("金额合计")));
+                    noted.Add("ticket|" + ticket.Contains("镀晶液") + "|" + ticket.Split('\n').Select(l => l.Trim()).FirstOrDefault(l => l.StartsWith("金额合计")));
                     t.Close();
                 });
                 Press(cards, "btnSale");
@@ -146,7 +146,7 @@ namespace MiraRex.Tests.Maintenance
                 Press(screen, "btnEditGD");
                 Done(noted);
             }));
-            Assert.Equal(new[] { "form|￥125.00", "settle|125.00", "ticket|金额合计:125.00", "items|精洗打蜡|parts|镀晶液x1" }, shown);
+            Assert.Equal(new[] { "form|￥125.00", "settle|125.00", "ticket|True|金额合计:125.00", "items|精洗打蜡|parts|镀晶液x1" }, shown);
             Assert.Equal(125m, Convert.ToDecimal(db.Row("SELECT JsJe FROM UT_X_Gh WHERE Ch = N'贵A37001'")[0]));
         }
 
