@@ -1185,7 +1185,7 @@ namespace MiraRex.UI
         {
             bool wxAllow = IsAllowInputWxXm(xmType);
             //权限未关闭的时候，正修或对应修改方法权限
-            bool xiugaiFuxianAllow = Context.HasFunction("WXGL_QT_JD_CZZSXM_EditDyFy") || xmType != XmType.正修;
+            bool xiugaiFuxianAllow = Context.HasFunction("WXGL_QT_JD_CZZSXM_EditDyFy") || xmType != XmType.正式;
             //放开录入的权限 或 未限制工单自定义修改工时费的情况
             if (wxAllow && xiugaiFuxianAllow) return true;
             else
@@ -1217,7 +1217,7 @@ namespace MiraRex.UI
         {
             bool wxAllow = IsAllowInputWxXm(xmType);
             //权限未关闭的时候，正修或对应修改方法权限
-            bool xiugaiFuxianAllow = Context.HasFunction("WXGL_QT_JD_CZZSXM_EditDyFy") || xmType != XmType.正修;
+            bool xiugaiFuxianAllow = Context.HasFunction("WXGL_QT_JD_CZZSXM_EditDyFy") || xmType != XmType.正式;
             //放开录入的权限 或 未限制工单自定义修改工时费的情况
             if (wxAllow && xiugaiFuxianAllow) return true;
             else
@@ -1257,7 +1257,7 @@ namespace MiraRex.UI
 
         private static bool IsAllowInputWxXm(XmType xmType)
         {
-            // 0 allows free entry everywhere, 1 checks only 正修, 2 checks 正修 and quotes, and 3
+            // 0 allows free entry everywhere, 1 checks only 正式, 2 checks 正式 and 估算, and 3
             // checks every type. Other values also check everything.
             int k = SysArg.IsAllowInputWxXm;
             if (k == 0) return true;
@@ -1266,11 +1266,11 @@ namespace MiraRex.UI
                 //默认输入项目检查
                 bool isChkXmInput = true;
 
-                if (k == 1 && xmType == XmType.正修)
+                if (k == 1 && xmType == XmType.正式)
                 {
                     isChkXmInput = false;
                 }
-                else if (k == 2 && (xmType == XmType.正修 || xmType == XmType.维修报价))
+                else if (k == 2 && (xmType == XmType.正式 || xmType == XmType.估算))
                 {
                     isChkXmInput = false;
                 }

@@ -22,7 +22,7 @@ namespace MiraRex.UI {
             NameValueCollection nvc = new NameValueCollection();
             string szPzName="";
             List<string> strList;
-            if (szType == SZType.Zf) {
+            if (szType == SZType.支出) {
                 szPzName = "支付凭证表";
                 decimal je = Convert.ToDecimal(szData.Rows[0]["ZcJeNum"]);
                 string zcjeRMB = je.ToRMB();

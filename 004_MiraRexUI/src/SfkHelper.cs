@@ -52,7 +52,7 @@ namespace MiraRex.UI
                 {
                     // 收支类型判断
                     fkfs =
-                        string.Join("/", dicFkfs[item.Key].OrderByDescending(x => x.Ys).OrderByDescending(x => x.Yf).Select(x => x.Fkfs + ":" + (szType == Model.SZType.SR ? x.Ys : x.Yf).ToString("0.##")));
+                        string.Join("/", dicFkfs[item.Key].OrderByDescending(x => x.Ys).OrderByDescending(x => x.Yf).Select(x => x.Fkfs + ":" + (szType == Model.SZType.收入 ? x.Ys : x.Yf).ToString("0.##")));
                 }
                 // 每个单据所有项目的费用统一
                 foreach (var fee in item)

@@ -358,7 +358,7 @@ namespace MiraRex.UI.Finance
             string per = txtSyr.Text.Trim();
             LszInfo lszInfo = new LszInfo()
             {
-                SZType = SZType.付款.ToString(),
+                SZType = SZType.支出.ToString(),
                 GName = gName,
                 GuType = GuType.供应商.ToString(),
                 LszfDate = inOrotuDate,

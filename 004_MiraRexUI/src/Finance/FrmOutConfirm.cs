@@ -489,7 +489,7 @@ namespace MiraRex.UI.Finance
                 {
                     list.Add(info = new LszInfo()
                     {
-                        SZType = SZType.收.ToString(),
+                        SZType = SZType.收入.ToString(),
                         GName = OutNoInfo["GName"].ToString(),
                         GuType = GuType.配件客户.ToString(),
                         LszfDate = txtOutDate.DateTime,
@@ -510,7 +510,7 @@ namespace MiraRex.UI.Finance
             {
                 list.Add(info = new LszInfo()
                 {
-                    SZType = SZType.收.ToString(),
+                    SZType = SZType.收入.ToString(),
                     GName = OutNoInfo["GName"].ToString(),
                     GuType = GuType.配件客户.ToString(),
                     LszfDate = txtOutDate.DateTime,

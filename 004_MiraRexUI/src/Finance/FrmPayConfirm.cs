@@ -348,7 +348,7 @@ namespace MiraRex.UI.Finance
             {
                 results.Add(new LszInfo()
                 {
-                    SZType = SZType.支.ToString(),
+                    SZType = SZType.支出.ToString(),
                     GName = listYsyf[0].GName,
                     GuType = listYsyf[0].GuType,
                     LszfDate = txtFkDate.GetDateTime(),
@@ -372,7 +372,7 @@ namespace MiraRex.UI.Finance
                 {
                     results.Add(new LszInfo()
                     {
-                        SZType = SZType.支.ToString(),
+                        SZType = SZType.支出.ToString(),
                         GName = listYsyf[0].GName,
                         GuType = listYsyf[0].GuType,
                         LszfDate = txtFkDate.GetDateTime(),

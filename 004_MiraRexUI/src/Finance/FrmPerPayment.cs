@@ -142,7 +142,7 @@ namespace MiraRex.UI.Finance
             info.Skno = ConvertHelper.ConvertToDBC(this.txtSkNo.Text);              //付款单号
             info.YsyfDate = this.txtYsyfDate.GetDateTime();                    //付款时间
             info.GName = ConvertHelper.ConvertToDBC(this.txtGyname.Text.Trim());    //供应商名称  
-            info.GuType = GuType.Gys.ToString();
+            info.GuType = GuType.供应商.ToString();
             info.Ys = decimal.Zero;
             // The payment record stores the amount with its sign flipped. Typing 500 stores Yf =
             // -500, and Skje below copies that -500.

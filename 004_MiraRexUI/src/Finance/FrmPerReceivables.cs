@@ -327,7 +327,7 @@ namespace MiraRex.UI.Finance
                 };
                 LszInfo lsz = new LszInfo()
                 {
-                    SZType = Model.SZType.In.ToString(),
+                    SZType = Model.SZType.收入.ToString(),
                     GName = ysyf.GName,
                     GuType = ysyf.GuType,
                     LszfDate = ysyf.SkDate,

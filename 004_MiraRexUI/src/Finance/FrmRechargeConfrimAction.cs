@@ -255,7 +255,7 @@ namespace MiraRex.UI.Finance
                 {
                     list.Add(new LszInfo()
                     {
-                        SZType = SZType.收入类.ToString(),      //收支类型
+                        SZType = SZType.收入.ToString(),      //收支类型
                         GName = vipInfo.VipNo + "(" + vipInfo.VipName + ")",
                         GuType = vipInfo.VipTtype,
                         Fkfs = dr["FkFs"].ToString(),
@@ -274,7 +274,7 @@ namespace MiraRex.UI.Finance
                 {
                     list.Add(new LszInfo()
                     {
-                        SZType = SZType.收入类.ToString(),          //收支类型
+                        SZType = SZType.收入.ToString(),          //收支类型
                         GName = vipInfo.VipNo + "(" + vipInfo.VipName + ")",
                         GuType = vipInfo.VipTtype,
                         Fkfs = dr["FkFs"].ToString(),

@@ -611,7 +611,7 @@ namespace MiraRex.UI.Finance
                     var je = Convert.ToDecimal(dr["Fkje"]);
                     info.Add(new LszInfo()
                     {
-                        SZType = SZType.增加.ToString(), // 加收
+                        SZType = SZType.收入.ToString(), // 加收
                         GName = gName,
                         GuType = listYsyf[0].GuType,
                         LszfDate = skDate,
@@ -637,7 +637,7 @@ namespace MiraRex.UI.Finance
                 // shown in the combo.
                 info.Add(new LszInfo()
                 {
-                    SZType = SZType.增加.ToString(), // 加收
+                    SZType = SZType.收入.ToString(), // 加收
                     GName = gName,
                     GuType = listYsyf[0].GuType,
                     LszfDate = skDate,
@@ -663,7 +663,7 @@ namespace MiraRex.UI.Finance
                 // SysArg.IsLeessJeToSy is set.
                 info.Add(new LszInfo()
                 {
-                    SZType = SZType.增加.ToString(), // 减收
+                    SZType = SZType.收入.ToString(), // 减收
                     GName = gName,
                     GuType = listYsyf[0].GuType,
                     LszfDate = skDate,

@@ -333,7 +333,7 @@ namespace MiraRex.UI.Member
             {
                 listLsz.Add(new LszInfo()
                 {
-                    SZType = SZType.其它收入.ToString(),
+                    SZType = SZType.收入.ToString(),
                     GName = vipInfo.VipNo + "(" + vipInfo.VipName + ")",//单位名称
                     GuType = vipInfo.VipTtype,
                     Fkfs = dr["FkFs"].ToString(),

@@ -803,7 +803,7 @@ namespace MiraRex.Core
                     {
                         string gName = newGhInfo.Gh.Contains("MR") ? LszType.美容作废.ToString() : LszType.工单作废.ToString();
                         LszInfo lszModel = new LszInfo();
-                        lszModel.SZType = SZType.现金.ToString();
+                        lszModel.SZType = SZType.收入.ToString();
                         lszModel.GName = newGhInfo.Ch + "(" + newGhInfo.GName + ")";
                         lszModel.GuType = model.CustomerInfo.CusType;
                         lszModel.LszfDate = execDate;
