@@ -5,11 +5,12 @@ namespace MiraRex.Model
     /// </summary>
     public enum YsYfType
     {
-        应收款,
-        应付款,
-        // The receipt and payment screens name their side 收款/付款 or 应收款/应付款: one value each.
-        收款 = 应收款,
-        付款 = 应付款,
+        // The receipt and payment screens name their side 收款/付款 or 应收款/应付款: one value each. 收款/付款 come
+        // first, so a statement (UT_H_YsyfDzd) is saved under the names its lists and counts read.
+        收款,
+        付款,
+        应收款 = 收款,
+        应付款 = 付款,
         应付,
         维修,
         费用,

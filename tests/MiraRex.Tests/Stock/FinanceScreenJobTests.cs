@@ -99,6 +99,27 @@ namespace MiraRex.Tests.StockFlow
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T13收款客户' AND Ys=150 AND Fkfs=N'现金'"));
         }
     
+        /// <summary>保存对账单 on 收款 keeps the statement under 收款, the type that 旧单查改 counts and lists.</summary>
+        [Fact]
+        public void AStatementSavedOnTheReceiptScreenIsCountedUnderItsOldStatements()
+        {
+            Assert.Equal(1, db.Count("INSERT INTO UT_H_Ysyf (Handno, GName, GuType, YsyfDate, YsyfType, YwNo, YwXm, Ys, Skje, Fkfs, Kpfs, Per) "
+                + "VALUES ('1001', N'T38对账客户', N'配件客户', GETDATE(), N'销售', 'T38-SO-1', N'出库:T38对账客户【挂账：90】', 90, 0, N'挂账', N'不开票', 'admin'); SELECT @@ROWCOUNT"));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true, "打印");
+                var screen = Open<FrmReceivables>("CWGL_SFKGL_SK");
+                Set(screen, "txtGName", "T38对账客户");
+                Press(screen, "btnSearch");
+                Press(screen, "btnAdd");
+                Press(screen, "btnSaveDzd");
+                noted.Add(Field<System.Windows.Forms.Control>(screen, "btnSelectDzd").Text);
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "提示信息|确认保存对账单吗？", "提示信息|保存成功！是否立即打印对账单？", "旧单查改(1)" }, shown);
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_YsyfDzd WHERE GName=N'T38对账客户' AND YsyfType=N'收款'"));
+        }
+
         [Fact]
         public void ASupplierPayableIsPaidInCashOnThePaymentScreen()
         {
