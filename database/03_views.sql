@@ -441,8 +441,8 @@ SELECT ID, Handno, Per, LszfDate, YwNo, Fkfs,
 FROM dbo.UT_H_Lsz
 GO
 
--- Receipts: the cash-flow lines of income (收入, as the collecting screens write; work-order
--- settlement Gz; and the other income names 增加, 收, 现金, In, 收入类, 其它收入 of older rows),
+-- Receipts: the cash-flow lines of income (收入, as the collecting screens and the work-order
+-- settlement write; and the other income names Gz, 增加, 收, 现金, In, 收入类, 其它收入 of older rows),
 -- with the amount collected (Skje) and the line's number (Seq) that 收银记录 shows and prints.
 CREATE VIEW [dbo].[UV_H_SkMX] AS
 SELECT *, Ys - Yf AS Skje, ID AS Seq FROM dbo.UT_H_Lsz WHERE SZType IN ('收入', '增加', '收', 'Gz', '现金', 'In', '收入类', '其它收入')

@@ -224,7 +224,7 @@ namespace MiraRex.UI.Maintenance
             {
                 lszList.Add(new LszInfo()
                 {
-                    SZType = SZType.Gz.ToString(),
+                    SZType = SZType.收入.ToString(),
                     GName = ghModel.GhInfo.Ch + "(" + ghModel.GhInfo.GName + ")",
                     GuType = this.ghModel.CustomerInfo.CusType,
                     LszfDate = txtJsDate.DateTime,
@@ -258,7 +258,7 @@ namespace MiraRex.UI.Maintenance
                     {
                         LszInfo lszInfo = new LszInfo()
                         {
-                            SZType = SZType.Gz.ToString(),
+                            SZType = SZType.收入.ToString(),
                             GName = dr["SflxGName"].ToString(),
                             GuType = this.ghModel.CustomerInfo.CusType,
                             LszfDate = txtJsDate.DateTime,
@@ -297,7 +297,7 @@ namespace MiraRex.UI.Maintenance
                     {
                         lszList.Add(new LszInfo()
                         {
-                            SZType = SZType.Gz.ToString(),
+                            SZType = SZType.收入.ToString(),
                             GName = ghModel.GhInfo.Ch + "(" + ghModel.GhInfo.GName + ")",
                             GuType = this.ghModel.CustomerInfo.CusType,
                             LszfDate = txtJsDate.DateTime,
@@ -327,7 +327,7 @@ namespace MiraRex.UI.Maintenance
                     {
                         lszList.Add(new LszInfo()
                         {
-                            SZType = SZType.Gz.ToString(),
+                            SZType = SZType.收入.ToString(),
                             GName = ghModel.GhInfo.Ch + "(" + ghModel.GhInfo.GName + ")",
                             GuType = this.ghModel.CustomerInfo.CusType,
                             LszfDate = txtJsDate.DateTime,
@@ -357,7 +357,7 @@ namespace MiraRex.UI.Maintenance
                 {
                     lszList.Add(new LszInfo()
                     {
-                        SZType = SZType.Gz.ToString(),
+                        SZType = SZType.收入.ToString(),
                         GName = ghModel.GhInfo.Ch + "(" + ghModel.GhInfo.GName + ")",
                         GuType = this.ghModel.CustomerInfo.CusType,
                         LszfDate = txtJsDate.DateTime,

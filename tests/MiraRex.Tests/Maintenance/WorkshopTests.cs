@@ -131,7 +131,7 @@ namespace MiraRex.Tests.Maintenance
                 parts.Select(x => x.Nno + "|" + x.OutType + "|" + x.Ckamount.ToString("0") + "|" + x.Withdraw.ToString("0")).OrderBy(x => x).ToArray());
             Assert.Equal(new[] { 5m, 10m }, new[] { "W29-JY", "W29-LX" }.Select(n => CallerFactory<IStockService>.Instance.Find("Nno='" + n + "'").Single().Kcamount).ToArray());
             Assert.Equal(GhState.已结算.ToString(), CallerFactory<IMaintenanceMgService>.Instance.GetGhState(order));
-            Assert.Equal(180m, CallerFactory<ILszService>.Instance.Find("YwNo='" + order + "'").Sum(x => x.Ys - x.Yf));
+            Assert.Equal(180m, CallerFactory<ILszService>.Instance.Find("YwNo='" + order + "'").Where(x => x.SZType == SZType.收入.ToString()).Sum(x => x.Ys - x.Yf));
         }
 
         /// <summary>
