@@ -1047,7 +1047,7 @@ UPDATE dbo.TB_DictData SET Remark = N'|会员充值|会员购卡|' WHERE DictTyp
 -- Sample rows of the member, marketing and car-sale screens: a member with a car and a service card, a prospect,
 -- a distributor who follows the service account, a stock car in store, a car sold with a fitted extra, an open
 -- order and a confirmed transfer.
-INSERT INTO dbo.UT_G_Member (VipNo, VipBh, VipTtype, VipName, VipMobile, VipZt, VipCDate, VipBDate, VipEDate, CreatePer) VALUES (N'HY0001', N'HY0001', N'普通会员', N'张三', N'13800000001', N'有效', GETDATE(), GETDATE(), DATEADD(year, 1, GETDATE()), N'管理员')
+INSERT INTO dbo.UT_G_Member (VipNo, VipBh, VipTtype, VipName, VipMobile, VipZt, VipCDate, VipBDate, VipEDate, CreatePer) VALUES (N'HY0001', N'HY0001', N'普通会员', N'张三', N'13800000001', N'正常', GETDATE(), GETDATE(), DATEADD(year, 1, GETDATE()), N'管理员')
 INSERT INTO dbo.UT_X_Customer (Ch, GName, Linkman, LinkmanMobile, Cp, CxName, Handno, VipNo, VipTtype, CreateDate, UpdateDate) VALUES (N'粤B00001', N'张三', N'张三', N'13800000001', N'大众', N'朗逸', N'1001', N'HY0001', N'普通会员', GETDATE(), GETDATE())
 INSERT INTO dbo.UT_X_CardBuy (CardNo, VipNo, CardName, StartDate, EndDate, Price_R, Price_S, Binded, BindChs, Saledate, Fkfs, Per, Handno) VALUES (N'FWK0001', N'HY0001', N'保养套餐', GETDATE(), DATEADD(year, 1, GETDATE()), 600, 600, 1, N'粤B00001', GETDATE(), N'现金', N'管理员', N'1001')
 INSERT INTO dbo.UT_X_CustomerPot (Ch, GName, Linkman, LinkmanMobile, Cp, CxName, Handno, GxJd, CreateDate, UpdateDate) VALUES (N'粤B00002', N'李四', N'李四', N'13800000002', N'丰田', N'卡罗拉', N'1001', N'初次接触', GETDATE(), GETDATE())

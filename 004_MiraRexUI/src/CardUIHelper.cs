@@ -51,7 +51,7 @@ namespace MiraRex.UI
             if (!selection.IsRowSelected(row)) return true;
             // Member status is checked before the card itself, so a card on a non-active member is
             // rejected whatever its uses or expiry.
-            if (vipInfo != null && vipInfo.VipZt != VipZt.有效.ToString())
+            if (vipInfo != null && vipInfo.VipZt != VipZt.正常.ToString())
             {
                 var tip = string.Format("该会员卡已【{0}】，无法使用！\r\n\r\n是否需要修改会员状态？", vipInfo.VipZt);
                 EditVip(VipEditType.状态, row, vipInfo, tip, action);

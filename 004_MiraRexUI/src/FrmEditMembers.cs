@@ -45,7 +45,7 @@ namespace MiraRex.UI.Member
             oriVipNo = vipNo;
             VipNo = vipNo;
             Text = "修改会员";
-            txtVipZt.Properties.Items.AddRange(new object[] { VipZt.有效.ToString(), VipZt.无效.ToString(), VipZt.作废.ToString() });
+            txtVipZt.Properties.Items.AddRange(new object[] { VipZt.正常.ToString(), VipZt.禁用.ToString(), VipZt.注销.ToString() });
             txtVipZt.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             btnSave.Click += (s, e) => Save();
             var btnClose = new SimpleButton { Text = "关闭", DialogResult = DialogResult.Cancel };

@@ -49,7 +49,7 @@ namespace MiraRex.UI.Maintenance
                         GuID = ghModel.CustomerInfo.ID,
                         VipNo = txtVipNo.Text,
                         Type = "现金",
-                        IntegralTtype = IntegralTtype.现金流水.ToString(),
+                        IntegralTtype = IntegralTtype.消费.ToString(),
                         IntegralDate = txtJsDate.DateTime,
                         IntegralNo = gh.Gh,
                         IntegralXM = gh.Ch.Trim() + "维修退单退回余额：" + (-czFee).ToString("0.00"),
@@ -81,7 +81,7 @@ namespace MiraRex.UI.Maintenance
                         GuID = ghModel.CustomerInfo.ID,
                         VipNo = txtVipNo.Text,
                         Type = "积分",
-                        IntegralTtype = IntegralTtype.现金流水.ToString(),
+                        IntegralTtype = IntegralTtype.消费.ToString(),
                         IntegralDate = txtJsDate.DateTime,
                         IntegralNo = gh.Gh,
                         IntegralXM = gh.Ch.Trim() + "维修退单退回积分：" + (-sumJfFy).ToString("0.00"),
@@ -113,7 +113,7 @@ namespace MiraRex.UI.Maintenance
                         intg.GuID = ghModel.CustomerInfo.ID;
                         intg.VipNo = cb.VipNo;
                         intg.Type = "现金";
-                        intg.IntegralTtype = IntegralTtype.现金流水.ToString();
+                        intg.IntegralTtype = IntegralTtype.消费.ToString();
                         intg.IntegralDate = txtJsDate.DateTime;
                         intg.IntegralNo = gh.Gh;
                         intg.IntegralXM = string.Format("{0}:维修退单服务卡退回{1}", gh.Ch, (-m.XfCi).ToString("0.##"));
@@ -219,7 +219,7 @@ namespace MiraRex.UI.Maintenance
                                 GuID = ghModel.CustomerInfo.ID,
                                 VipNo = txtVipNo.Text,
                                 Type = "现金",
-                                IntegralTtype = IntegralTtype.现金流水.ToString(),
+                                IntegralTtype = IntegralTtype.消费.ToString(),
                                 IntegralDate = txtJsDate.DateTime,
                                 IntegralNo = gh.Gh,
                                 IntegralXM = IntegralXM,
@@ -248,7 +248,7 @@ namespace MiraRex.UI.Maintenance
                                 GuID = ghModel.CustomerInfo.ID,
                                 VipNo = txtVipNo.Text,
                                 Type = "现金",
-                                IntegralTtype = IntegralTtype.现金流水.ToString(),
+                                IntegralTtype = IntegralTtype.消费.ToString(),
                                 IntegralDate = txtJsDate.DateTime,
                                 IntegralNo = gh.Gh,
                                 IntegralXM = IntegralXM,
@@ -277,7 +277,7 @@ namespace MiraRex.UI.Maintenance
                                 GuID = ghModel.CustomerInfo.ID,
                                 VipNo = txtVipNo.Text,
                                 Type = "现金",
-                                IntegralTtype = IntegralTtype.现金流水.ToString(),
+                                IntegralTtype = IntegralTtype.消费.ToString(),
                                 IntegralDate = txtJsDate.DateTime,
                                 IntegralNo = gh.Gh,
                                 IntegralXM = IntegralXM,
@@ -320,7 +320,7 @@ namespace MiraRex.UI.Maintenance
                         GuID = ghModel.CustomerInfo.ID,
                         VipNo = txtVipNo.Text,
                         Type = "积分",
-                        IntegralTtype = IntegralTtype.现金流水.ToString(),
+                        IntegralTtype = IntegralTtype.消费.ToString(),
                         IntegralDate = txtJsDate.DateTime,
                         IntegralNo = gh.Gh,
                         IntegralXM = gh.Ch.Trim() + "维修结算积分抵扣：" + sumJfFy.ToString("0.00"),
@@ -349,7 +349,7 @@ namespace MiraRex.UI.Maintenance
                         GuID = ghModel.CustomerInfo.ID,
                         VipNo = txtVipNo.Text,
                         Type = "积分",
-                        IntegralTtype = IntegralTtype.现金流水.ToString(),
+                        IntegralTtype = IntegralTtype.消费.ToString(),
                         IntegralDate = txtJsDate.DateTime,
                         IntegralNo = gh.Gh,
                         IntegralXM = gh.Ch.Trim() + "维修结算产生积分：" + sumCzFee.ToString("0.00"),
@@ -378,7 +378,7 @@ namespace MiraRex.UI.Maintenance
                         intg.GuID = ghModel.CustomerInfo.ID;
                         intg.VipNo = cb.VipNo;
                         intg.Type = "现金";
-                        intg.IntegralTtype = IntegralTtype.现金流水.ToString();
+                        intg.IntegralTtype = IntegralTtype.消费.ToString();
                         intg.IntegralDate = txtJsDate.DateTime;
                         intg.IntegralNo = gh.Gh;
                         intg.IntegralXM = string.Format("{0}:维修结算消费服务卡抵扣{1}", gh.Ch, m.XfCi.ToString("0.##"));

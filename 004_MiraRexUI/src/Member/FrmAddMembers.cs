@@ -340,9 +340,9 @@ namespace MiraRex.UI.Member
         public static void SetVipZtChange(MemberInfo info, string setZt, DateEdit txtVipBDate = null, DateEdit txtVipEDate = null)
         {
             DateTime serviceTime = Context.Current.ServerDateTime;
-            bool isAdd = setZt == VipZt.有效.ToString();
-            bool isUpdate = setZt == VipZt.无效.ToString();
-            bool isDel = setZt == VipZt.作废.ToString();//作废
+            bool isAdd = setZt == VipZt.正常.ToString();
+            bool isUpdate = setZt == VipZt.禁用.ToString();
+            bool isDel = setZt == VipZt.注销.ToString();//作废
             DateTime vipDDate = serviceTime;
             // Re-voiding a card that is already voided keeps its original void date. Every other
             // status resets the void date to MinDateTime.
@@ -497,7 +497,7 @@ namespace MiraRex.UI.Member
                     else return false;
                     vipInfo.Cars = new List<CustomerInfo> { cusInfo };
                     //2添加会员卡
-                    SetVipZtChange(vipInfo, VipZt.有效.ToString(), txtVipBDate, txtVipEDate);
+                    SetVipZtChange(vipInfo, VipZt.正常.ToString(), txtVipBDate, txtVipEDate);
                     result = mService.AddMember(vipInfo);
                     if (result)
                     {
