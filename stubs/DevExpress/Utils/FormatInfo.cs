@@ -24,12 +24,8 @@ namespace DevExpress.Utils
             string fs = FormatString ?? "";
             if (FormatType == FormatType.None || fs.Length == 0) return Convert.ToString(val, CultureInfo.CurrentCulture);
             object v = val;
-            if (FormatType == FormatType.Numeric && val is string)
-            {
-                decimal d;
-                if (decimal.TryParse((string)val, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) v = d;
-            }
-            else if (FormatType == FormatType.DateTime && val is string)
+            // A numeric format leaves text as it is (a text column of amounts shows what was typed).
+            if (FormatType == FormatType.DateTime && val is string)
             {
                 DateTime d;
                 if (DateTime.TryParse((string)val, out d)) v = d;

@@ -31,7 +31,7 @@ namespace MiraRex.Tests.Maintenance
             Assert.True(CallerFactory<ICusSupService>.Instance.AddWxCus("1001", car) > 0);
             Assert.True(CallerFactory<IMemberMgService>.Instance.AddMember(new VipAndCarsInfo
             {
-                VipNo = vipNo, VipBh = vipNo, VipName = "柳青", VipMobile = "13800037001", VipTtype = "普通会员", VipZt = "有效", CreatePer = "管理员",
+                VipNo = vipNo, VipBh = vipNo, VipName = "柳青", VipMobile = "13800037001", VipTtype = "普通会员", VipZt = "正常", CreatePer = "管理员",
                 VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo> { car }
             }));
             using (var c = db.Open())

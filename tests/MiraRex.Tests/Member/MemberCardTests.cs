@@ -39,7 +39,7 @@ namespace MiraRex.Tests.Member
             Assert.True(customers.AddWxCus(Handno, car) > 0);
             var card = new VipAndCarsInfo
             {
-                VipNo = "HY14001", VipName = "李四", VipMobile = "13800014001", VipBh = "HY14001", VipTtype = "普通会员", VipZt = "有效", CreatePer = "管理员",
+                VipNo = "HY14001", VipName = "李四", VipMobile = "13800014001", VipBh = "HY14001", VipTtype = "普通会员", VipZt = "正常", CreatePer = "管理员",
                 VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now,
                 Cars = new List<CustomerInfo> { car }
             };
@@ -150,7 +150,7 @@ namespace MiraRex.Tests.Member
         {
             Assert.True(CallerFactory<IMemberMgService>.Instance.AddMember(new VipAndCarsInfo
             {
-                VipNo = "HY14005", VipName = "钱七", VipMobile = "13800014005", VipBh = "HY14005", VipTtype = "普通会员", VipZt = "有效", CreatePer = "管理员",
+                VipNo = "HY14005", VipName = "钱七", VipMobile = "13800014005", VipBh = "HY14005", VipTtype = "普通会员", VipZt = "正常", CreatePer = "管理员",
                 VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo>(), VipOpenid = "oVip14005"
             }));
             using (var c = db.Open())
@@ -204,7 +204,7 @@ namespace MiraRex.Tests.Member
             var members = CallerFactory<IMemberMgService>.Instance;
             Assert.True(members.AddMember(new VipAndCarsInfo
             {
-                VipNo = "HY14003", VipName = "郑十", VipMobile = "13800014003", VipBh = "HY14003", VipTtype = "普通会员", VipZt = "有效", CreatePer = "管理员",
+                VipNo = "HY14003", VipName = "郑十", VipMobile = "13800014003", VipBh = "HY14003", VipTtype = "普通会员", VipZt = "正常", CreatePer = "管理员",
                 VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo>()
             }));
             members.AddBalance(new VipCzInput(new List<IntegralInfo> { new IntegralInfo

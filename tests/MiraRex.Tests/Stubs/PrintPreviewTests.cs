@@ -117,7 +117,7 @@ namespace MiraRex.Tests.Stubs
             voucher.Rows.Add("1001", "SZ001", -1203.5m);
 
             List<DataTable> preview = ReadPreview("CustomReportViewerDialog");
-            PrintHelper.PrintSZFK(voucher, SZType.Zf);
+            PrintHelper.PrintSZFK(voucher, SZType.支出);
 
             Assert.Equal("负壹仟贰佰零叁元伍角整", Parameter(preview, "ChTotal"));
             Assert.Equal("SZ001", preview.Single(t => t.TableName == "SzData").Rows[0]["SzNo"]);
