@@ -145,13 +145,13 @@ FROM (SELECT g.Gh, g.Handno,
     ISNULL((SELECT SUM(Ckamount * Price_S * (1 - Yhl)) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货', '美容出库') AND SflxType <> '免费类'), 0) AS ClFy2,
     ISNULL((SELECT SUM(Ckamount * Price_S) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货', '美容出库') AND SflxType <> '免费类'), 0) AS ClFy2_1,
     ISNULL((SELECT SUM(Ckamount * Price_S * (1 - Yhl)) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType = '维修A材料'), 0) AS ClFyA,
-    ISNULL((SELECT SUM(Ckamount * Price_B) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货')), 0) AS Price_B,
-    ISNULL((SELECT SUM(Ckamount * Price_C) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货')), 0) AS Price_C,
+    ISNULL((SELECT SUM(Ckamount * Price_B) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货', '美容出库')), 0) AS Price_B,
+    ISNULL((SELECT SUM(Ckamount * Price_C) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货', '美容出库')), 0) AS Price_C,
     ISNULL((SELECT SUM(Price_B) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = '正式'), 0) AS XmPrice_B,
     ISNULL((SELECT SUM(SaPrice_T) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = '正式'), 0)
-        + ISNULL((SELECT SUM(Ckamount * SaPrice_T) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货')), 0) AS Price_J,
+        + ISNULL((SELECT SUM(Ckamount * SaPrice_T) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货', '美容出库')), 0) AS Price_J,
     ISNULL((SELECT SUM(XlKhFy) FROM dbo.UT_X_GhXm WHERE Gh = @Gh AND XmType = '正式'), 0)
-        + ISNULL((SELECT SUM(Ckamount * Price_T * (1 - Yhl)) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货')), 0) AS Price_X
+        + ISNULL((SELECT SUM(Ckamount * Price_T * (1 - Yhl)) FROM dbo.UT_D_OutLs WHERE Gh = @Gh AND OutType IN ('领料出库', '领料退货', '美容出库')), 0) AS Price_X
     FROM dbo.UT_X_Gh AS g WHERE g.Gh = @Gh) AS t
 GO
 

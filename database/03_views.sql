@@ -336,7 +336,7 @@ SELECT MIN(ID) AS ID, OutType, OutNo, Handno, MAX(Gh) AS Gh, MAX(OutDate) AS Out
     MAX(SkDate) AS SkDate, MAX(OutZT) AS OutZT, MAX(GNo) AS GNo, MAX(GName) AS GName, MAX(Gid) AS Gid, MAX(Cid) AS Cid,
     MAX(Per) AS Per, MAX(Fkfs) AS Fkfs, MAX(Kpfs) AS Kpfs, MAX(Fhfs) AS Fhfs, MAX(VipNo) AS VipNo, MAX(Note) AS Note,
     MAX(OutNoNote) AS OutNoNote, MAX(OutOrderNo) AS OutOrderNo, MAX(Gyno) AS Gyno, MAX(Gyname) AS Gypaper,
-    MAX(VipTjGuName) AS VipTjGuName, MAX(VipLsYwy) AS VipLsYwy, ISNULL(MAX(SflxType), '') AS OutType2,
+    MAX(VipTjGuName) AS VipTjGuName, MAX(VipLsYwy) AS VipLsYwy, MAX(XlBz) AS XlBz, ISNULL(MAX(SflxType), '') AS OutType2,
     SUM(Ckamount) AS Ckamount, SUM(Withdraw) AS Withdraw, SUM(Price_S * Ckamount) AS HjJe,
     SUM(Price_S * Ckamount * (1 - Yhl)) AS Price_S, SUM(Price_S * Ckamount * Yhl) AS YhJe,
     SUM(Price_B * Ckamount) AS Price_B, SUM(Price_C * Ckamount) AS Price_C,

@@ -423,7 +423,7 @@ FROM (SELECT Gh, SflxType, Sflx, XlFy AS BaseAmount, XlFy * (1 - WxYhl) AS zfy, 
       UNION ALL
       SELECT Gh, SflxType, Sflx, Ckamount * Price_S, Ckamount * Price_S * (1 - Yhl), CASE WHEN CardNo > '' THEN 1 ELSE 0 END FROM dbo.UT_D_OutLs
         WHERE CHARINDEX('|' + Gh + '|', '|' + @Ghs + '|') > 0
-        AND OutType IN (CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料出库' END, CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料退货' END)) AS t
+        AND OutType IN (CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料出库' END, CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '领料退货' END, CASE WHEN @Type IN ('A单', 'Ad') THEN '维修A材料' ELSE '美容出库' END)) AS t
 GROUP BY Gh, SflxType, Sflx
 GO
 
@@ -593,7 +593,7 @@ BEGIN
     IF @d IN ('G', 'B')
         SET @e = N'ISNULL((SELECT SUM(x.XlFy * (1 - x.WxYhl)) FROM dbo.UT_X_GhXm AS x WHERE x.Gh = g.Gh AND x.XmType = N''正式''
             AND x.SflxType <> N''免费类'' AND x.' + @e + N' = ' + @q + N'), 0) + ISNULL((SELECT SUM(o.Ckamount * o.Price_S * (1 - o.Yhl))
-            FROM dbo.UT_D_OutLs AS o WHERE o.Gh = g.Gh AND o.OutType IN (N''领料出库'', N''领料退货'') AND o.SflxType <> N''免费类''
+            FROM dbo.UT_D_OutLs AS o WHERE o.Gh = g.Gh AND o.OutType IN (N''领料出库'', N''领料退货'', N''美容出库'') AND o.SflxType <> N''免费类''
             AND o.' + @e + N' = ' + @q + N'), 0)'
     IF @d IN ('J', 'T', 'K', 'W') SET @lst = @lst + @v + N','
     SET @cols = @cols + N', ' + @e + N' AS ' + @n
@@ -635,7 +635,7 @@ SELECT o.Gh, o.XlGz, SUM(o.Ckamount * o.Price_S) AS ClFy0, SUM(o.Ckamount * o.Pr
     SUM(CASE WHEN o.SflxType = '免费类' THEN 0 ELSE o.Ckamount * o.Price_S * (1 - o.Yhl) END) AS ClFy2,
     SUM(o.Ckamount * o.Price_T) AS Price_T, SUM(o.Ckamount * o.Price_B) AS Price_B
 FROM dbo.UT_D_OutLs AS o JOIN dbo.UT_X_Gh AS g ON g.Gh = o.Gh
-WHERE CHARINDEX(',' + CAST(g.ID AS varchar(20)) + ',', ',' + @Ids + ',') > 0 AND o.OutType IN ('领料出库', '领料退货')
+WHERE CHARINDEX(',' + CAST(g.ID AS varchar(20)) + ',', ',' + @Ids + ',') > 0 AND o.OutType IN ('领料出库', '领料退货', '美容出库')
 GROUP BY o.Gh, o.XlGz
 GO
 
@@ -659,7 +659,7 @@ FROM (SELECT x.Gh, x.Sflx, x.SflxType, x.XlFy * (1 - x.WxYhl) AS XmFy, x.Price_B
       UNION ALL
       SELECT o.Gh, o.Sflx, o.SflxType, 0, 0, 0, 0, o.Ckamount, o.Ckamount * o.Price_S * (1 - o.Yhl),
         o.Ckamount * CASE WHEN @pjCbType = 1 THEN o.Price_C ELSE o.Price_B END, o.Ckamount * o.Price_T, o.XlGz, o.XlBz, o.SaPer
-        FROM dbo.UT_D_OutLs AS o WHERE o.OutType IN ('领料出库', '领料退货')) AS t
+        FROM dbo.UT_D_OutLs AS o WHERE o.OutType IN ('领料出库', '领料退货', '美容出库')) AS t
 JOIN dbo.UT_X_Gh AS g ON g.Gh = t.Gh
 LEFT JOIN dbo.UT_X_Customer AS c ON c.Ch = g.Ch
 WHERE g.GhState <> '作废' AND CHARINDEX(',' + g.Handno + ',', ',' + @handnos + ',') > 0

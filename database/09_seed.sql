@@ -736,6 +736,7 @@ INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefaul
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'美容工单必须上传图片数量', N'int', N'0', N'0', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'美容是否自动结算', N'int', N'0', N'0', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'美容结算单打印使用三联单', N'int', N'0', N'0', N'', N'1001')
+INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'美容精品仓库', N'nvarchar', N'主仓库', N'', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'腾讯地图APIKEY', N'nvarchar', N'', N'', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'自动放行默认延长时间', N'int', N'60', N'60', N'', N'1001')
 INSERT INTO dbo.UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'自动计算管理费', N'nvarchar', N'', N'', N'', N'1001')

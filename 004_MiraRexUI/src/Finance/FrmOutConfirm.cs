@@ -623,7 +623,7 @@ namespace MiraRex.UI.Finance
                     GuID = 0,
                     VipNo = txtVipNo.Text,
                     Type = "现金",
-                    IntegralTtype = IntegralTtype.储值抵扣.ToString(),
+                    IntegralTtype = IntegralTtype.消费.ToString(),
                     IntegralDate = txtOutDate.DateTime,
                     IntegralNo = lszList[0].YwNo,
                     IntegralXM = lszList[0].GName + ":配件销售储值卡抵扣：" + czVipBalance,

@@ -815,7 +815,7 @@ namespace MiraRex.UI.Finance
                     GuID = 0,
                     VipNo = this.txtVipNo.Text,
                     Type = "现金",
-                    IntegralTtype = IntegralTtype.扣款.ToString(),
+                    IntegralTtype = IntegralTtype.消费.ToString(),
                     IntegralDate = txtSkDate.DateTime,
                     IntegralNo = listYsyf[0].YwNo,
                     IntegralXM = lszList[0].GName + ":收款储值卡抵扣：" + czkJe,

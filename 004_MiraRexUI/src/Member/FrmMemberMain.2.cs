@@ -568,10 +568,10 @@ namespace MiraRex.UI.Member
                 if (this.vipCzRecordControl.winGrid.gridView1.RowCount > 0)
                 {
                     string integralType = this.vipCzRecordControl.winGrid.GetRCValue("IntegralTtype");
-                    // Single receipts are enabled only for cash top-ups and cash refunds. Other
+                    // Single receipts are enabled only for top-ups (充值) and refunds (退款). Other
                     // record types keep the entry disabled. With no records, the state from the
                     // last check stays.
-                    this.btnPrintCZSingle.Enabled = integralType.Equals(IntegralTtype.现金充值.ToString()) || integralType.Equals(IntegralTtype.现金退款.ToString());
+                    this.btnPrintCZSingle.Enabled = integralType.Equals(IntegralTtype.充值.ToString()) || integralType.Equals(IntegralTtype.退款.ToString());
                 }
                 this.btnPrintCZ.ShowPop(this.vipCzRecordControl, this.popPrintCZ, this.barManager);
             }

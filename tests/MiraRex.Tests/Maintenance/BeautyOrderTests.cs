@@ -16,7 +16,7 @@ namespace MiraRex.Tests.Maintenance
 {
     /// <summary>
     /// The beauty order form (FrmEditGhMr) as 会员卡管理's 会员消费 and 维修工单 open it: its labour items, and its parts
-    /// from the beauty goods depot (美容精品仓库), stored as OutType 美容出库.
+    /// from the beauty goods depot (美容精品仓库, seeded as 主仓库), stored as OutType 美容出库.
     /// </summary>
     [Collection("SqlServer")]
     public class BeautyOrderTests
@@ -24,7 +24,7 @@ namespace MiraRex.Tests.Maintenance
         readonly SqlServerFixture db;
         public BeautyOrderTests(SqlServerFixture db) { this.db = db; }
 
-        /// <summary>The car with member card vipNo, 精品仓 as the beauty goods depot, and the SQL run (beauty items, settings).</summary>
+        /// <summary>The car with member card vipNo, and the SQL run (beauty items, settings).</summary>
         CustomerInfo Seed(string ch, string vipNo, string sql)
         {
             var car = new CustomerInfo { Ch = ch, GName = "柳青", Linkman = "柳青", LinkmanMobile = "13800037001", Handno = "1001" };
@@ -37,8 +37,7 @@ namespace MiraRex.Tests.Maintenance
             using (var c = db.Open())
             using (var cmd = c.CreateCommand())
             {
-                cmd.CommandText = "DELETE FROM UT_A_SysSet WHERE SysName = N'美容精品仓库';"
-                    + "INSERT INTO UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysDefault, Note, Handno) VALUES (N'system', N'系统参数', N'美容精品仓库', N'string', N'精品仓', N'', N'', N'1001');" + sql;
+                cmd.CommandText = sql;
                 cmd.ExecuteNonQuery();
             }
             return car;
@@ -98,7 +97,7 @@ namespace MiraRex.Tests.Maintenance
 
         /// <summary>
         /// 会员消费 (美容是否自动结算 and 会员消费是否打印清单 on) for member HY3701: the item 精洗打蜡 (80) ticked, on the 精品 page
-        /// 精品清单 takes the polish (45) from stock, and the order is saved. The form's total, the settlement's amount and
+        /// 精品清单 takes the polish (45) from 主仓库's stock, and the order is saved. The form's total, the settlement's amount and
         /// the slip's total take both; the settled order opened again on 维修工单 lists the item and the part.
         /// </summary>
         [Fact]
@@ -107,7 +106,7 @@ namespace MiraRex.Tests.Maintenance
             Seed("贵A37001", "HY3701", Item("MR3701", "精洗打蜡", 80) + "UPDATE UT_A_SysSet SET SysValueC = '1' WHERE SysName IN (N'美容是否自动结算', N'会员消费是否打印清单') AND Handno = '1001'");
             CallerFactory<IStockService>.Instance.InsertEx(new StockInfo
             {
-                Handno = "1001", Nno = "JP-3701", Name = "镀晶液", Unit = "瓶", Kcamount = 5, Price_B = 20, Price_C = 20, Price_R = 45, Depot = "精品仓", Posi = "A1"
+                Handno = "1001", Nno = "JP-3701", Name = "镀晶液", Unit = "瓶", Kcamount = 5, Price_B = 20, Price_C = 20, Price_R = 45, Depot = "主仓库", Posi = "A1"
             });
             string[] shown = RunForShown(db, () => Catch(() =>
             {
@@ -148,6 +147,7 @@ namespace MiraRex.Tests.Maintenance
             }));
             Assert.Equal(new[] { "form|￥125.00", "settle|125.00", "ticket|True|金额合计:125.00", "items|精洗打蜡|parts|镀晶液x1" }, shown);
             Assert.Equal(125m, Convert.ToDecimal(db.Row("SELECT JsJe FROM UT_X_Gh WHERE Ch = N'贵A37001'")[0]));
+            Assert.Equal(4m, CallerFactory<IStockService>.Instance.Find("Handno='1001' and Nno='JP-3701'").Single().Kcamount);
         }
 
         /// <summary>
@@ -173,11 +173,11 @@ namespace MiraRex.Tests.Maintenance
             }));
             int stockId = CallerFactory<IStockService>.Instance.InsertEx(new StockInfo
             {
-                Handno = "1001", Nno = "JP-3702", Name = "镀膜剂", Unit = "瓶", Kcamount = 5, Price_B = 20, Price_C = 20, Price_R = 45, Depot = "精品仓", Posi = "A1"
+                Handno = "1001", Nno = "JP-3702", Name = "镀膜剂", Unit = "瓶", Kcamount = 5, Price_B = 20, Price_C = 20, Price_R = 45, Depot = "主仓库", Posi = "A1"
             });
             Assert.False(string.IsNullOrEmpty(wx.AddParts(new List<OutLsInfo>
             {
-                new OutLsInfo { Gh = gh, Handno = "1001", Nno = "JP-3702", Name = "镀膜剂", Unit = "瓶", Ckamount = 1, Price_S = 45, StockID = stockId, Depot = "精品仓", Posi = "A1", Sflx = "现金", SflxType = SflxType.收费类.ToString(), Per = "管理员", OutZT = "已确认" }
+                new OutLsInfo { Gh = gh, Handno = "1001", Nno = "JP-3702", Name = "镀膜剂", Unit = "瓶", Ckamount = 1, Price_S = 45, StockID = stockId, Depot = "主仓库", Posi = "A1", Sflx = "现金", SflxType = SflxType.收费类.ToString(), Per = "管理员", OutZT = "已确认" }
             }, OutType.美容出库)));
             string[] shown = RunForShown(db, () => Catch(() =>
             {
@@ -196,6 +196,67 @@ namespace MiraRex.Tests.Maintenance
                 Done(noted);
             }));
             Assert.Equal(new[] { "items|内饰清洗,轮毂清洗|parts|镀膜剂x1" }, shown);
+        }
+
+        /// <summary>
+        /// A settled beauty order of 贵A41001 (T41封釉 80 of work type 美容, and the part 镀晶液 sold at 45, cost 20, stored as
+        /// 美容出库), taken in by T41接车: 产值分类统计 per work type counts the part in the order's cost and in 美容's output;
+        /// 营业报表 for that receiver counts it as its charge type's parts income.
+        /// </summary>
+        [Fact]
+        public void ASettledBeautyOrdersPartIsCountedInTheOutputAndBusinessReports()
+        {
+            var car = Seed("贵A41001", "HY4101", Item("MR4101", "T41封釉", 80));
+            var wx = CallerFactory<IMaintenanceMgService>.Instance;
+            var user = new UserInfo { Name = "admin", FullName = "管理员" };
+            var now = DateTime.Now;
+            string gh = wx.AddGH(new GhModel(user)
+            {
+                Handno = "1001",
+                GhInfo = new GhInfo { Gh = "MR", Ch = car.Ch, GName = "柳青", Linkman = "柳青", Handno = "1001", GhType = GhType.维修.ToString(), GhState = GhState.在修.ToString(), Wxlx = "美容", Sflx = "现金", Jcr = "T41接车", JcDate = now, YjDate = now, GVipNo = "HY4101" },
+                CustomerInfo = car
+            });
+            Assert.True(wx.AddProject(new List<GhXmInfo>
+            {
+                new GhXmInfo { Gh = gh, XmType = XmType.正式.ToString(), XlXm = "T41封釉", XlFy = 80, XlTime = 1, XlGz = "美容", Sflx = "现金", SflxType = SflxType.收费类.ToString(), Handno = "1001", Per = "管理员" }
+            }));
+            int stockId = CallerFactory<IStockService>.Instance.InsertEx(new StockInfo
+            {
+                Handno = "1001", Nno = "JP-4101", Name = "镀晶液", Unit = "瓶", Kcamount = 5, Price_B = 20, Price_C = 20, Price_R = 45, Depot = "主仓库", Posi = "A1"
+            });
+            Assert.False(string.IsNullOrEmpty(wx.AddParts(new List<OutLsInfo>
+            {
+                new OutLsInfo { Gh = gh, Handno = "1001", Nno = "JP-4101", Name = "镀晶液", Unit = "瓶", Ckamount = 1, Price_S = 45, Price_B = 20, Price_C = 20, StockID = stockId, Depot = "主仓库", Posi = "A1", XlGz = "美容", Sflx = "现金", SflxType = SflxType.收费类.ToString(), Per = "管理员", OutZT = "已确认" }
+            }, OutType.美容出库)));
+            Assert.True(wx.CompleteConfirm(new WgInfo(gh, "管理员", now, now, now, "", "", user, null)));
+            var info = wx.GetGhRelevantInfo(gh, XmType.正式, OutType.领料出库).GhInfo;
+            info.JsJe = info.SyJe = info.YsJe = info.WxFy1 + info.ClFy1;
+            info.Fkfs = "现金:" + info.JsJe;
+            info.Syr = info.Skr = "管理员";
+            info.JsDate = info.JzDate = DateTime.Now;
+            info.GhState = GhState.已结算.ToString();
+            Assert.True(wx.SaveCashier(new FinModel(user)
+            {
+                ghInfo = info,
+                LszList = new List<LszInfo> { new LszInfo { SZType = SZType.收入.ToString(), GName = "柳青", LszfDate = now, LszfType = "维修", YwNo = gh, Ys = info.JsJe, Fkfs = "现金", Per = "管理员", Ch = car.Ch, Handno = "1001" } }
+            }));
+            string[] shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var output = Open<FrmRepairPrint>("WXGL_QT_CZTJ", "产值分类统计");
+                Type(output, "txtCh", "贵A41001");
+                Field<DevExpress.XtraEditors.RadioGroup>(output, "cekGroup").SelectedIndex = 1;
+                Press(output, "btnSearch");
+                foreach (System.Data.DataRow r in ((System.Data.DataTable)Field<WinGridView>(output, "winGridGD").DataSource).Rows)
+                    noted.Add(string.Join("|", new[] { "JsJe", "ClFy1", "Price_B", "美容" }.Select(c => Convert.ToDecimal(r[c]).ToString("0.##"))));
+                var business = Open<FrmRepairSflx>("WXGL_QT_YYBB", "营业报表");
+                Type(business, "txtJcr", "T41接车");
+                Press(business, "btnSearch");
+                foreach (System.Data.DataRow r in ((System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(business, "gridControl").DataSource).Rows)
+                    noted.Add(r["Sflx"] + "|" + string.Join("|", new[] { "Xm_Amount", "Pj_Amount", "Pj_Cb" }.Select(c => Convert.ToDecimal(r[c]).ToString("0.##"))));
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "125|45|20|125", "现金|80|45|20" }, shown);
         }
     }
 }
