@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using MiraRex.Entity;
+using MiraRex.Model;
+using MiraRex.Services;
 using MiraRex.Tests.Support;
 using MiraRex.UI;
 using static MiraRex.Tests.Support.ClientDomain;
@@ -155,14 +159,14 @@ namespace MiraRex.Tests.Member
         [Fact]
         public void AReceiptAndASalePaidFromTheCardAreConsumptionRecordsAndARechargePrintsSingly()
         {
-            var car = new MiraRex.Entity.CustomerInfo { Ch = "贵A41002", GName = "T41会员", Linkman = "T41会员", LinkmanMobile = "13800041002", Handno = "1001" };
-            Assert.True(MiraRex.Services.CallerFactory<MiraRex.Services.ICusSupService>.Instance.AddWxCus("1001", car) > 0);
-            Assert.True(MiraRex.Services.CallerFactory<MiraRex.Services.IMemberMgService>.Instance.AddMember(new MiraRex.Model.VipAndCarsInfo
+            var car = new CustomerInfo { Ch = "贵A41002", GName = "T41会员", Linkman = "T41会员", LinkmanMobile = "13800041002", Handno = "1001" };
+            Assert.True(CallerFactory<ICusSupService>.Instance.AddWxCus("1001", car) > 0);
+            Assert.True(CallerFactory<IMemberMgService>.Instance.AddMember(new VipAndCarsInfo
             {
                 VipNo = "HY4101", VipBh = "HY4101", VipName = "T41会员", VipMobile = "13800041002", VipTtype = "普通会员", VipZt = "正常", CreatePer = "管理员",
-                VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new System.Collections.Generic.List<MiraRex.Entity.CustomerInfo> { car }
+                VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo> { car }
             }));
-            MiraRex.Services.CallerFactory<MiraRex.Services.IStockService>.Instance.InsertEx(new MiraRex.Entity.StockInfo
+            CallerFactory<IStockService>.Instance.InsertEx(new StockInfo
             {
                 Handno = "1001", Nno = "T41-S1", Name = "雨刮片", Unit = "个", Kcamount = 5, Price_B = 30, Price_C = 30, Price_R = 60, Depot = "主仓库", Posi = "A1", Gyname = "",
                 Newindate = DateTime.Today, Ty = "", Xl = "", Brand = "", Chandi = "", Ggxh = "", Nno1 = "", Nno2 = "", Smcode = "", Englishname = "", PyCode = "", Lb1 = ""
