@@ -7,6 +7,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
+# A native crash ends Mono at once, with its managed stacks, rather than hanging in Mono's crash reporter.
+export MONO_DEBUG=no-gdb-backtrace
 OUT=bin/Debug
 PKGS=${NUGET_PACKAGES:-$HOME/.nuget/packages}
 gui() { if [ -n "${DISPLAY:-}" ]; then "$@"; else xvfb-run -a -n $((100 + RANDOM % 800)) -s '-screen 0 1280x1024x24' "$@"; fi; }
@@ -27,7 +29,11 @@ case "$cmd" in
   test)
     build; printer
     res=$(mktemp); rc=0
-    gui mono "$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$OUT/MiraRex.Tests.dll" -parallel none -xml "$res" "$@" || rc=$?
+    run_tests() { rc=0; gui mono "$PKGS/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$OUT/MiraRex.Tests.dll" -parallel none -xml "$res" "$@" || rc=$?; }
+    run_tests "$@"
+    # libgdiplus (outside the project) has been seen to abort the runner while deleting a font: a runner killed by a
+    # signal before it wrote its results runs the tests once more.
+    if [ $rc -ge 128 ] && [ ! -s "$res" ]; then echo "the test runner died of signal $((rc - 128)) before its results: running the tests once more" >&2; run_tests "$@"; fi
     # The runner's exit code is lost when Mono fails while shutting down: the results file decides.
     if [ $rc -ne 0 ] || ! grep -q '<assembly [^>]*failed="0"' "$res" || grep -q '<assembly [^>]*errors="[1-9]' "$res"; then echo "tests failed" >&2; exit 1; fi ;;
   client)
