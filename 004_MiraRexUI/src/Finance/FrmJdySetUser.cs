@@ -274,10 +274,10 @@ namespace MiraRex.UI.Finance
                     var dbIdUrl = result.list[i].domain;
                     dbIdUrl = dbIdUrl.Replace("http:", "https:");
                     this.textdbIdUrl.Properties.Items.Add(dbIdUrl);
-                    this.textdbIdUrl.Text = dbIdUrl;
                     if (i == 0)
                     {
                         this.textsId.Text = sid;
+                        this.textdbIdUrl.Text = dbIdUrl;
                         for (int j = 0; j < result.list[0].books.Count; j++)
                         {
                             var didd = result.list[0].books[j].id + ":" + result.list[0].books[j].name;
