@@ -60,10 +60,18 @@ namespace MiraRex.UI
                 FileServices.IFileServices fileService = factoryFileService.CreateChannel();
                 using (fileService as IDisposable)
                 {
-                    // The stream is returned after the channel and factory are disposed at the end
-                    // of the using blocks; the caller owns closing it.
+                    // The reply is read into memory before the channel and factory are disposed at
+                    // the end of the using blocks; the caller owns closing the returned stream.
                     Stream retStream = fileService.DownLoadFile(fileName);
-                    return retStream;
+                    if (retStream == null)
+                        return null;
+                    MemoryStream memStream = new MemoryStream();
+                    using (retStream)
+                    {
+                        retStream.CopyTo(memStream);
+                    }
+                    memStream.Position = 0;
+                    return memStream;
                 }
             }
         }
