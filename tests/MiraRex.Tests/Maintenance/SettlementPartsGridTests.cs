@@ -16,7 +16,7 @@ using Xunit;
 namespace MiraRex.Tests.Maintenance
 {
     /// <summary>
-    /// 维修结算's parts grid (issue 36): the order chosen in the order grid lists its issued parts, with the 进价毛利率
+    /// 维修结算's parts grid: the order chosen in the order grid lists its issued parts, with the 进价毛利率
     /// footer (MlHelper.SetOutZhMll) computed from the parts shown.
     /// </summary>
     [Collection("SqlServer")]

@@ -15,7 +15,7 @@ using Xunit;
 namespace MiraRex.Tests.Maintenance
 {
     /// <summary>
-    /// The workshop's screens as a user clicks them (issue 29): 领料退货 returns an issued part no more than once,
+    /// The workshop's screens as a user clicks them: 领料退货 returns an issued part no more than once,
     /// 派工管理 finds the order in repair and dispatches and completes its labour items.
     /// </summary>
     [Collection("SqlServer")]
