@@ -35,7 +35,7 @@ namespace MiraRex.Tests.ConfigureTool
             Directory.CreateDirectory(dir);
             try
             {
-                File.Copy(Path.Combine(db.RepoRoot, "004_MiraRexUI", "App.config"), Path.Combine(dir, "MiraRex.UI.exe.config"));
+                File.Copy(Path.Combine(db.RepoRoot, "MiraRex.UI", "App.config"), Path.Combine(dir, "MiraRex.UI.exe.config"));
 
                 AppDomain tool = Domain(dir, "ConfigureTool.exe.config");
                 tool.SetData("server", "127.0.0.1," + SqlServerFixture.Port);

@@ -81,7 +81,7 @@ namespace MiraRex.Tests.Database
             sys.Init(ConnString);
             List<MenuNodeInfo> roots = sys.GetMenuTree("MiraRex");
             HashSet<string> keys = (DALFactory<FunctionInfo>.Create(ConnString) as Function).GetAllKey();
-            HashSet<string> forms = ClientForms(Path.Combine(db.RepoRoot, "004_MiraRexUI", "src"));
+            HashSet<string> forms = ClientForms(Path.Combine(db.RepoRoot, "MiraRex.UI", "src"));
             Assert.NotEmpty(roots);
             var screens = new Dictionary<string, string>();
             foreach (var group in roots.SelectMany(r => r.Children))

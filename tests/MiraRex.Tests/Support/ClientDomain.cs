@@ -31,7 +31,7 @@ namespace MiraRex.Tests.Support
             string dir = Path.Combine(Path.GetTempPath(), "mirarex-client-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             var config = new XmlDocument();
-            config.Load(Path.Combine(db.RepoRoot, "004_MiraRexUI", "App.config"));
+            config.Load(Path.Combine(db.RepoRoot, "MiraRex.UI", "App.config"));
             var conn = (XmlElement)config.SelectSingleNode("/configuration/connectionStrings/add[@name='MiraRex']");
             conn.SetAttribute("connectionString", ObvoZa.Framework.EncodeHelper.AES_Encrypt(db.ConnectionString));
             string file = Path.Combine(dir, "MiraRex.UI.exe.config");
