@@ -68,9 +68,10 @@ namespace ConfigureTool
             catch (Exception ex)
             {
                 MessageBox.Show("添加失败！" + ex.Message);
+                return;
 
             }
-            // Validation failures return above and keep the dialog open.
+            // Validation and save failures return above and keep the dialog open.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
