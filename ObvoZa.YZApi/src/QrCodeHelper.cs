@@ -36,7 +36,6 @@ namespace ObvoZa.YZApi
             Bitmap image = encoder.Encode(code_url, Encoding.Default);
             MemoryStream ms = new MemoryStream();
             image.Save(ms, ImageFormat.Png);
-            image.Save("D:/xxx.jpg");
             byte[] byteImage = ms.GetBuffer();
             return byteImage;
         }
