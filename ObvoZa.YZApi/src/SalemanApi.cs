@@ -70,13 +70,13 @@ namespace ObvoZa.YZApi
         public static SalesmanScoreResutl GetScore(string token, string fansId, string mobile, PageInfo pageInfo, DateTime startDate, DateTime endDate, int fansType = 1)
         {
             Dictionary<String, Object> paramValues = new Dictionary<string, object>();
-            paramValues.Add("end_time", endDate.ToLongTimeString());
+            paramValues.Add("end_time", endDate);
             paramValues.Add("mobile", mobile);
             paramValues.Add("fans_type", fansType);
             paramValues.Add("fans_id", fansId);
             paramValues.Add("page_no", pageInfo.PageIndex);
             paramValues.Add("page_size", pageInfo.PageSize);
-            paramValues.Add("start_time", startDate.ToLongTimeString());
+            paramValues.Add("start_time", startDate);
             // Uses GET, while the other account queries in this class use POST.
             string json = CommonSendApi.Get(token, "youzan.salesman.account.score.search", paramValues);
             return json.ToResult<SalesmanScoreResutl>();
