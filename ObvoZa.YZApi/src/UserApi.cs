@@ -27,7 +27,7 @@ namespace ObvoZa.YZApi
             // the next one.
             paramValues.Add("after_fans_id", afterFansId);
             if (!string.IsNullOrEmpty(fileds))
-                paramValues.Add("fileds", fileds);
+                paramValues.Add("fields", fileds);
             // A zero or negative size is left out, so the server's own default applies.
             if (pageSize > 0)
                 paramValues.Add("page_size", pageSize);
