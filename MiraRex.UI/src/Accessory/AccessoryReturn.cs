@@ -683,7 +683,8 @@ namespace MiraRex.UI.Accessory
                 var info = ConvertToInls(codeform.inlsInfo);
                 info.Ch = ch;
                 info.Jcr = jcr;
-                if (listBack.Exists(x => x.PID == Convert.ToInt32(iy_id)))
+                bool merged = listBack.Exists(x => x.PID == Convert.ToInt32(iy_id));
+                if (merged)
                 {
                     // When the receipt line is already on this bill, the new quantity is merged
                     // into the existing return row rather than added as a second one. The stored
@@ -702,13 +703,22 @@ namespace MiraRex.UI.Accessory
                     listBack.Add(putinService.FindSingle(string.Format("Nno='{0}' and PID='{1}'", EscapeSql(info.Nno), info.PID)));
                 }
                 // Quantities are checked again after the write against current stock and what is
-                // still returnable. On failure, the whole return line for this receipt line is
-                // removed from listBack and from the store, including any quantity merged in by
-                // earlier adds.
+                // still returnable. On failure, a merged quantity is taken back out of the
+                // existing row, while a new row is removed from listBack and from the store.
                 if (!MaxKcamount())
                 {//再次验证退货数量是否超出库存
-                    listBack.RemoveAll(x => x.PID == Convert.ToInt32(iy_id));
-                    putinService.DeleteByCondition(string.Format("Nno='{0}' and PID='{1}'", EscapeSql(info.Nno), info.PID));//删除该配件的入库退货信息
+                    if (merged)
+                    {
+                        var oldInfo = listBack.Find(x => x.PID == Convert.ToInt32(iy_id));
+                        oldInfo.Inamount += codeform.inlsInfo.Inamount;
+                        putinService.Update(oldInfo, oldInfo.ID);
+                    }
+                    else
+                    {
+                        listBack.RemoveAll(x => x.PID == Convert.ToInt32(iy_id));
+                        putinService.DeleteByCondition(string.Format("Nno='{0}' and PID='{1}'", EscapeSql(info.Nno), info.PID));//删除该配件的入库退货信息
+                    }
+                    BindDetail();
                     return;    
                 }
                 // The log entry is written only after the quantity check has passed.
@@ -1103,8 +1113,14 @@ namespace MiraRex.UI.Accessory
                 //判断是否取消
                 if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
+                    var editInfo = listBack.Find(x => x.ID == Convert.ToInt32(strId));
+                    decimal oldAmount = editInfo != null ? editInfo.Inamount : 0;
+                    if (editInfo != null) editInfo.Inamount = -frm.inlsInfo.Inamount;
                     if (!MaxKcamount())
+                    {
+                        if (editInfo != null) editInfo.Inamount = oldAmount;
                         return;
+                    }
                     // The row is read fresh from the store and only its quantity is replaced, so
                     // other stored fields stay as they are.
                     PutinInfo info = putinService.FindByID(strId);
@@ -1285,7 +1301,8 @@ namespace MiraRex.UI.Accessory
                         // The stored receipt lines may have changed since the list was loaded.
                         // Example: 10 received and 8 already returned leave 2, so a pending 3
                         // fails and the user is asked to search again.
-                        if ((inAmount - withAmount) < thAmount)//已经退货，表单中可退货数量不足 
+                        var rkThAmount = Math.Abs(nnoGroup.Sum(x => x.Inamount));
+                        if ((inAmount - withAmount) < rkThAmount)//已经退货，表单中可退货数量不足 
                         {
                             var sss = string.Format("{0}({1})已经确认退货，请[查询]刷新数据操作！", stkName, nno);
                             MessageDxUtil .ShowTips(sss);
