@@ -146,9 +146,9 @@ namespace MiraRex.UI.Accessory
             {
                 layoutDepot.AppearanceItemCaption.ForeColor = Color.Black;
                 txtDepot.Properties.TextEditStyle = TextEditStyles.Standard;
-                // Without warehouse rights, the first warehouse is always preselected, so
-                // SetIfDepotEmpty below has nothing left to fill.
-                txtDepot.SelectedIndex = 0;
+                // Without warehouse rights, the first warehouse is preselected when none is loaded,
+                // so SetIfDepotEmpty below has nothing left to fill.
+                if (string.IsNullOrWhiteSpace(txtDepot.Text)) txtDepot.SelectedIndex = 0;
             }
 
             //开票方式
@@ -274,11 +274,17 @@ namespace MiraRex.UI.Accessory
                                 {
                                     StateEx.ShowActionState(this, StateManager.UpdateMessag);
                                 }
+                                else
+                                {
+                                    MessageDxUtil.ShowTips("修改失败！");
+                                    return;
+                                }
                             }
                         }
                         catch (Exception ex)
                         {
                             MessageDxUtil.ShowTips("修改失败！" + ex);
+                            return;
                         }
                     }
                     break;
@@ -296,6 +302,11 @@ namespace MiraRex.UI.Accessory
                                 putService.Update(info, info.ID);
                             }
                             StateEx.ShowActionState(this, StateManager.UpdateMessag);
+                        }
+                        else
+                        {
+                            MessageDxUtil.ShowTips("保存失败！");
+                            return;
                         }
                     }
                     break;
