@@ -1079,7 +1079,7 @@ namespace MiraRex.UI.Accessory
                         // the Price_B assignment.
                         RkExtUtil.SetPriceCByPriceB(oldInfo);
                         oldInfo.Price_R = newInfo.Price_R;
-                        oldInfo.Price_W = newInfo.Price_R;
+                        oldInfo.Price_W = newInfo.Price_W;
                     }
                 });
                 //判断是否有数量或单价修改
