@@ -93,7 +93,7 @@ namespace MiraRex.UI.Accessory
         //保存
         private void btnConfrim_Click(object sender, EventArgs e)
         {
-            if (FormTitle.Text.Contains("添加"))
+            if (FormTitle.Text.Contains("添加") || this.listInls.Count == 0)
             {
                 if (this.listInls.Count == 0)
                 {
