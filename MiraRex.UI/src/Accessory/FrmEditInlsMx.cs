@@ -698,9 +698,11 @@ namespace MiraRex.UI.Accessory
             // Cleared while this handler writes txtJJV, so the re-entry into
             // txtPrice_B_EditValueChanged through txtJJV.EditValueChanged leaves the prices alone.
             editPriceR = false;
-            // Wholesale always mirrors retail whenever retail text changes, even while Frist is
-            // set.
-            txtPrice_W.Text = txtPrice_R.Text;
+            // Wholesale mirrors retail whenever retail text changes, except while Frist is set.
+            if (!Frist)
+            {
+                txtPrice_W.Text = txtPrice_R.Text;
+            }
             // Runs the reverse calculation, coefficient from prices. Multiply mode gives JJV = R /
             // B, for example 19 / 12.3 = 1.5447. It gives 0 when the cost is 0. Divide mode gives
             // JJV = B / R. It gives 1 when the retail price is 0.
