@@ -353,9 +353,11 @@ namespace MiraRex.UI.Accessory
                 }
                 Frist = false;
             }
-            catch
+            catch (Exception ex)
             {
-
+                Frist = false;
+                LogTextHelper.Error(ex);
+                MessageDxUtil.ShowError(ex.Message);
             }
         }
 
