@@ -270,9 +270,8 @@ namespace MiraRex.UI.Accessory
 
         private void btnConfrim_Click(object sender, EventArgs e)
         {
-            // An empty list is rejected only when the title contains 添加. The line below still
-            // reads the first row.
-            if (FormTitleX.Text.Contains("添加"))
+            // An empty list is rejected in every mode, since the line below reads the first row.
+            if (FormTitleX.Text.Contains("添加") || listPutin.Count == 0)
             {
                 if (listPutin.Count == 0)
                 {
@@ -347,9 +346,9 @@ namespace MiraRex.UI.Accessory
             this.txtPrice_B.EditValueChanged += (s, se) =>
             {
                 string val = (s as TextEdit).Text;
-                // Text containing a decimal point leaves Price_B, Rate and Price_R untouched by
+                // Text ending in a decimal point leaves Price_B, Rate and Price_R untouched by
                 // this handler.
-                if (val.Contains(".")) return;
+                if (val.EndsWith(".")) return;
                 decimal price_b = val.ToDecimal();
                 PriceRateResult priceResult = PriceRateUtil.CalcPriceByRegion(type, price_b);
                 winGridMx.SetFocusedRowCellValue("Price_B", price_b);
@@ -496,7 +495,7 @@ namespace MiraRex.UI.Accessory
 
             foreach (var item in listPutin)
             {
-                if (stockList.ContainsKey(item.Nno))
+                if (item.Nno != null && stockList.ContainsKey(item.Nno))
                 {
                     item.Depot = stockList[item.Nno].Depot;
                     item.Posi = stockList[item.Nno].Posi;
