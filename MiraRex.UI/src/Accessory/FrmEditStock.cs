@@ -727,9 +727,9 @@ namespace MiraRex.UI.Accessory
                                     oldInfo.Posi = newInfo.Posi;
                                     oldInfo.Inamount = newInfo.Inamount;
                                     oldInfo.Price_B = newInfo.Price_B;
-                                    oldInfo.Price_C = newInfo.Price_B;
+                                    oldInfo.Price_C = newInfo.Price_C;
                                     oldInfo.Price_R = newInfo.Price_R;
-                                    oldInfo.Price_W = newInfo.Price_R;
+                                    oldInfo.Price_W = newInfo.Price_W;
                                 }
                             });//结果
                         SaveEditListPut(listPutinAllinfo, listPutinAll);//结果
