@@ -1842,8 +1842,8 @@ namespace MiraRex.UI.Accessory
             // The code is looked up in order. First comes stock from the slip's supplier, then any
             // stock of the organisation, then base data, then earlier slip lines. Each step runs
             // only when the previous ones found nothing.
-            string whereStock = string.Format("((Nno='{0}' and Nno>'') or (Nno1='{0}' and Nno1>'') or (Nno2='{0}' and Nno2>'') or (Smcode='{0}' and Smcode>'') and handno='{1}' and Gyname='{2}')", scanKey, SqlStr(handNo), SqlStr(gyname));
-            string whereStockN = string.Format("((Nno='{0}' and Nno>'') or (Nno1='{0}' and Nno1>'') or (Nno2='{0}' and Nno2>'') or (Smcode='{0}' and Smcode>'') and handno='{1}')", scanKey, SqlStr(handNo));
+            string whereStock = string.Format("((Nno='{0}' and Nno>'') or (Nno1='{0}' and Nno1>'') or (Nno2='{0}' and Nno2>'') or (Smcode='{0}' and Smcode>'')) and handno='{1}' and Gyname='{2}'", scanKey, SqlStr(handNo), SqlStr(gyname));
+            string whereStockN = string.Format("((Nno='{0}' and Nno>'') or (Nno1='{0}' and Nno1>'') or (Nno2='{0}' and Nno2>'') or (Smcode='{0}' and Smcode>'')) and handno='{1}'", scanKey, SqlStr(handNo));
             string whereCommodity = string.Format("((Nno='{0}' and Nno>'') or (Nno1='{0}' and Nno1>'') or (Nno2='{0}' and Nno2>'') or (Smcode='{0}' and Smcode>''))", scanKey);
             //优先在库存中查找
             StockInfo s = new StockInfo();
