@@ -745,9 +745,9 @@ namespace MiraRex.UI.Accessory
                             item.Posi = (_New.Posi);
                             item.Inamount = -(_New.Inamount);
                             item.Price_B = (_New.Price_B);
-                            item.Price_C = (_New.Price_B);
+                            item.Price_C = (_New.Price_C);
                             item.Price_R = (_New.Price_R);
-                            item.Price_W = (_New.Price_R);
+                            item.Price_W = (_New.Price_W);
                         }
                         putinService.UpdateListByKey(listOld);
                         // The focused detail row is read before rebinding and restored afterwards.
