@@ -68,7 +68,7 @@ namespace MiraRex.UI.Accessory
                     // The query keeps only lines of this slip in the current HandNo that are not
                     // fully returned (Ckamount!=Withdraw). Those fully returned drop out of the
                     // grid.
-                    var where = string.Format(" outno='{0}' and handno={1} and outno>'' and Ckamount!=Withdraw", saleOutls.OutNo.Replace("'", "''"), Context.Current.OUInfo.HandNo);
+                    var where = string.Format(" outno='{0}' and handno='{1}' and outno>'' and Ckamount!=Withdraw", saleOutls.OutNo.Replace("'", "''"), Context.Current.OUInfo.HandNo.Replace("'", "''"));
                     listOutls = outService.Find2(where, "order by id");
                 }
             }
@@ -567,11 +567,12 @@ namespace MiraRex.UI.Accessory
                     // The trailing comma is stripped. For example, "12,15," becomes "12,15" for
                     // the IN list.
                     strTemp = strTemp.Substring(0, strTemp.Length - 1);
+                    var delOutls = this.outService.Find(string.Format("id in ({0})", strTemp));
                     outService.DeleteByCondition(string.Format("id in ({0})", strTemp));
                     LogDbHelper.SaveLog(() =>
                     {
                         var ids = strTemp.Split(',');
-                        var gks = this.outService.Find((@"" + strTemp + ""));
+                        var gks = delOutls;
                         return gks.Select((item) => GenerDbLog.CKDel(item)).ToList();
                     });
                 }
