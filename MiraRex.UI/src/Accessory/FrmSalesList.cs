@@ -389,7 +389,8 @@ namespace MiraRex.UI.Accessory
             var where = string.Format(" OutNo='{0}' and outno>'' ", (UIExtension.GetRCValue(winGridNo, "OutNo", -1) + "").Replace("'", "''"));            
 
             // The query runs on a worker thread, and only the binding is marshalled back with
-            // BeginInvoke, because grid controls must be touched on the UI thread.
+            // BeginInvoke, because grid controls must be touched on the UI thread. A result for a
+            // slip that is no longer focused is dropped.
             Task.Factory.StartNew(() =>
             {              
                 string viewName = "";
@@ -399,6 +400,7 @@ namespace MiraRex.UI.Accessory
 
                 this.BeginInvoke(new MethodInvoker(() =>
                 {
+                    if (where != string.Format(" OutNo='{0}' and outno>'' ", (UIExtension.GetRCValue(winGridNo, "OutNo", -1) + "").Replace("'", "''"))) return;
                     winGridNoDetial.DataSource = null;
                     winGridNoDetial.DataSource = list;
     
@@ -675,10 +677,10 @@ namespace MiraRex.UI.Accessory
                     MessageDxUtil.ShowTips("打印单号为空，请重试！");
                     return;
                 }
-                // The slip is loaded only after the FunFiled/Price_B function check passes.
-                if (!MiraRex.BaseUI.Context.HasFunction("FunFiled/Price_B"))
+                // The slip is loaded only after the FunFiled/Price_C function check passes.
+                if (!MiraRex.BaseUI.Context.HasFunction("FunFiled/Price_C"))
                 {
-                    MessageDxUtil.ShowTips("你没有查看[含税成本价]的权限，无法打印！");
+                    MessageDxUtil.ShowTips("你没有查看[不含税成本价]的权限，无法打印！");
                     return;
                 }
 
@@ -708,10 +710,10 @@ namespace MiraRex.UI.Accessory
                     MessageDxUtil.ShowTips("打印单号为空，请重试！");
                     return;
                 }
-                // The slip is loaded only after the FunFiled/Price_C function check passes.
-                if (!MiraRex.BaseUI.Context.HasFunction("FunFiled/Price_C"))
+                // The slip is loaded only after the FunFiled/Price_B function check passes.
+                if (!MiraRex.BaseUI.Context.HasFunction("FunFiled/Price_B"))
                 {
-                    MessageDxUtil.ShowTips("你没有查看[不含税成本价]的权限，无法打印！");
+                    MessageDxUtil.ShowTips("你没有查看[含税成本价]的权限，无法打印！");
                     return;
                 }
                 var list = outService.Find(string.Format("OutNo='{0}'", currOutNo.Replace("'", "''")));

@@ -720,9 +720,9 @@ namespace MiraRex.UI.Stock
                 }
 
                 // Printing cost prices also needs this field permission.
-                if (!MiraRex.BaseUI.Context.HasFunction("FunFiled/Price_C"))
+                if (!MiraRex.BaseUI.Context.HasFunction("FunFiled/Price_B"))
                 {
-                    MessageDxUtil.ShowTips("你没有查看[不含税成本价]的权限，无法打印！");
+                    MessageDxUtil.ShowTips("你没有查看[含税成本价]的权限，无法打印！");
                     return;
                 }
 
@@ -765,9 +765,9 @@ namespace MiraRex.UI.Stock
                     return;
                 }
 
-                if (!MiraRex.BaseUI.Context.HasFunction("FunFiled/Price_B"))
+                if (!MiraRex.BaseUI.Context.HasFunction("FunFiled/Price_C"))
                 {
-                    MessageDxUtil.ShowTips("你没有查看[含税成本价]的权限，无法打印！");
+                    MessageDxUtil.ShowTips("你没有查看[不含税成本价]的权限，无法打印！");
                     return;
                 }
 
