@@ -662,31 +662,31 @@ namespace MiraRex.UI.Accessory
                         {
                             return;
                         }
+                        foreach (OutLsInfo info in listBack)
+                        {
+                            foreach (DataRow r in list.Select(string.Format("ID='{0}' and OutNo='{1}'", info.PID, info.OutOrderNo)))
+                            {
+                                r["Withdraw"] = (decimal)r["Withdraw"] - Math.Abs(Convert.ToDecimal(info.Ckamount));
+                            }
+                        }
                         listBack = null;
                         listBack = new List<OutLsInfo>();
                     }
                 }
                 //先清除所有这个单号的
+                foreach (OutLsInfo info in listBack.FindAll(x => x.OutOrderNo == thOutNo))
+                {
+                    foreach (DataRow r in list.Select(string.Format("ID='{0}' and OutNo='{1}'", info.PID, info.OutOrderNo)))
+                    {
+                        r["Withdraw"] = (decimal)r["Withdraw"] - Math.Abs(Convert.ToDecimal(info.Ckamount));
+                    }
+                }
                 listBack.RemoveAll(x => x.OutOrderNo == thOutNo);
                 // Loads every line of the order from the database, so these quantities reflect
                 // committed returns only.
                 List<OutLsInfo> sellList = CallerFactory<IOutLsService>.Instance.Find(string.Format(" OutNo='{0}' and handno='{1}'", SqlText(thOutNo), SqlText(Context.Current.OUInfo.HandNo)));
                 if (sellList.Count > 0)
                 {
-                    if (listBack.Count > 0)
-                    {
-                        for (int i = 0; i < listBack.Count; i++)
-                        {
-                            string PID = listBack[i].PID.ToString();
-                            string outNo = listBack[i].OutOrderNo;
-                            string amount = listBack[i].Ckamount.ToString();
-                            DataRow[] Rows = list.Select(string.Format("ID='{0}' and OutNo='{1}'", PID, outNo));
-                            foreach (DataRow r in Rows)
-                            {
-                                r["Withdraw"] = (decimal)r["Withdraw"] - Math.Abs(Convert.ToDecimal(amount));
-                            }
-                        }
-                    }
                     foreach (var sell in sellList)
                     {
                         // Only lines with quantity left are queued, each as a negative return
@@ -748,9 +748,15 @@ namespace MiraRex.UI.Accessory
                 dlg.Thamount = Math.Abs(Convert.ToDecimal(Ckamount)).ToString();
                 dlg.ID = PID;
                 dlg.Ktmount = oldckamount;
+                OutLsInfo editInfo = listBack[rowid];
                 // Drops lines that can no longer be returned before the dialog opens, and stops if
-                // none remain.
+                // none remain or the edited line was dropped.
                 if (!MaxWithdraw())
+                {
+                    return;
+                }
+                rowid = listBack.IndexOf(editInfo);
+                if (rowid < 0)
                 {
                     return;
                 }
