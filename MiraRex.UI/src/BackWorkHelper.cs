@@ -24,6 +24,11 @@ namespace MiraRex.UI
             };
             work.RunWorkerCompleted += (s, e) =>
             {
+                if (e.Error != null)
+                {
+                    work.Dispose();
+                    throw new Exception(e.Error.Message, e.Error);
+                }
                 if (completedWork != null)
                 {
                     completedWork();
