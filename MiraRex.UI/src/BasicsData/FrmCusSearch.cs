@@ -225,7 +225,7 @@ namespace MiraRex.UI.BasicsData
         public override void FormOnLoad()
         {
             // Must run before InitDictItem, which reads txtHandno to build the Jcr list.
-            txtHandno.Value = txtHandno != null ? txtHandno.Value : Context.Current.OUInfo.HandNo;
+            txtHandno.Value = !string.IsNullOrWhiteSpace(txtHandno.Value) ? txtHandno.Value : Context.Current.OUInfo.HandNo;
             InitDictItem();
             // When the picker's result carries Data1 "btnSearch", the plate is filled and the
             // search confirmed at once, as if Confirm had been pressed; any other Data1 only fills
