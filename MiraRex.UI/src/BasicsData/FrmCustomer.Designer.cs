@@ -202,7 +202,7 @@ namespace MiraRex.UI.BasicsData
             // 
             // btnExport
             // 
-            this.btnExport.DropDownControl = this.popChange;
+            this.btnExport.DropDownControl = this.popExport;
             this.btnExport.Image = global::MiraRex.UI.Properties.Resources.open;
             this.btnExport.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
             this.btnExport.Location = new System.Drawing.Point(499, 10);
