@@ -951,7 +951,10 @@ namespace MiraRex.UI.BasicsData
                 }
                 // The kept record is refreshed only if it is in the current grid.
                 if (dt.Select("ID=" + dlg.merger.info.ID).Length > 0)
+                {
+                    winGrid.SetFocusedRow("ID", dlg.merger.info.ID.ToString());
                     UpdateRow(dlg.merger.info.ID.ToString());
+                }
                 winGrid.gridView1.RefreshData();
             }
         }
