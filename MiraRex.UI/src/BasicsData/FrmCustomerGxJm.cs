@@ -809,7 +809,10 @@ namespace MiraRex.UI.BasicsData
                         }
                         // The survivor is refreshed only if it is already in the loaded table.
                         if (dt.Select("ID=" + dlg.merger.info.ID).Length > 0)
+                        {
+                            winGrid.SetFocusedRow("ID", dlg.merger.info.ID.ToString());
                             UpdateRow(dlg.merger.info.ID.ToString());
+                        }
                         winGrid.gridView1.RefreshData();
                     }
                 }
