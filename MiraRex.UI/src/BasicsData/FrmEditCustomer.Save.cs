@@ -235,7 +235,7 @@ namespace MiraRex.UI.BasicsData
             if (ch != txtCh.Text)
                 tipCh+=("车牌号:【" + ch + "】=>【" + txtCh.Text + "】\r\n");
 
-            if (!string.IsNullOrEmpty(vin) && vin.Length!=17)
+            if (!string.IsNullOrEmpty(vin))
             {
                 if(vin != VinControl.txtVinNo.Text)
                     tipCh += ("车架号:【" + vin + "】=>【" + VinControl.txtVinNo.Text + "】\r\n");
