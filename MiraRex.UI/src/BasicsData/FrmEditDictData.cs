@@ -16,7 +16,7 @@ namespace MiraRex.UI.BasicsData
     {
         IBasicMgService basicService = CallerFactory<IBasicMgService>.Instance;
 
-        public string Handno = Context.Current.OUInfo.HandNo;
+        public string Handno = Context.Current.OUInfo != null ? Context.Current.OUInfo.HandNo : null;
          public FrmEditDictData()
         {
             InitializeComponent();
@@ -296,6 +296,7 @@ namespace MiraRex.UI.BasicsData
                 Address = address,
                 AccountName = bank,
                 AccountNo = bankNum,
+                WebSite = website,
                 
             };
             // "配件销售打印抬头" is tested first. Any print-header type that names neither sale kind uses
