@@ -122,7 +122,7 @@ namespace MiraRex.UI.BasicsData
                 {
                     // Reads the stored row back by ID number and company code to learn the ID it
                     // was given.
-                    var current = wxService.GetDriverByZjCode(info.ZjCode, Context.Current.OUInfo.HandNo);
+                    var current = wxService.GetDriverByZjCode(info.ZjCode, info.Handno);
 
                     this.ID = current.ID.ToString();
 
@@ -251,6 +251,8 @@ namespace MiraRex.UI.BasicsData
 
             txtPyDate.Text = info.PyDate.ToString();
             txtCh.Text = info.Ch;
+            selectChs.Clear();
+            selectChs.UnionWith((info.Ch ?? string.Empty).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries));
             
             txtHandno.Text = info.Handno;
 
