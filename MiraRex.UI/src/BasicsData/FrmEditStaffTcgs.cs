@@ -170,13 +170,13 @@ namespace MiraRex.UI.BasicsData
         /// </summary>
         public override void DisplayData()
         {
-            txtFullName.Text = tempInfo.FullName.ToString().Trim();
+            txtFullName.Text = (tempInfo != null && tempInfo.FullName != null) ? tempInfo.FullName.ToString().Trim() : "";
             if (tempInfo != null && !string.IsNullOrEmpty(tempInfo.FullName))
             {
-                // This filter has no month condition, so rows from every month for this employee
-                // and hand number come back. Each Find below takes the first row of its kind in
+                // This filter is limited to the selected month, so only rows of that month for this
+                // employee and hand number come back. Each Find below takes the first row of its kind in
                 // the order returned, and yields null when none exists.
-                List<SysSetInfo> tcgsList = basicService.GetArg(string.Format("Type='user' and SysLb='提成公式' and SysName='{0}' and Handno='{1}'", SqlText(tempInfo.FullName), SqlText(tempInfo.HandNo)), null);
+                List<SysSetInfo> tcgsList = basicService.GetArg(string.Format("Type='user' and SysLb='提成公式' and SysName='{0}' and Handno='{1}' and SysValueC8='{2}'", SqlText(tempInfo.FullName), SqlText(tempInfo.HandNo), SqlText(txtMonth.Text)), null);
                 SysSetInfo jctcInfo = tcgsList.Find(c => c.SysType.Equals("进厂台次"));
                 SysSetInfo wgtcInfo = tcgsList.Find(c => c.SysType.Equals("完工台次"));
                 SysSetInfo jstcInfo = tcgsList.Find(c => c.SysType.Equals("结算台次"));
