@@ -153,7 +153,7 @@ namespace MiraRex.UI.BasicsData
                 // exception skips both and is shown to the user.
                 if (!CheckExists()) return false;
                 basicService.AddArg(model);
-                OPHelper.ClearVmsCache(Context.Current.OUInfo.HandNo); //清缓存，使配置能对vms立即生效
+                OPHelper.ClearVmsCache(model.Handno); //清缓存，使配置能对vms立即生效
                 LogDbHelper.SaveLog(GenerDbLog.ArgAdd(model));
                 return true;
             }
@@ -213,7 +213,7 @@ namespace MiraRex.UI.BasicsData
                     UIHelper.FilterMobilesSplit(model);
 
                     basicService.EditArg(model);
-                    OPHelper.ClearVmsCache(Context.Current.OUInfo.HandNo); //清缓存，使配置能对vms立即生效
+                    OPHelper.ClearVmsCache(model.Handno); //清缓存，使配置能对vms立即生效
                     LogDbHelper.SaveLog(GenerDbLog.ArgEdit(model, oldValue));
                     return true;
                 }
