@@ -63,8 +63,8 @@ namespace MiraRex.UI.BasicsData
                     txtGutel.Text = carInfo.Gutel;
                     txtLinkmanAddr.Text = carInfo.LinkmanAddr;
                     // A toggle that is on means 女 or 已婚, the same mapping SetInfo writes back.
-                    txtLinkmanSex.IsOn = carInfo.LinkmanSex.Contains("女");
-                    txtLinkmanLove.IsOn = carInfo.LinkmanLove.Contains("已婚");
+                    txtLinkmanSex.IsOn = (carInfo.LinkmanSex ?? string.Empty).Contains("女");
+                    txtLinkmanLove.IsOn = (carInfo.LinkmanLove ?? string.Empty).Contains("已婚");
                     txtLinkmanEmail.Text = carInfo.LinkmanEmail;
                     txtLinkmanQQ.Text = carInfo.LinkmanQQ;
                     txtLinkmanLove.Text = carInfo.LinkmanLove;
