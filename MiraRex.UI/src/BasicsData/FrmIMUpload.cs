@@ -139,7 +139,6 @@ namespace MiraRex.UI.BasicsData
 
             //更新文件附件的说明:增加点击
 
-            if (files.Count == 0)
             {
                 string conditionSql = GetConditionSql();
                 files = this.attachService.GetFileList(conditionSql);
@@ -217,10 +216,10 @@ namespace MiraRex.UI.BasicsData
                         // txtRecordimg and checking certificates only rewrites txtCertificate.
                         images.ForEach(item =>
                         {
-                            if (item.IsCheck)
-                                list.Add(item.Info.SmallPath);
-                            else
+                            if (!item.IsCheck)
                                 list.Remove(item.Info.SmallPath);
+                            else if (!list.Contains(item.Info.SmallPath))
+                                list.Add(item.Info.SmallPath);
                         });
 
                         if (tabInfo.SelectedTabPage == tabInfoTP)
@@ -238,7 +237,8 @@ namespace MiraRex.UI.BasicsData
                             if (path.Contains(f.Info.SmallPath))
                             {
                                 f.IsCheck = true;
-                                list.Add(f.Info.SmallPath);
+                                if (!list.Contains(f.Info.SmallPath))
+                                    list.Add(f.Info.SmallPath);
                             }
                         });
                     });
