@@ -68,7 +68,7 @@ namespace MiraRex.UI.BasicsData
         public override bool CheckInput()
         {
             var isSucess = layoutControl1.CheckEmpty();
-            return true;
+            return isSucess;
         }
 
         public override void DisplayData()
