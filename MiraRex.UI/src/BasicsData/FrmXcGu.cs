@@ -621,6 +621,18 @@ namespace MiraRex.UI.BasicsData
                 MessageDxUtil.ShowTips("请先勾选要删除的客户信息！");
                 return;
             }
+            if (!Context.HasFunction("CLSS_JCXX_GCKH_btnDel"))
+            {
+                foreach (var index in rs)
+                {
+                    var rowUser = Convert.ToString(this.winGrid.GridView1.GetRowCellValue(index, "SaYwy")).Trim();
+                    if (!(Context.HasFunction("CLSS_JCXX_GCKH_btnPerDel") && Context.Current.UserInfo.FullName.ToString().Trim().Equals(rowUser)))
+                    {
+                        MessageBox.Show("无权限删除【" + rowUser + "】的客户，请联系管理员开通相关权限！");
+                        return;
+                    }
+                }
+            }
             if (MessageDxUtil.ShowYesNoAndTips("您确定删除选定的记录么？") == System.Windows.Forms.DialogResult.No) return;
             foreach (var index in rs)
             {
