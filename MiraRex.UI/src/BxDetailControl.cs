@@ -150,10 +150,11 @@ namespace MiraRex.UI
             // A policy number that is already entered wins over the recognised one.
             txtBxNo.Text = !string.IsNullOrEmpty(txtBxNo.Text) ? txtBxNo.Text : info.policyNo;
             var mindate = DateTimeExt.MinDateTime;
+            var bxDateEmpty = UIExtension.GetDate(txtBxDate) <= mindate;
             // Recognised dates only fill empty fields, and "--" is treated as no date.
             if (UIExtension.GetDate(txtTbDate) <= mindate && !string.IsNullOrEmpty(info.policyStartDate)
                 && info.policyStartDate != "--") UIExtension.SetDate(txtTbDate, info.policyStartDate.ToDateTime());
-            if (UIExtension.GetDate(txtBxDate) <= mindate && !string.IsNullOrEmpty(info.policyEndDate)
+            if (bxDateEmpty && !string.IsNullOrEmpty(info.policyEndDate)
                 && info.policyEndDate != "--") UIExtension.SetDate(txtBxDate, info.policyEndDate.ToDateTime());
             Refresh();
         }
