@@ -204,10 +204,11 @@ namespace MiraRex.UI
                 string loginName = InsuranceHelper.GetUniteLoginName(config);
                 var loginResult = UniteApis.UniteLogin(config.Secret, config.Agent, loginName);
                 // Fallback page for completing the vehicle licence details; it counts as success
-                // only when the user says Yes.
+                // only when the user says Yes. Without a login result there is no page to open.
                 Action toLoginPage = () =>
                 {
                     StateManager.Close();
+                    if (loginResult == null) return;
                     if (MessageDxUtil.ShowYesNoAndTips("未获取到车辆信息，需完善行驶证信息！是否继续？") == DialogResult.Yes)
                     {
                         string url = "http://bao.91bihu.com/DoQuote/ReplenishInfo?Token={0}";
