@@ -47,14 +47,14 @@ namespace MiraRex.UI
 
             this.txtLinkman.Text = info.Linkman;
             this.txtLinkmanTel.Text = info.LinkmanTel;
-            this.txtGutel.Text = info.LinkmanTel;
+            this.txtGutel.Text = info.Gutel;
             this.txtLinkmanAddr.Text = info.LinkmanAddr;
             // The switch's OnText is the female label, so IsOn is set from whether the stored
             // value contains it; otherwise the male label shows.
-            this.txtLinkmanSex.IsOn = info.LinkmanSex.Contains("女");
+            this.txtLinkmanSex.IsOn = (info.LinkmanSex ?? string.Empty).Contains("女");
             // The switch's OnText is the married label, so IsOn is set from whether the stored
             // value contains it.
-            this.txtLinkmanLove.IsOn = info.LinkmanLove.Contains("已婚");
+            this.txtLinkmanLove.IsOn = (info.LinkmanLove ?? string.Empty).Contains("已婚");
             this.txtLinkmanEmail.Text = info.LinkmanEmail;
             this.txtLinkmanQQ.Text = info.LinkmanQQ;
             this.txtLinkmanLove.Text = info.LinkmanLove;
