@@ -362,9 +362,11 @@ namespace MiraRex.UI.CarSale
                 var column = winGridMx.FocusedColumn;
                 var data = System.Windows.Forms.Clipboard.GetData(System.Windows.Forms.DataFormats.Text);
                 // The clipboard text is split on CRLF, so each line becomes one cell value in the
-                // focused column. A paste with fewer than two lines is left to the editor's own
-                // handling.
+                // focused column. A trailing empty line (a sheet copy ends with one) is dropped
+                // first; fewer than two lines then are left to the editor's own handling.
                 var values = Regex.Split((data ?? "").ToString(), "\r\n").ToList();
+                if (values.Count > 1 && values[values.Count - 1] == "")
+                    values.RemoveAt(values.Count - 1);
                 if (values.Count < 2) return;
                 
                 //新建行数
