@@ -256,10 +256,10 @@ namespace MiraRex.UI
 
       info.DjJe = txtDjJe.Text.ToDecimal();
       // With a saved sale the balance is the total less the amount already received (YsJe); with
-      // no saleInfo nothing has been received yet, so the balance equals the total. Example: total
+      // no saleInfo the balance is the total less the deposit (DjJe). Example: total
       // 120000.00, received 20000.00 gives 100000.00.
       info.YkJe = saleInfo != null ?
-        info.HjJe - saleInfo.YsJe : info.HjJe;
+        info.HjJe - saleInfo.YsJe : info.HjJe - info.DjJe;
 
       return info;
     }
