@@ -215,7 +215,7 @@ namespace MiraRex.UI
             {
                 if (!ValidFunc(type)) return;
 
-                FrmEditServiceCard frm = new FrmEditServiceCard(vipInfo.VipNo);
+                FrmEditServiceCard frm = new FrmEditServiceCard(vipInfo == null ? null : vipInfo.VipNo);
                 frm.CardNo = cardNo;
                 frm.Shown += (s, e) => frm.SetEditType(type);
 
