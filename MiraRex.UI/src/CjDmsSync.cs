@@ -22,9 +22,9 @@ namespace MiraRex.UI
 
         public static bool CheckAllowWg(string gh)
         {
-            // If the check is switched off or no DMS connection is configured, completion is
-            // allowed without any query.
-            if (!SysArg.IsCheckCjState || !IsExists())
+            // If the check is switched off or no DMS connection is configured for this order
+            // number, completion is allowed without any query.
+            if (!SysArg.IsCheckCjState || string.IsNullOrEmpty(GetConnStr(gh)))
                 return true;
             object obj = null;
             try
