@@ -179,11 +179,11 @@ namespace MiraRex.UI.Controls
 			// Single quotes are doubled because HandNo is placed inside a quoted literal in the
 			// filter text.
 			string safeHandNo = (Context.Current.OUInfo.HandNo ?? string.Empty).Replace("'", "''");
-			string earlyTime = CallerFactory<IStockMgService>.Instance.IsExistsCustomerBak(string.Format(" CONVERT(VARCHAR(10),BackDate,120) >=CONVERT(VARCHAR(10),'{0}',120) and handno='{1}'", txtStartDate.GetDate(), safeHandNo), false);
+			string earlyTime = CallerFactory<IStockMgService>.Instance.IsExistsCustomerBak(string.Format(" CONVERT(VARCHAR(10),BackDate,120) >=CONVERT(VARCHAR(10),'{0}',120) and handno='{1}'", txtStartDate.GetDate().ToString("yyyy-MM-dd"), safeHandNo), false);
 			// The upper filter uses the day after the end date, and the check below subtracts one
 			// day again. A snapshot dated the day after the end date is therefore enough to cover
 			// the end date.
-			string latestTime = CallerFactory<IStockMgService>.Instance.IsExistsCustomerBak(string.Format(" CONVERT(VARCHAR(10),BackDate,120) <=CONVERT(VARCHAR(10),'{0}',120) and handno='{1}'", endDate.AddDays(1), safeHandNo), true);
+			string latestTime = CallerFactory<IStockMgService>.Instance.IsExistsCustomerBak(string.Format(" CONVERT(VARCHAR(10),BackDate,120) <=CONVERT(VARCHAR(10),'{0}',120) and handno='{1}'", endDate.AddDays(1).ToString("yyyy-MM-dd"), safeHandNo), true);
 			if (string.IsNullOrEmpty(earlyTime))
 			{
 				MessageDxUtil.ShowTips("无期初客户不能统计！");
@@ -194,8 +194,8 @@ namespace MiraRex.UI.Controls
 				MessageDxUtil.ShowTips("无期末客户不能统计！");
 				return false;
 			}
-			// Only one date is adjusted per call. If the start date is moved, the end date is not
-			// checked against latestTime until the next call.
+			// Both dates are checked in one call. If the start date is moved, the end date is still
+			// checked against latestTime.
 			if (!string.IsNullOrEmpty(earlyTime) && Convert.ToDateTime(earlyTime) > txtStartDate.GetDate())//如果存在备份点时间大于区间开始时间，就提示更改开始时间
 			{
 				if (MessageDxUtil.ShowYesNoAndTips(string.Format("支持最小统计的期初日期是{0},是否更新期初日期？", earlyTime)) == DialogResult.No)
@@ -203,7 +203,7 @@ namespace MiraRex.UI.Controls
 				else
 					txtStartDate.Text = earlyTime;
 			}
-			else if (!string.IsNullOrEmpty(latestTime) && Convert.ToDateTime(latestTime).AddDays(-1) < endDate)//如果存在备份点时间小于区间结束时间，提示更改截至时间为备份点时间
+			if (!string.IsNullOrEmpty(latestTime) && Convert.ToDateTime(latestTime).AddDays(-1) < endDate)//如果存在备份点时间小于区间结束时间，提示更改截至时间为备份点时间
 			{
 				if (MessageDxUtil.ShowYesNoAndTips(string.Format("支持最大统计的期期末日期是{0},是否更新期末日期？", Convert.ToDateTime(latestTime).ToString("yyyy-MM-dd"))) == DialogResult.No)
 					return false;
@@ -350,9 +350,9 @@ namespace MiraRex.UI.Controls
 			// keep that table order.
 			int showType = radioShowType.SelectedIndex != 0 ? 0 : 1;
 			DataSet ds = new DataSet();
-			// isDefData is false only right after BuilderData fetched its own data. In that case
-			// the service is queried once and the flag is set back. Every later call, such as a
-			// radio or year change, binds the two empty placeholder tables.
+			// isDefData is false once BuilderData fetched its own data. In that case the service
+			// is queried, also on later calls such as a radio or year change. Otherwise the two
+			// empty placeholder tables are bound.
 			if (isDefData)
 			{
 				for (int i = 0; i < 2; i++)
@@ -367,7 +367,6 @@ namespace MiraRex.UI.Controls
 			else
 			{
 				ds = sticService.GetCustomerLclAnalyzeData(handno, Convert.ToInt32(year));
-				isDefData = true;
 			}
 			ChartHelper.BindSeries(chartCustomerLclByYear, ds.Tables[showType], chartCustomerLclByYear.Series[0], "Lcl", "CurrentDate", "%");
 		}
