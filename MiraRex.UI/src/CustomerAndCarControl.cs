@@ -367,6 +367,7 @@ namespace MiraRex.UI
                 if (extDataInfos.Count == 0)
                     layExtData.ToVisibility(false);
                 else {
+                    layExtData.ToVisibility(true);
                     gridControl.DataSource = extDataInfos;
                 }
                 
