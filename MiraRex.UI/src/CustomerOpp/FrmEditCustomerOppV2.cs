@@ -381,7 +381,7 @@ namespace MiraRex.UI.CustomerOpp
                 var editList = new List<CustomerOppInfo>();
                 foreach (var info in data.Opps)
                 {
-                    if (intervals.ContainsKey(info.XlXm) && info.IntervalWorkKno > 0 && info.IntervalWorkKno != intervals[info.XlXm])
+                    if (info.XlXm != null && intervals.ContainsKey(info.XlXm) && info.IntervalWorkKno > 0 && info.IntervalWorkKno != intervals[info.XlXm])
                     {
                         var opp = GetRow(new CustomerOppInfo() { XlXm = info.XlXm });
                         opp.IntervalWorkKno = info.IntervalWorkKno;
@@ -617,8 +617,8 @@ namespace MiraRex.UI.CustomerOpp
                 {
                     // Blank rows are cleared before the extracted items are appended. The five
                     // padding rows are then restored at the end.
-                    data.EditOpps.RemoveAll(m => string.IsNullOrWhiteSpace(m.XlXm));
-                    opplist.ForEach(info => data.EditOpps.Add(GetRow(info)));
+                    data.Opps.RemoveAll(m => string.IsNullOrWhiteSpace(m.XlXm));
+                    opplist.ForEach(info => data.Opps.Add(GetRow(info)));
                     for (int i = 0; i < 5; i++) InsertEmptyRow();
                     winGridMx.RefreshData();
                 }
@@ -628,10 +628,11 @@ namespace MiraRex.UI.CustomerOpp
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            // Printing saves and reloads first, so the printout matches stored data. Rows are read
+            // Printing saves and reloads first, so the printout matches stored data; a failed save
+            // stops here without reloading, so the edits stay on screen. Rows are read
             // in grid order, so the print follows the current sort, and item-less rows are left
             // out.
-            Save();
+            if (!Save()) return;
             ReloadData();
             var info = AutoMapperHelper.MapTo<CustomerOppV2Data>(data);
             info.Opps.Clear();
@@ -658,8 +659,8 @@ namespace MiraRex.UI.CustomerOpp
         /// </summary>
         private void winGridMx_StartSorting(object sender, EventArgs e)
         {
-            // This relies on at least one sort column; BindData always adds CalcExpireDiffKno.
-            var colum = winGridMx.SortInfo.First().Column;
+            // When no sort column remains, only blank rows are given a key.
+            var colum = winGridMx.SortInfo.FirstOrDefault()?.Column;
             data.Opps.ForEach(info =>
             {
                 if (string.IsNullOrWhiteSpace(info.XlXm)) info.Sort = int.MaxValue;
