@@ -16,8 +16,8 @@ namespace MiraRex.UI
     {
         static ISystemMgService sysService = CallerFactory<ISystemMgService>.Instance;
         /// <summary>
-        /// Caches the deletion condition per field for the life of the process. The condition is
-        /// looked up with the current unit's HandNo, so a later change of unit reuses the cached
+        /// Caches the deletion condition per unit and field for the life of the process. The key
+        /// includes the current unit's HandNo, so a later change of unit loads its own
         /// text.
         /// </summary>
         private static ConcurrentDictionary<string, string> dic = new ConcurrentDictionary<string, string>();
@@ -29,18 +29,20 @@ namespace MiraRex.UI
 
         public static string GetDelWhere(string field)
         {
-            if (dic.ContainsKey(field)) return dic[field];
+            var handNo = Context.Current.OUInfo.HandNo;
+            var key = handNo + "|" + field;
+            if (dic.ContainsKey(key)) return dic[key];
 
             // Locking on the interned field name lets different fields load in parallel. A second
             // caller waiting on the same field still queries again, and TryAdd keeps the first
             // value.
             lock (string.Intern(field))
             {
-                var delwhere = sysService.DeleleWhereFieldName(Context.Current.OUInfo.HandNo, field);
+                var delwhere = sysService.DeleleWhereFieldName(handNo, field);
                 // The placeholder (1=1) is removed, so an empty result means no deletion
                 // restriction.
                 delwhere = (delwhere ?? "").Replace("(1=1)", "");
-                dic.TryAdd(field, delwhere);
+                dic.TryAdd(key, delwhere);
                 return delwhere;
             }
         }
