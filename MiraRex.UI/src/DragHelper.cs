@@ -48,11 +48,13 @@ namespace MiraRex.UI
                 // Dropping outside any card gives no row, and nothing changes.
                 if (dropRow == null || dragRow == null)
                     return;
-                int iDrag = _DownHitInfo.RowHandle;
-                int iDrop = hitInfo.RowHandle;
+                if (_DownHitInfo == null)
+                    return;
+                int iDrag = gvMain.GetDataSourceRowIndex(_DownHitInfo.RowHandle);
+                int iDrop = gvMain.GetDataSourceRowIndex(hitInfo.RowHandle);
                 List<T> gridDataSource = (List<T>)gcMain.DataSource;
                 if (gridDataSource == null) return;
-                // Row handles are used as list indexes. The drag slot takes the drop item, then
+                // Row handles are mapped to list indexes. The drag slot takes the drop item, then
                 // the drop slot takes the dragged item: [A,B,C] dragging 0 onto 2 gives [C,B,A].
                 // Dropping an item on itself leaves the list unchanged.
                 gridDataSource.RemoveAt(iDrag);
@@ -166,8 +168,8 @@ namespace MiraRex.UI
                 T dropRow = (T)gvMain.GetRow(hitInfo.RowHandle);
                 if (dropRow == null || dragRow == null)
                     return;
-                int iDrag = _DownHitInfo.RowHandle;
-                int iDrop = hitInfo.RowHandle;
+                int iDrag = gvMain.GetDataSourceRowIndex(_DownHitInfo.RowHandle);
+                int iDrop = gvMain.GetDataSourceRowIndex(hitInfo.RowHandle);
                 // DataSource must be a BindingSource here. ResetBindings(false) signals changed
                 // values with an unchanged schema.
                 BindingSource gridDataSource = (BindingSource)gcMain.DataSource;
