@@ -383,8 +383,8 @@ namespace MiraRex.UI
             if (frm.ShowDialog() != DialogResult.OK) return;
             // The dialog returns a positive amount, which is negated to match the stored sign
             // convention.
-            info.Skje = -frm.info.Skje;
-            info.YwXm = GetYwXm(frm.info.Skje, info.Skno);
+            decimal skje = -frm.info.Skje;
+            string ywXm = GetYwXm(frm.info.Skje, info.Skno);
             bool isSuccess = true;
             if (info.ID > 0)
             {
@@ -396,16 +396,18 @@ namespace MiraRex.UI
                     MessageDxUtil.ShowWarning("以下业务单据不存在或已还原，请核实！");
                     return;
                 }
-                newList[0].Skje = info.Skje;
-                newList[0].YwXm = info.YwXm;
+                newList[0].Skje = skje;
+                newList[0].YwXm = ywXm;
                 isSuccess = finService.UpdateDzdList(newList);
                 if (isSuccess) LogDbHelper.SaveLog(() => GenerDbLog.CwSaveDzdList(newList, "修改明细", per));
             }
             if (isSuccess)
             {
+                info.Skje = skje;
+                info.YwXm = ywXm;
                 StateEx.ShowActionState(baseForm, StateManager.ActionMessag);
-                // The grid is refreshed only on success; the edited values already sit in the
-                // in-memory row either way.
+                // The grid is refreshed only on success; the edited values reach the in-memory
+                // row only then.
                 chkView.UpdateCurrentRow();
                 chkView.UpdateSummary();
             }
