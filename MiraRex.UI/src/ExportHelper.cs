@@ -326,10 +326,10 @@ namespace MiraRex.UI
                 for (int j = 0; j < models[i].GhXmInfo.Count; j++)
                 {
                     var xm = models[i].GhXmInfo[j];
-                    // The amount columns are filled only on the last row of a work order. With no
-                    // materials, that is the last item row; otherwise the last material row fills
-                    // them. This way the total row counts each order once.
-                    DataRow nrow = addRow(i, models[i].GhInfo, models[i].OutLsInfo.Count == 0 && models[i].GhXmInfo.Count == j + 1);
+                    // The amount columns are filled only on the first row of a work order, which
+                    // the merged cell shows. With no items, the first material row fills them.
+                    // This way the total row counts each order once.
+                    DataRow nrow = addRow(i, models[i].GhInfo, j == 0);
                     nrow["ItemName"] = xm.XlXm;
                     nrow["ItemUnit"] = "";
                     nrow["ItemSflx"] = xm.Sflx;
@@ -337,20 +337,20 @@ namespace MiraRex.UI
                     // A zero quantity on a labour item is shown as 1.
                     nrow["ItemNum"] = xm.Number == decimal.Zero ? decimal.One : xm.Number;
                     nrow["ItemYsJe"] = xm.XlFy;
-                    nrow["ItemSyJe"] = xm.SflxType.Equals("免费类") ? xm.XlFy * (decimal.One - xm.WxYhl) : decimal.Zero;
+                    nrow["ItemSyJe"] = !xm.SflxType.Equals("免费类") ? xm.XlFy * (decimal.One - xm.WxYhl) : decimal.Zero;
                     dt.Rows.Add(nrow);
                 }
                 for (int j = 0; j < models[i].OutLsInfo.Count; j++)
                 {
                     var cl = models[i].OutLsInfo[j];
-                    DataRow nrow = addRow(i, models[i].GhInfo, models[i].OutLsInfo.Count == j + 1);
+                    DataRow nrow = addRow(i, models[i].GhInfo, models[i].GhXmInfo.Count == 0 && j == 0);
                     nrow["ItemName"] = cl.Name;
                     nrow["ItemUnit"] = cl.Unit;
                     nrow["ItemSflx"] = cl.Sflx;
                     nrow["ItemPrice"] = cl.Price_S;
                     nrow["ItemNum"] = cl.Ckamount;
-                    nrow["ItemYsJe"] = cl.Price_S;
-                    nrow["ItemSyJe"] = cl.SflxType.Equals("免费类") ? cl.Price_S * cl.Ckamount * (decimal.One - cl.Yhl) : decimal.Zero;
+                    nrow["ItemYsJe"] = cl.Price_S * cl.Ckamount;
+                    nrow["ItemSyJe"] = !cl.SflxType.Equals("免费类") ? cl.Price_S * cl.Ckamount * (decimal.One - cl.Yhl) : decimal.Zero;
                     dt.Rows.Add(nrow);
                 }
             }
@@ -508,9 +508,9 @@ namespace MiraRex.UI
                                 string prKey = prRow[j].ToString();
                                 string currKey = currRow[j].ToString();
                                 // The last data row never has a following row to trigger a flush,
-                                // so it is counted into the current group and its key is nulled to
-                                // force the merge branch below.
-                                if (row == datatable.Rows.Count)
+                                // so when it shares the previous key it is counted into the current
+                                // group and its key is nulled to force the merge branch below.
+                                if (row == datatable.Rows.Count && prKey == currKey)
                                 {
                                     en_hz++;
                                     currKey = null;
