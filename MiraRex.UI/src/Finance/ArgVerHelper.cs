@@ -51,7 +51,7 @@ namespace MiraRex.UI.Finance
 
             // Only settings with a non-empty value are kept, ordered by name.
             this.effectiveList = BaseUI.Context.Current.SysArgs
-                .Where(x => x.SysName.Contains(this.argName))
+                .Where(x => this.argName != null && x.SysName.Contains(this.argName))
                 .Where(x => !string.IsNullOrEmpty(x.SysValueC))
                 .OrderBy(x => x.SysName).ToList();
         }
