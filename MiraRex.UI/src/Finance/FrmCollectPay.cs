@@ -245,12 +245,12 @@ namespace MiraRex.UI.Finance
                 }
                 else if (txtKHType.Text == "预收预付款")
                 {
-                    where = "(" + where + ") and Gname in (select Gname from UT_H_Ysyf with(nolock) where YsyfType in ('预付款','预付款'))";
+                    where = "(" + where + ") and Gname in (select Gname from UT_H_Ysyf with(nolock) where YsyfType in ('预收款','预付款'))";
 
                 }
                 else if (txtKHType.Text == "预收预付款未冲抵")
                 {
-                    where = "(" + where + ") and Gname in (select Gname from UT_H_Ysyf with(nolock) where YsyfType in ('预付款','预付款') or Fkfs in ('冲预付','冲预收') group by gname  having sum(ys-yf)<>0) ";
+                    where = "(" + where + ") and Gname in (select Gname from UT_H_Ysyf with(nolock) where YsyfType in ('预收款','预付款') or Fkfs in ('冲预付','冲预收') group by gname  having sum(ys-yf)<>0) ";
                 }
                 
             }
@@ -335,7 +335,7 @@ namespace MiraRex.UI.Finance
             //显示勾选
             if (e.Column.FieldName.Equals("IsJz"))
             {
-                e.DisplayText = Convert.ToDecimal(e.Value) == 0 ? "√" : "×";
+                e.DisplayText = Convert.ToDecimal(e.Value) == 0 ? "×" : "√";
                 return;
             }
         }
@@ -401,9 +401,9 @@ namespace MiraRex.UI.Finance
             if (checkedList.CheckedItems.Count > 0)
             {
                 if (checkedList.GetItemChecked(0))
-                    filterSql += " IsJz=1";
+                    filterSql += " and IsJz=1";
                 else if (checkedList.GetItemChecked(1))
-                    filterSql += " IsJz=0";
+                    filterSql += " and IsJz=0";
             }
 
             // Resetting here means refreshes and radio changes after a dialog search no longer
@@ -516,7 +516,7 @@ namespace MiraRex.UI.Finance
                         Ys = Convert.ToDecimal(row["Ys"]),
                         Yf = Convert.ToDecimal(row["Yf"]),
                         Lj = Convert.ToDecimal(row["Lj"]),
-                        Handno = UIExtension.GetRCValue(winGrid, "Handno", -1)
+                        Handno = row["Handno"].ToString()
                     });
                 }
                 PrintHelper.PrintYsYf(list);
