@@ -63,7 +63,7 @@ namespace MiraRex.UI.Finance
                         string fkfs = dr["Fkfs"].ToString();
                         decimal price_B = StringExtensionMethod.ToDecimal(dr["Price_B"].ToString(), decimal.Zero);
                         // Freight is rounded to two decimals, so 12.3456 becomes 12.35.
-                        decimal ysfy = StringExtensionMethod.ToDecimal(Convert.ToDecimal(dr["YsFy_T"]).ToString("0.00"), decimal.Zero);
+                        decimal ysfy = StringExtensionMethod.ToDecimal(StringExtensionMethod.ToDecimal(dr["YsFy_T"].ToString(), decimal.Zero).ToString("0.00"), decimal.Zero);
 
                         StockYFfyVo vo = new StockYFfyVo()
                         {
@@ -206,6 +206,7 @@ namespace MiraRex.UI.Finance
                     if (!UIExtension.ValiDataInput(bandedGridView)) return;
                     bandedGridView.RefreshData();
                     var rows = this.bandedGridView.DataSource as List<StockYFfyVo>;
+                    var cyfUsed = new Dictionary<string, decimal>();
                     // 验证
                     for (int row = 0; row < this.bandedGridView.DataRowCount; row++)
                     {
@@ -222,7 +223,7 @@ namespace MiraRex.UI.Finance
                             this.ValidFailHandle(row, GzName, "入库挂账供应商不能为空，请检查后重试!");
                             return;
                         }
-                        if (!CheckCyfYe(fkfsDict, note.GzName))
+                        if (!CheckCyfYe(AddCyfUsed(cyfUsed, fkfsDict, note.GzName), note.GzName))
                         {
                             // No tip is passed here because CheckCyfYe has already shown its
                             // warning.
@@ -239,7 +240,7 @@ namespace MiraRex.UI.Finance
                             this.ValidFailHandle(row, YsName, "运费挂账公司不能为空，请检查后重试!");
                             return;
                         }
-                        if (!CheckCyfYe(yfFkfsDict, note.YsName))
+                        if (!CheckCyfYe(AddCyfUsed(cyfUsed, yfFkfsDict, note.YsName), note.YsName))
                         {
                             this.ValidFailHandle(row, YsFyFkfs);
                             return;
@@ -456,6 +457,19 @@ namespace MiraRex.UI.Finance
             var where = String.Format("RkNo IN ({0}) AND RkZT <> '已确认'", SqlWhereHelper.JoinIn(rkNoList, false));
             var dt = this.inlsService.FindByView2("UV_B_InlsNo", where, "RkNo", false);
             return StockYFfyVo.BuildStockYFfyVo(dt);
+        }
+
+        // Adds this row's 冲预付 to what earlier rows used for the same name and returns the sum to check.
+        private Dictionary<string, decimal> AddCyfUsed(Dictionary<string, decimal> usedCyf, Dictionary<string, decimal> fkfsDict, string name)
+        {
+            var key = name ?? string.Empty;
+            decimal cyf;
+            if (!fkfsDict.TryGetValue("冲预付", out cyf) || cyf <= decimal.Zero)
+                return fkfsDict;
+            decimal used;
+            usedCyf.TryGetValue(key, out used);
+            usedCyf[key] = used + cyf;
+            return new Dictionary<string, decimal> { { "冲预付", used + cyf } };
         }
 
         /// <summary>
