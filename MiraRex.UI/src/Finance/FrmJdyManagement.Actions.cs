@@ -388,7 +388,7 @@ namespace MiraRex.UI.Finance
                     // selected rows, with duplicates removed.
                     selectStr.Add(view.GetFocusedRowCellValue("number").ToString());
                 }
-                this.winGrid.Selection.GetSelectRowsIndex().ForEach(o => selectStr.Add(view.GetDataRow(o)["number"].ToString()));
+                this.winGrid.Selection.GetSelectRowsIndex().ForEach(o => selectStr.Add(view.GetRowCellValue(o, "number").ToString()));
                 selectStr = selectStr.Distinct<string>().ToList<string>();
                 List<JdyPzarrayInfo> list = this.winGrid.DataSource as List<JdyPzarrayInfo>;
                 List<JdyPzarrayInfo> sList = new List<JdyPzarrayInfo>();
@@ -553,12 +553,9 @@ namespace MiraRex.UI.Finance
                  string searcondition = "";
                  var _sDateStr = this.txtStartDate.GetDate().ToString("yyyy-MM-dd");
                  var _eDateStr = this.txtEndDate.GetDate().ToString("yyyy-MM-dd");
-                 if (_sDateStr.Substring(0, 7) == _sDateStr.Substring(0, 7))
-                 {
-                     // The upper bound becomes the first day of the month after the start month,
-                     // and it is exclusive, so the whole start month is covered.
-                     _eDateStr = this.txtStartDate.GetDate().AddMonths(1).ToString("yyyy-MM") + "-01";
-                 }
+                 // The upper bound becomes the first day of the month after the end month, and it
+                 // is exclusive, so every fetched period up to the whole end month is covered.
+                 _eDateStr = this.txtEndDate.GetDate().AddMonths(1).ToString("yyyy-MM") + "-01";
 
                  // Old records in the date range are deleted only for page 1. Later pages append
                  // to what page 1 wrote instead of wiping it.
