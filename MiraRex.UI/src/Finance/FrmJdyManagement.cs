@@ -538,10 +538,12 @@ namespace MiraRex.UI.Finance
 			frmJdyAddPz.KjMonth = this.txtKjMonth.Text;
 			List<SzlsInfo> list = new List<SzlsInfo>();
 			List<JdyPzarrayInfo> tt = this.winGrid.DataSource as List<JdyPzarrayInfo>;
-			// Lines whose jdCommType appears in CommVariable.jdCommType are left out, and the rest
+			// Only lines of the focused voucher are kept. Lines whose jdCommType appears in
+			// CommVariable.jdCommType are left out, and the rest
 			// are ordered by sortnumber before they are passed to the editor. This relies on the
 			// grid's data source being a List<JdyPzarrayInfo>.
-			tt = (from item in tt.FindAll((JdyPzarrayInfo x) => !CommVariable.jdCommType.Contains(x.jdCommType))
+			string pzId = UIExtension.GetRCValue(this.winGrid, "id", -1).ToString();
+			tt = (from item in tt.FindAll((JdyPzarrayInfo x) => !CommVariable.jdCommType.Contains(x.jdCommType) && x.id == pzId)
 			orderby item.sortnumber
 			select item).ToList<JdyPzarrayInfo>();
 			bool flag = tt != null && tt.Count > 0;
