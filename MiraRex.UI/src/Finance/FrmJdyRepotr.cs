@@ -315,8 +315,8 @@ namespace  MiraRex.UI.Finance
                         {
                             Jdylist[k2].name1 = Jdylist[k2 + 1].name;
                             Jdylist[k2].row1 = Jdylist[k2 + 1].row;
-                            Jdylist[k2].value = Jdylist[k2 + 1].balance;
-                            Jdylist[k2].ytdValue = Jdylist[k2 + 1].yearOpeningBalance;
+                            Jdylist[k2].value = Jdylist[k2 + 1].yearOpeningBalance;
+                            Jdylist[k2].ytdValue = Jdylist[k2 + 1].balance;
                         }
                         else if ((k2) % 2 == 1)
                         {
@@ -370,73 +370,73 @@ namespace  MiraRex.UI.Finance
                             // expected to be the "一、" revenue line. Example: 250 against 1000
                             // becomes "[25.00%]=250". The "一、" row is skipped so that its amounts
                             // stay plain numbers for every later row to parse. A zero base amount
-                            // throws on the division.
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value) && !string.IsNullOrEmpty(item.value))
+                            // leaves the cell as a plain number.
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value) && !string.IsNullOrEmpty(item.value) && decimal.Parse(Jdylist[0].value) != 0)
                             {
                                 string v = (decimal.Parse(item.value) * 100 / decimal.Parse(Jdylist[0].value)).ToString("0.00");
                                 item.value = string.Format("[{0}%]", v) + "=" + item.value;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value0) && !string.IsNullOrEmpty(item.value0))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value0) && !string.IsNullOrEmpty(item.value0) && decimal.Parse(Jdylist[0].value0) != 0)
                             {
                                 string v = (decimal.Parse(item.value0) * 100 / decimal.Parse(Jdylist[0].value0)).ToString("0.00");
                                 item.value0 = string.Format("[{0}%]", v) + "=" + item.value0;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value1) && !string.IsNullOrEmpty(item.value1))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value1) && !string.IsNullOrEmpty(item.value1) && decimal.Parse(Jdylist[0].value1) != 0)
                             {
                                 string v = (decimal.Parse(item.value1) * 100 / decimal.Parse(Jdylist[0].value1)).ToString("0.00");
                                 item.value1 = string.Format("[{0}%]", v) + "=" + item.value1;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value2) && !string.IsNullOrEmpty(item.value2))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value2) && !string.IsNullOrEmpty(item.value2) && decimal.Parse(Jdylist[0].value2) != 0)
                             {
                                 string v = (decimal.Parse(item.value2) * 100 / decimal.Parse(Jdylist[0].value2)).ToString("0.00");
                                 item.value2 = string.Format("[{0}%]", v) + "=" + item.value2;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value3) && !string.IsNullOrEmpty(item.value3))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value3) && !string.IsNullOrEmpty(item.value3) && decimal.Parse(Jdylist[0].value3) != 0)
                             {
                                 string v = (decimal.Parse(item.value3) * 100 / decimal.Parse(Jdylist[0].value3)).ToString("0.00");
                                 item.value3 = string.Format("[{0}%]", v) + "=" + item.value3;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value4) && !string.IsNullOrEmpty(item.value4))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value4) && !string.IsNullOrEmpty(item.value4) && decimal.Parse(Jdylist[0].value4) != 0)
                             {
                                 string v = (decimal.Parse(item.value4) * 100 / decimal.Parse(Jdylist[0].value4)).ToString("0.00");
                                 item.value4 = string.Format("[{0}%]", v) + "=" + item.value4;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value5) && !string.IsNullOrEmpty(item.value5))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value5) && !string.IsNullOrEmpty(item.value5) && decimal.Parse(Jdylist[0].value5) != 0)
                             {
                                 string v = (decimal.Parse(item.value5) * 100 / decimal.Parse(Jdylist[0].value5)).ToString("0.00");
                                 item.value5 = string.Format("[{0}%]", v) + "=" + item.value5;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value6) && !string.IsNullOrEmpty(item.value6))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value6) && !string.IsNullOrEmpty(item.value6) && decimal.Parse(Jdylist[0].value6) != 0)
                             {
                                 string v = (decimal.Parse(item.value6) * 100 / decimal.Parse(Jdylist[0].value6)).ToString("0.00");
                                 item.value6 = string.Format("[{0}%]", v) + "=" + item.value6;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value7) && !string.IsNullOrEmpty(item.value7))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value7) && !string.IsNullOrEmpty(item.value7) && decimal.Parse(Jdylist[0].value7) != 0)
                             {
                                 string v = (decimal.Parse(item.value7) * 100 / decimal.Parse(Jdylist[0].value7)).ToString("0.00");
                                 item.value7 = string.Format("[{0}%]", v) + "=" + item.value7;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value8) && !string.IsNullOrEmpty(item.value8))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value8) && !string.IsNullOrEmpty(item.value8) && decimal.Parse(Jdylist[0].value8) != 0)
                             {
                                 string v = (decimal.Parse(item.value8) * 100 / decimal.Parse(Jdylist[0].value8)).ToString("0.00");
                                 item.value8 = string.Format("[{0}%]", v) + "=" + item.value8;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value9) && !string.IsNullOrEmpty(item.value9))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value9) && !string.IsNullOrEmpty(item.value9) && decimal.Parse(Jdylist[0].value9) != 0)
                             {
                                 string v = (decimal.Parse(item.value9) * 100 / decimal.Parse(Jdylist[0].value9)).ToString("0.00");
                                 item.value9 = string.Format("[{0}%]", v) + "=" + item.value9;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value10) && !string.IsNullOrEmpty(item.value10))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value10) && !string.IsNullOrEmpty(item.value10) && decimal.Parse(Jdylist[0].value10) != 0)
                             {
                                 string v = (decimal.Parse(item.value10) * 100 / decimal.Parse(Jdylist[0].value10)).ToString("0.00");
                                 item.value10 = string.Format("[{0}%]", v) + "=" + item.value10;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value11) && !string.IsNullOrEmpty(item.value11))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].value11) && !string.IsNullOrEmpty(item.value11) && decimal.Parse(Jdylist[0].value11) != 0)
                             {
                                 string v = (decimal.Parse(item.value11) * 100 / decimal.Parse(Jdylist[0].value11)).ToString("0.00");
                                 item.value11 = string.Format("[{0}%]", v) + "=" + item.value11;
                             }
-                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].ytdValue) && !string.IsNullOrEmpty(item.ytdValue))
+                            if (!item.name.Contains("一、") && !string.IsNullOrEmpty(Jdylist[0].ytdValue) && !string.IsNullOrEmpty(item.ytdValue) && decimal.Parse(Jdylist[0].ytdValue) != 0)
                             {
                                 string v = (decimal.Parse(item.ytdValue) * 100 / decimal.Parse(Jdylist[0].ytdValue)).ToString("0.00");
                                 item.ytdValue = string.Format("[{0}%]", v) + "=" + item.ytdValue;
