@@ -31,7 +31,7 @@ namespace MiraRex.UI.Finance
         {
             InitializeComponent();
 
-            this.winGrid.OnSelectedDoubleClick += btnEdit_Click;
+            this.winGrid.OnSelectedDoubleClick += (s, e) => { if (this.btnEdit.Enabled) btnEdit_Click(s, e); };
             this.winGrid.OnRefresh += winGrid_OnRefresh;
             this.winGrid.ShowLineNumber = true;
             this.winGrid.BestFitColumnWith = false;
@@ -239,7 +239,13 @@ namespace MiraRex.UI.Finance
            
 
                 // The parent is looked up by id in the current grid list, so the parent row must
-                // be part of the list being shown.
+                // be part of the list being shown; when a filter hides it, a message asks to clear
+                // the filter and nothing is edited.
+                if (jdyKm.Find(x => x.id == parentId) == null)
+                {
+                    MessageBox.Show("请先清空查询条件后再修改科目！");
+                    return;
+                }
                 string pno = jdyKm.Find(x => x.id ==parentId).number;     
                
                 string pname= jdyKm.Find(x => x.id == parentId).fullName;
@@ -439,11 +445,19 @@ namespace MiraRex.UI.Finance
                      }
                    
                     
-                    // Deletion scope follows the class filter. With no filter or 全部, every user
+                    // With a code or name filter, only rows with the copied codes are removed.
+                    // Otherwise deletion scope follows the class filter. With no filter or 全部, every user
                     // 会计科目 row of the organization is removed. Otherwise only rows whose
                     // SysValueC5 starts with the first character of the class text are removed, so
                     // "1-资产 " gives '1'.
-                    if(string.IsNullOrEmpty(this.textclassId.Text ) || this.textclassId.Text =="全部")
+                    if(!string.IsNullOrEmpty(this.textKmCode.Text.Trim()) || !string.IsNullOrEmpty(this.textKmNote.Text.Trim()))
+                    {
+                        foreach (SysSetInfo item in InsertList)
+                        {
+                            setService.DeleteByCondition(string.Format("handno='{0}' and Type = '{1}' and SysLb='{2}' and SysName='{3}'", SqlText(HandNo), "user", "会计科目", SqlText(item.SysName)));
+                        }
+                    }
+                    else if(string.IsNullOrEmpty(this.textclassId.Text ) || this.textclassId.Text =="全部")
                     {
                      
 
@@ -533,7 +547,7 @@ namespace MiraRex.UI.Finance
                 string acctlen = JdyUtil.GetJdyApi(this.txtHandno).Jdykey(JdyKeys.acct_rule);
                 // Only the second segment of the rule matters, because every preset account is a
                 // direct child of a four-digit parent.
-                int xsjdjc= int.Parse(acctlen.Split('-')[1].ToString());
+                int xsjdjc= acctlen.Split('-').Length > 1 ? int.Parse(acctlen.Split('-')[1].ToString()) : 0;
                 string  VarString = "";
                 // Only level-2 lengths from 2 to 8 are supported. Anything else stops the import
                 // before any account is sent.
