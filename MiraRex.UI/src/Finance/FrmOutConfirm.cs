@@ -173,14 +173,14 @@ namespace MiraRex.UI.Finance
                     if (MessageDxUtil.ShowYesNoAndTips(msg) == DialogResult.Yes) ysye = -cysList.Sum(x => x.Ys);
                 }
             }
-            if (ysJe != 0 && ysye != 0)
+            if (ysJe != 0 && ysye != 0 && Math.Sign(ysJe) == Math.Sign(ysye))
             {
                 // The full amount written by the first SetValue above is cleared so that the split
                 // below does not sit on top of it.
                 pay.ClearSet();
                 txtFkfs.Text = "冲预收";
                 // Comparing absolute values lets the same branch serve both sales and returns,
-                // where both amounts are negative.
+                // where both amounts are negative. A balance of the other sign is not offset.
                 if (Math.Abs(ysye) > Math.Abs(ysJe))
                 {
                     pay.SetValue("冲预收", ysJe.ToString());
