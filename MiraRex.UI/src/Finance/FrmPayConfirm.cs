@@ -25,6 +25,8 @@ namespace MiraRex.UI.Finance
         private string preName = BaseUI.Context.Current.UserInfo.FullName;
         private string handno;
         private List<YsyfInfo> listYsyf;
+        private int ysyfCount;
+        private List<string> ywNotes;
         private string gName;
         public bool isPrint = true;
         private decimal skje = 0;
@@ -38,6 +40,8 @@ namespace MiraRex.UI.Finance
         public FrmPayConfirm(string skHandno, List<YsyfInfo> listYsyf)
         {
             this.listYsyf = listYsyf;
+            this.ysyfCount = listYsyf.Count;
+            this.ywNotes = listYsyf.Select(x => x.YwNote).ToList();
             this.handno = skHandno;
             this.gName = listYsyf[0].GName;
             // Both this sum and the name taken from item 0 assume a non-empty list, because
@@ -226,7 +230,10 @@ namespace MiraRex.UI.Finance
                     DataRow[] drs = dtCurrent.Select("FkJe<>''");
                     if (!CheckJeState(drs)) return;
 
+                    if (listYsyf.Count > ysyfCount)
+                        listYsyf.RemoveRange(ysyfCount, listYsyf.Count - ysyfCount);
                     var listYw = winGridSFLX.GridControl.DataSource as List<YsyfInfo>;
+                    int i = 0;
                     foreach (var item in listYsyf)
                     {
                         item.SkDate = txtFkDate.GetDateTime();
@@ -240,7 +247,7 @@ namespace MiraRex.UI.Finance
                             item.Fkfs = txtFkfs.Text;
                         // The incoming YwNote is kept in Data1 before the note from the form
                         // overwrites it.
-                        item.Data1 = item.YwNote;
+                        item.Data1 = ywNotes[i++];
                         item.YwNote = txtYwNote.Text.Trim().RelaceSQM();
                         item.Kpfs = txtKpfs.Text.Trim();
                         item.Per = txtSyr.Text.Trim();
@@ -277,8 +284,8 @@ namespace MiraRex.UI.Finance
                     }
                     List<LszInfo> lszList = GetLszList(drs);
                     // beforeFunc runs after every entry is built and just before posting. If it
-                    // returns false, nothing is posted, but the changes made above to listYsyf
-                    // remain.
+                    // returns false, nothing is posted; a later confirm drops the extra offset row
+                    // and takes the incoming notes again.
                     if (beforeFunc != null)
                     {
                         if (!beforeFunc())
