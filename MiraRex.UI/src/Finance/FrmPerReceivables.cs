@@ -116,7 +116,6 @@ namespace MiraRex.UI.Finance
             layoutcontrol.MouseDown += (s, e) => { layoutcontrol.MoveForm(e); };
 
             this.ID = id.ToString();
-            txtKpfs.BindDictItems(OPHelper.GetDicCList("收入类开票方式", txtHandno.Value), false);
             txtGuType.BindDictItems("客户类型", false);
             this.SetMustInputKpfs();
             txtYsyfDate.Enabled = Context.HasFunction("CWGL_SFKGL_YSK_ESKRQ");
@@ -131,12 +130,13 @@ namespace MiraRex.UI.Finance
 
             List<YsyfInfo> list = this.GetListByEditId();
             YsyfInfo model = list[0];
+            this.txtHandno.Value = model.Handno;
+            txtKpfs.BindDictItems(OPHelper.GetDicCList("收入类开票方式", txtHandno.Value), false);
             this.txtSkNo.Text = model.Skno;
             this.txtYsyfDate.DateTime = model.YsyfDate;
             this.txtCh.Text = model.GName;
             this.txtKpfs.Text = model.Kpfs;
             this.txtFpNo.Text = model.FpNo;
-            this.txtHandno.Value = model.Handno;
             this.txtSyr.Text = model.Per;
             // Rebuilds the generated prefix from the first row, which has a negative Ys so -Ys
             // gives the positive amount. It is stripped from the stored text so only the user's
