@@ -62,8 +62,8 @@ namespace MiraRex.UI.Finance
             UIExtension.RegFunCheck(this, new Control[] { btnAdd, btnEdit, btnPrint, btnAddDetial, btnEditDetial, btnDeleteDetial, btnExport });
             // Detail print and export are gated by their own function codes, separate from the
             // controls passed to RegFunCheck.
-            btnPrintDetial.Enabled = Context.HasFunction("CWGL_SFKGL_YSK_btnPrint");
-            this.btnExportList.Enabled = Context.HasFunction("CWGL_SFKGL_YSK_btnExport");
+            btnPrintDetial.Enabled = Context.HasFunction("CWGL_SFKGL_YFK_btnPrint");
+            this.btnExportList.Enabled = Context.HasFunction("CWGL_SFKGL_YFK_btnExport");
             // A caller may set gName before load to open the screen filtered to one supplier.
             if (!string.IsNullOrEmpty(this.gName)) txtGName.Text = gName ;
             // The main grid must be bound first, because the detail query reads GName from its
@@ -111,7 +111,7 @@ namespace MiraRex.UI.Finance
 
         private void winGridView1_OnRefresh(object sender, EventArgs e)
         {
-            this.BindData();
+            radioGroup_SelectedIndexChanged(null, null);
         }
         #endregion
 
@@ -190,7 +190,7 @@ namespace MiraRex.UI.Finance
         private void btnSearch_Click(object sender, EventArgs e)
         {
             advanceCondition = null;
-            BindData();
+            radioGroup_SelectedIndexChanged(null, null);
         }
         #endregion
 
@@ -335,7 +335,7 @@ namespace MiraRex.UI.Finance
         private void btnSearch_Click_1(object sender, EventArgs e)
         {
             advanceCondition = null;
-            BindData();
+            radioGroup_SelectedIndexChanged(null, null);
         }
         /// <summary>
         /// 还原
@@ -367,12 +367,12 @@ namespace MiraRex.UI.Finance
             {
                 return;
             }
+            var yf = finService.GetYsyfByID(UIExtension.GetRCValue(this.winGridJZ.gridView1, "ID", focusedRowHandle));
 
             //反审操作
             if (CallerFactory<IFinanceMgService>.Instance.UnPayConfrim(bilNo))
             {
                 MessageDxUtil.ShowTips("还原成功！");
-                var yf = winGridJZ.gridView1.GetFocusedRow() as YsyfInfo;
                 LogDbHelper.SaveLog(GenerDbLog.CwSfkHy(yf));
                 // The main totals are reloaded before the detail, because the detail query reads
                 // the focused supplier from the main grid.
@@ -633,7 +633,7 @@ namespace MiraRex.UI.Finance
                         Ys = Convert.ToDecimal(item["YfkSum"]),//预付
                         Yf = Convert.ToDecimal(item["CyfSum"]),//已冲
                         Lj = Convert.ToDecimal(item["YfkCyfSum"]),
-                        Handno = UIExtension.GetRCValue(this.winGridMain, "Handno"),
+                        Handno = item["Handno"].ToString(),
                     };
                     yskInfos.Add(yf);
                 }
