@@ -34,7 +34,7 @@ namespace MiraRex.UI.Finance
             this.winGrid.gridView1.DataSourceChanged += this.winGrid_DataSourceChanged;
             this.winGrid.gridView1.CustomColumnDisplayText += this.winGrid_CustomColumnDisplayText;
             winGrid.gridView1.FocusedRowObjectChanged += this.winGrid_FocusedRowObjectChanged;
-            this.winGrid.OnSelectedDoubleClick += (x, y) => { btnEdit_Click(x, y); };
+            this.winGrid.OnSelectedDoubleClick += (x, y) => { if(btnEdit.Enabled) btnEdit_Click(x, y); };
             winGridDetial.PrintTitle = "预收款及冲抵明细表";
             winGridDetial.OnRefresh += winGridDetial_OnRefresh;
             this.winGridDetial.ShowLineNumber = false;
@@ -436,7 +436,7 @@ namespace MiraRex.UI.Finance
             /// <param name="e"></param>
             private void btnSearch_Click(object sender, EventArgs e)
             {
-                BindData();
+                radioGroup_SelectedIndexChanged(sender, e);
             }
             private void radioGroup_SelectedIndexChanged(object sender, EventArgs e)
             {
@@ -460,7 +460,7 @@ namespace MiraRex.UI.Finance
                 // If the index changes, SelectedIndexChanged fires and reloads the list with the
                 // matching balance filter.
                 txtKHType.Text = "预收款客户";
-                radioGroup.SelectedIndex = 2;
+                radioGroup.SelectedIndex = 0;
             }
 
             private void btnAdd_Click(object sender, EventArgs e)
