@@ -299,7 +299,12 @@ namespace MiraRex.UI.Finance
             // Shows the custom totals of Ys and Skje with the sign flipped, as a two-decimal
             // string. A total of 150.5 displays as "-150.50". Any other column's total is left
             // untouched.
-            if (fieldName == "Skje" || fieldName == "Ys") e.TotalValue = (-Convert.ToDecimal(e.TotalValue)).ToString("0.00");
+            if (fieldName == "Skje" || fieldName == "Ys")
+            {
+                if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Start) e.TotalValue = 0m;
+                else if (e.SummaryProcess == DevExpress.Data.CustomSummaryProcess.Calculate) e.TotalValue = Convert.ToDecimal(e.TotalValue) + Convert.ToDecimal(e.FieldValue);
+                else e.TotalValue = (-Convert.ToDecimal(e.TotalValue)).ToString("0.00");
+            }
         }
         private void BindDetail()
         {
