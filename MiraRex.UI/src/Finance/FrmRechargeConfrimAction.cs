@@ -124,10 +124,10 @@ namespace MiraRex.UI.Finance
             {
                 if (pay.isInterrupt) return;
 
-                // No rows yet: the whole amount goes on the default method.
+                // No rows yet: the whole amount goes on the selected method, or the default when none is selected.
                 if (pay.drs.Count() == 0)
                 {
-                    pay.SetValue(pay.DefaultFkfs, txtCZJe.Value.ToString());
+                    pay.SetValue(string.IsNullOrEmpty(txtFkfs.Text) ? pay.DefaultFkfs : txtFkfs.Text, txtCZJe.Value.ToString());
                 }
                 else if (pay.drs.Count() == 1)
                 {
