@@ -519,7 +519,7 @@ namespace MiraRex.UI.Finance
                     #endregion
 
                     List<LszInfo> lszList = this.GetLszList(fkDrs);
-                    List<YsyfInfo> ysyfList = this.GenerDfYsyfList(fkDrs);
+                    List<YsyfInfo> ysyfList = new List<YsyfInfo>(this.GenerDfYsyfList(fkDrs));
                     // Prepayment offsets are posted as their own rows by GenerCysYsyfInfo, so the
                     // word is removed from the method text of the order rows.
                     ysyfList.ForEach(x => x.Fkfs = x.Fkfs.Replace("冲预收", ""));
