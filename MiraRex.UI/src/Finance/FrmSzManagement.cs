@@ -15,6 +15,8 @@ namespace MiraRex.UI.Finance
 {
     public partial class FrmSzManagement : BaseForm
     {
+        private DevExpress.XtraEditors.Controls.ChangingEventHandler reviewStatusChanging;
+
         public FrmSzManagement()
         {
             InitializeComponent();
@@ -168,7 +170,7 @@ namespace MiraRex.UI.Finance
                     subNode.Nodes.Add(subNode3);
 
                     // 业务类型
-                    var ywLxOfCates = from x in ywLxs where x.SzType == szType && x.Cate == cate && !x.IsCate select x;
+                    var ywLxOfCates = from x in ywLxOfTypes where x.SzType == szType && x.Cate == cate && !x.IsCate select x;
                     foreach (var ywLx in ywLxOfCates)
                     {
                         TreeNode subNode4 = new TreeNode(ywLx.Name, 1, 1) { Tag = "23" };
@@ -390,7 +392,8 @@ namespace MiraRex.UI.Finance
 
                     var colReviewStatus = this.winGridDetial.gridView1.Columns["ReviewStatus"];
                     colReviewStatus.OptionsColumn.AllowEdit = true;
-                    colReviewStatus.RealColumnEdit.EditValueChanging += (s, e) =>
+                    colReviewStatus.RealColumnEdit.EditValueChanging -= reviewStatusChanging;
+                    reviewStatusChanging = (s, e) =>
                       {
                           try
                           {
@@ -411,6 +414,7 @@ namespace MiraRex.UI.Finance
                               e.Cancel = true;
                           }
                       };
+                    colReviewStatus.RealColumnEdit.EditValueChanging += reviewStatusChanging;
                 }, StateManager.SeleteMessag);
         }
 
