@@ -37,7 +37,7 @@ namespace MiraRex.UI
             {
                 // When several records share the plate and VIN, only the first is used.
                 info = lsInfo[0];
-                oldInfo = lsInfo[0];
+                oldInfo = this.cusSupService.GetCustomerById(info.ID.ToString());
             }
             // This runs before the try block, so a date SetCustomerInfo cannot parse throws out of
             // this method rather than being shown as an error.
@@ -644,7 +644,7 @@ namespace MiraRex.UI
                     }
                     else if (data2 != null && configure == "back" && !string.IsNullOrEmpty(data2.end_date))
                     {
-                        if (data2 != null && !string.IsNullOrEmpty(data2.end_date))
+                        if (data2 != null && !string.IsNullOrEmpty(data2.end_date) && data2.end_date.Length >= 8)
                         {
                             textZjdtae2.Text = data2.end_date.Substring(0, 4) + "-" + data2.end_date.Substring(4, 2) + "-" + data2.end_date.Substring(6, 2);
                         }
