@@ -185,8 +185,8 @@ namespace MiraRex.UI
 					this.textaddress.Text = Imageinfo.insurer.contactAddress;
 					// A phone number already typed by the user is kept, trimmed. The insurer's
 					// mobile is used only when the field is empty.
-					this.txtLinkmanMobile.Text = (!string.IsNullOrEmpty(this.txtLinkmanMobile.Text) ? this.txtLinkmanMobile.Text.Trim() : Imageinfo.insurer.mobilePhone.Trim());
-					this.txtCzTel.Text = (!string.IsNullOrEmpty(this.txtCzTel.Text) ? this.txtCzTel.Text.Trim() : Imageinfo.insurer.mobilePhone.Trim());
+					this.txtLinkmanMobile.Text = (!string.IsNullOrEmpty(this.txtLinkmanMobile.Text) ? this.txtLinkmanMobile.Text.Trim() : (Imageinfo.insurer.mobilePhone ?? "").Trim());
+					this.txtCzTel.Text = (!string.IsNullOrEmpty(this.txtCzTel.Text) ? this.txtCzTel.Text.Trim() : (Imageinfo.insurer.mobilePhone ?? "").Trim());
 				}
 				// Only the first entry of insuredList is used. Gender and birth are taken only
 				// from this branch or from the insurer fallback below.
@@ -214,9 +214,9 @@ namespace MiraRex.UI
 				this.textZjcode.Text = (string.IsNullOrEmpty(this.textZjcode.Text) ? Imageinfo.insurer.certiCode : this.textZjcode.Text);
 				this.textaddress.Text = (string.IsNullOrEmpty(this.textaddress.Text) ? Imageinfo.insurer.contactAddress : this.textaddress.Text);
 				this.textSex.Text = (string.IsNullOrEmpty(this.textSex.Text) ? Imageinfo.insurer.gender : this.textSex.Text);
-				// When the insurer has no birth date, the birth field is cleared, including a
+				// Without an insurer or its birth date, the birth field is cleared, including a
 				// value just taken from the insured.
-				if (Imageinfo != null && !string.IsNullOrEmpty(Imageinfo.insurer.birth))
+				if (Imageinfo != null && Imageinfo.insurer != null && !string.IsNullOrEmpty(Imageinfo.insurer.birth))
 				{
 					this.textbirth.Text = (string.IsNullOrEmpty(this.textbirth.Text) ? Imageinfo.insurer.birth : this.textbirth.Text);
 				}
@@ -254,12 +254,14 @@ namespace MiraRex.UI
 				Stream requestStream = httpWebRequest.GetRequestStream();
 				requestStream.Write(bytes, 0, bytes.Length);
 				requestStream.Close();
-				HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
-				Stream responseStream = httpWebResponse.GetResponseStream();
 				string text2 = "";
-				StreamReader streamReader = new StreamReader(responseStream, Encoding.GetEncoding(text.ToUpper()));
-				// Only the first line of the response body is returned.
-				text2 = streamReader.ReadLine();
+				using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
+				using (Stream responseStream = httpWebResponse.GetResponseStream())
+				using (StreamReader streamReader = new StreamReader(responseStream, Encoding.GetEncoding(text.ToUpper())))
+				{
+					// Only the first line of the response body is returned.
+					text2 = streamReader.ReadLine();
+				}
 				result = text2;
 			}
 			catch
