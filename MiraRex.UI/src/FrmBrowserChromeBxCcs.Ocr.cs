@@ -79,7 +79,7 @@ namespace MiraRex.UI
             if (infotemp.Count > 0)
             {
                 cInfo = infotemp[0];
-                oldKhInfo = infotemp[0];
+                oldKhInfo = cusSupService.GetCustomerById(cInfo.ID.ToString());
             }
 
             SetCustomerInfo(cInfo);
@@ -152,13 +152,13 @@ namespace MiraRex.UI
             info.GName = this.XszInfo.owner;
             info.Linkman = this.XszInfo.owner;
 
-            info.LinkmanMobile = "0";
-            info.LinkmanTel = "0";
+            info.LinkmanMobile = string.IsNullOrEmpty(info.LinkmanMobile) ? "0" : info.LinkmanMobile;
+            info.LinkmanTel = string.IsNullOrEmpty(info.LinkmanTel) ? "0" : info.LinkmanTel;
             info.LinkmanAddr = this.XszInfo.addr;
 
             info.CzName = SfzInfo.name;
-            info.CzMobile = "0";
-            info.CzTel = "0";
+            info.CzMobile = string.IsNullOrEmpty(info.CzMobile) ? "0" : info.CzMobile;
+            info.CzTel = string.IsNullOrEmpty(info.CzTel) ? "0" : info.CzTel;
             info.CzAddr = this.SfzInfo.address;
 
             info.LinkmanSex = this.SfzInfo.sex;
@@ -209,11 +209,13 @@ namespace MiraRex.UI
                 Stream xmlStream = httpRequest.GetRequestStream();
                 xmlStream.Write(data, 0, data.Length);
                 xmlStream.Close();
-                HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse();
-                Stream stream = httpResponse.GetResponseStream();
                 string responseResult = "";
-                StreamReader streamReader = new StreamReader(stream, System.Text.Encoding.GetEncoding(charset.ToUpper()));
-                responseResult = streamReader.ReadLine();
+                using (HttpWebResponse httpResponse = (HttpWebResponse)httpRequest.GetResponse())
+                using (Stream stream = httpResponse.GetResponseStream())
+                using (StreamReader streamReader = new StreamReader(stream, System.Text.Encoding.GetEncoding(charset.ToUpper())))
+                {
+                    responseResult = streamReader.ReadLine();
+                }
                 return responseResult;
             }
             catch
@@ -390,7 +392,7 @@ namespace MiraRex.UI
                     {
                         if (root_fb.success == "True")
                         {
-                            if (root_fb != null && !string.IsNullOrEmpty(root_fb.end_date))
+                            if (root_fb != null && !string.IsNullOrEmpty(root_fb.end_date) && root_fb.end_date.Length >= 8)
                             {
                                 textZjdtae2.Text = root_fb.end_date.Substring(0, 4) + "-" + root_fb.end_date.Substring(4, 2) + "-" + root_fb.end_date.Substring(6, 2);
                             }
