@@ -455,12 +455,12 @@ namespace MiraRex.UI
             if (!string.IsNullOrEmpty(FileFace) || !string.IsNullOrEmpty(FileBack))
             {
                 //互换
-                pictureBoxXsz01.Image = Image.FromFile(FileBack);
+                pictureBoxXsz01.Image = string.IsNullOrEmpty(FileBack) ? null : Image.FromFile(FileBack);
                 pictureBoxXsz01.Tag = FileBack;
                 pictureBoxXsz01.SizeMode = PictureBoxSizeMode.Zoom;
                 pictureBoxXsz01.Refresh();
 
-                pictureBoxXsz02.Image = Image.FromFile(FileFace);
+                pictureBoxXsz02.Image = string.IsNullOrEmpty(FileFace) ? null : Image.FromFile(FileFace);
                 pictureBoxXsz02.Tag = FileFace;
                 pictureBoxXsz02.SizeMode = PictureBoxSizeMode.Zoom;
                 pictureBoxXsz02.Refresh();
@@ -473,12 +473,12 @@ namespace MiraRex.UI
             string FileBack = pictureBoxSfz02.Tag.ToString();
             if (!string.IsNullOrEmpty(FileFace) || !string.IsNullOrEmpty(FileBack))
             {
-                pictureBoxSfz01.Image = Image.FromFile(FileBack);
+                pictureBoxSfz01.Image = string.IsNullOrEmpty(FileBack) ? null : Image.FromFile(FileBack);
                 pictureBoxSfz01.Tag = FileBack;
                 pictureBoxSfz01.SizeMode = PictureBoxSizeMode.Zoom;
                 pictureBoxSfz01.Refresh();
 
-                pictureBoxSfz02.Image = Image.FromFile(FileFace);
+                pictureBoxSfz02.Image = string.IsNullOrEmpty(FileFace) ? null : Image.FromFile(FileFace);
                 pictureBoxSfz02.Tag = FileFace;
                 pictureBoxSfz02.SizeMode = PictureBoxSizeMode.Zoom;
                 pictureBoxSfz02.Refresh();
