@@ -296,15 +296,17 @@ namespace MiraRex.UI
                 // From here on dir holds the target file path, not the folder.
                 dir = dir + "\\" + Guid.NewGuid() + ".jpg";
                 System.Net.WebRequest webreq = System.Net.WebRequest.Create(url);
-                System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)webreq.GetResponse();
-                Stream stream = httpWebResponse.GetResponseStream();
-                // The image is decoded from the response stream and written to disk. It is
-                // disposed afterwards, so the returned file is not held open by this method.
-                Image image = Image.FromStream(stream);
-                image.Save(dir);
-                MemoryStream ms = new MemoryStream();
-                image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-                image.Dispose();
+                using (System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)webreq.GetResponse())
+                using (Stream stream = httpWebResponse.GetResponseStream())
+                {
+                    // The image is decoded from the response stream and written to disk. It is
+                    // disposed afterwards, so the returned file is not held open by this method.
+                    Image image = Image.FromStream(stream);
+                    image.Save(dir);
+                    MemoryStream ms = new MemoryStream();
+                    image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    image.Dispose();
+                }
 
                 // An empty string is returned when the file did not end up on disk. Callers pass
                 // the result straight to Image.FromFile, which throws on an empty path.
