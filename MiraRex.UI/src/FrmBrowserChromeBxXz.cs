@@ -83,9 +83,10 @@ namespace MiraRex.UI
         }
         public override void FormOnLoad()
         {
-            // Saved values are restored only when a compulsory or commercial flag is set;
+            // Saved values are restored only when a compulsory or commercial flag or any sub-cover is set;
             // otherwise the designer defaults stay.
-            if (BxInfo!=null&&(!String.IsNullOrEmpty(BxInfo.IsTbyJQX) || !String.IsNullOrEmpty(BxInfo.IsTbySYX)))
+            if (BxInfo!=null&&(!String.IsNullOrEmpty(BxInfo.IsTbyJQX) || !String.IsNullOrEmpty(BxInfo.IsTbySYX)
+                || !String.IsNullOrEmpty(BxInfo.IsTbySYX_CS + BxInfo.IsTbySYX_SZ + BxInfo.IsTbySYX_SJ + BxInfo.IsTbySYX_CK)))
             {
                 this.textjqxdate1.Text = BxInfo.JqxDate1;
                 this.textjqxdate2.Text = BxInfo.JqxDate2;
