@@ -29,6 +29,7 @@ namespace MiraRex.UI
         List<DmsOrderBjViewModel> gysDataList;
         List<PartsXjInfo> partsList;
         string gh;
+        private RepositoryItemCheckEdit headerCheckEdit;
 
         /// <summary>
         /// Rebuilt on every access, in gysDataList order.
@@ -218,7 +219,6 @@ namespace MiraRex.UI
             // argument.
             var bandColum = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn() { OptionsColumn = { AllowEdit = false }, FieldName = fileName, Width = width, VisibleIndex = visbleIndex, Visible = true };
             var band = new DevExpress.XtraGrid.Views.BandedGrid.GridBand() { AppearanceHeader = { Options = { UseTextOptions = true }, TextOptions = { HAlignment = HorzAlignment.Center } }, Caption = caption };
-            band.Columns.Add(this.tColPZhiBao);
             band.VisibleIndex = visbleIndex;
             band.Width = width;
             band.Visible = visible;
@@ -437,7 +437,9 @@ namespace MiraRex.UI
         {
             // Draws with a check editor's own painter inside the header bounds. The GraphicsCache
             // is disposed after each paint.
-            RepositoryItemCheckEdit edit = bjView.GridControl.RepositoryItems.Add("CheckEdit") as RepositoryItemCheckEdit;
+            if (headerCheckEdit == null)
+                headerCheckEdit = bjView.GridControl.RepositoryItems.Add("CheckEdit") as RepositoryItemCheckEdit;
+            RepositoryItemCheckEdit edit = headerCheckEdit;
             CheckEditViewInfo info = edit.CreateViewInfo() as CheckEditViewInfo;
             CheckEditPainter painter = edit.CreatePainter() as CheckEditPainter;
             info.EditValue = Checked;
