@@ -19,6 +19,7 @@ namespace MiraRex.UI
         public FrmDelSet(List<DelListInfo> putin)
         {
             InitializeComponent();
+            listDelList = putin;
             // The form has no border, so dragging the layout area moves it.
             layoutControl1.MouseDown += (s, e) => UIExtension.MoveForm(layoutControl1, e);
         }
