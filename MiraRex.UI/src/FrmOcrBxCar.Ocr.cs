@@ -30,7 +30,7 @@ namespace MiraRex.UI
             if (cus.Count > 0)
             {
                 hasCus = cus[0];
-                oldCus = cus[0];
+                oldCus = cusSupService.GetCustomerById(hasCus.ID.ToString());
             }
             // Form and OCR values overwrite the record, whether it was found or is new. This runs
             // outside the try, so a date that Convert.ToDateTime cannot parse propagates to the
@@ -400,8 +400,8 @@ namespace MiraRex.UI
                     if (!IsOldCus || string.IsNullOrWhiteSpace(this.textaddress.Text)) textaddress.Text = data.insurer.contactAddress;
                     // An existing mobile number is kept but trimmed; only an empty box takes the
                     // policy holder's mobile.
-                    if (!IsOldCus || string.IsNullOrWhiteSpace(this.txtLinkmanMobile.Text)) txtLinkmanMobile.Text = !string.IsNullOrEmpty(this.txtLinkmanMobile.Text) ? this.txtLinkmanMobile.Text.Trim() : data.insurer.mobilePhone.Trim();
-                    if (!IsOldCus || string.IsNullOrWhiteSpace(this.txtCzTel.Text)) txtCzTel.Text = !string.IsNullOrEmpty(this.txtCzTel.Text) ? this.txtCzTel.Text.Trim() : data.insurer.mobilePhone.Trim();
+                    if (!IsOldCus || string.IsNullOrWhiteSpace(this.txtLinkmanMobile.Text)) txtLinkmanMobile.Text = !string.IsNullOrEmpty(this.txtLinkmanMobile.Text) ? this.txtLinkmanMobile.Text.Trim() : data.insurer.mobilePhone?.Trim();
+                    if (!IsOldCus || string.IsNullOrWhiteSpace(this.txtCzTel.Text)) txtCzTel.Text = !string.IsNullOrEmpty(this.txtCzTel.Text) ? this.txtCzTel.Text.Trim() : data.insurer.mobilePhone?.Trim();
                 }
                 #endregion
                 #region 被保险人信息（用户信息）
@@ -427,17 +427,17 @@ namespace MiraRex.UI
                     }
                 }
                 #endregion
-                textowner.Text = !string.IsNullOrEmpty(textowner.Text) ? textowner.Text : data.insurer.name;
-                textaddr.Text = !string.IsNullOrEmpty(textaddr.Text) ? textaddr.Text : data.insurer.contactAddress;
-                textGname.Text = !string.IsNullOrEmpty(textGname.Text) ? textGname.Text : data.insurer.name;
-                textZjcode.Text = !string.IsNullOrEmpty(textZjcode.Text) ? textZjcode.Text : data.insurer.certiCode;
-                textaddress.Text = !string.IsNullOrEmpty(textaddress.Text) ? textaddress.Text : data.insurer.contactAddress;
-                textSex.Text = !string.IsNullOrEmpty(textSex.Text) ? textSex.Text : data.insurer.gender;
-                if (data != null && !string.IsNullOrEmpty(data.insurer.birth))
+                textowner.Text = !string.IsNullOrEmpty(textowner.Text) ? textowner.Text : data.insurer?.name;
+                textaddr.Text = !string.IsNullOrEmpty(textaddr.Text) ? textaddr.Text : data.insurer?.contactAddress;
+                textGname.Text = !string.IsNullOrEmpty(textGname.Text) ? textGname.Text : data.insurer?.name;
+                textZjcode.Text = !string.IsNullOrEmpty(textZjcode.Text) ? textZjcode.Text : data.insurer?.certiCode;
+                textaddress.Text = !string.IsNullOrEmpty(textaddress.Text) ? textaddress.Text : data.insurer?.contactAddress;
+                textSex.Text = !string.IsNullOrEmpty(textSex.Text) ? textSex.Text : data.insurer?.gender;
+                if (data != null && !string.IsNullOrEmpty(data.insurer?.birth))
                 {
                     textbirth.Text = !string.IsNullOrEmpty(textbirth.Text) ? textbirth.Text : data.insurer.birth;
                 }
-                else
+                else if (data.insuredList == null || data.insuredList.Count == 0)
                 {
                     textbirth.Text = "";
                 }
