@@ -363,7 +363,7 @@ namespace MiraRex.UI
             if (FmSfzInfo != null)
             {
                 textZjdtae2.Text = FmSfzInfo.end_date;
-                if (string.IsNullOrEmpty(textZjdtae2.Text)) FmSfzInfo.end_date = "2099-12-31";
+                if (string.IsNullOrEmpty(textZjdtae2.Text)) textZjdtae2.Text = FmSfzInfo.end_date = "2099-12-31";
             }
 
             // Policy dates are filled only in quote mode. In any other mode the four date boxes
