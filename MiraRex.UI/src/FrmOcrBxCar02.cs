@@ -102,6 +102,7 @@ namespace MiraRex.UI
                 // and owner.
                 DeleteFile(model);
                 var resultT = AttrchHelper.UploadFile(model, out success, out msg);
+                if (!success) return false;
                 // ID-card images are also stored under the ID number, not only under the plate
                 // number.
                 if (SaveType.Contains("身份证") && SfzInfo.num.Length > 0)
@@ -110,7 +111,7 @@ namespace MiraRex.UI
                     DeleteFile(model);
                     resultT = AttrchHelper.UploadFile(model, out success, out msg);
                 }
-                return true;
+                return success;
             }
         }
         /// <summary>
