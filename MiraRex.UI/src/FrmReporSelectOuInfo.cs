@@ -69,7 +69,7 @@ namespace MiraRex.UI
             PrName=txtPrName.Text;
             CListItem cli = txtSelectPrint.SelectedItem as CListItem;           
            
-            if(checkIsDef.Checked&&!defReport.FileName.Equals(cli.Value))
+            if(checkIsDef.Checked&&defReport!=null&&!defReport.FileName.Equals(cli.Value))
             {
                 defReport.FileName = cli.Value;
                 // The fixed report name is restored before saving, since FindDefPeport replaced it
@@ -79,7 +79,7 @@ namespace MiraRex.UI
                 Context.RefreshReportSet();
                 defReport = null;
             }
-            else
+            else if (defReport != null)
                 defReport.FileName = cli.Value;
             this.DialogResult = DialogResult.OK;
         }
