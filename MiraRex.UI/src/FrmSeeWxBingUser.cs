@@ -298,7 +298,7 @@ namespace MiraRex.UI
             {
                 // Any company code that has no configuration, or has one set to false, blocks the
                 // whole sync and nothing is sent.
-                if (!dicJcConfigs.ContainsKey(handNo) || !dicJcConfigs[handNo])
+                if (handNo == null || !dicJcConfigs.ContainsKey(handNo) || !dicJcConfigs[handNo])
                     errorHandNo.Add(handNo);
             }
             if (errorHandNo.Count > 0)
