@@ -274,6 +274,10 @@ namespace MiraRex.UI
                 // The N prefix makes the plate a Unicode literal, so non-ASCII plate characters
                 // match.
                 CustomerInfo info = this.cusSupService.GetSingleCustomer(string.Format("Ch=N'{0}'", QuoteLiteral(this.ghInfo.Ch)), null);
+                if (info == null)
+                {
+                    return;
+                }
                 base.BeginInvoke(new MethodInvoker(delegate
                 {
                     this.txtVinNo.Text = info.VinNo;
