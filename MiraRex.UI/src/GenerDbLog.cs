@@ -1473,14 +1473,14 @@ namespace MiraRex.UI
         static public DbLogContent DelJdyPzinfo(ObvoZa.JdyApi.JdyPzarrayInfo info, string isHandleType, string kjMonth, string handno)
         {
             string txtValue = string.Empty;
-            // dc must parse as an integer, or Convert throws. The name fields and YwNo are
+            // dc must parse as an integer, or Convert throws. The name fields are
             // trimmed, so they must be non-null.
             if (Convert.ToInt32(info.dc) > 0) txtValue = "借方金额:" + info.debitTotal;
             else txtValue = "贷方金额:" + info.creditTotal;
             string tyNo = string.IsNullOrEmpty(info.YwNo) ? "" : "业务单号:" + info.YwNo;
             string txt = string.Format("{0}凭证记录:会计月份:{1},【凭证号:{2},摘要:{3},会计科目:{4},{5}】{6} 操作员:{7},制单日期:{8},机构代码:{9}"
                 , isHandleType, kjMonth, (info.groupName.Trim() + "-" + info.number.Trim()), info.explanation, info.accountNumber.Trim() + "-" + info.accountName.Trim(), txtValue, tyNo, info.userName, info.date, handno);
-            string ord = string.Format("PzNo:{0},YwNo{1}", info.number.Trim(), info.YwNo.Trim());
+            string ord = string.Format("PzNo:{0},YwNo{1}", info.number.Trim(), (info.YwNo ?? "").Trim());
             return new DbLogContent(txt, ord);
         }
         #endregion
