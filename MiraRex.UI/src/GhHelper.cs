@@ -248,10 +248,12 @@ namespace MiraRex.UI
             //算出协议客户（还是能按作业类型去算，无折扣时需按实收金额算，有折扣按折扣算出实收金额，要处理）
             SetSflx(ghFy, dtSflx, listXm, listPj, isNotShowDfJe, gdFy);
             // These sum over every row of ghInfo, so after ProcessMergeGhs has imported extra rows
-            // they include the merged orders.
-            ghFy.Fy0 = GetFy(ghInfo, "WxFy0") + GetFy(ghInfo, "ClFy0");
-            ghFy.Fy1 = GetFy(ghInfo, "WxFy1") + GetFy(ghInfo, "ClFy1");
-            ghFy.Fy2 = GetFy(ghInfo, "WxFy2") + GetFy(ghInfo, "ClFy2");
+            // they include the merged orders. For the A list row 0 already holds the totals of all
+            // orders, so only row 0 is read.
+            Func<string, decimal> fy = f => xmType == XmType.A单 ? Convert.ToDecimal(ghInfo.Rows[0][f]) : GetFy(ghInfo, f);
+            ghFy.Fy0 = fy("WxFy0") + fy("ClFy0");
+            ghFy.Fy1 = fy("WxFy1") + fy("ClFy1");
+            ghFy.Fy2 = fy("WxFy2") + fy("ClFy2");
             //代付金额
             decimal dfwx = listXm.Sum(x => x.SflxType.Equals("代付类") ? (x.XlFy * (1 - x.WxYhl)) : 0);
             decimal dfpj = listPj.Sum(x => x.SflxType.Equals("代付类") ? (x.Ckamount * x.Price_S * (1 - x.Yhl)) : 0);
@@ -278,8 +280,8 @@ namespace MiraRex.UI
             if (autoCalcGlf.IsAutoCalc)
             {
                 string ghAutoCalcRule = ghInfo.Rows[0]["GlFyCalcRule"].ToString();
-                decimal oldGlf = GetFy(ghInfo, "GlFySource");
-                decimal glf = GetFy(ghInfo, "GlFy");
+                decimal oldGlf = fy("GlFySource");
+                decimal glf = fy("GlFy");
                 var ratio = GlfAutoCalc.ProcessRule(ghAutoCalcRule);
                 if (ratio != null)
                 {
@@ -495,7 +497,8 @@ namespace MiraRex.UI
             // DataTable.Compute sums the column over every row, so it covers all merged orders
             // held in the table.
             string v = "Sum(" + filed + ")";
-            return Convert.ToDecimal(ghInfo.Compute(v, ""));
+            object sum = ghInfo.Compute(v, "");
+            return sum == DBNull.Value ? 0m : Convert.ToDecimal(sum);
         }
 
         /// <summary>
