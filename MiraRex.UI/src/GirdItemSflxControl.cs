@@ -98,9 +98,9 @@ namespace MiraRex.UI
             if (treeNode == null)
                 return string.Empty;
             string type = "";
-            // A node with children is a category and names itself; a leaf returns its parent's
-            // name, so "X" under category "Y" yields "Y".
-            if (treeNode != null && treeNode.HasChildren)
+            // A node with children or without a parent is a category and names itself; a leaf
+            // returns its parent's name, so "X" under category "Y" yields "Y".
+            if (treeNode != null && (treeNode.HasChildren || treeNode.ParentNode == null))
                 type = treeNode.GetValue("Name").ToString();
             else
                 type = treeNode.ParentNode.GetValue("Name").ToString();
