@@ -184,12 +184,12 @@ namespace MiraRex.UI
                 var dataSourceList = view.DataSource as List<T>;
                 if (dataSourceList != null)
                 {
-                    // GetRow takes a row handle, but here it is passed a data-source index. The
-                    // two only agree while the view is unsorted and unfiltered.
-                    var fromModel = view.GetRow(view.GetDataSourceRowIndex(m_dragHandle)) as T;
+                    // GetRow takes a row handle, so it is passed the handle of the dragged row.
+                    var fromModel = view.GetRow(m_dragHandle) as T;
                     // A mapped copy is inserted first so that the original can then be removed by
                     // reference. Removing it first would shift the target index.
-                    dataSourceList.Insert(targetHandle, AutoMapperHelper.MapTo<T>(fromModel));
+                    int targetIndex = targetHandle < view.RowCount ? view.GetDataSourceRowIndex(targetHandle) : dataSourceList.Count;
+                    dataSourceList.Insert(targetIndex, AutoMapperHelper.MapTo<T>(fromModel));
                     dataSourceList.Remove(fromModel);
                     callback?.Invoke();
                     view.RefreshData();
