@@ -141,16 +141,18 @@ namespace MiraRex.UI
 
             result.AddRange(xmList);
             result.AddRange(clList);
+            var yhls = result.Select(x => x.Yhl).ToList();
             result.ForEach(x =>
             {
                 x.Lb = x.Lb.Trim();
-                // This reverses the load scaling, so 85 is saved as 0.85. It changes the row
-                // objects bound to the grids in place.
+                // This reverses the load scaling, so 85 is saved as 0.85. The rates of the row
+                // objects bound to the grids are restored after serialization.
                 x.Yhl = x.Yhl / 100;
             });
 
             // When no row is valid, the result is an empty string rather than an empty JSON array.
             string jsonVal = result.Count == 0 ? "" : Newtonsoft.Json.JsonConvert.SerializeObject(result, Newtonsoft.Json.Formatting.None);
+            for (int i = 0; i < result.Count; i++) result[i].Yhl = yhls[i];
             return jsonVal;
         }
     }
