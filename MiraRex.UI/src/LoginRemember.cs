@@ -38,18 +38,22 @@ namespace MiraRex.UI
             string name = regValue;
             string pwd = string.Empty;
             DateTime remDay = DateTimeExt.MinDateTime.Date;
-            // Only values written with a remembered password contain the separator; a bare name is
-            // used as is.
+            // Values written with a remembered password contain the separator, but a bare name may
+            // contain it too; a bare name is used as is.
             if (regValue.Contains(LOGIN_SPL))
             {
-                // The split assumes exactly three parts, so a name or encrypted password
-                // containing "@" would shift the fields.
+                // The password and date are the last two parts; everything before them is the
+                // name, which may itself contain "@".
                 string[] values = System.Text.RegularExpressions.Regex.Split(regValue, LOGIN_SPL);
-                name = values[0];
-                pwd = values[1];
-                // Stored date is the save day plus seven days; saved on day 10, the password is
-                // offered through day 16 and dropped from day 17.
-                remDay = values[2].ToDateTime().Date;
+                DateTime savedDay = values[values.Length - 1].ToDateTime();
+                if (values.Length >= 3 && savedDay > DateTimeExt.MinDateTime)
+                {
+                    name = string.Join(LOGIN_SPL, values, 0, values.Length - 2);
+                    pwd = values[values.Length - 2];
+                    // Stored date is the save day plus seven days; saved on day 10, the password is
+                    // offered through day 16 and dropped from day 17.
+                    remDay = savedDay.Date;
+                }
             }
 
             UserInfo item = new UserInfo() { Name = name, };
