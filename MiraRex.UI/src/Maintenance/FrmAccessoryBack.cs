@@ -396,8 +396,9 @@ namespace MiraRex.UI.Maintenance {
                         string nno = UIExtension.GetRCValue(winGridView2.gridView1, "Nno", i);
                         string outno = UIExtension.GetRCValue(winGridView2.gridView1, "OutOrderNo", i);
                         string ckamount = UIExtension.GetRCValue(winGridView2.gridView1, "Ckamount", i);
+                        string pid = UIExtension.GetRCValue(winGridView2.gridView1, "PID", i);
 
-                        DataRow[] rows = list.Select(string.Format("Nno='{0}' and OutNo='{1}'", nno, outno));
+                        DataRow[] rows = list.Select(string.Format("ID='{0}'", SqlQuote(pid)));
                         foreach (var row in rows)
                         {
                             // Math.Abs turns the negative return quantity into an increase of
@@ -778,7 +779,7 @@ namespace MiraRex.UI.Maintenance {
 
             // Only rows of this slip with some quantity not yet returned are fetched. A slip with
             // nothing left is refused.
-            string whereSql2 = string.Format("OutNo='{0}' and OutNo>'' and outtype='{1}' and handno={2} and Ckamount!=Withdraw", SqlQuote(outno), OutType.领料出库, Context.Current.OUInfo.HandNo);
+            string whereSql2 = string.Format("OutNo='{0}' and OutNo>'' and outtype='{1}' and handno='{2}' and Ckamount!=Withdraw", SqlQuote(outno), OutType.领料出库, SqlQuote(Context.Current.OUInfo.HandNo));
             if (!outService.IsExistRecord(whereSql2))
             {
                 MessageDxUtil.ShowTips("此领料出库单配件已经全部退货，不能继续退货！");
@@ -945,7 +946,11 @@ namespace MiraRex.UI.Maintenance {
                     return;
                 }
                 //更新数据
-                listBack[handle].Ckamount = dlg.outLsInfo.Ckamount;
+                var editItem = listBack.Find(x => Convert.ToString(x.PID) == PID);
+                if (editItem == null) {
+                    return;
+                }
+                editItem.Ckamount = dlg.outLsInfo.Ckamount;
 
                 DataRow[] rows = list.Select(string.Format("ID='{0}'", PID));
                 foreach (var row in rows)
@@ -1056,6 +1061,7 @@ namespace MiraRex.UI.Maintenance {
                             // order, not to the settled one.
                             item.Gh = ghch.Gh;
                         }
+                        ghinfo = ghch;
                     }
                     else
                     {
