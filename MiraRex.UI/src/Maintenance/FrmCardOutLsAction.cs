@@ -67,7 +67,7 @@ namespace MiraRex.UI.Maintenance
                 if ((ModifierKeys & Keys.Control) != 0 && se.KeyCode == Keys.C)
                 {
                     var val = winGridMx.GetFocusedRowCellValue(winGridMx.FocusedColumn);
-                    Clipboard.SetDataObject(val.ToString());
+                    Clipboard.SetDataObject(Convert.ToString(val));
                     se.Handled = true;
                 }
             };
@@ -132,6 +132,8 @@ namespace MiraRex.UI.Maintenance
 
         private List<OutLsInfo> GetCardListPj()
         {
+            if (ghMoble == null)
+                return new List<OutLsInfo>();
             // Gh goes into a SQL literal, so its single quotes are doubled, and a null Gh becomes
             // an empty literal.
             string whereStr = String.Format("Gh='{0}' AND CardNo>'' AND OutType='领料出库'", (ghMoble.GhInfo.Gh ?? string.Empty).Replace("'", "''"));
