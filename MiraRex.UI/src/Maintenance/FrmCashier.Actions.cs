@@ -214,14 +214,20 @@ namespace MiraRex.UI.Maintenance
                 // The server copy of the order is written into the focused grid row between
                 // Begin/EndDataUpdate, so the grid repaints once.
                 winGridGD.gridView1.BeginDataUpdate();
-                // A caller may pass a specific Gh. Otherwise the focused row's Gh is used.
-                gh = gh ?? winGridGD.GetRCValue("Gh");
-                // Single quotes are doubled so a quote in Gh cannot end the filter literal.
-                DataRow row = wxService.GetGhCustomer("Gh='" + (gh ?? "").Replace("'", "''") + "'").Rows[0];
-                DataRow focusedDataRow = winGridGD.gridView1.GetFocusedDataRow();
-                focusedDataRow.CopyDataRow(row);
-                winGridGD.gridView1.UpdateCurrentRow();
-                winGridGD.gridView1.EndDataUpdate();
+                try
+                {
+                    // A caller may pass a specific Gh. Otherwise the focused row's Gh is used.
+                    gh = gh ?? winGridGD.GetRCValue("Gh");
+                    // Single quotes are doubled so a quote in Gh cannot end the filter literal.
+                    DataRow row = wxService.GetGhCustomer("Gh='" + (gh ?? "").Replace("'", "''") + "'").Rows[0];
+                    DataRow focusedDataRow = winGridGD.gridView1.GetFocusedDataRow();
+                    focusedDataRow.CopyDataRow(row);
+                    winGridGD.gridView1.UpdateCurrentRow();
+                }
+                finally
+                {
+                    winGridGD.gridView1.EndDataUpdate();
+                }
 
                 // Button states are recomputed from the refreshed row, and the callbacks below
                 // rely on this.
@@ -308,6 +314,8 @@ namespace MiraRex.UI.Maintenance
             this.Using(() =>
             {
                 DataRow dr = GetGhRow();
+                if (dr == null)
+                    return;
                 string gh = dr["Gh"].ToString();
                 string ghState = winGridGD.GetRCValue("GhState");
                 GhUIBusiness ghBusiness = new GhUIBusiness(gh, dr, this);
