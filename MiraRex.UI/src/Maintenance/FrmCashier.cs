@@ -136,6 +136,7 @@ namespace MiraRex.UI.Maintenance
         public bool PrRelut = false;
         public bool JsAuto = false;
         private string WxAdName = SysArg.WxAdName;
+        private bool ghTypeResetting = false;
         /// <summary>
         /// This comma-separated field list drives both the displayed columns and the empty
         /// placeholder table in BindDataGD. Entries such as "WxFy2+ClFy2" are used as plain field
@@ -240,7 +241,7 @@ namespace MiraRex.UI.Maintenance
             BindDataGD();
             //事件 默认加载后注册
             txtHandno.SelectedValueChanged += (s, e) => btnSearch2_Click(null, null);
-            chkGhType.SelectedIndexChanged += (s, e) => btnSearch2_Click(null, null);
+            chkGhType.SelectedIndexChanged += (s, e) => { if (!ghTypeResetting) btnSearch2_Click(null, null); };
         }
 
         //改变单元格颜色
@@ -484,12 +485,14 @@ namespace MiraRex.UI.Maintenance
                 // Sort key: the completion day as yyyy.mm.dd, then GhState, then the day again.
                 // Orders are grouped by day and, within a day, by state.
                 dt = ghService.FindByView2("UV_X_GhCustomer", "(" + sql + ") " + str1, "convert(char(10),WgDate,102)+GhState+convert(char(16),WgDate,102)", true);
-                // An order-type filter that finds nothing is reset to all types. Once FormOnLoad
-                // has attached its handler, this change raises SelectedIndexChanged, which runs
-                // btnSearch2_Click and loads again without the type filter.
+                // An order-type filter that finds nothing is reset to all types. The list is then
+                // queried again here without the type filter, and the change starts no second search.
                 if (dt.Rows.Count == 0 && chkGhType.SelectedIndex > 0)
                 {
+                    ghTypeResetting = true;
                     chkGhType.SelectedIndex = 0;
+                    ghTypeResetting = false;
+                    dt = ghService.FindByView2("UV_X_GhCustomer", "(" + sql + ") ", "convert(char(10),WgDate,102)+GhState+convert(char(16),WgDate,102)", true);
                 }
             }
             else
@@ -497,7 +500,10 @@ namespace MiraRex.UI.Maintenance
                 dt = ghService.FindByView2("UV_X_GhCustomer", "(" + sql + ") " + str1, "WgDate", true);
                 if (dt.Rows.Count == 0 && chkGhType.SelectedIndex > 0)
                 {
+                    ghTypeResetting = true;
                     chkGhType.SelectedIndex = 0;
+                    ghTypeResetting = false;
+                    dt = ghService.FindByView2("UV_X_GhCustomer", "(" + sql + ") ", "WgDate", true);
                 }
             }
 
