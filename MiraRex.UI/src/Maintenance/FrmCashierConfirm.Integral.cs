@@ -181,17 +181,17 @@ namespace MiraRex.UI.Maintenance
                     }
                     // The other-fees pass runs only if some of the payment is left after the
                     // labour and parts caps. Its amount is the sum of FlFy + GlFy + QtFy from the
-                    // bill, not the remaining payment. Its entries are never subtracted from
+                    // bill, capped at the remaining payment. Its entries are never subtracted from
                     // tmpczkFkJe.
                     if (tmpczkFkJe > 0 && czFee > 0 && czFee - tmpczkFkJe_gs - tmpczkFkJe_clf > 0)
                     {
-                        tmpczkFkJe_qt = gh.FlFy + gh.GlFy + gh.QtFy;
+                        tmpczkFkJe_qt = Math.Min(gh.FlFy + gh.GlFy + gh.QtFy, tmpczkFkJe);
                         if (tmpczkFkJe_qt > 0)
                         {
-                            // The labour allocations are passed in so that GetIntegralUse_wxcl
-                            // subtracts what labour already took from each usage balance. Without
+                            // The labour and parts allocations are passed in so that GetIntegralUse_wxcl
+                            // subtracts what labour and parts already took from each usage balance. Without
                             // this, the same balance would be spent twice.
-                            IntegralInfo_qt = IntegralInfo_wx;
+                            IntegralInfo_qt = IntegralInfo_wx.Concat(clList).ToList();
                             IntegralInfo_qt = GetIntegralUse_wxcl("其它", tmpczkFkJe_qt, IntegralInfo_qt).FindAll(x => x.IntegralBak != 0);
                         }
                     }
@@ -544,9 +544,9 @@ namespace MiraRex.UI.Maintenance
             for (int i = 0; i < IntegralUe_list.Count; i++)
             {
                 IntegralUse_i = new List<IntegralInfo>();
-                // The balances are summed for the card number in the form field, while the usage
-                // list above was read for CheckVipNo.
-                IntegralUse_i = srv.Find(string.Format(sWhere, EscapeSqlValue(txtVipNo.Text.ToString()), EscapeSqlValue(IntegralUe_list[i].IntegralUse)));
+                // The balances are summed for CheckVipNo, the same card the usage
+                // list above was read for.
+                IntegralUse_i = srv.Find(string.Format(sWhere, EscapeSqlValue(CheckVipNo), EscapeSqlValue(IntegralUe_list[i].IntegralUse)));
                 if (IntegralUse_i != null && IntegralUse_i.Count > 0)
                 {
                     IntegralUe_list[i].Integral = IntegralUse_i.Sum(x => x.Integral);
