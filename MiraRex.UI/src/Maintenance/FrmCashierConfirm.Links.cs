@@ -67,7 +67,7 @@ namespace MiraRex.UI.Maintenance
             for (int k = 0; k < IntegralInfoData.Count; k++)
             {
                 lis2 = new List<IntegralInfo>();
-                lis2 = IntegralService.Find(string.Format(IntegralSql2, SqlText(txtVipNo.Text.ToString()), SqlText(IntegralInfoData[k].IntegralUse)));
+                lis2 = IntegralService.Find(string.Format(IntegralSql2, SqlText(CheckVipNo), SqlText(IntegralInfoData[k].IntegralUse)));
                 if (lis2 != null && lis2.Count > 0)
                 {
                     // Sums recharge, refund and deduction-source records per purpose. A purpose
@@ -203,10 +203,10 @@ namespace MiraRex.UI.Maintenance
             // give coefficient 0.
             fylx.Add(xmyjx.Max() + clyjx.Max() + ghModel.GhInfo.GlFy * GetXi(sflxlist, "管理费") + ghModel.GhInfo.FlFy * GetXi(sflxlist, "辅料费") + ghModel.GhInfo.QtFy * GetXi(sflxlist, "其它费"));
             List<string> list = ghModel.GhInfo.Wxlx.Replace("，", ",").SplitToList(",");
-            // The highest coefficient among the repair types enters as the coefficient itself, not
-            // multiplied by an amount. Full-width commas are normalised first so either separator
+            // The highest coefficient among the repair types is multiplied by the repair total.
+            // Full-width commas are normalised first so either separator
             // splits.
-            fylx.Add(list.Select(x => GetXi(wxlxlist, x)).Max());
+            fylx.Add(zFy * list.Select(x => GetXi(wxlxlist, x)).Max());
 
             decimal cardtype = zFy * GetXi(vipttypelist, ghModel.CustomerInfo.VipTtype);
             fylx.Add(cardtype);
