@@ -398,6 +398,7 @@ namespace MiraRex.UI.Maintenance
                 {
                     MessageDxUtil.ShowWarning("合格证号码编号，不能为空！");
                     this.txtCode.Focus();
+                    this.isTempatePrint = false;
                     return;
                 }
 
@@ -506,6 +507,9 @@ namespace MiraRex.UI.Maintenance
                     info.Engine = dt.Rows[0]["Engine"].ToString();
                 }
             }
+
+            // Nothing saved and no row in the view, so there is nothing to show.
+            if (info == null) return;
 
             // 保修里程按万公里显示
             if (this.IsWgl)
