@@ -145,7 +145,7 @@ namespace MiraRex.UI.Maintenance
                 Engine = txtEngine1.Text,
                 VinNo = txtVinNo1.Text,
                 Gh = txtGh1.Text,
-                JcDate = Convert.ToDateTime(jsdate1.Text),
+                JcDate = Convert.ToDateTime(jcdate1.Text),
                 JsDate = Convert.ToDateTime(jsdate1.Text),
                 ZbKNo = txtchNum.Text,
                 ZbDays = txtDays.Text,
@@ -284,7 +284,8 @@ namespace MiraRex.UI.Maintenance
                         FpNo =""
                     };
                 }
-                InitFromData(info);
+                if (info != null)
+                    InitFromData(info);
             }
         }
 
@@ -366,7 +367,7 @@ namespace MiraRex.UI.Maintenance
             report.SetParameterValue("Engine", txtEngine1.Text);
             report.SetParameterValue("VinNo", txtVinNo1.Text);
             report.SetParameterValue("Wxlx", txtWxlx1.Text);
-            report.SetParameterValue("JcDate", jsdate1.Text);
+            report.SetParameterValue("JcDate", jcdate1.Text);
             report.SetParameterValue("JsDate", jsdate1.Text);
             report.SetParameterValue("Gh", txtGh1.Text);
             report.SetParameterValue("KNo", txtLc1.Text);
@@ -376,7 +377,7 @@ namespace MiraRex.UI.Maintenance
             List<FxInfo> list = winGridXm.DataSource as List<FxInfo>;
             // Parameter names are indexed from 0 (TCount0, TCount1, ...). The template must define
             // a parameter set for every row index the grid holds.
-            for (int i=0;i<list.Count;i++)
+            for (int i=0;list != null && i<list.Count;i++)
             {
                 report.SetParameterValue("TCount" + i, list[i].Cs);
                 report.SetParameterValue("TFxxm" + i, list[i].Fxxm);
