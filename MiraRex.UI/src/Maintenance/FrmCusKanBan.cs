@@ -127,7 +127,7 @@ namespace MiraRex.UI.Maintenance
                     where += " AND CHARINDEX('MR',Gh)=0 ";
 
                 string handnoIn = SqlWhereHelper.JoinIn(daHandnos);
-                string beginDate = System.DateTime.Now.AddDays(-day).ToShortDateString();
+                string beginDate = System.DateTime.Now.AddDays(-day).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
                 string argWhere = string.Format(where, GhState.在修.ToString(), "JcDate", beginDate, handnoIn);
 
                 DataTable siZxDt = wxService.GetGhCustomer(argWhere);
