@@ -144,7 +144,7 @@ namespace MiraRex.UI.Maintenance
                 txtCkamount.Value = (info.Ckamount);
                 txtPrice_B.Value = (info.Price_B);
                 txtPrice_S.Value = (info.Price_S);
-                txtSflx.Text = (txtSflx.DefaultValue);
+                txtSflx.Text = (info.Sflx);
             }
         }
 
