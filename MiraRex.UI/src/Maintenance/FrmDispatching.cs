@@ -472,7 +472,7 @@ namespace MiraRex.UI.Maintenance
             {
                 return;
             }
-            List<int> Indexs = winGridXM.Selection.GetSelectRowsIndex();
+            List<int> Indexs = winGridView1.Selection.GetSelectRowsIndex();
             if (Indexs.Count <= 0)
             {
                 MessageDxUtil.ShowTips("请选择项目派工！");
@@ -555,7 +555,7 @@ namespace MiraRex.UI.Maintenance
             List<string> lst = new List<string>();
             if (this.winGridView1.gridView1.RowCount > 0)
             {
-                List<int> Indexs = winGridXM.Selection.GetSelectRowsIndex();
+                List<int> Indexs = winGridView1.Selection.GetSelectRowsIndex();
                 GhXmInfo Info = null;
                 foreach (int i in Indexs)
                 {
@@ -594,7 +594,7 @@ namespace MiraRex.UI.Maintenance
             if (this.winGridView1.gridView1.RowCount > 0)
             {
                 // Single-item completion uses only the rows the user checked.
-                List<int> Indexs = winGridXM.Selection.GetSelectRowsIndex();
+                List<int> Indexs = winGridView1.Selection.GetSelectRowsIndex();
                 if (Indexs.Count <= 0)
                 {
                     MessageDxUtil.ShowTips("没有选中任何行！请选择维修项目！");
