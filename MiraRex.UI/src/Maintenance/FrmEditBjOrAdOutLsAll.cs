@@ -306,7 +306,7 @@ namespace MiraRex.UI.Maintenance
 
                 // Name is not null here because the RemoveAll above already removed null and
                 // whitespace names.
-                listOutls = listOutls.Where(w => !string.IsNullOrEmpty(w.Name.Trim()) && w.Ckamount > 0).ToList();
+                listOutls.RemoveAll(w => string.IsNullOrEmpty(w.Name.Trim()) || w.Ckamount <= 0);
                 listOutls.ForEach(item =>
                 {
                     item.Gh = ghInfo.Gh;
