@@ -164,12 +164,13 @@ namespace MiraRex.UI.Maintenance
             {
                 LogTextHelper.Error(ex);
                 MessageDxUtil.ShowError(ex.Message);
+                return;
             }
             if (this.checkLoadPrintA.Checked)
             {
                 IsPrintA = true;
             }
-            // The print flag and the close run even after a save error.
+            // The print flag and the close run only when the save throws no error.
             this.Close();
          }
 
