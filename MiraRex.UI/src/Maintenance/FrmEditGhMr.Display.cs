@@ -165,7 +165,7 @@ namespace MiraRex.UI.Maintenance
             this.txtCusType.Text = cInfo.CusType;
             this.txtCusFlags.SetEditValue(cInfo.CusFlags);
             this.txtLinkmanSex.Text = cInfo.LinkmanSex;
-            this.txtKhly.Text = cInfo.Khly;
+            this.txtKhly.Text = string.IsNullOrEmpty(this.txtKhly.Text) ? cInfo.Khly : this.txtKhly.Text;
             this.txtKhNote.Text = cInfo.KhNote;
             // Referrer and salesman already on the form are kept. The customer's values fill them
             // only when they are empty.
