@@ -265,7 +265,7 @@ namespace MiraRex.UI.Maintenance
                     if (flag)
                     {
                         List<OutLsInfo> listPj = GetJpclList(gh);//美容精品
-                        if (listPj.Count > 0 && flag) wxService.AddParts(listPj, OutType.美容出库);
+                        if (listPj.Count > 0 && flag) flag = !string.IsNullOrEmpty(wxService.AddParts(listPj, OutType.美容出库));
                         if (flag) LogDbHelper.SaveLog(() => listPj.Select(item => GenerDbLog.CKAdd(item)).ToList());
                     }
                     if (flag) 
@@ -277,12 +277,15 @@ namespace MiraRex.UI.Maintenance
                     else MessageDxUtil.ShowTips("保存失败！");
                     txtCh.Focus();
                 }
-                catch
+                catch (Exception ex)
                 {
                     // Once AddGH has returned, the visit header exists, so AddGh is kept even when
-                    // a later step throws. The exception is swallowed, and flag is returned as it
-                    // stood at that moment.
+                    // a later step throws. The exception is logged and shown, and the save reports
+                    // failure.
                     AddGh = gh;
+                    flag = false;
+                    LogTextHelper.Error(ex);
+                    MessageDxUtil.ShowError(ex.Message);
                 }
                 return flag;
             }
@@ -395,6 +398,7 @@ namespace MiraRex.UI.Maintenance
             }
             catch (Exception ex)
             {
+                flag = false;
                 LogTextHelper.Error(ex);
                 MessageDxUtil.ShowError(ex.Message);
             }
