@@ -126,7 +126,7 @@ namespace MiraRex.UI.Maintenance
         private void btnSure_Click(object sender, EventArgs e)
         {
             if (!CheckInput()) return;
-            SaveAddNew();
+            if (!SaveAddNew()) return;
             if (checkWgAuto.Checked)
             {
                 WgAuto = checkWgAuto.Checked;
@@ -498,7 +498,7 @@ namespace MiraRex.UI.Maintenance
             {
                 // A customer is filled in only when both plate and VIN were read. The first
                 // matching record is used.
-                if (!string.IsNullOrEmpty(frm.XszInfo.plate_num) && !string.IsNullOrEmpty(frm.XszInfo.vin))
+                if (frm.XszInfo != null && !string.IsNullOrEmpty(frm.XszInfo.plate_num) && !string.IsNullOrEmpty(frm.XszInfo.vin))
                 {
                     var car=cusSupService.GetCustomer(string.Format("Ch=N'{0}' and VinNo='{1}'", frm.XszInfo.plate_num.Replace("'", "''"), frm.XszInfo.vin.Replace("'", "''")));
                     if (car.Count>0)
