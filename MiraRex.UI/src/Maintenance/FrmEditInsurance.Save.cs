@@ -128,7 +128,7 @@ namespace MiraRex.UI.Maintenance
                 }
                 if (needMergers)
                 {
-                    bxInfMaps.Clear();
+                    foreach (var x in gpBxs.SelectMany(g => g)) bxInfMaps.Remove(x);
                     foreach (var gp in gpBxs)
                     {
                         // The merged policy is a new copy of the group's first policy. Fields not
