@@ -67,7 +67,7 @@ namespace MiraRex.UI.Maintenance
                 }
                 else
                 {
-                    infos.Clear();
+                    infos = new List<CxbdProductList>();
                 }
                 action(infos, x);
             }
