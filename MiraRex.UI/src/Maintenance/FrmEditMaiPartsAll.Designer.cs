@@ -107,7 +107,7 @@ namespace MiraRex.UI.Maintenance
             {
                 TextEdit textEdit = ss as TextEdit;
                 Entity.OutLsInfo info = winGridMx.GetFocusedRow() as Entity.OutLsInfo;
-                if (!CkHelper.CheckCkAmount(info, info.StockID, Convert.ToDecimal(textEdit.Text), true))
+                if (!CkHelper.CheckCkAmount(info, info.StockID, string.IsNullOrEmpty(textEdit.Text) ? 0m : Convert.ToDecimal(textEdit.Text), true))
                 {
                     textEdit.Focus();
                     textEdit.SelectAll();
@@ -124,7 +124,7 @@ namespace MiraRex.UI.Maintenance
                     {
 
                         Entity.StockInfo stockInfo = listStock.Find(x => x.ID == outInfo.StockID);
-                        if (!CkHelper.CheckEditPrices(Convert.ToDecimal(textEdit.Text), stockInfo))
+                        if (!CkHelper.CheckEditPrices(string.IsNullOrEmpty(textEdit.Text) ? 0m : Convert.ToDecimal(textEdit.Text), stockInfo))
                         {
                             textEdit.Focus();
                             textEdit.SelectAll();
