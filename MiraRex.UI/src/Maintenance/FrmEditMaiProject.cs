@@ -312,7 +312,7 @@ namespace MiraRex.UI.Maintenance
         /// </summary>
         private void txtXlXm_SelectedValueChanged(WxCodeInfo info)
         {
-            txtXlXm.Text = info.XlXm.Trim();
+            if (info != null) txtXlXm.Text = info.XlXm.Trim();
             if (info != null)
             {
                 Update_xlbzfy = false;
