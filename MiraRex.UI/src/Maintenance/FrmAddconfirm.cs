@@ -104,7 +104,7 @@ namespace MiraRex.UI.Maintenance
                 OutLsInfo outInfo = this.winGridMx.GetFocusedRow() as OutLsInfo;
                 // A quantity that fails the stock check sends focus back to the editor with the
                 // text selected.
-                if (!CkHelper.CheckCkAmount(outInfo, outInfo.StockID, Convert.ToDecimal(txtEdit.Text), true))
+                if (!CkHelper.CheckCkAmount(outInfo, outInfo.StockID, string.IsNullOrWhiteSpace(txtEdit.Text) ? 0 : Convert.ToDecimal(txtEdit.Text), true))
                 {
                     txtEdit.Focus();
                     txtEdit.SelectAll();

@@ -265,10 +265,10 @@ namespace MiraRex.UI.Maintenance
                     this.listOutLs.Add(outInfo);
                     InlsInfo inOne = inList.Find(x => x.Nno == outInfo.Nno);
                     // This overrides the default set in setOutLsInfo. The quantity comes from the
-                    // inbound line with the same Nno, otherwise 1, and is then capped at stock.
-                    // Example: inbound 5, stock 3 gives 3.
+                    // inbound line with the same Nno, otherwise 1, and is then capped at stock,
+                    // never below 0. Example: inbound 5, stock 3 gives 3; stock -2 gives 0.
                     outInfo.Ckamount = inOne != null ? inOne.Inamount : 1;
-                    outInfo.Ckamount = (stockInfo.Kcamount < outInfo.Ckamount) ? stockInfo.Kcamount : outInfo.Ckamount;
+                    outInfo.Ckamount = (stockInfo.Kcamount < outInfo.Ckamount) ? (stockInfo.Kcamount >= 0 ? stockInfo.Kcamount : 0) : outInfo.Ckamount;
                 });
             }
             else
@@ -364,7 +364,7 @@ namespace MiraRex.UI.Maintenance
                TextEdit tt = ss as TextEdit;
                OutLsInfo tinfo = winGridMx.GetFocusedRow() as OutLsInfo;
                // An invalid quantity keeps focus and selects the text so it can be retyped.
-               if (!CkHelper.CheckCkAmount(tinfo, tinfo.StockID, Convert.ToDecimal(tt.Text)))
+               if (!CkHelper.CheckCkAmount(tinfo, tinfo.StockID, string.IsNullOrWhiteSpace(tt.Text) ? 0 : Convert.ToDecimal(tt.Text)))
                {
                    tt.Focus();
                    tt.SelectAll();

@@ -89,9 +89,9 @@ namespace MiraRex.UI.Maintenance
             {
                 var txt = ss as DevExpress.XtraEditors.TextEdit;
                 OutLsInfo currentEditOutls = this.winGridMx.GetFocusedRow() as OutLsInfo;
-                // A zero quantity is not checked. Any other value that fails the stock check keeps
-                // the focus in the cell until it is corrected.
-                if (Convert.ToDecimal(txt.Text) != 0 && (CkHelper.CheckCkAmount(currentEditOutls, currentEditOutls.StockID, Convert.ToDecimal(txt.Text), true) != true))
+                // A zero or empty quantity is not checked. Any other value that fails the stock check
+                // keeps the focus in the cell until it is corrected.
+                if (!string.IsNullOrWhiteSpace(txt.Text) && Convert.ToDecimal(txt.Text) != 0 && (CkHelper.CheckCkAmount(currentEditOutls, currentEditOutls.StockID, Convert.ToDecimal(txt.Text), true) != true))
                 {
                     txt.Focus();
                     txt.SelectAll();
