@@ -401,8 +401,8 @@ namespace MiraRex.UI.Maintenance
             SetInfo(info);
             try
             {
-                Replace(info);
                 if (!CheckNextHfDate(txtNextHfDate, txtHfType.Text, hfInfo)) return false;
+                Replace(info);
                 // Id 0 marks a new record. An existing record keeps its Id, which is why
                 // SaveUpdated can share this path.
                 info.Id = (hfInfo != null) ? hfInfo.Id : "0".ToInt32();

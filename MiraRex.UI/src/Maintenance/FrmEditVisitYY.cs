@@ -182,10 +182,10 @@ namespace MiraRex.UI.Maintenance {
 
             HfInputData data;
             try {
-                // Runs before the date checks. A false result from CheckDate returns directly and
-                // skips the error box.
-                FrmEditVisit.Replace(info);
+                // Runs after the date checks, so a call record is linked only when the save goes
+                // on. A false result from CheckDate returns directly and skips the error box.
                 if (!CheckDate()) return false;
+                FrmEditVisit.Replace(info);
                 // An Id of 0 marks a new record. A loaded hfInfo keeps its Id, which is how
                 // SaveUpdated can reuse this path.
                 info.Id = hfInfo != null ? hfInfo.Id : 0;
