@@ -122,7 +122,7 @@ namespace MiraRex.UI.Maintenance
                     if (inserts.Count > 0)
                         flag = partXjService.InsertList(inserts);
                     if (updates.Count > 0)
-                        flag = partXjService.UpdateListByKey(updates);
+                        flag = partXjService.UpdateListByKey(updates) && (inserts.Count == 0 || flag);
                     if (!flag)
                         MessageDxUtil.ShowError("保存失败！");
                 }
@@ -135,12 +135,13 @@ namespace MiraRex.UI.Maintenance
                     if (!flag)
                         MessageDxUtil.ShowError("修改失败！");
                 }
+                if (flag)
+                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
             catch (Exception ex)
             {
                 MessageDxUtil.ShowError(ex.Message);
             }
-            this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
         private void picColse_Click(object sender, EventArgs e)
         {
