@@ -65,7 +65,7 @@ namespace MiraRex.UI
         private static WxCodeInfo BuildWxCodeInfo(GhXmInfo ghXmInfo)
         {
             WxCodeInfo info = new WxCodeInfo();
-            info.XlCode = ghXmInfo.XlCode.Replace("。", "");
+            info.XlCode = (ghXmInfo.XlCode ?? string.Empty).Replace("。", "");
             info.XlXm = ghXmInfo.XlXm.Replace("。", "");
             info.XlType = "临时项目";
             info.XlTime = ghXmInfo.XlTime;

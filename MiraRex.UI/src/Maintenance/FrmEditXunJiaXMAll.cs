@@ -155,8 +155,9 @@ namespace MiraRex.UI.Maintenance
                     return;
                 }
 
-                // A return inside this lambda only moves on to the next item; the item stays in
-                // xmList.
+                if (xmList.Any(x => !OPHelper.CheckXlXmLen(x.XlXm))) return;
+
+                // Overlong names were refused above, so this check no longer skips any item.
                 xmList.ForEach(info =>
                 {
                     //检修项目明细越界
@@ -167,8 +168,8 @@ namespace MiraRex.UI.Maintenance
                 });
 
                 if (xmList.Count > 0) isSucess = wxService.AddProject(xmList);
-                // When both lists are non-empty, isSucess holds only the update result.
-                if (editList.Count > 0) isSucess = ghXmService.UpdateListByKey(editList);
+                // When both lists are non-empty, the update runs only if the insert succeeded.
+                if (editList.Count > 0 && (xmList.Count == 0 || isSucess)) isSucess = ghXmService.UpdateListByKey(editList);
 
                 //更新会员卡的应收金额
                 if (isSucess)
@@ -191,7 +192,7 @@ namespace MiraRex.UI.Maintenance
                             if (!basicService.IsExistsWxCode(temWhere))
                             {
                                 WxCodeInfo wxInfo = new WxCodeInfo();
-                                // Replace is called on XlCode and XlXm, so both must be non-null
+                                // A null XlCode is stored as empty; XlXm is non-null
                                 // here.
                                 SetWxCodeInfo(wxInfo, info);
                                 basicService.AddWxCode(wxInfo, null);
@@ -227,7 +228,7 @@ namespace MiraRex.UI.Maintenance
         }
         private void SetWxCodeInfo(WxCodeInfo info, GhXmInfo ghXmInfo)
         {
-            info.XlCode = ghXmInfo.XlCode.Replace("。", "");
+            info.XlCode = (ghXmInfo.XlCode ?? string.Empty).Replace("。", "");
             info.XlXm = ghXmInfo.XlXm.Replace("。", "");
             info.XlType = "临时项目";
             info.XlTime = ghXmInfo.XlTime;
@@ -265,8 +266,8 @@ namespace MiraRex.UI.Maintenance
                     break;
                 case "SFLX":
                     GhXmInfo info = winGridMx.GetFocusedRow() as GhXmInfo;
-                    // Uses the focused row, not e.RowHandle; a null value throws on ToString.
-                    info.SflxType = sflxControl.FindSflxType(e.Value.ToString());
+                    // Uses the focused row, not e.RowHandle; a null value is passed as empty text.
+                    info.SflxType = sflxControl.FindSflxType(Convert.ToString(e.Value));
                     break;
                 default:
                     break;
@@ -326,10 +327,9 @@ namespace MiraRex.UI.Maintenance
         private void InitRecords()
         {
             // Only 估算 rows of this repair order and outlet are loaded, whatever xmType is. Quotes
-            // in gh are doubled so the value stays inside the SQL literal. Handno is inserted
-            // unquoted.
-            records = ghXmService.Find(string.Format("XlXm>'' and Gh='{0}' AND XmType='估算' AND Handno = {1}",
-                (gh ?? string.Empty).Replace("'", "''"), Context.Current.OUInfo.HandNo));
+            // in gh and Handno are doubled so each value stays inside its SQL literal.
+            records = ghXmService.Find(string.Format("XlXm>'' and Gh='{0}' AND XmType='估算' AND Handno = '{1}'",
+                (gh ?? string.Empty).Replace("'", "''"), (Context.Current.OUInfo.HandNo ?? string.Empty).Replace("'", "''")));
             if (records.Count > 0)
             {
                 records.ForEach(i =>
