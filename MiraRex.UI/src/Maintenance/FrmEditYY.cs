@@ -147,8 +147,8 @@ namespace MiraRex.UI.Maintenance
                         txtTjGuName.Text = gh.TjGuName;
                         txtKhly.Text = gh.Khly;
                         //cus表存储
-                        txtKhly.Text = cus.Khly;
-                        txtCusFlags.SetEditValue(cus.CusFlags);
+                        if (cus != null) txtKhly.Text = cus.Khly;
+                        if (cus != null) txtCusFlags.SetEditValue(cus.CusFlags);
 
                         txtBxsxLtd.Text = gh.BxsxLtd;
                         txtBxsxDate.SetDate(gh.BxsxDate);
