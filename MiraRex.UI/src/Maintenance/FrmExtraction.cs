@@ -495,9 +495,9 @@ namespace MiraRex.UI.Maintenance
 
         private void ridGS_XJ_CheckedChanged(object sender, EventArgs e)
         {
-            // btnConfrim_Click sends rows to the inquiry insert by testing CheckIndex == 5, not by
-            // which radio is checked.
-            CheckIndex = 5;
+            // btnConfrim_Click sends rows to the inquiry insert by testing CheckIndex == 5, so it
+            // is 5 only while this radio is checked and cleared when another radio is chosen.
+            CheckIndex = this.ridXJ.Checked ? 5 : 0;
             // The direction is the same as 报价>领料, so the list is loaded, filtered and merged by
             // ImportStockNum exactly as for picking.
             outType = OutType.维修估算; toOutType = OutType.领料出库;
@@ -725,7 +725,7 @@ namespace MiraRex.UI.Maintenance
                     }
                     // Stock rows are split by the (XlGz, XlBz) team pair, and each pair gets its
                     // own document number from GetOutNoByXlBz. Each group is saved and logged on
-                    // its own, and execResult holds the result of the most recent AddParts call.
+                    // its own, and execResult stays false once any AddParts call fails.
                     var groupList = combinResult.GroupBy(x => new { XlGz = x.XlGz, XlBz = x.XlBz });
                     var isNewNo = SysArg.IsQtLLNewNo;
                     var isNoMore = BzExt.GetMSet().IsNoMoreBz;
@@ -744,8 +744,9 @@ namespace MiraRex.UI.Maintenance
                             // would be saved twice.
                             saveList.Remove(item);
                         }
-                        execResult = !string.IsNullOrEmpty(wxService.AddParts(group.ToList(), toOutType, false));
-                        if (execResult)
+                        bool groupSaved = !string.IsNullOrEmpty(wxService.AddParts(group.ToList(), toOutType, false));
+                        execResult = execResult && groupSaved;
+                        if (groupSaved)
                             LogDbHelper.SaveLog(() =>
                             {
                                 return group.Select(x => GenerDbLog.CKAdd(x)).ToList();
@@ -755,8 +756,9 @@ namespace MiraRex.UI.Maintenance
             }
             if (saveList.Count > 0)//剩余保存
             {
-                execResult = !string.IsNullOrEmpty(wxService.AddParts(saveList, toOutType, false));
-                if (execResult)
+                bool restSaved = !string.IsNullOrEmpty(wxService.AddParts(saveList, toOutType, false));
+                execResult = execResult && restSaved;
+                if (restSaved)
                     LogDbHelper.SaveLog(() =>
                         {
                             return saveList.Select(x => GenerDbLog.CKAdd(x)).ToList();
