@@ -254,22 +254,23 @@ namespace MiraRex.UI.Maintenance
             {
                 // Each field is removed by its leading comma, so a field to be hidden must follow
                 // a comma in displayFields.
-                displayFields = displayFields.Replace(",XlfySum", "").Replace(",XlfySum1", "");
+                displayFields = displayFields.Replace(",XlfySum1", "").Replace(",XlfySum", "");
             }
             //工时费
             if (!Context.HasFunction("WXGL_CJ_GSCX_SXlFy"))
             {
-                displayFields = displayFields.Replace(",XlFy", "").Replace(",XlFy1", "");
+                displayFields = displayFields.Replace(",XlFy1", "").Replace(",XlFy", "");
             }
             //客户加点工时费
             if (!Context.HasFunction("WXGL_CJ_GSCX_SXlKhFy"))
             {
-                displayFields = displayFields.Replace(",XlKhFy", "").Replace(",XlKhFy1", "");
+                displayFields = displayFields.Replace(",XlKhFy1", "").Replace(",XlKhFy", "");
             }
             //周期提成
             if (!Context.HasFunction("WXGL_CJ_GSCX_SZQTC"))
             {
-                displayFields = displayFields.Replace(",XlBzFy", "").Replace(",Price_T", "");
+                // Whole fields are matched, so XlBzFy1 and Price_T_sum stay.
+                displayFields = string.Join(",", Array.FindAll(displayFields.Split(','), x => x != "XlBzFy" && x != "Price_T"));
             }
             if (!Context.HasFunction("WXGL_CJ_GSCX_SZHTC"))
             {
@@ -279,13 +280,13 @@ namespace MiraRex.UI.Maintenance
 
             if (!Context.HasFunction("WXGL_CJ_GSCX_SPJPRICE"))
             {
-                displayFields = displayFields.Replace(",Sum_Price_R", "").Replace(",Sum_Price_S", "").Replace(",Price_S", "").Replace(",Price_S0", "").Replace(",Price_S1", "");
+                displayFields = displayFields.Replace(",Sum_Price_R", "").Replace(",Sum_Price_S", "").Replace(",Price_S0", "").Replace(",Price_S1", "").Replace(",Price_S", "");
             }else winGrid.IgnFunFileds.Add("PRICE_R");
             //成本
             if (!Context.HasFunction("WXGL_CJ_GSCX_SCB"))
             {
-                displayFields = displayFields.Replace(",XmCl_Price_B", "").Replace(",XmCl_ML", "").Replace(",XmPrice_B", "").Replace(",Xm_ML", "").Replace(",Sum_Price_B", "").Replace(",Sum_ML", "").Replace(",Price_B", "").Replace(",Price_B_sum", "")
-                    .Replace(",Price_B_ML", "").Replace(",Price_B_MLL", "").Replace(",Price_C", "").Replace(",Price_C_sum", "").Replace(",Price_C_ML", "").Replace(",Price_C_MLL", "");
+                displayFields = displayFields.Replace(",XmCl_Price_B", "").Replace(",XmCl_ML", "").Replace(",XmPrice_B", "").Replace(",Xm_ML", "").Replace(",Sum_Price_B", "").Replace(",Sum_ML", "").Replace(",Price_B_sum", "")
+                    .Replace(",Price_B_MLL", "").Replace(",Price_B_ML", "").Replace(",Price_B", "").Replace(",Price_C_sum", "").Replace(",Price_C_MLL", "").Replace(",Price_C_ML", "").Replace(",Price_C", "");
             }else winGrid.IgnFunFileds.Add("PRICE_B");
 
             return displayFields;
