@@ -118,8 +118,9 @@ namespace MiraRex.UI.Maintenance
                         // string.
                         var lsList = lszService.Find(string.Format("YwNo='{0}'", ghInfo.YyOrderNo.Replace("'", "''")));
 
-                        if (jfHelper.IsExistsSflxJf && !jfHelper.IsSflxJfFromMFL)
+                        if (jfHelper.IsExistsSflxJf && !jfHelper.IsSflxJfFromMFL && !lsList.Exists(x => x.Fkfs == jfHelper.JfFkfsName))
                         {
+                            // Used only when the ledger holds no points rows; those are taken below.
                             // Points go in with the sign flipped, and subtracting a negative value
                             // adds it back. For example, -100 due with a 20 point deduction gives
                             // points -20 and leaves -80.
