@@ -406,7 +406,7 @@ namespace MiraRex.UI.Maintenance
             for (int i = 0; i < list.Count; i++)
             {
                 integral01List = new List<IntegralInfo>();
-                integral01List = CallerFactory<IIntegralService>.Instance.Find(string.Format(wherestr01, SqlText(txtVipNo.Text), SqlText(list[i].IntegralUse)));
+                integral01List = CallerFactory<IIntegralService>.Instance.Find(string.Format(wherestr01, SqlText(CheckVipNo), SqlText(list[i].IntegralUse)));
                 //获取用途余额
                 if (integral01List != null && integral01List.Count > 0)
                 {
@@ -529,7 +529,7 @@ namespace MiraRex.UI.Maintenance
         {
             if (chkWxPay.Checked)
             {
-                string openId = drMember["VipNo"].ToString();
+                string openId = drMember == null ? "" : drMember["VipNo"].ToString();
                 string gh = ghInfo.Gh;
                 var sender = ObvoZa.Message.Sender.Create(Context.SmInitInfo);
                 sender.SendWxPay(openId, gh);
