@@ -306,7 +306,7 @@ namespace MiraRex.UI.Maintenance
             {
                 if (GhTypeIndex == 1)//维修单
                 {
-                    Condition.AddCondition("Gh", "MR", SqlOperator.包含);
+                    Condition.AddCondition("Gh", "MR", SqlOperator.NotLike);
                 }
                 else if (GhTypeIndex == 2)//美容单
                 {

@@ -104,7 +104,7 @@ namespace MiraRex.UI.Maintenance
             this.Condition.AddCondition("BsxCode", this.txtBsxCode.Text.Trim(), SqlOperator.Like, true);
             if (this.GhTypeIndex > 0)
             {
-                if (this.GhTypeIndex == 1) this.Condition.AddCondition("Gh", "MR", SqlOperator.NotEqual, true);   
+                if (this.GhTypeIndex == 1) this.Condition.AddCondition("Gh", "MR", SqlOperator.NotLike, true);   
                 else if (this.GhTypeIndex == 2) this.Condition.AddCondition("Gh", "MR", SqlOperator.Like, true); 
             }
             this.txtSflx.AddCondition(this.Condition, SqlOperator.Contains, "Sflx"); 
