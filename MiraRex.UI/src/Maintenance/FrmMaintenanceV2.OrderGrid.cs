@@ -198,6 +198,8 @@ namespace MiraRex.UI.Maintenance
                 ;
             }
             frmParent.Cursor = Cursors.Default;
+            if (form == null)
+                return;
             form.BringToFront();
             form.Activate();
         }
