@@ -151,7 +151,7 @@ namespace MiraRex.UI.Maintenance
                         tabInfoA.PageVisible = ischecked1 == "隐蔽>" ? false : true;
                         //界面信息的启用性
                         DataRow var = winGridGD.gridView1.GetFocusedDataRow();
-                        ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
+                        if (var != null) ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
 
                         // Rebuilds the menu so the toggle captions reflect the value just saved.
                         InitQuickSearch();
@@ -165,7 +165,7 @@ namespace MiraRex.UI.Maintenance
                         tabInfoZS.PageVisible = ischecked1 == "隐蔽>" ? false : true;
                         //界面信息的启用性
                         DataRow var = winGridGD.gridView1.GetFocusedDataRow();
-                        ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
+                        if (var != null) ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
 
                         InitQuickSearch();
                     }},
@@ -178,7 +178,7 @@ namespace MiraRex.UI.Maintenance
                         tabInfoGS.PageVisible = ischecked1 == "隐蔽>" ? false : true;
                         //界面信息的启用性
                         DataRow var = winGridGD.gridView1.GetFocusedDataRow();
-                        ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
+                        if (var != null) ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
 
                         InitQuickSearch();
                     }} ,
@@ -243,7 +243,7 @@ namespace MiraRex.UI.Maintenance
                         DataRow var = winGridGD.gridView1.GetFocusedDataRow();
                         // Tab visibility affects which controls are enabled, so this recomputes
                         // from the focused row's GhState.
-                        ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
+                        if (var != null) ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
 
                         InitQuickSearch();
                         #endregion
