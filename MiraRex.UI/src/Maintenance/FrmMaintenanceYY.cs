@@ -417,6 +417,7 @@ namespace MiraRex.UI.Maintenance
 
                 winGridGD.gridView1.EndUpdate();
 
+                winGridGD.gridControl1.KeyDown -= gridGD_KeyDown;
                 winGridGD.gridControl1.KeyDown += gridGD_KeyDown;
 
                 //工单单号链接
@@ -750,14 +751,20 @@ namespace MiraRex.UI.Maintenance
             if (winGridGD.gridView1.RowCount > 0)
             {
                 winGridGD.gridView1.BeginDataUpdate();
-                gh = gh ?? winGridGD.GetRCValue("Gh", -1);
-                string where = string.Format("Gh='{0}'", EscapeSql(gh));
-                var dtNew = GetGDData(where);
-                var drNew = dtNew.Rows[0];
-                var drOld = winGridGD.gridView1.GetFocusedDataRow();
-                drOld.CopyDataRow(drNew);
-                winGridGD.gridView1.UpdateCurrentRow();
-                winGridGD.gridView1.EndDataUpdate();
+                try
+                {
+                    gh = gh ?? winGridGD.GetRCValue("Gh", -1);
+                    string where = string.Format("Gh='{0}'", EscapeSql(gh));
+                    var dtNew = GetGDData(where);
+                    var drNew = dtNew.Rows[0];
+                    var drOld = winGridGD.gridView1.GetFocusedDataRow();
+                    drOld.CopyDataRow(drNew);
+                    winGridGD.gridView1.UpdateCurrentRow();
+                }
+                finally
+                {
+                    winGridGD.gridView1.EndDataUpdate();
+                }
             }
         }
 
