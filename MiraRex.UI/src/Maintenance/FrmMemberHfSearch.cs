@@ -151,6 +151,7 @@ namespace MiraRex.UI.Maintenance
                     // LinkmanMobile and LinkmanTel.
                     sc.AddCondition("VipNo", string.Format("{0} LinkmanMobile Like'%{1}%' OR LinkmanTel like'%{1}%'", cusNoSql, txtVipMobile.Text.Trim().Replace("'", "''")), SqlOperator.In, true, "LinkmanMobile");
                 }
+                sc.AddCondition("TjGuName", txtVipTjGuName.Text.Trim(), SqlOperator.Like, true, "TjGuName");
             }
 
             sc.AddCondition("VipLy", txtVipLy.Text.Trim(), SqlOperator.Like, true);
