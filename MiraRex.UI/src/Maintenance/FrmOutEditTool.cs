@@ -20,6 +20,11 @@ namespace MiraRex.UI.Maintenance
         /// </summary>
         private StockInfo stockInfo;
 
+        /// <summary>
+        /// True when stockInfo is the empty stand-in created in Init.
+        /// </summary>
+        private bool isStockMissing;
+
         private OutLsInfo oldInfo;
         private GhModel ghModel;
         /// <summary>
@@ -110,9 +115,12 @@ namespace MiraRex.UI.Maintenance
 
             txtSflx.LoadFont();
             // An empty StockInfo stands in when editing and the stock lookup returned nothing, so
-            // the price list and display code can read it.
+            // the price list and display code can read it; OnShown then closes the form.
             if (!string.IsNullOrWhiteSpace(base.ID) && stockInfo == null)
+            {
+                isStockMissing = true;
                 stockInfo = new StockInfo();
+            }
             // Must follow the substitution above; the price list is built from stockInfo.
             txtPrice_S.Properties.Items.AddRange(CkHelper.GetStockPriceList(stockInfo));
 
@@ -121,7 +129,8 @@ namespace MiraRex.UI.Maintenance
             LoadCbView();
 
             // Needs ghModel.CustomerInfo to be non-null.
-            yhlHelper = OPHelper.GetYhlHelper(ghModel.CustomerInfo.VipNo, ghModel.CustomerInfo.VipTtype);
+            if (ghModel != null)
+                yhlHelper = OPHelper.GetYhlHelper(ghModel.CustomerInfo.VipNo, ghModel.CustomerInfo.VipTtype);
             //是否当前工种与工班的一致性
             bool isXlGz = BzExt.GetMSet().IsNoMoreBz;
             // Unless IsNoMoreBz is set, job type and team stay read-only.
@@ -142,6 +151,7 @@ namespace MiraRex.UI.Maintenance
 
         private void FrmOutEditTool_Load(object sender, EventArgs e)
         {
+            if (this.ghModel == null) return;
             UIExtension.SetOutNumFormat(txtCkamount);
             UIExtension.SetOutPriceFormat(txtPrice_S);
             UIExtension.SetOutPriceFormat(txtPrice_T);
@@ -165,9 +175,15 @@ namespace MiraRex.UI.Maintenance
 
         protected override void OnShown(EventArgs e)
         {
-            // OnShown runs after Load, so a null stockInfo reaches this point only if Load did not
-            // throw first.
-            if (this.stockInfo == null)
+            // OnShown runs after Load. A missing order or stock closes the form here; the empty
+            // stand-in StockInfo from Init counts as missing.
+            if (this.ghModel == null)
+            {
+                MessageDxUtil.ShowError("未能查找到对应的挂号信息，无法进行操作！");
+                this.Close();
+                return;
+            }
+            if (this.stockInfo == null || isStockMissing)
             {
                 MessageDxUtil.ShowError("未能查找到对应的库存信息，无法进行操作！");
                 this.Close();
@@ -367,10 +383,6 @@ namespace MiraRex.UI.Maintenance
 
                 // Index 1 is manual entry.
                 this.ResInfo.IsLockTc = (chkIsLockTc.SelectedIndex == 1) ? true : false;
-                // Charge types of the other lines are written here, before this line is saved or
-                // returned.
-                this.EditAllSflx();
-
                 //修改其他出库
                 if (isQt)
                 {
@@ -382,6 +394,10 @@ namespace MiraRex.UI.Maintenance
                     if (wxService.EditParts(oldInfo))
                     {
                         LogDbHelper.SaveLog(GenerDbLog.CKEdit(oldInfo));
+                        // Charge types of the other lines are written after this line is saved; a
+                        // failure is reported, and the saved line is still passed on.
+                        if (this.EditAllSflx() == false)
+                            MessageDxUtil.ShowWarning("修改其他领料的收费类型失败！");
                         ProcessDataSaved(this.btnSave, new EventArgs());
 
                         //状态
@@ -391,7 +407,13 @@ namespace MiraRex.UI.Maintenance
                 }
                 else
                 {
-                    // Outside the edit path this form stores nothing; the caller saves ResInfo.
+                    // Outside the edit path the caller saves ResInfo; only the other lines' charge
+                    // types are written here, before ResInfo is returned.
+                    if (this.EditAllSflx() == false)
+                    {
+                        MessageDxUtil.ShowWarning("修改其他领料的收费类型失败！");
+                        return;
+                    }
                     this.DialogResult = DialogResult.OK;
                     this.Close();
                 }
