@@ -136,6 +136,7 @@ namespace MiraRex.UI.Maintenance
                 // txtSflx.TreeList is only filled by sflxControl.InitSflx inside Init, so
                 // Init(null) has to come before this loop.
                 outInfo.Sflx = SflxUtil.GetDefSflx(txtSflx.TreeList, ghModel.GhInfo.Sflx, stockInfo.Lb1);
+                outInfo.SflxType = sflxControl.FindSflxType(outInfo.Sflx);
                 outInfo.XlGz = xlGz;
                 outInfo.XlBz = xlBz;
                 outInfo.Price_R = stockInfo.Price_R;
@@ -487,6 +488,7 @@ namespace MiraRex.UI.Maintenance
         {
             if (!UIExtension.ValiDataInput(winGridMx, true)) return;
             if (!CkHelper.CheckAllCkNumber(listOutls, true, true)) return;
+            DicOutls.Clear();
 
             foreach (var info in listOutls)
             {
@@ -554,6 +556,7 @@ namespace MiraRex.UI.Maintenance
             FrmSelectSflx frm = new FrmSelectSflx(ghModel.GhInfo);
             if (frm.ShowDialog(this) == DialogResult.OK)
             {
+                var changed = new List<OutLsInfo>();
                 foreach (int index in selection.GetSelectRowsIndex())
                 {
                     OutLsInfo outInfo = winGridMx.GetRow(index) as OutLsInfo;
@@ -561,7 +564,9 @@ namespace MiraRex.UI.Maintenance
                     if (outInfo.IsJXC && !Powers.IsEditSflx) continue;
                     outInfo.Sflx = frm.Ctl.Text;
                     outInfo.SflxType = frm.Ctl.SflxType.ToString();
+                    changed.Add(outInfo);
                 }
+                if (changed.Count > 0) this.UpdateBzFy(changed.ToArray());
                 winGridMx.RefreshData();
             }
         }
