@@ -235,7 +235,7 @@ namespace MiraRex.UI.Maintenance
             // Only lines of this workshop (handno), this order and this slip that are issues or
             // returns are loaded. Fully returned lines (ckamount equal to Withdraw) are left out,
             // and "outno>''" drops rows with no slip number.
-            string where = string.Format("gh='{0}' and outno='{1}' and outno>'' and handno={2} and outtype in ('领料出库','领料退货') and ckamount<>Withdraw ", SqlValue(this.ghMoble.GhInfo.Gh), SqlValue(outNo), Context.Current.OUInfo.HandNo);
+            string where = string.Format("gh='{0}' and outno='{1}' and outno>'' and handno='{2}' and outtype in ('领料出库','领料退货') and ckamount<>Withdraw ", SqlValue(this.ghMoble.GhInfo.Gh), SqlValue(outNo), SqlValue(Context.Current.OUInfo.HandNo));
             List<OutLsInfo> listOut = outService.Find2(where, "order by ID asc");
             return listOut;
         }
