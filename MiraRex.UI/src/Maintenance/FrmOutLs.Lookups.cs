@@ -93,7 +93,7 @@ namespace MiraRex.UI.Maintenance
                 MessageDxUtil.ShowTips("当前未选择工单！");
                 return;
             }
-            ToChMenu(ghMoble.GhInfo.Ch, ChSelectType.LL);
+            ToChMenu("ContentMenu_Vehicleinformation_LL", ChSelectType.LL);
         }
 
         private void droVinNo_Click(object sender, EventArgs e)
