@@ -27,6 +27,8 @@ namespace MiraRex.UI.Maintenance
          IAccessoryInService accessMgService = CallerFactory<IAccessoryInService>.Instance;
 
          public SearchCondition condition = null;
+
+        private int noDetialLoadVersion;
         
 
         public FrmOutLsFind()
@@ -319,6 +321,7 @@ namespace MiraRex.UI.Maintenance
             // whatever it already holds.
             if (!(winGridNo.gridView1.RowCount > 0)) return;
             string nrWhere = CkHelper.GetNRWhere(winGridNo);
+            int loadVersion = ++noDetialLoadVersion;
             
 
             // The filter is read from the header grid on the UI thread before the task starts. The
@@ -340,6 +343,7 @@ namespace MiraRex.UI.Maintenance
 
                 this.BeginInvoke(new MethodInvoker(() =>
                  {
+                     if (loadVersion != noDetialLoadVersion) return;
 
                      // Cleared before rebinding, so the grid drops the previous table's columns
                      // before the new list arrives.
