@@ -127,25 +127,36 @@ namespace MiraRex.UI.Maintenance
         {
             BindData();
         }
+        private bool isRegChFocusRowColor;
+
+        private bool IsOppNodeSelected()
+        {
+            var node = winTreeView.treeView.SelectedNode;
+            return node != null && "商机提醒".Equals(node.Name);
+        }
+
         private void RegisterFocusRowColor()
         {
-            if (isRegFoucsRowColor)
-                return;
-            isRegFoucsRowColor = true;
-
             DevExpress.XtraGrid.Views.Grid.GridView view = winGrid.gridView1;
             var nodeKey = winTreeView.treeView.SelectedNode.Name;
             if (!"商机提醒".Equals(nodeKey))
             {
-                view.RegisterFocusRowBackColor("Ch");
+                if (!isRegChFocusRowColor)
+                {
+                    isRegChFocusRowColor = true;
+                    view.RegisterFocusRowBackColor("Ch");
+                }
                 return;
             }
+            if (isRegFoucsRowColor)
+                return;
+            isRegFoucsRowColor = true;
             // 分组行缓存
             HashSet<int> groupRows = new HashSet<int>();
             view.FocusedRowObjectChanged += (s, e) =>
             {
                 groupRows.Clear();
-                if (e.RowHandle < 0)
+                if (e.RowHandle < 0 || !IsOppNodeSelected())
                     return;
 
                 DataRow dr = (e.Row as DataRowView).Row;
@@ -165,7 +176,7 @@ namespace MiraRex.UI.Maintenance
             };
             view.CustomDrawCell += (s, e) =>
             {
-                if (e.Column.FieldName == "Ch")
+                if (e.Column.FieldName == "Ch" || !IsOppNodeSelected())
                     return;
                 e.Appearance.BackColor = groupRows.Contains(e.RowHandle) ? GridConfig.FocusRowBackColor : Color.White;
             };
