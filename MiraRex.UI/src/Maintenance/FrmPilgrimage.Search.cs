@@ -613,6 +613,7 @@ namespace MiraRex.UI.Maintenance
                     if (winGrid.gridView1.FocusedRowHandle < winGrid.gridView1.RowCount - 1)
                     {
                         winGrid.gridView1.FocusedRowHandle = winGrid.gridView1.FocusedRowHandle + 1;
+                        isEditHandle = false;
                         btnHF_Click(null, null);
                     }
                 }
