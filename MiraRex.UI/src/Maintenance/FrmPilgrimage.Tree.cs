@@ -255,8 +255,11 @@ namespace MiraRex.UI.Maintenance
             }
             catch (Exception ex)
             {
-                // Any failure while building the grid is swallowed here. It only clears isUpdate.
+                // Any failure while building the grid is reported here. It clears isUpdate and
+                // releases a view still locked by BeginUpdate.
                 this.isUpdate = false;
+                if (winGrid.gridView1.IsLockUpdate) winGrid.gridView1.EndUpdate();
+                MessageDxUtil.ShowError(ex.Message);
             }
         }
 
@@ -366,11 +369,13 @@ namespace MiraRex.UI.Maintenance
                 // FormClosed fires however the form is closed. The form's ID is passed on as the
                 // follow-up id used for the lookups above.
                 frm.FormClosed += (x, y) => saveAction.Invoke(frm.ID);
+                frm.ShowDialog();
             }
             else
             {
                 var frm = this.isEditHandle ? new FrmEditVisit(this.DataId, true, false) : new FrmEditVisit(txtCustCode.Value);
                 frm.FormClosed += (x, y) => saveAction.Invoke(frm.ID);
+                frm.ShowDialog();
             }
         }
         #endregion

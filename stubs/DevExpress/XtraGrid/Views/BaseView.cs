@@ -45,6 +45,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void EndInit() { if (updateLock > 0) updateLock--; if (updateLock == 0) LayoutChanged(); }
         public void BeginUpdate() { updateLock++; }
         public void EndUpdate() { if (updateLock > 0) updateLock--; if (updateLock == 0) { LayoutChanged(); } }
+        public bool IsLockUpdate { get { return updateLock > 0; } }
         public void CancelUpdate() { if (updateLock > 0) updateLock--; }
         public void BeginDataUpdate() { BeginUpdate(); }
         public void EndDataUpdate() { if (updateLock > 0) updateLock--; if (updateLock == 0) { RefreshData(); LayoutChanged(); } }
