@@ -433,8 +433,10 @@ namespace MiraRex.UI.Maintenance
             }
 
             mainForm.Cursor = Cursors.Default;
-            // tableForm is still null here if creating it threw. In that case the error message is
-            // shown before these calls run.
+            // tableForm is still null here if creating it threw. In that case only the error
+            // message is shown.
+            if (tableForm == null)
+                return;
             tableForm.BringToFront();
             tableForm.Activate();
         }
