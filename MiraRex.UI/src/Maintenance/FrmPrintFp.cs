@@ -206,17 +206,17 @@ namespace MiraRex.UI.Maintenance  {
 
                 for (int i = 0; i < fpListGhInfo.Count; i++)
                 {
-                    s = ((string)fpListGhInfo[i].GName).ToString().Trim();
+                    s = ((string)fpListGhInfo[i].GName ?? "").Trim();
                     if (!string.IsNullOrEmpty(s) && !txtGuName.Properties.Items.Contains(s))
                     {
                         txtGuName.Properties.Items.Add(s);
                     }
-                    s = ((string)fpListGhInfo[i].Ch).ToString().Trim();
+                    s = ((string)fpListGhInfo[i].Ch ?? "").Trim();
                     if (!string.IsNullOrEmpty(s) && !txtGuName.Properties.Items.Contains(s))
                     {
                         txtGuName.Properties.Items.Add(s);
                     }
-                    s = ((string)fpListGhInfo[i].Linkman).ToString().Trim();
+                    s = ((string)fpListGhInfo[i].Linkman ?? "").Trim();
                     if (!string.IsNullOrEmpty(s) && !txtGuName.Properties.Items.Contains(s))
                     {
                         txtGuName.Properties.Items.Add(s);
