@@ -149,14 +149,14 @@ namespace MiraRex.UI.Maintenance
                     DateTime end = Convert.ToDateTime(Convert.ToDateTime(txtYwDateEnd.DateTime).ToString("MM-dd"));
 
                     string format = " AND {0}>='{1}' AND {0}<='{2}' AND VipBirthday<>''";
-                    // The smaller bound is always placed first in the range.
-                    if(start < end)
+                    // A start that falls after the end means the range wraps past the new year.
+                    if(start <= end)
                     {
                         Condition = condition + string.Format(format, dif, start.ToString("yyyy-MM-dd"), end.ToString("yyyy-MM-dd"));
                     }
                     else
                     {
-                        Condition = condition + string.Format(format, dif, end.ToString("yyyy-MM-dd"), start.ToString("yyyy-MM-dd"));
+                        Condition = condition + string.Format(" AND ({0}>='{1}' OR {0}<='{2}') AND VipBirthday<>''", dif, start.ToString("yyyy-MM-dd"), end.ToString("yyyy-MM-dd"));
                     }
                     break;
                 case "3DC提醒":
