@@ -385,15 +385,21 @@ namespace MiraRex.UI.Maintenance
             if (winGridGD.gridView1.RowCount > 0)
             {
                 winGridGD.gridView1.BeginDataUpdate();
-                gh = gh ?? UIExtension.GetRCValue(winGridGD, "Gh");
-                // The order is read again from the database and copied into the focused row, so
-                // the main grid shows totals changed in the sub-grids. With no gh given, the
-                // focused row's Gh is used.
-                DataRow updateRow = wxService.GetGhCustomer("Gh='" + (gh ?? "").Replace("'", "''") + "'").Rows[0];
-                DataRow RowUpdate = winGridGD.gridView1.GetFocusedDataRow();
-                UIExtension.CopyDataRow(RowUpdate, updateRow);
-                winGridGD.gridView1.UpdateCurrentRow();
-                winGridGD.gridView1.EndDataUpdate();
+                try
+                {
+                    gh = gh ?? UIExtension.GetRCValue(winGridGD, "Gh");
+                    // The order is read again from the database and copied into the focused row, so
+                    // the main grid shows totals changed in the sub-grids. With no gh given, the
+                    // focused row's Gh is used.
+                    DataRow updateRow = wxService.GetGhCustomer("Gh='" + (gh ?? "").Replace("'", "''") + "'").Rows[0];
+                    DataRow RowUpdate = winGridGD.gridView1.GetFocusedDataRow();
+                    UIExtension.CopyDataRow(RowUpdate, updateRow);
+                    winGridGD.gridView1.UpdateCurrentRow();
+                }
+                finally
+                {
+                    winGridGD.gridView1.EndDataUpdate();
+                }
             }
         }
 
