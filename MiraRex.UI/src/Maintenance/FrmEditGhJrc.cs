@@ -260,15 +260,21 @@ namespace MiraRex.UI.Maintenance
             if (winGridGD.gridView1.RowCount>0)
             {
                 winGridGD.gridView1.BeginDataUpdate();
-                // With no order number given, the focused row's order number is used.
-                gh = gh ?? winGridGD.GetRCValue(GhInfo.PropName.JQGL_Gh);
-                // The order is read again and copied into the focused row, so this one row shows
-                // current values without reloading the grid.
-                DataRow ghInfo = wxService.GetGhCustomer(GhInfo.PropName.JQGL_Gh + "='" + (gh ?? "").Replace("'", "''") + "'").Rows[0];
-                DataRow dr = winGridGD.gridView1.GetFocusedDataRow();
-                dr.CopyDataRow(ghInfo);
-                winGridGD.gridView1.UpdateCurrentRow();
-                winGridGD.gridView1.EndDataUpdate();
+                try
+                {
+                    // With no order number given, the focused row's order number is used.
+                    gh = gh ?? winGridGD.GetRCValue(GhInfo.PropName.JQGL_Gh);
+                    // The order is read again and copied into the focused row, so this one row shows
+                    // current values without reloading the grid.
+                    DataRow ghInfo = wxService.GetGhCustomer(GhInfo.PropName.JQGL_Gh + "='" + (gh ?? "").Replace("'", "''") + "'").Rows[0];
+                    DataRow dr = winGridGD.gridView1.GetFocusedDataRow();
+                    dr.CopyDataRow(ghInfo);
+                    winGridGD.gridView1.UpdateCurrentRow();
+                }
+                finally
+                {
+                    winGridGD.gridView1.EndDataUpdate();
+                }
             }
         }
         /// <summary>

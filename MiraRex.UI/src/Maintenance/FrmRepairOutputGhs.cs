@@ -616,12 +616,18 @@ namespace MiraRex.UI.Maintenance
             if (winGridGD.gridView1.RowCount > 0)
             {
                 winGridGD.gridView1.BeginDataUpdate();
-                gh = gh ?? UIExtension.GetRCValue(winGridGD, "Gh");
-                DataRow uprow = wxService.GetGhCustomer("Gh='" + (gh ?? string.Empty).Replace("'", "''") + "'").Rows[0];
-                DataRow dr = this.winGridGD.gridView1.GetFocusedDataRow();
-                UIExtension.CopyDataRow(dr, uprow);
-                winGridGD.gridView1.UpdateCurrentRow();
-                winGridGD.gridView1.EndDataUpdate();
+                try
+                {
+                    gh = gh ?? UIExtension.GetRCValue(winGridGD, "Gh");
+                    DataRow uprow = wxService.GetGhCustomer("Gh='" + (gh ?? string.Empty).Replace("'", "''") + "'").Rows[0];
+                    DataRow dr = this.winGridGD.gridView1.GetFocusedDataRow();
+                    UIExtension.CopyDataRow(dr, uprow);
+                    winGridGD.gridView1.UpdateCurrentRow();
+                }
+                finally
+                {
+                    winGridGD.gridView1.EndDataUpdate();
+                }
             }
         }
 
