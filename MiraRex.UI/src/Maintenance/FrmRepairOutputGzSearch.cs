@@ -186,10 +186,11 @@ namespace MiraRex.UI.Maintenance
                 sql += " AND (Gh IN(select Gh from UT_X_GhXm where XmType='估算') or Gh IN(select Gh from UT_D_OutLs where OutType='维修报价'))";
                 // Value "1" keeps orders whose WxFy1+ClFy1 is above zero, and "0" keeps those
                 // equal to zero. The 全部报价单 item has a null value and adds no fee filter.
-                if (this.chkBjCate.SelectedValue != null)
+                var bjVals = this.chkBjCate.CheckedItems.Cast<DevExpress.XtraEditors.Controls.CheckedListBoxItem>().Where(x => x.Value != null).Select(x => x.Value.ToString()).ToList();
+                if (bjVals.Count > 0)
                 {
-                    if (this.chkBjCate.SelectedValue.Equals("1")) sql += " AND WxFy1+ClFy1>0";
-                    else if (this.chkBjCate.SelectedValue.Equals("0")) sql += " AND WxFy1+ClFy1=0";
+                    if (bjVals.Contains("1") && !bjVals.Contains("0")) sql += " AND WxFy1+ClFy1>0";
+                    else if (bjVals.Contains("0") && !bjVals.Contains("1")) sql += " AND WxFy1+ClFy1=0";
                 }
             }
             else if (type == 3)//索赔报价统计查询
