@@ -378,9 +378,9 @@ namespace MiraRex.UI.Maintenance
                     DateTime endDate = txtJsDateend.DateTime.Date;
                     // Weeks run Monday to Sunday. DayOfWeek.ToString("d") gives the day number
                     // (Sunday is 0), so the first endWeek is that week's Sunday. For a Wednesday
-                    // start (3) it is start - 2 + 6, four days later. Each later week starts the
+                    // start (3) it is start + (7 - 3) % 7, four days later. Each later week starts the
                     // day after the previous endWeek and ends six days on.
-                    for (DateTime startWeek = startDate, endWeek = startWeek.AddDays(1 - Convert.ToInt32(startWeek.DayOfWeek.ToString("d"))).AddDays(6); startWeek <= endDate; startWeek = endWeek.AddDays(1), endWeek = startWeek.AddDays(6))
+                    for (DateTime startWeek = startDate, endWeek = startWeek.AddDays((7 - Convert.ToInt32(startWeek.DayOfWeek.ToString("d"))) % 7); startWeek <= endDate; startWeek = endWeek.AddDays(1), endWeek = startWeek.AddDays(6))
                     {
                         DataRow navRow = newDataTable.NewRow();
                         newDataTable.Rows.Add(navRow);
@@ -773,16 +773,25 @@ namespace MiraRex.UI.Maintenance
                     return;
                 }
                 winGridGD.gridView1.BeginDataUpdate();
-                gh = gh ?? UIExtension.GetRCValue(winGridGD, "Gh");
-                // Rows[0] throws if no record matches the order number. GetGhRow relies on its
-                // catch for that case.
-                DataRow drch = wxService.GetGhCustomer("Gh='" + gh?.Replace("'", "''") + "'").Rows[0];
-                DataRow dr = winGridGD.gridView1.GetFocusedDataRow();
-                // The fresh values are copied into the focused grid row, so edits made elsewhere
-                // show without reloading the whole grid.
-                UIExtension.CopyDataRow(dr, drch);
-                winGridGD.gridView1.UpdateCurrentRow();
-                winGridGD.gridView1.EndDataUpdate();
+                try
+                {
+                    gh = gh ?? UIExtension.GetRCValue(winGridGD, "Gh");
+                    // When no record matches the order number, the grid row is left as it is.
+                    var ghTable = wxService.GetGhCustomer("Gh='" + gh?.Replace("'", "''") + "'");
+                    if (ghTable.Rows.Count > 0)
+                    {
+                        DataRow drch = ghTable.Rows[0];
+                        DataRow dr = winGridGD.gridView1.GetFocusedDataRow();
+                        // The fresh values are copied into the focused grid row, so edits made elsewhere
+                        // show without reloading the whole grid.
+                        UIExtension.CopyDataRow(dr, drch);
+                        winGridGD.gridView1.UpdateCurrentRow();
+                    }
+                }
+                finally
+                {
+                    winGridGD.gridView1.EndDataUpdate();
+                }
             }
         }
         /// <summary>
