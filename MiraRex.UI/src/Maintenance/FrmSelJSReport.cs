@@ -147,12 +147,12 @@ namespace MiraRex.UI.Maintenance
 
         /// <summary>
         /// Programmatic Checked changes below raise AfterCheck again with TreeViewAction.Unknown.
-        /// Reacting only to mouse clicks stops the child and parent updates from re-entering this
-        /// handler.
+        /// Reacting only to user actions (mouse or keyboard) stops the child and parent updates from
+        /// re-entering this handler.
         /// </summary>
         private void treeSflx_AfterCheck(object sender, TreeViewEventArgs e)
         {
-            if (e.Action == TreeViewAction.ByMouse)
+            if (e.Action != TreeViewAction.Unknown)
             {
                 CheckChildSelect(e.Node, e.Node.Checked);
                 // Parent sync runs for every node above level 4, but for level 4 only when it is
