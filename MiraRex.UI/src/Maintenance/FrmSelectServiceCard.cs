@@ -350,6 +350,7 @@ namespace MiraRex.UI.Maintenance
         private void BindVipData(bool isSearch = false)
         {
             string vipNo = txtVipNo.Text.Trim();
+            vipInfo = null;
             if (!string.IsNullOrEmpty(vipNo))
             {
                 if (!isSearch)
@@ -375,7 +376,7 @@ namespace MiraRex.UI.Maintenance
                     this.txtVipNo.Text = vipInfo.VipNo;
                     this.txtGName.Text = vipInfo.VipName;
                     this.txtLinkmanMobile.Text = vipInfo.VipMobile;
-                    this.txtRefChs.Text = mService.GetVipChs(vipNo);
+                    this.txtRefChs.Text = mService.GetVipChs(vipInfo.VipNo);
                     this.vipInfo.SetChs(this.txtRefChs.Text);
                 }
             }
