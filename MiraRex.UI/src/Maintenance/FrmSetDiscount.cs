@@ -120,7 +120,7 @@ namespace MiraRex.UI.Maintenance
                 SetColumnAllEdit();
             }
 
-            List<decimal> dicTaxrates = RkExtUtil.GetDicTaxRates(ghModel.GhInfo.Handno, true);
+            List<decimal> dicTaxrates = ghModel != null ? RkExtUtil.GetDicTaxRates(ghModel.GhInfo.Handno, true) : new List<decimal>();
             txtTaxRate.Properties.Items.AddRange(dicTaxrates);
             // The argument rate is a fraction; the box shows a percentage.
             txtTaxRate.EditValue = (RkExtUtil.GetArgTaxRate() * 100);
