@@ -47,6 +47,7 @@ namespace MiraRex.UI.Maintenance
 
 
             InitializeComponent();
+            winGridXM = winGridGSXM;
 
             winGridYY.OnRefresh += new EventHandler(winGridGD_OnRefresh);
             winGridYY.BestFitColumnWith = false;
@@ -218,7 +219,7 @@ namespace MiraRex.UI.Maintenance
             {
                 dtJson.ImportRow(item);
             }
-            var selectOtherJcr = dtSource.Select("Jcr<>'" + jcrFilter + "'", order + " Desc");
+            var selectOtherJcr = dtSource.Select("Jcr<>'" + jcrFilter + "' OR Jcr IS NULL", order + " Desc");
             foreach (var item in selectOtherJcr)
             {
                 dtJson.ImportRow(item);
@@ -439,9 +440,8 @@ namespace MiraRex.UI.Maintenance
             }
 
             string gCh = winGridGD.GetRCValue("Ch");
-            // The Gh owner key comes from the booking passed to the constructor, not from the
-            // focused grid row.
-            string ghNo = yyInfo.YyOrderNo;
+            // The Gh owner key comes from the focused grid row.
+            string ghNo = winGridGD.GetRCValue("YyOrderNo");
             var ownerKeys = new Dictionary<AttOwnerKey, string>() { { AttOwnerKey.Ch, gCh }, { AttOwnerKey.Gh, ghNo } };
             cardAtt.ReloadData(ownerKeys);
         }
@@ -456,14 +456,20 @@ namespace MiraRex.UI.Maintenance
             if (winGridGD.gridView1.RowCount > 0)
             {
                 winGridGD.gridView1.BeginDataUpdate();//开启客户端刷新
-                gh = gh ?? winGridGD.GetRCValue("Gh");
-                // Quotes in gh are doubled because the value is placed inside a SQL string
-                // literal.
-                var row = wxService.GetGhCustomer("Gh='" + (gh ?? "").Replace("'", "''") + "'").Rows[0];
-                var currentRow = winGridGD.gridView1.GetFocusedDataRow();
-                currentRow.CopyDataRow(row);
-                winGridGD.gridView1.UpdateCurrentRow();
-                winGridGD.gridView1.EndDataUpdate();
+                try
+                {
+                    gh = gh ?? winGridGD.GetRCValue("Gh");
+                    // Quotes in gh are doubled because the value is placed inside a SQL string
+                    // literal.
+                    var row = wxService.GetGhCustomer("Gh='" + (gh ?? "").Replace("'", "''") + "'").Rows[0];
+                    var currentRow = winGridGD.gridView1.GetFocusedDataRow();
+                    currentRow.CopyDataRow(row);
+                    winGridGD.gridView1.UpdateCurrentRow();
+                }
+                finally
+                {
+                    winGridGD.gridView1.EndDataUpdate();
+                }
             }
         }
 
