@@ -30,7 +30,8 @@ namespace MiraRex.UI.Maintenance
             }
             else
             {
-                ouInfo = ouList[0];
+                timerTime.Start();
+                return;
             }
             var imagePath = UIHelper.LocalMapPath("Images/" + ouInfo.Logo);          
             txtHandnoName.Text = ouInfo.Name + "—" + ouInfo.Description;
