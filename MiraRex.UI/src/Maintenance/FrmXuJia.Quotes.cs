@@ -68,22 +68,28 @@ namespace MiraRex.UI.Maintenance
                 // BeginDataUpdate and EndDataUpdate wrap the row copy so the order grid redraws
                 // once, after the focused row holds the fresh values.
                 winGridGD.gridView1.BeginDataUpdate();
-                // With no order number passed in, the focused row's Gh is used.
-                gh = gh ?? winGridGD.GetRCValue("Gh");
-                // Single quotes are doubled so the order number stays inside the quoted filter
-                // literal. A null number becomes an empty string.
-                var gdTable = wxService.GetGhCustomer("Gh='" + (gh ?? string.Empty).Replace("'", "''") + "'");
-                // InitXjFyData runs on the fresh table before its first row is copied into the
-                // grid.
-                InitXjFyData(gdTable, true);
-                // This needs the query to return at least one row. An empty table throws here.
-                var gdfrist = gdTable.Rows[0];
-                var focusedRowGdRow = winGridGD.gridView1.GetFocusedDataRow();
-                // The fresh values are copied into the focused row in place rather than rebinding
-                // the grid, so focus and scroll position stay where they are.
-                focusedRowGdRow.CopyDataRow(gdfrist);
-                winGridGD.gridView1.UpdateCurrentRow();
-                winGridGD.gridView1.EndDataUpdate();
+                try
+                {
+                    // With no order number passed in, the focused row's Gh is used.
+                    gh = gh ?? winGridGD.GetRCValue("Gh");
+                    // Single quotes are doubled so the order number stays inside the quoted filter
+                    // literal. A null number becomes an empty string.
+                    var gdTable = wxService.GetGhCustomer("Gh='" + (gh ?? string.Empty).Replace("'", "''") + "'");
+                    // InitXjFyData runs on the fresh table before its first row is copied into the
+                    // grid.
+                    InitXjFyData(gdTable, true);
+                    // This needs the query to return at least one row. An empty table throws here.
+                    var gdfrist = gdTable.Rows[0];
+                    var focusedRowGdRow = winGridGD.gridView1.GetFocusedDataRow();
+                    // The fresh values are copied into the focused row in place rather than rebinding
+                    // the grid, so focus and scroll position stay where they are.
+                    focusedRowGdRow.CopyDataRow(gdfrist);
+                    winGridGD.gridView1.UpdateCurrentRow();
+                }
+                finally
+                {
+                    winGridGD.gridView1.EndDataUpdate();
+                }
             }
         }
 
