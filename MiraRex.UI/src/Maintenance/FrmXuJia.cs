@@ -343,6 +343,16 @@ namespace MiraRex.UI.Maintenance
                 //默认使用管理参数的费用
                 wxService.WXOrderCaculs(para, dicXm, dicPj);
 
+                // The quote text is fetched on the worker thread. The bound rows are written on
+                // the UI thread below.
+                Dictionary<DataRow, string> ysMsgs = new Dictionary<DataRow, string>();
+                foreach (DataRow dr in dataTable.Rows)
+                {
+                    ysMsgs[dr] = wxService.GetYsMsg(dr["Gh"].ToString());
+                }
+
+                this.BeginInvoke(new MethodInvoker(() =>
+                {
                 foreach (DataRow dr in dataTable.Rows)
                 {
                     //处理A/F
@@ -362,8 +372,9 @@ namespace MiraRex.UI.Maintenance
 
 
                     //供应商报价信息
-                    dr["YyOrderNo"] = wxService.GetYsMsg(dr["Gh"].ToString());
+                    dr["YyOrderNo"] = ysMsgs[dr];
                 }
+                }));
 
                 // When isUpdateRow is true, the quote link on the YyOrderNo column is not created
                 // again. Callers that refresh a single row pass true.
