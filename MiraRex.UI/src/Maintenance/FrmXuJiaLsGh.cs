@@ -204,8 +204,11 @@ namespace MiraRex.UI.Maintenance
             }, StateManager.SeleteMessag);
             winGridGD.gridView1.BeginUpdate();
             winGridGD.DisplayColumns = dispalyFiled;
-            winGridGD.ColumnNameAlias = ghService.GetColumnNameAlias();
             winGridGD.ColumnNameAlias = BasicAnaly<CustomerInfo>.GetAlias();
+            foreach (var item in ghService.GetColumnNameAlias())
+            {
+                winGridGD.ColumnNameAlias[item.Key] = item.Value;
+            }
             // Computed columns have no alias from the services, so they get captions here.
             winGridGD.AddColumnAlias("WxFy2+ClFy2", "客户付款金额");
             winGridGD.AddColumnAlias("WxFy1+ClFy1+FlFy+GlFy+QtFy", "总金额");
@@ -583,12 +586,18 @@ namespace MiraRex.UI.Maintenance
             {
                 // BeginDataUpdate/EndDataUpdate batch the row copy into one grid refresh.
                 winGridGD.gridView1.BeginDataUpdate();
-                gh = gh ?? winGridGD.GetRCValue("Gh"); ;
-                DataRow newDataRow = wxService.GetGhCustomer("Gh='" + (gh ?? "").Replace("'", "''") + "'").Rows[0];
-                DataRow rowNow = winGridGD.gridView1.GetFocusedDataRow();
-                UIExtension.CopyDataRow(rowNow, newDataRow);
-                winGridGD.gridView1.UpdateCurrentRow();
-                winGridGD.gridView1.EndDataUpdate();
+                try
+                {
+                    gh = gh ?? winGridGD.GetRCValue("Gh"); ;
+                    DataRow newDataRow = wxService.GetGhCustomer("Gh='" + (gh ?? "").Replace("'", "''") + "'").Rows[0];
+                    DataRow rowNow = winGridGD.gridView1.GetFocusedDataRow();
+                    UIExtension.CopyDataRow(rowNow, newDataRow);
+                    winGridGD.gridView1.UpdateCurrentRow();
+                }
+                finally
+                {
+                    winGridGD.gridView1.EndDataUpdate();
+                }
             }
         }
 

@@ -100,14 +100,13 @@ namespace ObvoZa.WinControls
             }
         }
 
-        /// <summary>字段的中文名，键不分大小写</summary>
+        /// <summary>字段的中文名，键不分大小写；赋值时并入已有的中文名，同一字段以后赋的为准，赋 null 时清空</summary>
         public Dictionary<string, string> ColumnNameAlias
         {
             get { return columnNameAlias; }
             set
             {
-                columnNameAlias = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                if (value == null) return;
+                if (value == null) { columnNameAlias.Clear(); return; }
                 foreach (var pair in value) columnNameAlias[pair.Key] = pair.Value;
             }
         }
