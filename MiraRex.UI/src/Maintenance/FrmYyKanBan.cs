@@ -132,7 +132,7 @@ namespace MiraRex.UI.Maintenance
 
             //取数据
             string strWhere = "CONVERT(VARCHAR(10),{0},120)>='{1}' AND GhType='预约' AND YyState='' AND Handno='{2}'";
-            string strDate = DateTime.Now.AddDays(-365).ToShortDateString();
+            string strDate = DateTime.Now.AddDays(-365).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture);
 
             // Only bookings registered within the last year, of type 预约, with an empty YyState,
             // for the selected company.
