@@ -162,7 +162,7 @@ namespace MiraRex.UI.Marketing
             Condition.AddCondition("CusType", this.txtCusType.Text.Trim(), ObvoZa.Framework.SqlOperator.Like, true);
             Condition.AddCondition("VipLsBm", this.txtVipLsBm.Text.Trim(), ObvoZa.Framework.SqlOperator.Like, true);
             Condition.AddCondition("VipLsYwy", this.txtVipLsYwy.Text.Trim(), ObvoZa.Framework.SqlOperator.Like, true);
-            Condition.AddCondition("VipTjGuName", this.txtVipTjGuName.Text.Trim(), ObvoZa.Framework.SqlOperator.Like);
+            Condition.AddCondition("VipTjGuName", this.txtVipTjGuName.Text.Trim(), ObvoZa.Framework.SqlOperator.Like, true);
             Condition.AddCondition("GxJd", this.txtGxJd.Text.Trim(), ObvoZa.Framework.SqlOperator.Equal, true);
             Condition.AddCondition("GxXz", this.txtGxXz.Text.Trim(), ObvoZa.Framework.SqlOperator.Equal, true);
             this.selectHandno.AddCondition(Condition, true);
