@@ -120,6 +120,8 @@ namespace MiraRex.UI.Marketing
             var _model = cusSupService.GetCustomerPotId(ID);//根据潜客库ID获取潜客信息
             string CH = model.Ch;//车牌
             string vinno = model.VinNo;//车架号
+            SetInfo(model);
+            UIHelper.ConvertDBC(model);
             string xiugaineirong = "";
 
             #region 车牌号检查
@@ -151,9 +153,7 @@ namespace MiraRex.UI.Marketing
 
             if (model != null)
             {
-                // Form values overwrite the loaded record only after both checks pass.
-                SetInfo(model);
-                UIHelper.ConvertDBC(model);
+                // Form values were copied into the loaded record before the checks; it is saved only after both checks pass.
                 try
                 {
                     bool result = cusSupService.EditWxPotCus(model); //调用修改潜客方法
