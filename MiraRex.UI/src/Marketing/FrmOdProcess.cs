@@ -64,7 +64,7 @@ namespace MiraRex.UI.Marketing
                 txtLpYyDate.SetDateTime(orderInfo.YyDate);
                 txtLpYyNote.Text = orderInfo.YyNote;
                 txtLpFsDate.SetDate(orderInfo.FiledDate1);
-                txtLpFsAddress.Text = orderInfo.FiledStr1;
+                txtLpFsAddress.Text = orderInfo.FiledStr2;
                 txtLpExistsThird.Checked = orderInfo.FiledBool1;
                 layoutHide = layoutLp;
             }
