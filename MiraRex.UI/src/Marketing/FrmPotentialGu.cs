@@ -706,7 +706,7 @@ namespace MiraRex.UI.Marketing
 
         private void btnEditLx_Click(object sender, EventArgs e)
         {
-            if (this.btnAddLx.Enabled)
+            if (this.btnEditLx.Enabled)
             {
                 if (this.winGrid.gridView1.RowCount <= 0)
                 {
