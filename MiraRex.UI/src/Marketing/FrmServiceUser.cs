@@ -385,7 +385,7 @@ namespace MiraRex.UI.Marketing
                     // The level name is looked up by matching the agent's LevelValue against the
                     // configured levels.
                     var dqSaleLeve = saleConfig.Levels.Find(x => x.LevelValue == saleInfo.LevelValue);
-                    var tipMsg = $"当前粉丝已是分销员【{dqSaleLeve.LevelName}】！是否变更等级？";
+                    var tipMsg = $"当前粉丝已是分销员【{dqSaleLeve?.LevelName}】！是否变更等级？";
                     if (MessageDxUtil.ShowYesNoAndTips(tipMsg) == DialogResult.No)
                         return;
                 }
