@@ -81,7 +81,7 @@ namespace MiraRex.UI.Marketing
             //未结算的分销业务才支持审核
             if(this.lsInfo.YwState == 1 || !SaleActionUtil.ValidFuncReview(false))
             {
-                this.txtYwState.SelectedIndex = 0;
+                this.txtYwState.SelectedIndex = this.lsInfo.YwState == 2 ? 1 : 0;
                 txtYwState.Enabled = false;
                 this.txtYwJe.Enabled = false;
                 this.txtReviewNote.Enabled = false;

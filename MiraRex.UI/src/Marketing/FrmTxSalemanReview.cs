@@ -75,7 +75,7 @@ namespace MiraRex.UI.Marketing
             {
                 // State 1, or a failing ValidFuncReview, makes the form view-only and hides the
                 // confirm and preset buttons.
-                this.txtYwState.SelectedIndex = 0;
+                this.txtYwState.SelectedIndex = this.lsInfo.YwState == 2 ? 1 : 0;
                 this.txtYwState.Enabled = false;
                 this.txtYwJe.Enabled = false;
                 this.txtReviewNote.Enabled = false;
