@@ -236,7 +236,8 @@ namespace MiraRex.UI.Marketing
                 int handno = Convert.ToInt32(e.NewValue);
                 if (handno > -1)
                 {
-                    OuInfo ouInfo = CallerFactory<ISystemMgService>.Instance.GetOUByID(handno.ToString());
+                    DataRow row = dtHandno.Rows.Cast<DataRow>().FirstOrDefault(r => r["Handno"].ToString() == Convert.ToString(e.NewValue));
+                    OuInfo ouInfo = row == null ? null : CallerFactory<ISystemMgService>.Instance.GetOUByID(row["ID"].ToString());
                     if (ouInfo != null)
                     {
                         if(ouInfo.Category == OUCategoryEnum.DEPT.ToString())
