@@ -465,7 +465,7 @@ namespace MiraRex.UI.Member
                     return false;
                 }
 
-                CustomerInfo cusInfo = this.cusSupService.GetSingleCustomer(string.Format("Ch=N'{0}'", txtCh.Text.Trim().Replace("'", "''")));
+                CustomerInfo cusInfo = this.cusSupService.GetSingleCustomer(string.Format("Ch>'' And Ch=N'{0}'", txtCh.Text.Trim().Replace("'", "''")));
                 if (cusInfo == null)
                 {
                     cusInfo = new CustomerInfo();
