@@ -95,6 +95,40 @@ namespace MiraRex.Tests.BasicsData
                 db.Row("SELECT d.Value, d.Handno FROM TB_DictData d JOIN TB_DictType t ON t.ID = d.DictType_ID WHERE t.Name = N'工种' AND d.Name = N'轮胎'"));
             Assert.Equal(Convert.ToInt32(db.Row("SELECT COUNT(*) FROM TB_DictData d JOIN TB_DictType t ON t.ID = d.DictType_ID WHERE t.Name = N'工种' AND d.Handno = N'1001'")[0]), listed);
         }
+
+        /// <summary>A print header's website in its note is shown in 编辑抬头内容 and written back by 确定.</summary>
+        [Fact]
+        public void APrintHeaderEditedInItsHeaderDialogKeepsItsWebsite()
+        {
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = ReadMessageBoxes();
+                var main = EnterMainForm(true);
+                string note = null;
+                OnShown<MiraRex.UI.FrmDictionary>(dict =>
+                {
+                    OnShown<FrmEditDictData>(dlg =>
+                    {
+                        Set(dlg, "txtNote", "<单位名称：贵州汽修：单位名称>\r\n<网址：www.gzqx.cn：网址>");
+                        OnShown<FrmEditRiseData>(rise => Press(rise, "确定"));
+                        Press(dlg, "btnEditRise");
+                        note = Field<Control>(dlg, "txtNote").Text;
+                        Press(dlg, "btnCancel");
+                        CloseIfLeftOpen(dlg);
+                    });
+                    Press(dict, "新增");
+                    Press(dict, "关闭");
+                    CloseIfLeftOpen(dict);
+                });
+                SysSetUtil.SetDicData(main, "打印抬头");
+                var me = AppDomain.CurrentDomain;
+                me.SetData("note", note);
+                me.SetData("shown", shown.ToArray());
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Contains("<网址：www.gzqx.cn：网址>", (string)client.GetData("note"));
+            AppDomain.Unload(client);
+        }
     
         [Fact]
         public void ANumericSystemParameterEditedInItsDialogTakesANumberOnly()

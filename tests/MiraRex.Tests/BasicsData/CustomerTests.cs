@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
+using MiraRex.Entity;
+using MiraRex.Services;
 using MiraRex.Tests.Support;
 using static MiraRex.Tests.Support.ClientDomain;
 using MiraRex.UI;
@@ -76,6 +78,32 @@ namespace MiraRex.Tests.BasicsData
                 Assert.Equal(new[] { "贵A3D001|LSVAU2180N2300001|大众|韦东|{0}|13900000301|1001", "贵A3D002|LSVAU2180N2300002|丰田|韦东|{1}|13900000301|1001" }
                     .Select(x => string.Format(x, edited == "贵A3D001" ? "韦小东" : "韦东", edited == "贵A3D002" ? "韦小东" : "韦东")), rows);
             }
+        }
+
+        /// <summary>A stored 17-character VIN changed in the edit dialog is asked about first (it carries the repair history); the question closed, nothing is saved.</summary>
+        [Fact]
+        public void ChangingAStoredVinIsAskedAboutBeforeItIsSaved()
+        {
+            Assert.True(CallerFactory<ICusSupService>.Instance.AddWxCus("1001", new CustomerInfo { Ch = "贵A3D101", VinNo = "LSVAU2180N2300101", GName = "韦西", Linkman = "韦西", LinkmanMobile = "13900000311", Handno = "1001" }) > 0);
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = ReadMessageBoxes();
+                EnterMainForm(true);
+                var list = Open<FrmCustomer>("JCSJ_QX_KFCL", "客户车辆资料");
+                Set(list, "searchKey", "韦西");
+                Press(list, "btnSearchKey");
+                OnShown<FrmEditCustomer>(dlg =>
+                {
+                    Field<MiraRex.UI.txtVinNoControl>(dlg, "VinControl").txtVinNo.Text = "LSVAU2180N2300102";
+                    Press(dlg, "btnOK");
+                    if (dlg.Visible) dlg.Close();
+                });
+                Press(list, "btnEdit");
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            Assert.Equal(new[] { "警告信息|注意：修改车牌号或车架号将会同步维修历史数据，是否继续？\r\n车架号:【LSVAU2180N2300101】=>【LSVAU2180N2300102】\r\n" }, (string[])client.GetData("shown"));
+            AppDomain.Unload(client);
+            Assert.Equal(new object[] { "LSVAU2180N2300101" }, db.Row("SELECT VinNo FROM UT_X_Customer WHERE Ch = N'贵A3D101'"));
         }
     }
 }

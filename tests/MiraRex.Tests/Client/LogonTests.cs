@@ -44,6 +44,32 @@ namespace MiraRex.Tests.Client
         }
 
         [Fact]
+        public void ARememberedNameWithAnAtSignIsOfferedWhenTheLogonScreenOpens()
+        {
+            var client = Run(db, () => Catch(() =>
+            {
+                var shown = ReadMessageBoxes();
+                Application.ThreadException += (s, e) => shown.Add("fault|" + e.Exception.Message);
+                // A name saved without its password, as the last login left it.
+                string saved = ObvoZa.Framework.RegistryHelper.GetValue("MiraRex_LoginName");
+                ObvoZa.Framework.RegistryHelper.SaveValue("MiraRex_LoginName", "li@shop.cn");
+                try
+                {
+                    var logon = new Logon();
+                    logon.Show();
+                    Application.DoEvents();
+                    AppDomain.CurrentDomain.SetData("result", Field<Control>(logon, "txtUserName").Text);
+                    logon.Close();
+                }
+                finally { ObvoZa.Framework.RegistryHelper.SaveValue("MiraRex_LoginName", saved ?? ""); }
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            Assert.Equal("li@shop.cn", (string)client.GetData("result"));
+            Assert.Empty((string[])client.GetData("shown"));
+            AppDomain.Unload(client);
+        }
+
+        [Fact]
         public void TheSeededUserReachesTheLicenceCheckWhichRefuses()
         {
             var client = Run(db, () => Catch(() =>
@@ -188,6 +214,52 @@ namespace MiraRex.Tests.Client
             }));
             Assert.Empty((string[])client.GetData("shown"));
             Assert.Equal(new[] { "FrmCusKanBan", "FrmYyKanBan", "FrmProgress" }, (string[])client.GetData("opened"));
+            AppDomain.Unload(client);
+        }
+
+        /// <summary>
+        /// 客户看板 (-K) lists a car in repair that came in today and not one that came in ten days ago, the board
+        /// showing the last three days.
+        /// </summary>
+        [Fact]
+        public void TheCustomerBoardListsTheCarsInRepairOfTheLastDaysOnly()
+        {
+            var wx = MiraRex.Services.CallerFactory<MiraRex.Services.IMaintenanceMgService>.Instance;
+            var user = new MiraRex.Entity.UserInfo { Name = "admin", FullName = "管理员" };
+            foreach (string ch in new[] { "贵A46K01", "贵A46K02" })
+            {
+                var car = new MiraRex.Entity.CustomerInfo { Ch = ch, GName = "林木", Linkman = "林木", LinkmanMobile = "13800046001", Cp = "大众", Handno = "1001" };
+                Assert.True(MiraRex.Services.CallerFactory<MiraRex.Services.ICusSupService>.Instance.AddWxCus("1001", car) > 0);
+                Assert.False(string.IsNullOrEmpty(wx.AddGH(new MiraRex.Model.GhModel(user)
+                {
+                    Handno = "1001",
+                    GhInfo = new MiraRex.Entity.GhInfo { Ch = ch, GName = "林木", Linkman = "林木", Handno = "1001", GhType = MiraRex.Model.GhType.维修.ToString(), GhState = MiraRex.Model.GhState.在修.ToString(), Wxlx = "保养", Sflx = "现金", Jcr = user.FullName, JcDate = DateTime.Now, YjDate = DateTime.Now, KNo = "8000" },
+                    CustomerInfo = car
+                })));
+            }
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "UPDATE UT_X_Gh SET JcDate = DATEADD(day, -10, GETDATE()) WHERE Ch = N'贵A46K01'";
+                cmd.ExecuteNonQuery();
+            }
+            var client = Run(db, () => Catch(() =>
+            {
+                var listed = new List<string>();
+                Application.Idle += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.OfType<MiraRex.UI.Maintenance.FrmCusKanBan>().Where(x => x.Visible).ToList())
+                    {
+                        var cars = Field<System.Data.DataTable>(Field<object>(f, "widgetViewZX"), "data");
+                        listed.AddRange(cars.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["Ch"])).Where(ch => ch.StartsWith("贵A46K")));
+                        f.Close();
+                    }
+                };
+                MethodInfo main = typeof(Portal).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+                main.Invoke(null, new object[] { new[] { "-K" } });
+                AppDomain.CurrentDomain.SetData("listed", listed.ToArray());
+            }));
+            Assert.Equal(new[] { "贵A46K02" }, (string[])client.GetData("listed"));
             AppDomain.Unload(client);
         }
 

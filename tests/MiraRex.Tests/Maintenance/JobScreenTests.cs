@@ -109,6 +109,32 @@ namespace MiraRex.Tests.Maintenance
             Assert.Equal(new[] { 100m, 90m }, new[] { order.WxFy0, order.WxFy1 });
         }
 
+        /// <summary>产值分类统计 per week from a Sunday: that Sunday is a week of its own, the next week runs Monday to Sunday.</summary>
+        [Fact]
+        public void TheOutputReportsWeekViewFromASundayEndsTheFirstWeekThatDay()
+        {
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                DateTime start = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek - 7);
+                var screen = Open<FrmRepairPrint>("WXGL_QT_CZTJ", "产值分类统计");
+                Field<global::DevExpress.XtraEditors.DateEdit>(screen, "txtJsDatestart").DateTime = start;
+                Field<global::DevExpress.XtraEditors.DateEdit>(screen, "txtJsDateend").DateTime = start.AddDays(7);
+                Field<global::DevExpress.XtraEditors.RadioGroup>(screen, "cekGroup").SelectedIndex = 1;
+                Field<global::DevExpress.XtraEditors.RadioGroup>(screen, "cekGroupType").SelectedIndex = 4;
+                Press(screen, "btnSearch");
+                var table = (DataTable)Field<object>(Field<object>(screen, "winGridGD"), "DataSource");
+                AppDomain.CurrentDomain.SetData("result", table.Rows.Cast<DataRow>().Select(r => r["JsDate"].ToString()).ToArray());
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            var result = (string[])client.GetData("result");
+            AppDomain.Unload(client);
+            DateTime sunday = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek - 7);
+            Func<DateTime, string> d = x => x.ToString("yy/MM/dd");
+            Assert.Equal(new[] { d(sunday) + "~" + d(sunday), d(sunday.AddDays(1)) + "~" + d(sunday.AddDays(7)) }, result);
+        }
+
         /// <summary>工时查询 from its menu: 查询 lists a completed order's 正式 labour item on the detail tab.</summary>
         [Fact]
         public void TheLabourHoursScreenListsTheFormalItemsOnSearch()
@@ -200,6 +226,66 @@ namespace MiraRex.Tests.Maintenance
             var found = (string[])client.GetData("result");
             AppDomain.Unload(client);
             Assert.Equal(new[] { "项目工时,班组工时", "机修|机修三组|100|40;钣金|钣金三组|60|0", gh + "|更换刹车片 / " + gh + "|刹车油", "1|True|False" }, found);
+        }
+
+        /// <summary>客户回访's window of the sales leads (商机提醒, as a click on that node opens it): the new customers' list chosen there shows its cars.</summary>
+        [Fact]
+        public void TheSalesLeadsVisitWindowListsTheNewCustomersWhenThatListIsChosen()
+        {
+            Settled("贵A4V001", "机修", 100, 0, "现金");
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                var visits = Open<FrmPilgrimage>("WXGL_KF_WXHF", "商机提醒");
+                var tree = Field<WinTreeView>(visits, "winTreeView").treeView;
+                tree.SelectedNode = tree.Nodes.Find("新增客户", true)[0];
+                Application.DoEvents();
+                var rows = ((DataTable)Field<WinGridView>(visits, "winGrid").DataSource).Rows.Cast<DataRow>();
+                AppDomain.CurrentDomain.SetData("result", rows.Select(r => r["Ch"].ToString()).ToArray());
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            var result = (string[])client.GetData("result");
+            AppDomain.Unload(client);
+            Assert.Contains("贵A4V001", result);
+        }
+
+        /// <summary>生日提醒's search over the new year (12-20 to 01-10): a birthday on 12-25 is listed, one on 06-15 is not.</summary>
+        [Fact]
+        public void TheBirthdaySearchOverTheNewYearListsTheBirthdaysInThatWindow()
+        {
+            foreach (var car in new[] { new { Ch = "贵A4B001", Birthday = new DateTime(1990, 12, 25) }, new { Ch = "贵A4B002", Birthday = new DateTime(1990, 6, 15) } })
+            {
+                CheckIn(car.Ch);
+                using (var c = db.Open())
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "UPDATE UT_X_Customer SET VipBirthday = @d WHERE Ch = @ch";
+                    cmd.Parameters.AddWithValue("@d", car.Birthday);
+                    cmd.Parameters.AddWithValue("@ch", car.Ch);
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                var visits = Open<FrmPilgrimage>("HYGL_TXYW_SR", "生日提醒");
+                OnShown<FrmRemindSearch>(d =>
+                {
+                    Field<global::DevExpress.XtraEditors.DateEdit>(d, "txtYwDateStart").DateTime = new DateTime(DateTime.Today.Year, 12, 20);
+                    Field<global::DevExpress.XtraEditors.DateEdit>(d, "txtYwDateEnd").DateTime = new DateTime(DateTime.Today.Year + 1, 1, 10);
+                    Press(d, "btnConfrim");
+                });
+                Press(visits, "btnSearch");
+                var rows = ((DataTable)Field<WinGridView>(visits, "winGrid").DataSource).Rows.Cast<DataRow>();
+                AppDomain.CurrentDomain.SetData("result", rows.Select(r => r["Ch"].ToString()).ToArray());
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            var result = (string[])client.GetData("result");
+            AppDomain.Unload(client);
+            Assert.Contains("贵A4B001", result);
+            Assert.DoesNotContain("贵A4B002", result);
         }
 
         /// <summary>An order from check-in to settlement and its follow-up call, as a user clicks through the screens.</summary>
@@ -309,6 +395,38 @@ namespace MiraRex.Tests.Maintenance
             Assert.Equal(new[] { "提示信息|【出库数量】不能为空！", "提示信息|确认成功！是否打印退货单？" }, shownList.Where(x => x != "dialog|FrmSelJSReport"));
         }
 
+        /// <summary>客户回访's 会员到期 list searched (高级查询) by a recommender: only that recommender's member is listed.</summary>
+        [Fact]
+        public void TheMemberExpiryListIsSearchedByRecommender()
+        {
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                foreach (var m in new[] { "HY4601|T46甲", "HY4602|T46乙" }.Select(x => x.Split('|')))
+                    cmd.CommandText += string.Format("INSERT INTO UT_G_Member (VipNo, VipBh, VipName, VipMobile, VipTtype, VipZt, VipBDate, VipEDate, VipCDate, TjGuName) VALUES (N'{0}', N'{0}', N'{1}客', N'13800046001', N'普通会员', N'正常', '{2}', '{3}', '{2}', N'{1}');"
+                        + "INSERT INTO UT_G_Integral (VipNo, Type, IntegralTtype, IntegralDate, Integral, Handno, CWState) VALUES (N'{0}', N'现金', N'充值', '{2}', 100, N'1001', 1);",
+                        m[0], m[1], DateTime.Today.ToString("yyyy-MM-dd"), DateTime.Today.AddDays(10).ToString("yyyy-MM-dd"));
+                cmd.ExecuteNonQuery();
+            }
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                var visits = Open<FrmPilgrimage>("WXGL_KF_WXHF", "客户回访");
+                var tree = Field<WinTreeView>(visits, "winTreeView").treeView;
+                tree.SelectedNode = tree.Nodes.Find("会员到期", true)[0];
+                Application.DoEvents();
+                OnShown<FrmMemberHfSearch>(d => { Type(d, "txtVipTjGuName", "T46甲"); Press(d, "btnConfrim"); });
+                Press(visits, "btnSearch");
+                var rows = ((DataTable)Field<WinGridView>(visits, "winGrid").DataSource).Rows.Cast<DataRow>();
+                AppDomain.CurrentDomain.SetData("result", rows.Select(r => r["VipNo"].ToString()).Where(x => x.StartsWith("HY46")).ToArray());
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            var result = (string[])client.GetData("result");
+            AppDomain.Unload(client);
+            Assert.Equal(new[] { "HY4601" }, result);
+        }
+
         [Fact]
         public void AnAppointmentIsBookedAndANewCustomerFollowedUpOnTheirForms()
         {
@@ -358,6 +476,24 @@ namespace MiraRex.Tests.Maintenance
 
             var call = CallerFactory<IHfService>.Instance.Find("Ch='贵A4H001'").Single();
             Assert.Equal(new[] { "新增客户", "满意", "保养后车况良好", "系统管理员" }, new[] { call.HfType, call.HfState, call.HfNote, call.HfPer });
+        }
+
+        /// <summary>预约登记 refreshed, then N (add) pressed on its order grid: one appointment form opens.</summary>
+        [Fact]
+        public void TheAppointmentScreensAddKeyOpensOneFormAfterARefresh()
+        {
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                var screen = Open<FrmMaintenanceYY>("WXGL_KF_WXYY", "预约登记");
+                Press(screen, "btnRefresh");
+                OnShown<FrmEditYY>(d => d.Close());
+                Invoke(Field<WinGridView>(screen, "winGridGD").gridControl1, "OnKeyDown", new KeyEventArgs(Keys.N));
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown");
+            AppDomain.Unload(client);
+            Assert.True(shownList.Length == 0, string.Join("\n", shownList));
         }
 
         [Fact]
@@ -411,6 +547,36 @@ namespace MiraRex.Tests.Maintenance
             Assert.Equal(120m, CallerFactory<ILszService>.Instance.Find("YwNo='" + gh2 + "'").Sum(x => x.Ys - x.Yf));
         }
     
+
+        /// <summary>
+        /// 提取 opened on 估算配件>询价 (as the inquiry screen opens it), then 报价>领料 clicked and 确定 pressed: the estimate's
+        /// stock part is issued to the order, and no inquiry row is added.
+        /// </summary>
+        [Fact]
+        public void AnEstimatePartIsIssuedWhenPickingIsChosenAfterTheInquiryOption()
+        {
+            var client = Run(db, () => Catch(() =>
+            {
+                var shown = Start(false);
+                int stockId = CallerFactory<IStockService>.Instance.InsertEx(new StockInfo { Nno = "T46-YG", Name = "雨刮片", Unit = "副", Kcamount = 5, Price_R = 50, Price_B = 20, Handno = "1001", Depot = "总库" });
+                string gh = CheckIn("贵A4X001");
+                Assert.False(string.IsNullOrEmpty(CallerFactory<IMaintenanceMgService>.Instance.AddParts(new List<OutLsInfo> { new OutLsInfo { Gh = gh, Handno = "1001", Nno = "T46-YG", Name = "雨刮片", Unit = "副",
+                    Ckamount = 1, Price_B = 20, Price_S = 50, StockID = stockId, Depot = "总库", XlGz = "机修", XlBz = "机修一组", Sflx = "现金", SflxType = SflxType.收费类.ToString(), Per = "管理员" } }, OutType.维修估算, false)));
+                var extraction = new FrmExtraction(gh) { CheckIndex = 5 };
+                extraction.Show();
+                Application.DoEvents();
+                Field<RadioButton>(extraction, "ridBL").PerformClick();
+                Application.DoEvents();
+                Press(extraction, "btnConfrim");
+                AppDomain.CurrentDomain.SetData("result", new[] { gh });
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            string order = ((string[])client.GetData("result"))[0];
+            AppDomain.Unload(client);
+            Assert.Equal(new[] { "T46-YG|1" }, CallerFactory<IMaintenanceMgService>.Instance.GetParts(order, OutType.领料出库).Select(x => x.Nno + "|" + x.Ckamount.ToString("0")).ToArray());
+            Assert.Empty(CallerFactory<IPartsXjService>.Instance.Find("Gh='" + order + "'"));
+        }
 
         [Fact]
         public void AWorkOrderIsCreatedAtCheckInAndGetsALabourItemAndAPartOnItsDialogs()

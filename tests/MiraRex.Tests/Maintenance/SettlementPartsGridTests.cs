@@ -85,5 +85,37 @@ namespace MiraRex.Tests.Maintenance
             }));
             Assert.Equal(new[] { "贵A5Q001|刹车片|综合:60.00%", "贵A5Q002|空气滤芯|综合:20.00%" }, shown);
         }
+
+        /// <summary>
+        /// With 启用客户扩展属性 on, the car tab of 维修结算 shows the extension grid for a car with an extension value, also
+        /// when the order chosen before was of a car without any.
+        /// </summary>
+        [Fact]
+        public void TheCarTabShowsTheExtensionGridAgainForACarWithExtensionValues()
+        {
+            Order("贵A5Q003", "雨刮片", 10);
+            Order("贵A5Q004", "机油", 30);
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "UPDATE UT_A_SysSet SET SysValueC = '1' WHERE SysName = N'启用客户扩展属性' AND Handno = '1001'; INSERT INTO UT_X_CustomerExt (Ch, Ext1) VALUES (N'贵A5Q004', N'常客')";
+                cmd.ExecuteNonQuery();
+            }
+            string[] shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var cashier = Open<FrmCashier>("WXGL_CW_WXJS", "维修结算");
+                Field<DevExpress.XtraTab.XtraTabControl>(cashier, "tabInfo").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(cashier, "tabInfoCar");
+                var ext = Field<DevExpress.XtraLayout.LayoutControlItem>(Field<CustomerAndCarControl>(cashier, "customerAndCar"), "layExtData");
+                foreach (string ch in new[] { "贵A5Q003", "贵A5Q004" })
+                {
+                    Field<WinGridView>(cashier, "winGridGD").SetFocusedRow("Ch", ch);
+                    Application.DoEvents();
+                    noted.Add(ch + "|" + ext.Visibility);
+                }
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "贵A5Q003|Never", "贵A5Q004|Always" }, shown);
+        }
     }
 }

@@ -144,6 +144,39 @@ namespace MiraRex.Tests.Maintenance
         }
 
         /// <summary>
+        /// Two orders of the same car, each with a formal and an A-list item and part: the A单 slip of one, merged with the
+        /// other through 合并工单, totals the A-list amounts of both once (2 × (100 + 50)).
+        /// </summary>
+        [Fact]
+        public void AMergedAListSlipTotalsBothOrdersOnce()
+        {
+            Order("贵A32009", null, XmType.正式, XmType.A单);
+            Order("贵A32009", null, XmType.正式, XmType.A单);
+            string[] shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var screen = Orders("贵A32009");
+                OnShown<FrmSelJSReport>(f => Press(f, "btnSelectGhs"));
+                OnShown<FrmSelectGhs>(f =>
+                {
+                    var grid = Field<WinGridView>(f, "winGridGD");
+                    for (int i = 0; i < grid.gridView1.RowCount; i++) grid.Selection.SelectRow(i, true);
+                    Press(f, "btnConfrim");
+                });
+                OnShown<CustomReportViewerDialog>(preview =>
+                {
+                    var fy = ((IEnumerable<GhPrintModel>)preview.RpViewer.LocalReport.DataSources["GhFy"].Value).Single();
+                    noted.Add(string.Join("|", fy.Fy0.ToString("0.00"), fy.Fy1.ToString("0.00"), fy.Fy2.ToString("0.00")));
+                    preview.Close();
+                });
+                Press(screen, "btnPrintJSD");
+                PopupItem(screen, "popPrintJS", "打印A单结算单");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "300.00|300.00|300.00" }, shown);
+        }
+
+        /// <summary>
         /// An order of only formal items and parts, its customer holding member card HY2001: 维修工单's 打印施工单 previews
         /// the formal sheet without opening its popup, and 维修结算's 打印结算单 the formal slip with the member's card.
         /// </summary>

@@ -53,6 +53,44 @@ namespace MiraRex.Tests.Member
         }
 
         [Fact]
+        public void AProspectEditedToThePlateOfAnotherProspectIsRefused()
+        {
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO dbo.UT_X_CustomerPot (Ch, GName, Linkman, LinkmanMobile, Handno, CreateDate, UpdateDate) VALUES " +
+                    "(N'粤B14021', N'郑一', N'郑一', N'13800014021', N'1001', GETDATE(), GETDATE()), (N'粤B14022', N'郑二', N'郑二', N'13800014022', N'1001', GETDATE(), GETDATE())";
+                cmd.ExecuteNonQuery();
+            }
+            var client = Run(db, () => Catch(() =>
+            {
+                var shown = AnswerMessageBoxes("打印");
+                EnterBehindLicence();
+                var list = new MiraRex.UI.Marketing.FrmPotentialGu();
+                list.Show();
+                Application.DoEvents();
+                var grid = Field<ObvoZa.WinControls.WinGridView>(list, "winGrid");
+                grid.gridView1.FocusedRowHandle = ((List<CustomerPotInfo>)grid.DataSource).FindIndex(x => x.Ch == "粤B14022");
+                OnShown<MiraRex.UI.Marketing.FrmEditPotentialGu>(edit =>
+                {
+                    Field<Control>(edit, "txtCh").Text = "粤B14021";
+                    Field<SimpleButton>(edit, "btnOK").PerformClick();
+                    Field<SimpleButton>(edit, "btnCancel").PerformClick();
+                });
+                Field<SimpleButton>(list, "btnEdit").PerformClick();
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            Assert.Contains((string[])client.GetData("shown"), m => m.Contains("【车牌号:粤B14021】已经存在"));
+            AppDomain.Unload(client);
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "SELECT COUNT(*) FROM UT_X_CustomerPot WHERE Ch = N'粤B14021'";
+                Assert.Equal(1, cmd.ExecuteScalar());
+            }
+        }
+
+        [Fact]
         public void AnOpportunityEnteredForACarIsStoredWithItsNextContactDate()
         {
             var client = Run(db, () => Catch(() =>
@@ -79,6 +117,29 @@ namespace MiraRex.Tests.Member
                 cmd.CommandText = "SELECT XlXm + '|' + CONVERT(varchar(10), ExpireDate, 120) FROM UT_X_CustomerOpp WHERE Ch = N'粤B00001'";
                 Assert.Equal("更换刹车片|" + DateTime.Today.AddDays(30).ToString("yyyy-MM-dd"), cmd.ExecuteScalar());
             }
+        }
+
+        /// <summary>打印 saves first: a save refused (a next contact date before 2000) stops the print, and the item entered stays on screen.</summary>
+        [Fact]
+        public void APrintWhoseSaveIsRefusedKeepsTheEnteredItem()
+        {
+            var client = Run(db, () => Catch(() =>
+            {
+                var shown = Start(false, "打印");
+                var form = new MiraRex.UI.CustomerOpp.FrmEditCustomerOppV2("粤B00001", "");
+                form.Show();
+                Application.DoEvents();
+                var view = Field<GridView>(form, "winGridMx");
+                var opp = Enumerable.Range(0, view.RowCount).Select(r => (CustomerOppInfo)view.GetRow(r)).First(x => string.IsNullOrEmpty(x.XlXm));
+                opp.XlXm = "更换雨刮片";
+                opp.ExpireDate = new DateTime(1999, 6, 1);
+                Press(form, "btnPrint");
+                AppDomain.CurrentDomain.SetData("items", Enumerable.Range(0, view.RowCount).Select(r => ((CustomerOppInfo)view.GetRow(r)).XlXm).ToArray());
+                Done(shown);
+            }));
+            Assert.Equal(new[] { "警告信息|下次联系日期异常，请修改！" }, (string[])client.GetData("shown"));
+            Assert.Contains("更换雨刮片", (string[])client.GetData("items"));
+            AppDomain.Unload(client);
         }
     }
 }

@@ -75,7 +75,7 @@ namespace MiraRex.Tests.Services
                 var screen = ClientDomain.Open<FrmMaintenanceV2>("WXGL_QT_JD", "维修工单");
                 var grid = Field<ObvoZa.WinControls.WinGridView>(screen, "winGridGD");
                 var seen = new List<string>();
-                foreach (string gh in new[] { Open, Closed })
+                foreach (string gh in new[] { Open, Closed }.Where(g => g != null))
                 {
                     grid.SetFocusedRow("Gh", gh);
                     Application.DoEvents();
@@ -121,6 +121,23 @@ namespace MiraRex.Tests.Services
                 SqlConnection.ClearAllPools();
                 foreach (var f in new[] { "", "-wal", "-shm" }) File.Delete(data + f);
             }
+        }
+
+        [Fact]
+        public void ABzOrderGoesOnToCompletionWhenOnlyTheMainDmsLinkIsSet()
+        {
+            // Orders numbered with "BZR" are checked over the second link (厂家DMS同步链接-标致); with that one empty
+            // no query is made, whatever the first link holds.
+            string gh = CheckIn("鄂A16003"), bz = "BZR" + gh;
+            Execute(db.ConnectionString, "UPDATE UT_X_Gh SET Gh = @p0 WHERE Gh = @p1", bz, gh);
+            Execute(db.ConnectionString, "UPDATE UT_A_SysSet SET SysValueC = @p0 WHERE SysName = N'厂家DMS同步链接' AND Handno = '1001'", db.ConnectionString);
+            Execute(db.ConnectionString, "UPDATE UT_A_SysSet SET SysValueC = '' WHERE SysName = N'厂家DMS同步链接-标致' AND Handno = '1001'");
+            Execute(db.ConnectionString, "UPDATE UT_A_SysSet SET SysValueC = '1' WHERE SysName = N'厂家DMS完工状态检测' AND Handno = '1001'");
+            var client = RunInEdition(db, new Completion { Open = bz }.Run);
+            var seenList = (string[])client.GetData("seen");
+            AppDomain.Unload(client);
+
+            Assert.Equal(new[] { bz, "dialog|FrmMaiCompleted" }, seenList);
         }
     }
 }

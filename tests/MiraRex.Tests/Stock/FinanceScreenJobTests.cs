@@ -148,6 +148,43 @@ namespace MiraRex.Tests.StockFlow
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T13供应商' AND Yf=80 AND Fkfs=N'现金'"));
         }
 
+        /// <summary>Two receipts of 250 each paid 冲预付 against a prepayment of 300: the batch confirmation refuses them together.</summary>
+        [Fact]
+        public void ABatchOfReceiptsCannotOffsetMoreThanTheSuppliersPrepayment()
+        {
+            foreach (var nno in new[] { "T46-F1", "T46-F2" })
+            {
+                string rkno = CallerFactory<IBasicMgService>.Instance.GetBillNo(BillType.PP, "1001");
+                Func<string, decimal, PutinInfo> line = (n, amount) => new PutinInfo
+                {
+                    Rkno = rkno, RkType = "零散入库", Handno = "1001", Gyname = "T46预付供应商", Fkfs = "冲预付", Kpfs = "不开票", Per = "admin", Nno = n, Name = "机油格",
+                    Unit = "个", Inamount = amount, Price_B = 50, Price_C = 50, Price_R = 80, Depot = "主仓", Posi = "A1"
+                };
+                Assert.True(CallerFactory<IPutinService>.Instance.InsertEx(line("", 0)) > 0);
+                Assert.True(CallerFactory<IPutinService>.Instance.Insert(line(nno, 5)));
+                Assert.True(CallerFactory<IAccessoryInService>.Instance.AccessoryInOK(new RkConfrimInfo(rkno, "admin", "1001", false)));
+            }
+            Assert.Equal(1, db.Count("INSERT INTO UT_H_Ysyf (Handno, GName, GuType, YsyfDate, YsyfType, YwNo, YwXm, Ys, Yf, Skje, Fkfs, Kpfs, Per) "
+                + "VALUES ('1001', N'T46预付供应商', N'供应商', GETDATE(), N'预付款', 'T46-YF-1', N'预付款:T46预付供应商', 0, -300, -300, N'现金', N'不开票', 'admin'); SELECT @@ROWCOUNT"));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var screen = Open<FrmFinanceConfirm>("CWGL_SYQR_WXQQ");
+                Field<System.Windows.Forms.Control>(screen, "txtGyname").Text = "T46预付供应商";
+                Press(screen, "btnSearch");
+                Field<ObvoZa.WinControls.WinGridView>(screen, "winGrid").Selection.SetCheckRows(new[] { 0, 1 }, true);
+                OnShown<FrmInConfirmAll>(dialog =>
+                {
+                    try { Press(dialog, "btnConfrim"); }
+                    finally { if (dialog.Visible) dialog.Close(); }
+                });
+                Press(screen, "btnOK");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "警告信息|无法冲预付！当前【T46预付供应商】可抵扣预付款余额:300.00" }, shown);
+            Assert.Equal(0, db.Count("SELECT COUNT(*) FROM UT_B_Inls WHERE Gyname=N'T46预付供应商' AND RkZT=N'已确认'"));
+        }
+
         [Fact]
         public void AConfirmedReceiptIsConfirmedByFinance()
         {

@@ -120,6 +120,37 @@ namespace MiraRex.Tests.StockFlow
         }
 
         [Fact]
+        public void ASaleOfTwoWithOnePendingIsThenReturnedWholeAndShowsTwoReturned()
+        {
+            int id = Part("T22-B2", 5, "");
+            Assert.True(CallerFactory<IOutLsService>.Instance.Insert(new OutLsInfo
+            {
+                OutNo = CallerFactory<IBasicMgService>.Instance.GetBillNo(BillType.SaleOut, Handno), OutType = "销售出库", Handno = Handno, GName = "T22散客",
+                Fkfs = "现金", Kpfs = "不开票", Per = "admin", OutZT = "未确认", OutDate = DateTime.Now, Nno = "T22-B2", Name = "空气滤芯", Unit = "个", Ckamount = 2,
+                Price_S = 60, Price_B = 30, Price_C = 30, StockID = id, Depot = "主仓", Posi = "A1"
+            }));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true, "打印");
+                var screen = Open<MiraRex.UI.Accessory.FrmSalesOut>("PJGL_XSGL_XSTH");
+                Field<System.Windows.Forms.Control>(screen, "txtNno").Text = "T22-B2";
+                Press(screen, "btnAddPutin");
+                // 单个退货 of one, then 整单退货 of the same sale: the sale line shows two returned; then 确认退货.
+                var sales = Field<ObvoZa.WinControls.WinGridView>(screen, "winGridView1").gridView1;
+                sales.FocusedRowHandle = 0;
+                OnShown<MiraRex.UI.Accessory.FrmSalesBack>(f => { Field<SpinEdit>(f, "txtThamount").Value = 1; Press(f, "确定"); });
+                Press(screen, "btnXSTH");
+                Press(screen, "btnALLTH");
+                noted.Add("returned|" + Convert.ToDecimal(sales.GetRowCellValue(0, "Withdraw")).ToString("0"));
+                OnShown<MiraRex.UI.Accessory.FrmSaleBackOK>(f => Press(f, "确认退货"));
+                Press(screen, "btnOK");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "提示信息|您确定此单全部退货么?", "returned|2", "提示信息|确认成功！是否打印退货单？" }, shown);
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T22-B2' AND OutType=N'销售出库退货' AND Ckamount=-2"));
+        }
+
+        [Fact]
         public void ACountOfFourAgainstFiveInStockIsConfirmedAndTheStockIsFour()
         {
             int id = Part("T13-C1", 5);
@@ -235,6 +266,38 @@ namespace MiraRex.Tests.StockFlow
             Assert.Equal(new[] { "found|2.00", "提示信息|退货数量不能大于可退数量和库存数量！", "提示信息|确认成功,是否打印入库退货单？" }, shown);
             Assert.Equal(1m, CallerFactory<IStockService>.Instance.Find("Handno='1001' and Nno='T23-B1'").Sum(x => x.Kcamount));
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Inls WHERE Nno='T23-B1' AND Inamount=2 AND Withdraw=1"));
+        }
+
+        [Fact]
+        public void TwoReceiptsOfTheSamePartAreBothReturnedWhole()
+        {
+            // The same part received twice (two each), then 入库退货: 整单退货 on each receipt; 确认退货.
+            foreach (int i in new[] { 0, 1 })
+            {
+                string rkno = CallerFactory<IBasicMgService>.Instance.GetBillNo(MiraRex.Model.BillType.PP, Handno);
+                Assert.True(CallerFactory<IPutinService>.Instance.Insert(new PutinInfo { Rkno = rkno, RkType = "零散入库", Handno = Handno, Gyname = "T23供应商", Fkfs = "现金", Per = "admin",
+                    Nno = "T23-B2", Name = "刹车片", Unit = "个", Inamount = 2, Price_B = 30, Price_C = 30, Price_R = 60, Depot = "主仓", Posi = "A1" }));
+                Assert.True(CallerFactory<IAccessoryInService>.Instance.AccessoryInOK(new MiraRex.Model.RkConfrimInfo(rkno, "admin", Handno, false)));
+            }
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true, "打印");
+                var screen = Open<MiraRex.UI.Accessory.AccessoryReturn>("PJGL_JCGL_RKTH");
+                Set(screen, "txtNno", "T23-B2");
+                Press(screen, "btnAddPutin");
+                var found = Field<ObvoZa.WinControls.WinGridView>(screen, "winGrid").gridView1;
+                foreach (int row in new[] { 0, 1 })
+                {
+                    found.FocusedRowHandle = row;
+                    Press(screen, "btnAllTH");
+                }
+                OnShown<MiraRex.UI.Accessory.FrmOutStockOK>(ok => Press(ok, "确认退货"));
+                Press(screen, "btnOKIn");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "提示信息|您确定此单全部退货么？退货后不可恢复,请慎重！", "提示信息|您确定此单全部退货么？退货后不可恢复,请慎重！", "提示信息|确认成功,是否打印入库退货单？" }, shown);
+            Assert.Equal(0m, CallerFactory<IStockService>.Instance.Find("Handno='1001' and Nno='T23-B2'").Sum(x => x.Kcamount));
+            Assert.Equal(4m, CallerFactory<IInlsService>.Instance.Find("Handno='1001' and Nno='T23-B2'").Sum(x => x.Withdraw));
         }
 
         [Fact]

@@ -88,6 +88,31 @@ namespace MiraRex.Tests.Stubs
                 Assert.Equal(new[] { "address:http://issue.cpic.com.cn/ecar/view/portal/page/common/index.html", "loaded", "address:" + quote, "loaded" }, events);
             }
         }
+
+        /// <summary>The portal's cover dialog (btnCheckXz) shows the saved choice again when only sub-covers stayed ticked.</summary>
+        [Fact]
+        public void InsurerPortalCoverDialogShowsSavedSubCoversOnlyAgain()
+        {
+            using (var form = new FrmBrowserChromeBxLtd { ShowInTaskbar = false })
+            {
+                form.Show();
+                ClientDomain.OnShown<FrmBrowserChromeBxXz>(f =>
+                {
+                    try { ClientDomain.Named<CheckEdit>(f, "checkJQX").Checked = ClientDomain.Named<CheckEdit>(f, "checkSYX").Checked = false; }
+                    finally { ClientDomain.Press(f, "btnBillNoOpen"); }
+                });
+                ClientDomain.Press(form, "btnCheckXz");
+                var seen = new List<string>();
+                ClientDomain.OnShown<FrmBrowserChromeBxXz>(f =>
+                {
+                    try { seen.Add(ClientDomain.Named<CheckEdit>(f, "checkJQX").Checked + "|" + ClientDomain.Named<CheckEdit>(f, "checkSYX").Checked); }
+                    finally { ClientDomain.Press(f, "btnBillNoClose"); }
+                });
+                ClientDomain.Press(form, "btnCheckXz");
+
+                Assert.Equal(new[] { "False|False" }, seen);
+            }
+        }
    
         /// <summary>The customer list's contact export (FrmCustomer through VCardHelper) writes each car's phones as a vCard.</summary>
         [Fact]
