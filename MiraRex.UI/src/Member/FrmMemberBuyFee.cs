@@ -133,12 +133,13 @@ namespace MiraRex.UI.Member
             pay.IsChangePayZJe = false;
             pay.IsChangePayCellJe = false;
 
-            // With no rows, the whole total goes to the default method. With one row, that method
+            // With no rows, the whole total goes to the chosen method, or to the default method
+            // when none is chosen. With one row, that method
             // gets an empty amount and the newly chosen method gets the total. With two or more
             // rows, a split payment is left as it is.
             if (pay.drs.Count() == 0)
             {
-                pay.SetValue(pay.DefaultFkfs, txtCZJe.Value.ToString());
+                pay.SetValue(string.IsNullOrEmpty(txtFkfs.Text) ? pay.DefaultFkfs : txtFkfs.Text, txtCZJe.Value.ToString());
             }
             else if (pay.drs.Count() == 1)
             {

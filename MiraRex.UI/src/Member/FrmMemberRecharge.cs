@@ -138,12 +138,13 @@ namespace MiraRex.UI.Member
             pay.IsChangePayFkFs = false;
             pay.IsChangePayZJe = false;
             pay.IsChangePayCellJe = false;
-            // With no split rows, the whole paid amount goes to the default method. With one row,
+            // With no split rows, the whole paid amount goes to the chosen method, or to the default
+            // method when none is chosen. With one row,
             // that row is blanked and the full amount moves to the newly chosen method. With two
             // or more rows, the manual split is left as it is.
             if(pay.drs.Count() == 0)
             {
-                pay.SetValue(pay.DefaultFkfs, txtCZJe.Value.ToString());
+                pay.SetValue(string.IsNullOrEmpty(txtFkfs.Text) ? pay.DefaultFkfs : txtFkfs.Text, txtCZJe.Value.ToString());
             }else if(pay.drs.Count() == 1)
             {
                 pay.SetValue(pay.drs[0]["FkFs"].ToString(), "");

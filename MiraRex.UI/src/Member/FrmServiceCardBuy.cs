@@ -528,13 +528,13 @@ namespace MiraRex.UI.Member
             pay.IsChangePayFkFs = false;
             pay.IsChangePayZJe = false;
             pay.IsChangePayCellJe = false;
-            // With no payment rows, one row is created for the default method carrying the whole
-            // amount due. With exactly one row, that row's amount is first cleared and then the
-            // newly chosen method gets the full amount. With two or more rows the split is left
-            // untouched.
+            // With no payment rows, one row is created for the chosen method (or the default method
+            // when none is chosen) carrying the whole amount due. With exactly one row, that row's
+            // amount is first cleared and then the newly chosen method gets the full amount. With
+            // two or more rows the split is left untouched.
             if (pay.drs.Count() == 0)
             {
-                pay.SetValue(pay.DefaultFkfs, txtYs.Value.ToString());
+                pay.SetValue(string.IsNullOrEmpty(txtFkfs.Text) ? pay.DefaultFkfs : txtFkfs.Text, txtYs.Value.ToString());
             }
             else if (pay.drs.Count() == 1)
             {
