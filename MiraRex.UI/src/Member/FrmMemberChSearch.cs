@@ -116,7 +116,7 @@ namespace MiraRex.UI.Member
                     if (checkItem.Description.Equals("全部"))
                         continue;
                     else
-                        Condition.AddCondition("VipZT", checkItem.Description, SqlOperator.NotEqual, def: "VipZT");
+                        Condition.AddCondition("VipZT", checkItem.Description, SqlOperator.Equal, def: "VipZT");
 
                 }
             }
@@ -125,9 +125,9 @@ namespace MiraRex.UI.Member
             if (radioWx.SelectedIndex != 0)
             {
                 if (radioWx.SelectedIndex == 1)
-                    Condition.AddCondition("VipIsWx", 1, SqlOperator.NotEqual);
+                    Condition.AddCondition("VipIsWx", 1, SqlOperator.Equal);
                 else
-                    Condition.AddCondition("VipIsWx", 0, SqlOperator.NotEqual);
+                    Condition.AddCondition("VipIsWx", 0, SqlOperator.Equal);
             }
 
 
