@@ -83,8 +83,8 @@ namespace MiraRex.UI.Member
             List<CardCodeInfo> pjList = this.winGridPj.DataSource as List<CardCodeInfo> ?? new List<CardCodeInfo>();
             // Names are trimmed before the blank and duplicate checks, so "A" and "A " count as
             // the same line.
-            xmList.ForEach(x => { x.XlXm = x.XlXm.Trim(); });
-            pjList.ForEach(x => { x.XlXm = x.XlXm.Trim(); });
+            xmList.ForEach(x => { x.XlXm = x.XlXm?.Trim(); });
+            pjList.ForEach(x => { x.XlXm = x.XlXm?.Trim(); });
 
             // Blank lines are removed from the grids' own lists, so the refresh below also drops
             // them from view.
