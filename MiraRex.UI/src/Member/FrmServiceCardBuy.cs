@@ -298,7 +298,7 @@ namespace MiraRex.UI.Member
             {
                 switch (e.Column.FieldName)
                 {
-                    case "PjTypeMark":
+                    case "TypeMark":
                         {
                             var val = TypeUtil.ObjectToInt(e.Value);
                             // Same mapping as the labour grid: 0 is blank, 1 is "中标", and anything
@@ -306,7 +306,7 @@ namespace MiraRex.UI.Member
                             e.DisplayText = val == 0 ? "" : val == 1 ? "中标" : "免单";
                             break;
                         }
-                    case "PjXlGz":
+                    case "XlGz":
                         {
                             string val = TypeUtil.ObjectToString(e.Value).Trim();
                             if (!string.IsNullOrWhiteSpace(val))
@@ -318,7 +318,7 @@ namespace MiraRex.UI.Member
                             }
                             break;
                         }
-                    case "PjUnit":
+                    case "Unit":
                         {
                             string val = TypeUtil.ObjectToString(e.Value).Trim();
                             if (!string.IsNullOrWhiteSpace(val))
