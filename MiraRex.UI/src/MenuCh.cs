@@ -251,6 +251,10 @@ namespace MiraRex.UI
             CustomerAndCarControl control;
             string str;
             string str2;
+            if (this.tab.SelectedTabPage == null)
+            {
+                return;
+            }
             // Dispatch is by layout group name, so these strings must match the designer names.
             switch (this.tab.SelectedTabPage.Name)
             {
