@@ -214,9 +214,10 @@ namespace MiraRex.UI
             this.winGridNoDetial.DisplayColumns = "RType,JType,Nno,Name,Unit,Ckamount,Price_S,Price_S*Ckamount,Sflx,JsPer,Yhl,XlFy,YwNo,RDate,Per,Gyno,Gyname,Price_B,Note,Handno";
             this.winGridNoDetial.ColumnNameAlias = BasicAnaly<CarReformInfo>.GetAlias();
             this.winGridNoDetial.AddColumnAlias("Price_S*Ckamount", "金额");
-            // Rows match when VinNo or YwNo equals the sale number, limited to the current HandNo.
+            // Rows match when VinNo equals the car's vehicle number or YwNo equals the sale number,
+            // limited to the current HandNo.
             // This reads txtSaNo, so it must run after DisplayData has filled it.
-            string expression = string.Format("(VinNo='{0}' or YwNo='{0}') and handno='{1}'", SqlEscape(txtSaNo.Text), SqlEscape(Context.Current.OUInfo.HandNo));
+            string expression = string.Format("(VinNo='{0}' or YwNo='{1}') and handno='{2}'", SqlEscape(stockInfo.VinNo), SqlEscape(txtSaNo.Text), SqlEscape(Context.Current.OUInfo.HandNo));
 
             var list = saleService.GetCarReform(expression);
             winGridNoDetial.DataSource = null;
