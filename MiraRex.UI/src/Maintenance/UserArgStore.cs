@@ -20,7 +20,7 @@ namespace MiraRex.UI.Maintenance
         {
             var service = CallerFactory<ISysSetService>.Instance;
             bool ok = info.ID > 0 ? service.Update(info, info.ID) : service.Insert(info);
-            if (ok) Context.Current.UserArgs.Remove(info.SysLb);
+            if (ok) Context.Current.UserArgs.Remove(info.SysLb + "|" + Context.Current.OUInfo.HandNo);
             else MessageDxUtil.ShowError("保存失败！");
             return ok;
         }

@@ -365,7 +365,7 @@ namespace MiraRex.BaseUI
             }
         }
         /// <summary>
-        /// 获取某一类型的用户参数，按类别缓存
+        /// 获取某一类型的用户参数，按类别和业务号缓存
         /// </summary>
         /// <param name="lb"></param>
         /// <returns></returns>
@@ -380,20 +380,20 @@ namespace MiraRex.BaseUI
 
             var cache = Current.UserArgs;
 
-            // The cache is keyed by category only, so a later call returns the list loaded first,
-            // whatever handno it passes.
-            if (cache.ContainsKey(lb)) return cache[lb];
+            // The cache is keyed by category and business number, so each company gets its own list.
+            string cacheKey = lb + "|" + handno;
+            if (cache.ContainsKey(cacheKey)) return cache[cacheKey];
 
             lock (lockHelper)
             {
                 // This is checked again inside the lock so that Add never sees a key already
                 // inserted by another thread.
-                if (cache.ContainsKey(lb)) return cache[lb];
+                if (cache.ContainsKey(cacheKey)) return cache[cacheKey];
 
                 IBasicMgService iBasic = CallerFactory<IBasicMgService>.Instance;
                 var args = iBasic.GetUserArg(handno, lb);//字段参数设置
 
-                Current.UserArgs.Add(lb, args);
+                Current.UserArgs.Add(cacheKey, args);
 
                 return args;
             }
