@@ -84,10 +84,13 @@ namespace MiraRex.BaseUI{
                     }
                 }
                 rpViewer.RefreshReport();
+                rpViewer.Print -= new ReportPrintEventHandler(this.rpViewer_Print);
                 rpViewer.Print += new ReportPrintEventHandler(this.rpViewer_Print);
+                rpViewer.PrintingBegin -= new ReportPrintEventHandler(this.rpViewer_PrintingBegin);
                 rpViewer.PrintingBegin += new ReportPrintEventHandler(this.rpViewer_PrintingBegin);
                 // Index 0 is continuous (IsNoPager) and index 1 is paged. The index is set before
                 // the handler is attached so the initial selection does not toggle IsNoPager.
+                radioChangeType.SelectedIndexChanged -= radioChangeType_SelectedIndexChanged;
                 radioChangeType.SelectedIndex = Description.PrintConfig.IsNoPager ? 0 : 1;
                 radioChangeType.SelectedIndexChanged += radioChangeType_SelectedIndexChanged;
                 rpViewer.ZoomChange += rpViewer_ZoomChange;
@@ -107,7 +110,9 @@ namespace MiraRex.BaseUI{
         private void SubreportProcessing()
         {
             //报表有子报表的时候才触发该事件的处理行为
-            rpViewer.LocalReport.SubreportProcessing += (s, se) =>
+            if (subreportHandler != null)
+                rpViewer.LocalReport.SubreportProcessing -= subreportHandler;
+            subreportHandler = (s, se) =>
             {
                 // GhInfo must be a DataTable. Row i is the parent row for the current sub-report
                 // call.
@@ -143,7 +148,10 @@ namespace MiraRex.BaseUI{
                 if (!(i < dt.Rows.Count)) //子报表数据处理完则重置，以便后面再次被调用
                     i = 0;
             };
+            rpViewer.LocalReport.SubreportProcessing += subreportHandler;
         }
+
+        private SubreportProcessingEventHandler subreportHandler;
 
         /// <summary>
         /// This is the position of the next GhInfo row. It is static, so all dialogs share it. It
@@ -175,7 +183,8 @@ namespace MiraRex.BaseUI{
                     }
 
                     //更新报表数据布局，并自适应重新填充内容
-                    rpViewer.SetPageSettings(this.Description.PageSettings);
+                    if (this.Description.PageSettings != null)
+                        rpViewer.SetPageSettings(this.Description.PageSettings);
 
                     this.rpViewer.RefreshReport();
 
