@@ -18,6 +18,11 @@ namespace MiraRex.UI
         /// </summary>
         private static string MLLFT = "综合:{0}%";
 
+        private static decimal ToDecimalOrZero(object value)
+        {
+            return value == null || value == DBNull.Value ? 0M : Convert.ToDecimal(value);
+        }
+
         /// <summary>
         /// 综合毛利率计算
         /// </summary>
@@ -30,14 +35,14 @@ namespace MiraRex.UI
             {
                 // Summed only over rows matching the filter expression; the default "true" takes
                 // every row.
-                decimal mlSum = Convert.ToDecimal(dtNew.Compute("SUM(" + mlFiled + ")", conndition));
+                decimal mlSum = ToDecimalOrZero(dtNew.Compute("SUM(" + mlFiled + ")", conndition));
                 decimal cbSum = 0M;
                 // The cost argument may name several columns separated by '|'; each is summed and
                 // all are added into one cost total.
                 foreach (string text in cbFiled.Split(new char[]
                     {'|'}))
                 {
-                    cbSum += Convert.ToDecimal(dtNew.Compute("SUM(" + text + ")", conndition));
+                    cbSum += ToDecimalOrZero(dtNew.Compute("SUM(" + text + ")", conndition));
                 }
                 // Margin is profit over revenue, with revenue taken as profit plus cost. Example:
                 // profit 30, costs 50 and 20 give 30 * 100 / 100 = "30.00".
