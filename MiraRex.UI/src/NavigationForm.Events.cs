@@ -36,6 +36,19 @@ namespace MiraRex.UI
             return ret;
         }
 
+        private readonly Dictionary<Label, ContentAlignment> captionAligns = new Dictionary<Label, ContentAlignment>();
+
+        private void KeepAlign(Label caption)
+        {
+            if (!captionAligns.ContainsKey(caption)) captionAligns[caption] = caption.TextAlign;
+        }
+
+        private void RestoreAlign(Label caption)
+        {
+            ContentAlignment align;
+            if (captionAligns.TryGetValue(caption, out align)) caption.TextAlign = align;
+        }
+
         private void InitNavigationHy()
         {
             // The count query runs off the UI thread so the home screen stays responsive while it
@@ -58,31 +71,61 @@ namespace MiraRex.UI
                     if (dic[RemindMeta.ByKey] == 0)
                     {
                         lebRBY.Visible = false;
+                        KeepAlign(lebBY);
                         lebBY.TextAlign = desAlignment;
+                    }
+                    else
+                    {
+                        lebRBY.Visible = true;
+                        RestoreAlign(lebBY);
                     }
                     lebRBX.Text = dic[RemindMeta.BxKey].ToString();
                     if (dic[RemindMeta.BxKey] == 0)
                     {
                         lebRBX.Visible = false;
+                        KeepAlign(lebBX);
                         lebBX.TextAlign = desAlignment;
+                    }
+                    else
+                    {
+                        lebRBX.Visible = true;
+                        RestoreAlign(lebBX);
                     }
                     lebRNS.Text = dic[RemindMeta.NsKey].ToString();
                     if (dic[RemindMeta.NsKey] == 0)
                     {
                         lebRNS.Visible = false;
+                        KeepAlign(lebNS);
                         lebNS.TextAlign = desAlignment;
+                    }
+                    else
+                    {
+                        lebRNS.Visible = true;
+                        RestoreAlign(lebNS);
                     }
                     lebRHF.Text = dic[RemindMeta.JsHfKey].ToString();
                     if (dic[RemindMeta.JsHfKey] == 0)
                     {
                         lebRHF.Visible = false;
+                        KeepAlign(lebHF);
                         lebHF.TextAlign = desAlignment;
+                    }
+                    else
+                    {
+                        lebRHF.Visible = true;
+                        RestoreAlign(lebHF);
                     }
                     lebRSR.Text = dic[RemindMeta.SrKey].ToString();
                     if (dic[RemindMeta.SrKey] == 0)
                     {
                         lebRSR.Visible = false;
+                        KeepAlign(lebSR);
                         lebSR.TextAlign = desAlignment;
+                    }
+                    else
+                    {
+                        lebRSR.Visible = true;
+                        RestoreAlign(lebSR);
                     }
                 }));
             });
