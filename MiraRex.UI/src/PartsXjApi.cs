@@ -195,8 +195,10 @@ namespace MiraRex.UI {
 
 
             var data = result.ToObject<DmsOrderCgModel>();
-            // DetialList is assumed to be non-null here; when TryApi returns "" and the parse
-            // yields no object, this line throws to the caller.
+            // When TryApi returns "" and the parse yields no object, that empty result is
+            // returned to the caller as is.
+            if (data == null || data.DetialList == null)
+                return data;
             data.DetialList.ForEach(info => {
                 // For original-factory parts the brand column shows the part type, so they display
                 // as "原厂件" whatever brand the service sent.
