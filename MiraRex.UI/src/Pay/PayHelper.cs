@@ -43,7 +43,7 @@ namespace MiraRex.UI.Pay
                     entity.result = PayApi.Pay(entity.request);
 
                     //检测结果
-                    if (PayCode.Q.Equals(entity.result.payCode))
+                    if (PayCode.A.Equals(entity.result.payCode))
                     {
                         // A pending result is polled synchronously here, until the waiting form
                         // reports time-out, so ShowResult sees the settled or last pending code.
@@ -142,7 +142,7 @@ namespace MiraRex.UI.Pay
                 entity.result = PayApi.PayQuery(queryRequest);
 
                 //检测结果
-                if (!PayCode.Q.Equals(entity.result.payCode) || endMark())
+                if (!PayCode.A.Equals(entity.result.payCode) || endMark())
                 {
                     // endMark is checked again after the query so a time-out or closed QR form
                     // during the call stops further polling.
@@ -192,9 +192,9 @@ namespace MiraRex.UI.Pay
             {
                 //根据结果代码分类情形
                 string payCode = entity.result.payCode;
-                // Pending becomes a check-later prompt; any code other than Q, Y or N shows
+                // Pending becomes a check-later prompt; any code other than A, Y or N shows
                 // nothing.
-                if (PayCode.Q.Equals(payCode))
+                if (PayCode.A.Equals(payCode))
                 {
                     //查询不到结果
                     PayToSearch.Show(entity, true);
