@@ -38,8 +38,8 @@ namespace MiraRex.UI
                 case "Price_B_MLL":
                 case "Price_C_MLL":
                     // A value whose text contains "#Err" shows as "0.00%" instead of being
-                    // formatted; a null value would throw on ToString here.
-                    e.DisplayText = ((e.Value).ToString().Contains("#Err")) ? "0.00%" : string.Format("{0:P}", e.Value);
+                    // formatted; a null value is read as empty text here.
+                    e.DisplayText = (Convert.ToString(e.Value).Contains("#Err")) ? "0.00%" : string.Format("{0:P}", e.Value);
                     break;
                 default:
                     UIExtension.SetDisplayText(e.Column, e);
