@@ -101,6 +101,8 @@ namespace MiraRex.UI
 
         private Func<DataTable> bingFunc = null;
 
+        private int detialVersion = 0;
+
         /// <summary>
         /// 绑定数据
         /// </summary>
@@ -240,6 +242,7 @@ namespace MiraRex.UI
 
             winGridNoDetial.AddColumnAlias("ThNo", "已退数量/单号");
 
+            var version = ++detialVersion;
             var outNo = winGridNo.GetRCValue("OutNo");
             // Quotes are doubled, so an OutNo such as O'1 becomes O''1 inside the filter. With no
             // focused row the OutNo is empty, and outno>'' then matches no rows, so the detail
@@ -262,6 +265,7 @@ namespace MiraRex.UI
                 // binding goes through BeginInvoke.
                 BeginInvoke(new MethodInvoker(() =>
                 {
+                    if (version != detialVersion) return;
                     winGridNoDetial.DataSource = null;
                     winGridNoDetial.DataSource = dt;
                     // This must run after binding, once the ThNo column exists. DataTable matches
