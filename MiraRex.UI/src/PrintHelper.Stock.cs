@@ -377,11 +377,11 @@ namespace MiraRex.UI
             // discount, or an ordinary work order, forces the report-selection dialog before
             // printing.
             int yhlCnt = listXm.Count(s => s.WxYhl != 0) + listPj.Count(s => s.Yhl != 0);
-            var ouInfo = (OuInfo)null;
+            var ouInfo = (OuInfo)Context.Current.OUInfo;
             string prType = "维修委托单";
 
-            // Only this branch assigns ouInfo. When the dialog is skipped, ouInfo stays null, and
-            // the default case and the Creator assignment below dereference it.
+            // Only this branch replaces ouInfo. When the dialog is skipped, ouInfo keeps the
+            // current OU, which the default case and the Creator assignment below use.
             if (yhlCnt > 0 || ghInfo.Rows[0]["GhType"].ToString() == GhType.普通工单.ToString())
             {
                 // Cancelling the dialog returns before anything is changed, so no notes, state or
@@ -474,8 +474,9 @@ namespace MiraRex.UI
             };
 
             // The version file chosen in the dialog is applied before the extra reports are
-            // attached, so they all work from the same setting.
-            reportDialog.repVer.SetVerFile(setting);
+            // attached, so they all work from the same setting. A skipped dialog chose none, and
+            // the default file stays.
+            if (reportDialog.repVer != null) reportDialog.repVer.SetVerFile(setting);
 
             DFQCReport(setting, listXm, listPj);
             JLQCReport(setting, listXm, listPj);
