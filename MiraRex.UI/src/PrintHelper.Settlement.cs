@@ -325,9 +325,8 @@ namespace MiraRex.UI
                 setting.Parameters.Clear();
                 setting.Parameters.Add("WxXydNote", werFile);
                 var memberGhFy = (setting.DataSourceDict["GhFy"] as List<GhPrintModel>).FirstOrDefault();
-                // Throws if MemberInfo is already a key in the dictionary, since the main method
-                // always adds one.
-                setting.DataSourceDict.Add("MemberInfo", memberGhFy.MemberInfo);
+                // Replaces the MemberInfo entry that the main method always adds.
+                setting.DataSourceDict["MemberInfo"] = memberGhFy.MemberInfo;
             }
             else
             {
