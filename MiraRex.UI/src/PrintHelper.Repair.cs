@@ -170,15 +170,15 @@ namespace MiraRex.UI
             if (listXm.Count > 0)
             {
                 // Only the first row of each page gets the totals. XfIntegral holds the net amount
-                // and CardNo the tax as "0.00" text. The inner loop starts at row 0, not at i, so
-                // each page's figure runs from the first row through the end of that page. The
+                // and CardNo the tax as "0.00" text. The inner loop starts at i, so
+                // each page's figure covers only the rows of that page. The
                 // padding makes sure i + 26 never passes the end of the list.
                 for (int i = 0; i < listXm.Count; i += 26)
                 {
                     listXm[i].XfIntegral = 0;
                     listXm[i].CardNo = "0.00";
                     decimal d = new decimal();
-                    for (int j = 0; j < i + 26; j++)
+                    for (int j = i; j < i + 26; j++)
                     {
                         listXm[i].XfIntegral = listXm[i].XfIntegral + listXm[j].XlKhFy;//工时金额
                         d = d + listXm[j].XlBzFy;//工时税额
