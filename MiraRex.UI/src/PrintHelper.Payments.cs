@@ -391,9 +391,9 @@ namespace MiraRex.UI
             // landscape report. Any other value also gets the landscape file but is not set to
             // Landscape.
             var rpt = normal == 1 || normal == 3 ? "收付款明细表" : "收付款明细表-A4横向";
-            // ywlxTotal and fkfsTotal are dereferenced here without a null check, although the
-            // title function and the check below allow for null.
-            var description = new PrintDescription(rpt, null) { DataSourceDict = dict, Parameters = msgParm, RowCount = lszList.Count + ywlxTotal.Count + fkfsTotal.Count };
+            // A null ywlxTotal or fkfsTotal counts as zero rows, as the title function and the
+            // check below allow for null.
+            var description = new PrintDescription(rpt, null) { DataSourceDict = dict, Parameters = msgParm, RowCount = lszList.Count + (ywlxTotal == null ? 0 : ywlxTotal.Count) + (fkfsTotal == null ? 0 : fkfsTotal.Count) };
             if (normal == 2 || normal == 4)
             {
                 description.Landscape = true;
