@@ -109,15 +109,16 @@ namespace MiraRex.UI {
                         lszList.RemoveAll(x => x.YwNo.Equals(ysyfInfo.YwNo) || x.YwNo.Equals(ysyfInfo.Skno));//如果是这张单全部冲预收，删除
                     } else {
                         // For a partial offset, only the first matching line is reduced; Find
-                        // returns null when neither YwNo nor Skno matches a line, and the next
-                        // statement then throws.
+                        // returns null when neither YwNo nor Skno matches a line, and the voucher
+                        // is then skipped.
                         LszInfo lszInfo = lszList.Find(x => x.YwNo.Equals(ysyfInfo.YwNo) || x.YwNo.Equals(ysyfInfo.Skno));
+                        if (lszInfo == null) continue;
                         // Worked example: Yf 1000 with 300 offset from prepayment leaves 700
                         // printed as still payable on that line.
                         lszInfo.Yf -= ysyfInfo.Skje;//扣除冲预收的金额
-                        // dic is keyed by YwNo; an offset voucher whose YwNo never appeared in
-                        // lszList or szData has no key here and the indexer throws.
-                        dic[ysyfInfo.YwNo].Add(ysyfInfo.Fkfs);
+                        // dic is keyed by YwNo; the matched line's YwNo always has a key, even
+                        // when the offset voucher's own YwNo never appeared in lszList or szData.
+                        dic[lszInfo.YwNo].Add(ysyfInfo.Fkfs);
                     }
                 }
 
@@ -132,7 +133,7 @@ namespace MiraRex.UI {
                             // Substring test, not equality: Skno may hold several numbers, and any
                             // one containing this part-ledger YwNo links the two.
                             if (!ysyfInfo.Skno.Contains(item.YwNo)) continue;
-                            dic[ysyfInfo.YwNo].Add(item.Fkfs);
+                            if (dic.ContainsKey(ysyfInfo.YwNo)) dic[ysyfInfo.YwNo].Add(item.Fkfs);
                             // Skips a line already present for the same receipt and payment method
                             // so it is not printed twice.
                             if (lszList.Exists(x => x.YwNo.Equals(item.YwNo) && x.Fkfs.Equals(item.Fkfs))) continue;
