@@ -30,8 +30,7 @@ namespace MiraRex.UI
             var carSaleData = CarSaleHelper.GetPrintCarData(ywNo, vinNo);
             var carReformlist = CarSaleHelper.GetPrintJzList(ywNo, vinNo);
 
-            // Runs before the row-count check, so an empty carSaleData throws here rather than
-            // falling through.
+            // Runs before the row-count check; an empty or null carSaleData yields a blank model.
             var carSaleNoModel = GetCarSaleModel(carSaleData);
 
             // When IsGxJm is on and data exists, the Word output replaces the report entirely.
@@ -67,7 +66,7 @@ namespace MiraRex.UI
             ICommMsgService commService = CallerFactory<ICommMsgService>.Instance;
 
             DataTable dr = commService.FindByView("UV_S_CarOrderAndSale", string.Format("OrderNo='{0}'", EscapeSqlValue(orderNo)));
-            // An empty view result throws inside GetCarSaleModel before the row check below.
+            // An empty or null view result yields a blank model from GetCarSaleModel.
             var carSaleNoModel = GetCarSaleModel(dr);
             var carSaleNoPrintModelList = new List<CarSaleNoPrintModel>() { carSaleNoModel };
 
@@ -103,6 +102,7 @@ namespace MiraRex.UI
         static CarSaleNoPrintModel GetCarSaleModel(DataTable data)
         {
             CarSaleNoPrintModel carSaleModel = new CarSaleNoPrintModel();
+            if (data == null || data.Rows.Count == 0) return carSaleModel;
             decimal priceS = 0M;
             decimal hjJe = 0M;
             decimal djJe = 0M;
