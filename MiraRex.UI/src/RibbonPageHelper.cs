@@ -474,10 +474,13 @@ namespace MiraRex.UI
                 tableForm = LoadMdiForm(MainForm.Instance, type, ShowType.mdi.ToString(), menuInfo.FunctionId, menuInfo.Name) as T;
             }
 
-            // tableForm is null here if the form could not be created, and this line would then
-            // throw.
-            tableForm.BringToFront();
-            tableForm.Activate();
+            // tableForm is null here if the form could not be created, so it is only brought
+            // forward when present.
+            if (tableForm != null)
+            {
+                tableForm.BringToFront();
+                tableForm.Activate();
+            }
 
             return isFind;
         }
