@@ -310,7 +310,7 @@ namespace MiraRex.UI
         [DllImport("I8.dll", EntryPoint = "DelAdList")]
         public static extern Boolean DelAdList(int ord);
 
-        [DllImport("I8.dll", EntryPoint = "DelAdList")]
+        [DllImport("I8.dll", EntryPoint = "RepAdList")]
         public static extern Boolean RepAdList(int ord, string newFn, string AdTime, string aType);
 
         [DllImport("I8.dll", EntryPoint = "UpdateM")]
