@@ -27,10 +27,10 @@ namespace MiraRex.UI
             get
             {
                 this.content = this.content ?? "";
-                // Each read strips any bracketed signature and the opt-out phrase from the stored
+                // Each read strips a bracketed signature at the start or end and the opt-out phrases from the stored
                 // text and saves the result, so a footer appended earlier is not doubled when
                 // EndContent is added again.
-                this.content = System.Text.RegularExpressions.Regex.Replace(this.content, "【.+】", "").Replace("退订回T", "");
+                this.content = System.Text.RegularExpressions.Regex.Replace(this.content, "^【[^【】]*】|【[^【】]*】$", "").Replace("退订回TD", "").Replace("回复TD退订", "");
                 // Trailing commas are removed; the loop ends once the text no longer ends with a
                 // comma.
                 while (this.content.EndsWith(","))
