@@ -198,8 +198,9 @@ namespace MiraRex.UI.SaleCar
                             this.Close();
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageDxUtil.ShowTips(ex.Message);
                     }
                 }, StateManager.SaveMessag);
             }
