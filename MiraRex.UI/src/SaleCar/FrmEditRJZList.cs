@@ -213,12 +213,12 @@ namespace MiraRex.UI.SaleCar
         /// <param name="e"></param>
         void btnDeleteRow_Click(object sender, EventArgs e)
         {
-            // Sorting and grouping are turned off on this view, so the focused row handle is used
-            // directly as an index into the bound list.
+            // The focused row handle is mapped to its index in the bound list, since a column
+            // filter can make handles differ from list positions.
             if (winGridMx.FocusedRowHandle > -1 && winGridMx.RowCount > 0)
             {
                 var list = winGridMx.DataSource as List<CarReformInfo>;
-                var focusIndex = winGridMx.FocusedRowHandle;
+                var focusIndex = winGridMx.GetDataSourceRowIndex(winGridMx.FocusedRowHandle);
                 int reformId = list[focusIndex].ID;
                 // Rows already saved (ID > 0) are deleted on the server straight away, after
                 // confirmation, before the dialog is saved. Declining leaves the row in place. New
