@@ -134,7 +134,7 @@ namespace MiraRex.UI.SaleCar
             ssInfo.RType = RefRType.其他.ToString();
             ssInfo.Sflx = "客户付款";
 
-            // Appending at the end is what btnDeleteRow_Click relies on to keep its index valid.
+            // Appending at the end keeps the existing rows where they are.
             source.Insert(source.Count, ssInfo);
             return ssInfo;
         }
@@ -164,8 +164,8 @@ namespace MiraRex.UI.SaleCar
             {
                 List<CarReformInfo> ssInfos = this.winGridMx.DataSource as List<CarReformInfo>;
 
-                int rowhadle = this.winGridMx.FocusedRowHandle;
-                int ID = ssInfos[rowhadle].ID;
+                CarReformInfo focusRow = this.winGridMx.GetFocusedRow() as CarReformInfo;
+                int ID = focusRow.ID;
                 // A positive ID marks a row already stored. It is deleted on the server at once,
                 // before Save, and answering No cancels the whole delete. Rows without an ID are
                 // removed without asking.
@@ -177,14 +177,14 @@ namespace MiraRex.UI.SaleCar
                 }
 
                 // If this is the only row, a blank one is appended before the removal, so the grid
-                // never ends up empty. Because it goes on the end, rowhadle still points at the
-                // row being removed: [A] becomes [A, blank], then RemoveAt(0) leaves [blank].
+                // never ends up empty. The focused row is removed by reference: [A] becomes
+                // [A, blank], then removing A leaves [blank].
                 if (this.winGridMx.RowCount == 1)
                 {
                     InsertEmptyRow();
                 }
 
-                ssInfos.RemoveAt(rowhadle);
+                ssInfos.Remove(focusRow);
                 this.winGridMx.RefreshData();
            
             }
