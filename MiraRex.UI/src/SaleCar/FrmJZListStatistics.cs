@@ -79,21 +79,22 @@ namespace MiraRex.UI.SaleCar
         string GetConditionSql()
         {
             string conditionSql;
+            SearchCondition current = condition;
             // A missing condition falls back to the month so far. On the 17th, AddDays(-17 + 1)
             // steps back 16 days to the 1st. Only the date part is kept, so the range starts at
             // that day's midnight and ends at the current second.
-            if (condition == null)
+            if (current == null)
             {
-                condition = new SearchCondition();
-                condition.AddDateCondition("SaDate",
+                current = new SearchCondition();
+                current.AddDateCondition("SaDate",
                     DateTime.Now.AddDays(-DateTime.Now.Day + 1).ToString("yyyy-MM-dd"),
                     DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));               
             }
             //当前办事处
-            condition.AddCondition("handno", Context.Current.OUInfo.HandNo, SqlOperator.Equal);
+            current.AddCondition("handno", Context.Current.OUInfo.HandNo, SqlOperator.Equal);
             // Removes the Where keyword so the text can be extended with AND and passed on as a
             // bare filter.
-            conditionSql = condition.BuildConditionSql().Replace("Where", "");
+            conditionSql = current.BuildConditionSql().Replace("Where", "");
             // Keeps sales that either carry a ZsFy amount or whose VIN has rows in UT_S_CarReform.
             // A sale with neither is left out of both tabs.
             conditionSql += " AND (ZsFy>0 OR VinNo IN(select VinNo from UT_S_CarReform))";            
