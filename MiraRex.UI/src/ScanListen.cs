@@ -27,8 +27,8 @@ namespace MiraRex.UI
         {
             from.KeyPress += (s, e) =>
             {
-                // The key is appended before the gap check. A gap over 70 ms empties the buffer,
-                // including this key, unless it is the only character.
+                // The key is appended before the gap check. A gap over 70 ms drops the earlier
+                // characters and keeps only this key.
                 vipNo = vipNo + e.KeyChar;
                 DateTime newDate = DateTime.Now;
                 TimeSpan ts = newDate.Subtract(dtime);
@@ -36,7 +36,7 @@ namespace MiraRex.UI
                 //间隔大于70ms且会员卡号大于1位时清空
                 if (ts.TotalMilliseconds > 70 && vipNo.Length > 1)//扫码枪的扫描速度最小40ms左右                
                 {
-                    vipNo = "";
+                    vipNo = e.KeyChar.ToString();
                 }
                 // This resets the timestamp, so the next gap is measured from the end of this
                 // handler.
