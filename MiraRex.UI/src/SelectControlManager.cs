@@ -42,6 +42,7 @@ namespace MiraRex.UI
         // 表示讀取運作中的工作
         Dictionary<Task, CancellationTokenSource> tasks = new Dictionary<Task, CancellationTokenSource>();
         private bool isRegister = false;
+        private readonly object searchLock = new object();
 
         private bool isClick = false;
 
@@ -151,6 +152,7 @@ namespace MiraRex.UI
         {
             SelectChanged = action;
             this.txtValue = txtEdit;
+            isRegister = false;
 
             txtValue.Properties.PopupControl = popupContainer;
 
@@ -209,8 +211,11 @@ namespace MiraRex.UI
                 {
                     // DoWork writes searchKey and dtSource from the pool thread;
                     // RunWorkerCompleted then marshals binding back to the UI thread.
-                    if (!token.IsCancellationRequested) this.DoWork(val.ToString().Trim());
-                    if (!token.IsCancellationRequested) this.RunWorkerCompleted();
+                    lock (searchLock)
+                    {
+                        if (!token.IsCancellationRequested) this.DoWork(val.ToString().Trim());
+                        if (!token.IsCancellationRequested) this.RunWorkerCompleted();
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -233,6 +238,7 @@ namespace MiraRex.UI
         {
             if (!isRegister)
             {
+                txtValue.EditValueChanged -= txtValue_EditValueChanged;
                 txtValue.EditValueChanged += txtValue_EditValueChanged;
 
                 lock (this)
@@ -336,8 +342,9 @@ namespace MiraRex.UI
 
 
             }
-            catch {
-
+            catch (Exception ex) {
+                dtSource = default(T);
+                LogTextHelper.Error("GetData:" + ex.Message);
             }
         }
 
