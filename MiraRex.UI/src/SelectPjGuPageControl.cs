@@ -49,7 +49,7 @@ namespace MiraRex.UI
         {
             ICusSupService service = CallerFactory<ICusSupService>.Instance;
             string safilter = string.Empty;
-            if (string.IsNullOrEmpty(manager.searchKey)) manager.searchKey = "1=1";
+            if (string.IsNullOrEmpty(manager.searchKey)) safilter = "1=1";
             else
                 safilter = string.Format("{0} like'%{1}%'", manager.searchFiled, manager.searchKey.Replace("'", "''"));
             var input = new Model.CusSupPgInput(safilter, Context.Current.OUInfo.HandNo, SysArg.IsGNameDistHandno);
