@@ -206,10 +206,8 @@ namespace MiraRex.UI
         {
             SelectSimpleTextFloatControl.pop.popEdit = popEdit;
 
-            SelectSimpleTextFloatControl.pop.popEdit.Popup += (ss, ee) =>
-            {
-                MainForm.Instance.RedrawWindow();
-            };
+            SelectSimpleTextFloatControl.pop.popEdit.Popup -= popEdit_Popup;
+            SelectSimpleTextFloatControl.pop.popEdit.Popup += popEdit_Popup;
             SelectSimpleTextFloatControl.pop.SelectAction = fillAction;
             SelectSimpleTextFloatControl.pop.WinGrid.DataSource = null;
 
@@ -225,6 +223,11 @@ namespace MiraRex.UI
             });
             // Returns focus to the editor so the user can keep typing while the layer is open.
             SelectSimpleTextFloatControl.pop.popEdit.Focus();
+        }
+
+        private static void popEdit_Popup(object sender, EventArgs e)
+        {
+            MainForm.Instance.RedrawWindow();
         }
 
         protected override void Dispose(bool disposing)
