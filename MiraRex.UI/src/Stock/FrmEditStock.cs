@@ -185,6 +185,7 @@ namespace MiraRex.UI.Stock
                     txtPrice_C.Text = info.Price_C.ToString();
                     txtPrice_W.Text = info.Price_W.ToString();
                     txtPrice_R.Text = info.Price_R.ToString();
+                    txtPrice_H.Text = info.Price_H.ToString();
                     // Masking hides the price but Text still holds the loaded value. SetInfo reads
                     // it back, so a masked price is saved unchanged.
                     if (!Context.HasFunction("FunFiled/Price_B"))
@@ -595,9 +596,9 @@ namespace MiraRex.UI.Stock
         }
         private void btnSave_Click(object sender, EventArgs e)
         {
-            // Closes with OK after any save attempt. Failures are reported inside SaveUpdated.
+            // Closes with OK only after a successful save. On failure the form stays open.
             if (!CheckInput()) return;
-            SaveUpdated();
+            if (!SaveUpdated()) return;
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
