@@ -598,7 +598,7 @@ namespace MiraRex.UI.Stock
                 jxcmodel.LLOutamount = Convert.ToDecimal(dt.Compute("sum(领料出库数量)", "TRUE")).ToString("0.00");
                 jxcmodel.LLOutPrice = Convert.ToDecimal(dt.Compute("sum(领料出库成本含税)", "TRUE")).ToString("0.00"); ;
                 jxcmodel.Outamount = Convert.ToDecimal(dt.Compute("sum(总出库数量)", "TRUE")).ToString("0.00");
-                jxcmodel.OutPrice = Convert.ToDecimal(dt.Compute("sum(总出库成本含税)", "TRUE")).ToString("0.00"); ;
+                jxcmodel.OutPrice = Convert.ToDecimal(dt.Compute("sum(总出库成本)", "TRUE")).ToString("0.00"); ;
 
                 // Ykamount and YkPrice are always sent as "0".
                 jxcmodel.Ykamount = "0";
