@@ -68,6 +68,11 @@ namespace MiraRex.UI.Stock
         public bool IsDlDepot = SysArg.IsDlDepot;
 
         /// <summary>
+        /// Counts line-panel loads so only the latest query updates winGridNoDetial.
+        /// </summary>
+        private int noDetialVersion = 0;
+
+        /// <summary>
         /// 构造函数
         /// </summary>
         public FrmOutStockStatistics()
@@ -418,6 +423,7 @@ namespace MiraRex.UI.Stock
             CkHelper.ChkAddNewKcColumns(this.chkNewKcamount, this.winGridNoDetial);
 
             string where = CkHelper.GetNRWhere(winGridNo);
+            int version = ++noDetialVersion;
             // The query runs off the UI thread. The where clause is read from winGridNo on the UI
             // thread before the task starts, and all grid updates go back through BeginInvoke.
             Task.Factory.StartNew(() =>
@@ -439,6 +445,8 @@ namespace MiraRex.UI.Stock
 
               this.BeginInvoke(new MethodInvoker(delegate
               {
+                  if (version != noDetialVersion)
+                      return;
                   this.winGridNoDetial.DataSource = null;
                   this.winGridNoDetial.DataSource = dt;
                   // The returns column is shown only when at least one line has a return.
@@ -539,7 +547,8 @@ namespace MiraRex.UI.Stock
             int index = this.tabInfo.SelectedTabPageIndex;
             ObvoZa.Framework.RegistryHelper.SaveValue("FrmOutStock_Statistics_seletTab_set", index.ToString());
             // The line-detail tab disables the cost-price slip buttons, because those print a slip
-            // picked in winGridNo. Returning to the slip tab enables them again.
+            // picked in winGridNo. Returning to the slip tab enables them again for a user with the
+            // print permission.
             if (index == 1) // 明细
             {
                 btnPrint.Text = "&P.打印";
@@ -549,8 +558,8 @@ namespace MiraRex.UI.Stock
             }
             else// 记录
             {
-                btnPrintHSCBJ.Enabled = true;
-                btnPrintBHSCBJ.Enabled = true;
+                btnPrintHSCBJ.Enabled = MiraRex.BaseUI.Context.HasFunction("PJGL_TJCX_CKTJCX_btnPrint");
+                btnPrintBHSCBJ.Enabled = MiraRex.BaseUI.Context.HasFunction("PJGL_TJCX_CKTJCX_btnPrint");
                 btnPrint.Text = "&P.补打出库单";
                 this.BindDataNo();
             }
