@@ -599,6 +599,10 @@ namespace MiraRex.UI.Stock {
             if (selectRows.Count == 0) selectRows.Add(winGrid.gridView1.FocusedRowHandle);
             foreach (int i in selectRows) {
                 string id = winGrid.GridView1.GetRowCellDisplayText(i, "ID");
+                if (Convert.ToString(winGrid.gridView1.GetRowCellValue(i, "Handno")) != Context.Current.OUInfo.HandNo) {
+                    MessageDxUtil.ShowTips("不允许删除其他机构的库存记录！");
+                    continue;
+                }
                 if (!string.IsNullOrEmpty(id)) {
                     var isDelete = false;
                     var stockInfo = stockService.FindByID2(int.Parse(id));
