@@ -310,8 +310,8 @@ namespace MiraRex.UI.Stock
         {
             DataTable dt = winGrid.DataSource as DataTable;
             // Re-enabled only by BindDataPd.
-            butToPd.Enabled = false;
             if (!dt.IsHaveRows()) return;
+            butToPd.Enabled = false;
 
             var selectRows = winGrid.Selection.GetSelectRowsIndex().Select(h => winGrid.gridView1.GetRow(h)).ToList();
             DataTable nDt = new DataTable();
@@ -342,7 +342,10 @@ namespace MiraRex.UI.Stock
                     // keep any counts the user has edited.
                     var addNDts = nDt.AsEnumerable().Select(s => s["ID"]).ToList().Except(dPdDt.AsEnumerable().Select(s => s["ID"]).ToList()).ToList();
                     if (addNDts == null || addNDts.Count == 0)
-                        dPdDt.CopyToTable(nDt);
+                    {
+                        BindDataPd();
+                        return;
+                    }
                     else
                     {
                         addNDts.ForEach(id =>
@@ -607,7 +610,7 @@ namespace MiraRex.UI.Stock
                 {
                     // PdKcamount and Kcamount must hold numbers here. Convert.ToDecimal throws on
                     // DBNull or an empty string.
-                    var records = dt.AsEnumerable().Where(w => key.Equals(CombUpFunc(w))).OrderByDescending(o => Convert.ToDecimal(o["PdKcamount"])).ToList();
+                    var records = dt.AsEnumerable().Where(w => item.Nno.Equals(w["Nno"]) && item.PcID.Equals(w["PcID"]) && key.Equals(CombUpFunc(w))).OrderByDescending(o => Convert.ToDecimal(o["PdKcamount"])).ToList();
                     if (records == null || records.Count == 0) continue;
                     var totalPdKcamount = UIExtension.ToFormulaVal(records.Sum(s => Convert.ToDecimal(s["Kcamount"])));
                     records[0]["PdKcamount"] = totalPdKcamount;
