@@ -82,8 +82,8 @@ namespace MiraRex.UI.Stock
             condition.AddDateCondition("PdDate", txtPdDate1.Text.Trim(), txtPdDate2.Text.Trim());
             condition.AddCondition("Ty", txtTy.Text.Trim(), SqlOperator.Equal);
             condition.AddCondition("Depot", txtDepot.Text.Trim(), SqlOperator.Equal);
-            condition.AddCondition("Posi", txtPosi.Text.Trim(), SqlOperator.NotLike);
-            condition.AddCondition("PdMark", txtPdMark.Text.Trim(), SqlOperator.NotLike);       
+            condition.AddCondition("Posi", txtPosi.Text.Trim(), SqlOperator.Like);
+            condition.AddCondition("PdMark", txtPdMark.Text.Trim(), SqlOperator.Equal);       
             txtHandno.AddCondition(condition,  "Handno");
         }
         #endregion
