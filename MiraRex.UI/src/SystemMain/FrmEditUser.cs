@@ -297,13 +297,13 @@ namespace MiraRex.UI.SystemMain
                     txtIsExpire.Enabled = !isAdmin;
                     txtDeleted.Enabled = !isAdmin;
                     txtName.Enabled = !isAdmin;
-                    cmbManager.SetComboBoxItem(model.PID.ToString()); 
                     // Assigning the company goes through txtCompany_EditValueChanged, which
                     // rebuilds the department list and the role tree. The department is set after
                     // it because the department control is re-initialised for the new company.
                     txtCompany.Value = model.Company_ID;
                     if (!string.IsNullOrEmpty(model.Dept_ID))
                             txtDept.Value =model.Dept_ID;
+                    cmbManager.SetComboBoxItem(model.PID.ToString()); 
 
                     txtName.Text = model.Name;
                     txtFullName.Text = model.FullName;
@@ -534,8 +534,8 @@ namespace MiraRex.UI.SystemMain
                         LogDbHelper.SaveLog(GenerDbLog.UserAction("添加用户", model, GetRoles(treeSetRole)));
                         SaveRole(model.ID, listRoles);
                         ShowSuccess(model);
+                        return true;
                     }
-                    return true;
                 }
             }
             catch (Exception e)
@@ -588,10 +588,9 @@ namespace MiraRex.UI.SystemMain
                             OPHelper.ClearVmsCache(null, model.Name);
                             LogDbHelper.SaveLog(GenerDbLog.UserAction("修改用户", model, GetRoles(treeSetRole)));
                             SaveRole(model.ID, listRoles);
+                            return true;
                         }
                     }
-
-                    return true;
                 }
                 catch (Exception e)
                 {
@@ -680,13 +679,16 @@ namespace MiraRex.UI.SystemMain
         {
             treeSetRole.BeginUpdate();
             treeSetRole.Nodes.Clear();
-            OuInfo ou = sysService.GetCompanyByID(Convert.ToInt32(txtCompany.Value));
-            // The tree is company > the same company again > roles. The root and its only child
-            // are both built from ou, and roles hang under the child.
-            TreeNode node = AddOUNode(ou);
-            treeSetRole.Nodes.Add(node);
-            TreeNode pNode = AddOUNode(ou, node);
-            AddRole(ou, pNode);
+            OuInfo ou = string.IsNullOrEmpty(txtCompany.Value) ? null : sysService.GetCompanyByID(Convert.ToInt32(txtCompany.Value));
+            if (ou != null)
+            {
+                // The tree is company > the same company again > roles. The root and its only child
+                // are both built from ou, and roles hang under the child.
+                TreeNode node = AddOUNode(ou);
+                treeSetRole.Nodes.Add(node);
+                TreeNode pNode = AddOUNode(ou, node);
+                AddRole(ou, pNode);
+            }
             treeSetRole.ExpandAll();
             treeSetRole.EndUpdate();
         }
