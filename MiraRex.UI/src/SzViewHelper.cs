@@ -31,7 +31,7 @@ namespace MiraRex.UI
         {
             // Full-width commas are turned into ASCII commas and spaces removed so the filter list
             // splits cleanly.
-            fkfs = (fkfs ?? "").Replace(",", ",").Replace(" ", "");
+            fkfs = (fkfs ?? "").Replace("，", ",").Replace(" ", "");
 
             if (endDate <= DateTimeExt.MinDateTime)
             {
