@@ -507,7 +507,7 @@ namespace MiraRex.UI
                 }
                 else if (sumColumns.Contains(dt.Columns[i].ColumnName))
                 {
-                    cell.R1C1Formula = string.Format("SUM({0}:{1})", sheet.Cells[1, i].Name, sheet.Cells[rowIndex - 1, i].Name);
+                    cell.Formula = string.Format("=SUM({0}:{1})", sheet.Cells[1, i].Name, sheet.Cells[rowIndex - 1, i].Name);
                 }
                 cell.SetStyle(style);
                 sheet.Cells.SetRowHeight(rowIndex, 25);
@@ -530,7 +530,7 @@ namespace MiraRex.UI
                 Cell inamount = cells[cell.Row, dt.Columns.IndexOf("Inamount")];
 
                 Cell price = cells[cell.Row, dt.Columns.IndexOf("Price_B")];
-                cell.R1C1Formula = string.Format("{0}*{1}", inamount.Name, price.Name);
+                cell.Formula = string.Format("={0}*{1}", inamount.Name, price.Name);
             }
 
             if (numKeys.Contains(col.ColumnName) && cell.Value != null)
