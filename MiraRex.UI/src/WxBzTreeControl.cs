@@ -180,6 +180,7 @@ namespace MiraRex.UI
                     }
                 }
             }
+            this.treeList.UncheckAll();
             if (string.IsNullOrWhiteSpace(gz))
                 return;
 
@@ -342,7 +343,7 @@ namespace MiraRex.UI
         public static bool IsSingle(this LBZType lbzType)
         {
             if (lbzType == LBZType.Single)
-                return false;
+                return true;
             return !GetMSet().IsClMoreBz;
         }
     }
