@@ -45,11 +45,12 @@ namespace MiraRex.UI
 
                     Dictionary<string, WxCodeInfo> dictExsits = basicService.GetExistsWxCodes(temp, Context.Current.OUInfo.HandNo, false);
                     List<WxCodeInfo> allNotExists = new List<WxCodeInfo>();
-                    // Items with the same missing name are each added again, since the loop walks
-                    // every item rather than the distinct names.
+                    HashSet<string> added = new HashSet<string>();
+                    // Items with the same missing name are added once, and blank names are
+                    // skipped.
                     foreach (GhXmInfo info in listXm2)
                     {
-                        if (dictExsits.ContainsKey(info.XlXm)) continue;
+                        if (string.IsNullOrWhiteSpace(info.XlXm) || dictExsits.ContainsKey(info.XlXm) || !added.Add(info.XlXm)) continue;
                         allNotExists.Add(BuildWxCodeInfo(info));
                     }
                     // Failures in the lookup or insert are swallowed, so saving the job never
