@@ -190,7 +190,8 @@ namespace MiraRex.UI
         private DataTable GetData()
         {
             string filter = UIExt.BuildStepOUWhere(GetconditionSql());
-            return wxService.GetBxCustomer(filter).AsEnumerable().OrderByDescending(x => x["TbDate"]).AsDataView().Table;
+            DataTable table = wxService.GetBxCustomer(filter);
+            return table == null ? null : table.AsEnumerable().OrderByDescending(x => x["TbDate"]).AsDataView().ToTable();
         }
 
         private void GridView1_DataSourceChanged(object sender, EventArgs e)
@@ -221,8 +222,7 @@ namespace MiraRex.UI
 
         private void BindDataXm()
         {
-            // Without policy rows there is no BxNo to look up, and the detail grid keeps its last
-            // contents.
+            // Without policy rows there is no BxNo to look up, and the detail grid is cleared.
             if (this.winGrid.gridView1.RowCount > 0)
             {
                 this.winGridMx.DisplayColumns = "BxType,BxCate,BxJe,BfJe";
@@ -244,6 +244,10 @@ namespace MiraRex.UI
                     winGridMx.CreateSummaryItem("BfJe", SummaryItemType.Sum, "{0:N2}");
                 }
 
+            }
+            else
+            {
+                winGridMx.DataSource = null;
             }
 
 
