@@ -48,7 +48,7 @@ namespace MiraRex.UI
         /// YySzFiled 上装 动态列
         /// </summary>
         public const string YySzFiled = 
-            "YyLinkmanMobile,FiledStr1,FiledDate1,FiledStr2,YyDate,YyState,CreateDate,VipNo,YyNo,IsProcess,ProDate,ProPer,ProNote,Handno";
+            "YyLinkman,YyLinkmanMobile,FiledStr1,FiledDate1,FiledStr2,YyDate,YyState,CreateDate,VipNo,YyNo,IsProcess,ProDate,ProPer,ProNote,Handno";
         /// <summary>
         /// YySzFiled 上装 动态列固定列
         /// </summary>
