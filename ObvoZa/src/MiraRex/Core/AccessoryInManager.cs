@@ -154,9 +154,8 @@ namespace MiraRex.Core
         /// <returns></returns>
         public bool UpdatePutin(PutinInfo info, bool isDepot=true, DbTransaction trans = null)
         {
-            // The caller's transaction and isDepot are not forwarded as given: null is passed in
-            // place of trans, so the update runs outside any caller transaction.
-            return dalPutin.UpdatePutin(info, isDepot, null);
+            // The caller's transaction is forwarded, so the update enlists in it when given.
+            return dalPutin.UpdatePutin(info, isDepot, trans);
         }
         #endregion
 
@@ -239,9 +238,8 @@ namespace MiraRex.Core
         /// <returns></returns>
         public bool UpdateInls(InlsInfo info, bool isDepot, DbTransaction trans = null)
         {
-            // null is passed in place of trans, so this update is not enlisted in any caller
-            // transaction.
-            return dalInls.UpdateInls(info, isDepot, null);
+            // The caller's transaction is forwarded, so this update enlists in it when given.
+            return dalInls.UpdateInls(info, isDepot, trans);
         }
         #endregion
         #region 配件自动入库方法
@@ -333,7 +331,7 @@ namespace MiraRex.Core
                 info.Rkno = GetGhInNo(info, isNewNo);
                 // The return is allowed only up to the unreturned quantity; for example 10
                 // received and 3 withdrawn allows at most 7.
-                if (pInfo != null && (pInfo.Inamount - pInfo.Withdraw) >= info.Inamount)
+                if (pInfo != null && (pInfo.Inamount - pInfo.Withdraw) >= Math.Abs(info.Inamount))
                 {
                     info.Indate = DateTime.Now;
                     // Returns are stored as negative receipts whatever sign the caller gave, for
@@ -619,13 +617,17 @@ namespace MiraRex.Core
                 {
                     
                     OutLsInfo pInfo = dalOutLs.FindByID(info.PID, trans);
-                    // Only a line within its parent's unreturned quantity updates the parent; b
-                    // keeps the result of the last such update, so it alone decides whether the
-                    // stock step and commit happen.
-                    if (pInfo != null && (pInfo.Ckamount - pInfo.Withdraw) >= info.Ckamount)
+                    // Only a line within its parent's unreturned quantity updates the parent; any
+                    // other line sets b to false, so the whole return rolls back.
+                    if (pInfo != null && (pInfo.Ckamount - pInfo.Withdraw) >= Math.Abs(info.Ckamount))
                     {
                         pInfo.Withdraw += Math.Abs(info.Ckamount);
                         b = dalOutLs.Update(pInfo, pInfo.ID, trans);
+                    }
+                    else
+                    {
+                        b = false;
+                        break;
                     }
                     info.OutNo = outNo;
                     info.OutDate = DateTime.Now;
