@@ -354,7 +354,7 @@ namespace MiraRex.Core {
             bool result = false;
             DbTransaction dbTransaction = this.dalWxCode.CreateTransaction();
             try {
-                result = this.dalWxCode.Update(info, info.ID);
+                result = this.dalWxCode.Update(info, info.ID, dbTransaction);
                 if (result && fyList != null) {
                     this.dalWxCodeFy.DeleteByCondition(string.Format("XMIDTab=0 and XMID={0}", info.ID), dbTransaction);
                     if (fyList.Count > 0) {
@@ -713,11 +713,11 @@ namespace MiraRex.Core {
             try {
                 string strCondition = string.Format("Type='user' AND SysLb='积分规则' AND Handno='{0}'", SqlSafe(handno));
                 if (this.dalSysSet.IsExistRecord(strCondition))
-                    result = this.dalSysSet.DeleteByCondition(strCondition);
+                    result = this.dalSysSet.DeleteByCondition(strCondition, dbTransaction);
                 if (result)
                     result = this.dalSysSet.InsertList(userArgList, dbTransaction);
                 if (result)
-                    result = this.dalSysSet.UpdateListByKey(sysArgList);
+                    result = this.dalSysSet.UpdateListByKey(sysArgList, dbTransaction);
             }
             finally {
                 if (result) dbTransaction.Commit();
@@ -740,7 +740,7 @@ namespace MiraRex.Core {
             try {
                 string strCondition = string.Format("Type='user' AND SysLb='{1}' AND Handno='{0}'", SqlSafe(handno), SqlSafe(type));
                 if (this.dalSysSet.IsExistRecord(strCondition))
-                    result = this.dalSysSet.DeleteByCondition(strCondition);
+                    result = this.dalSysSet.DeleteByCondition(strCondition, dbTransaction);
                 if (result)
                     result = this.dalSysSet.InsertList(list, dbTransaction);
             }
@@ -838,6 +838,10 @@ namespace MiraRex.Core {
                 this.dalWxZhcl.DeleteByCondition(deleteWhere, dbTransaction);
                 this.dalWxCodeFy.DeleteByCondition(deleteWhere, dbTransaction);
             }
+            catch (Exception) {
+                result = false;
+                throw;
+            }
             finally {
                 if (result) dbTransaction.Commit();
                 else dbTransaction.Rollback();
@@ -882,6 +886,10 @@ namespace MiraRex.Core {
                     result = this.TransSysArg(input, true, dbTransaction);        //用户参数是用合并方式转换
                 }
             }
+            catch (Exception) {
+                result = false;
+                throw;
+            }
             finally {
                 if (result) dbTransaction.Commit();
                 else dbTransaction.Rollback();
@@ -909,6 +917,8 @@ namespace MiraRex.Core {
             List<SysSetInfo> toArgList = new List<SysSetInfo>();
             toArgList.AddRange(fromArgList);
             input.toHandnos.ForEach(toHandno => {
+                toArgList.Clear();
+                toArgList.AddRange(fromArgList);
                 if (isMerge) {
                     List<SysSetInfo> toArgLists = this.dalSysSet.Find(string.Format(findArgWhere, input.setType, SqlSafe(toHandno)), tran);
                     var targ1 = toArgLists.Where(x => !toArgList.Exists(y => y.SysName == x.SysName));
@@ -961,13 +971,14 @@ namespace MiraRex.Core {
 
             input.toHandnos.ForEach(toHandno => {
                 var toCodeList1 = this.dalWxCode.Find(string.Format(where, SqlSafe(toHandno)), tran);
-                var toCode = toCodeList1.Where(x => !formNames.Contains(x.Ty)).ToList();
+                var toCode = toCodeList1.Where(x => !input.sysNames.Contains(x.Ty)).ToList();
                 //保留特色服务和定装项目
                 toCodeList.AddRange(toCode);
                 toCodeList.ForEach(info => info.Handno = toHandno);//修改门店号
 
                 this.dalWxCode.DeleteByCondition(string.Format(where, SqlSafe(toHandno)), tran);
                 this.dalWxCode.InsertList(toCodeList, tran);
+                toCodeList.RemoveRange(toCodeList.Count - toCode.Count, toCode.Count);
             });
             return true;
         }
@@ -1264,7 +1275,7 @@ namespace MiraRex.Core {
             try {
                 string strCondition = string.Format("Cate='{0}' AND YwKey='{1}'", SqlSafe(info.Cate), SqlSafe(info.YwKey));
                 if (dalTextStore.IsExistRecord(strCondition))
-                    result = dalTextStore.DeleteByCondition(strCondition);
+                    result = dalTextStore.DeleteByCondition(strCondition, dbTransaction);
                 if (result)
                     result = dalTextStore.Insert(info, dbTransaction);
             }
