@@ -107,6 +107,11 @@ namespace MiraRex.Core
                 if (isSuccess && !string.IsNullOrWhiteSpace(dcNo)) dalCarStock.UpdateDcState(dcNo, true, trans);
 
             }
+            catch
+            {
+                isSuccess = false;
+                throw;
+            }
             finally
             {
                 // The whole sync of deletes, updates and inserts either commits or rolls back as
@@ -291,6 +296,11 @@ namespace MiraRex.Core
                     }
                 }
 
+            }
+            catch
+            {
+                result = false;
+                throw;
             }
             finally
             {
@@ -625,7 +635,7 @@ namespace MiraRex.Core
 
               }
               else{
-                   isSuccess = dalCarSale.InsertEx(saleInfo, trans)>1  ;
+                   isSuccess = dalCarSale.InsertEx(saleInfo, trans)>0  ;
               }
               if (isSuccess)
               {
@@ -799,6 +809,11 @@ namespace MiraRex.Core
 
               }
 
+            }
+            catch
+            {
+                isSuccess = false;
+                throw;
             }
             finally
             {
@@ -1100,8 +1115,8 @@ namespace MiraRex.Core
                ActionReform(saleInfo.Handno, saleInfo.OrderNo, "", jzData);
            }
 
-           // Always returns true, even when the save failed.
-           return true;
+           // Returns whether the save succeeded.
+           return isSuccess;
        }
        /// <summary>
        /// 退订车订单
