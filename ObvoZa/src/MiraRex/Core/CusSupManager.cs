@@ -436,6 +436,9 @@ namespace MiraRex.Core {
                     cusInfo.KhNote = khNote;
                     isSuccess = dalCarCustomer.Update(cusInfo, cusInfo.ID, dbTran);
                 }
+            } catch {
+                isSuccess = false;
+                throw;
             } finally {
                 if(isSuccess) dbTran.Commit();
                 else dbTran.Rollback();
@@ -481,6 +484,9 @@ namespace MiraRex.Core {
                     DateTime nextHfDate = info.NextHfDate < DateTimeExt.MinDateTime ? DateTimeExt.MinDateTime : info.NextHfDate;
                     dalCustomer.UpdateVipNextHfDate(info.Ch, nextHfDate, dbTran);
                 }
+            } catch {
+                result = false;
+                throw;
             } finally {
                 if(result) dbTran.Commit();
                 else dbTran.Rollback();
@@ -589,7 +595,7 @@ namespace MiraRex.Core {
                 if(x.Equals(RemindMeta.KcTxKey)) continue;
                 uList.Add($"({cbFun(x)}) as [{x.Replace("]", "]]")}]");
             }
-            var dtCount = dalCustomer.ExecuteDataTable("select " + string.Join(",", uList));
+            var dtCount = uList.Count > 0 ? dalCustomer.ExecuteDataTable("select " + string.Join(",", uList)) : new DataTable();
             foreach(DataColumn dc in dtCount.Columns) {
                 result.Add(dc.ColumnName, Convert.ToInt32(dtCount.Rows[0][dc]));
             }
@@ -704,6 +710,9 @@ namespace MiraRex.Core {
                 //最后添加十几个默认的自动提醒
                 string sql = string.Format("exec sp_ImportWxIntevalMatch '{0}'", EscapeSql(handno));
                 dalWxi.ExecuteSql(sql, dbTran);
+            } catch {
+                ret = false;
+                throw;
             } finally {
                 if(ret) dbTran.Commit();
                 else dbTran.Rollback();
@@ -824,6 +833,9 @@ namespace MiraRex.Core {
                     });
                     ret = dalCA.InsertList(delList, dbTran);
                 }
+            } catch {
+                ret = false;
+                throw;
             } finally {
                 if(ret) dbTran.Commit();
                 else dbTran.Rollback();
@@ -869,6 +881,9 @@ namespace MiraRex.Core {
                         if(oldInfo.Mark == jcInfo.mark) throw new ServiceException("标记状态已发生变化");
                         ret = dalCustomerOcr.UpdateMark(jcInfo, dbTran);
                     }
+                } catch {
+                    ret = false;
+                    throw;
                 } finally {
                     if(ret) dbTran.Commit();
                     else dbTran.Rollback();
