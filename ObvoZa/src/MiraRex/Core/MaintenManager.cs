@@ -450,6 +450,11 @@ namespace MiraRex.Core
                         dalCustomerPot.Update(cusPotInfo, cusPotInfo.ID, bt);
                     }
                 }
+                catch
+                {
+                    rss = false;
+                    throw;
+                }
                 finally
                 {
                     if (rss)
@@ -540,6 +545,7 @@ namespace MiraRex.Core
                     catch (Exception ex) 
                     {
                         LogTextHelper.WriteLine("单号重复修复出错：" + ex.Message);
+                        break;
                     }
                 }
                 if (isReGen) addInfo.Gh = dalGh.GetFieldValue(addInfo.ID, "Gh");
@@ -2957,7 +2963,7 @@ namespace MiraRex.Core
             string sql = "exec sp_RepairSflx @handnos,@dateStart,@dateEnd,@dateType,@cbType,@pjCbType,'',@containsMf";
             if (isUseNewDal) sql += ",@Sflx,@XlGz,@XlBz,@Jcr,@SaPer";
             List<SqlParameter> pars = new List<SqlParameter>();
-            pars.Add(new SqlParameter("@handnos", SqlDbType.VarChar, 20) { Value = handnos });
+            pars.Add(new SqlParameter("@handnos", SqlDbType.VarChar) { Value = handnos });
             pars.Add(new SqlParameter("@dateStart", SqlDbType.DateTime) { Value = dateStart });
             pars.Add(new SqlParameter("@dateEnd", SqlDbType.DateTime) { Value = dateEnd });
             pars.Add(new SqlParameter("@dateType", SqlDbType.Int) { Value = dateType });
