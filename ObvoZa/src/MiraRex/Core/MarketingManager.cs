@@ -114,6 +114,7 @@ namespace MiraRex.Core
             }
             // When no rule matches, an empty rule is returned so callers can always iterate Rules.
             rule = rule ?? new VipGiveRule() { Rules = new List<VipGiveRuleInfo>() };//若不存在指定规则，则生成一个空规则
+            rule.Rules = rule.Rules ?? new List<VipGiveRuleInfo>();
             rule.Rules.RemoveAll(x => !x.Enable);
             return rule;
         }
@@ -208,7 +209,7 @@ namespace MiraRex.Core
                 if (result)
                 {
                     // The order is updated only after the items succeed.
-                    this.dalOrder.Update(yyInfo, yyInfo.ID);
+                    result = this.dalOrder.Update(yyInfo, yyInfo.ID, transaction);
                 }
             }
             catch (Exception ex)
@@ -1105,9 +1106,10 @@ namespace MiraRex.Core
             var config = ConfigHelper.GetSaleConfig(this.getConnString(), handno);
             var lsInfo = this.dalSalemanLs.FindSingle($"YwNo='{SqlValue(gh)}'");
             // Only pending records are deleted, or approved ones when AllowReviewCounter is set.
-            if (lsInfo != null && (lsInfo.YwState == 0 || ( config!=null && config.AllowReviewCounter && lsInfo.YwState == 1)))
+            if (lsInfo != null)
             {
-                this.dalSalemanLs.DeleteByCondition($"YwNo='{SqlValue(gh)}'");
+                var allowReviewed = config != null && config.AllowReviewCounter;
+                this.dalSalemanLs.DeleteByCondition($"YwNo='{SqlValue(gh)}' and (YwState=0{(allowReviewed ? " or YwState=1" : "")})");
             }
 
             return true;
@@ -1131,6 +1133,8 @@ namespace MiraRex.Core
                     throw new Exception("分销员不存在");
                 // FreezeJe, rounded to 2 decimals, is the amount available to withdraw.
                 var curYe = Convert.ToDecimal( Convert.ToDecimal(dt.Rows[0]["FreezeJe"]).ToString("0.00"));
+                if (lsInfo.YwJe < 0)
+                    throw new Exception("参数错误");
                 if (curYe < lsInfo.YwJe)
                 {
                     throw new Exception("余额不足，可申请提现余额为【" + curYe + "】");
