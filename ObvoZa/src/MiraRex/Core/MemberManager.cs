@@ -622,7 +622,7 @@ namespace MiraRex.Core
                 if (memberManager.IsExistsVipBindMobileByVipNo(info.VipNo))
                     return null;
                 string carVipNo = memberManager.GetVipNoByVipBindMobile(info.LinkmanMobile);
-                if (carVipNo.Equals(info.VipNo))
+                if (string.IsNullOrEmpty(carVipNo) || carVipNo.Equals(info.VipNo))
                     return null;
                 rt.state = 1;
                 rt.data = carVipNo;
@@ -836,10 +836,15 @@ namespace MiraRex.Core
                     result = AddIntegrals(list_0, trans);
                 }
                 List<IntegralInfo> list_1 = list.Where(x => x.Type.Equals("现金")).ToList();
-                if (list_1.Count > 0)
+                if (result && list_1.Count > 0)
                 {
                     result = dalIntegral.InsertList(list_1, trans);
                 }
+            }
+            catch
+            {
+                result = false;
+                throw;
             }
             finally
             {
@@ -933,7 +938,7 @@ namespace MiraRex.Core
             }
 
             decimal submitIntegral = inteInfo.Integral;//提交的积分
-            decimal canGiveIntegral = upperIntegral - integralSum;//可赠送的积分
+            decimal canGiveIntegral = Math.Max(upperIntegral - integralSum, 0M);//可赠送的积分
             if (submitIntegral <= canGiveIntegral)
                 return;
 
@@ -1076,7 +1081,7 @@ namespace MiraRex.Core
                     return vipInfo == null ? null : vipInfo.VipOpenid;
                 });
             }
-            return rt;
+            return result ? rt : "";
         }
 
         #region 充值撤单
