@@ -196,9 +196,8 @@ namespace MiraRex.Core
                 handnoList.AddRange(toHandnos);
 
             // Removing the source company keeps its own templates from being deleted before they
-            // are read back; List.Remove drops only the first match, so a duplicate source code in
-            // the list would still be deleted.
-            handnoList.Remove(fromHandno);
+            // are read back; every occurrence of the source code is dropped from the list.
+            handnoList.RemoveAll(x => x == fromHandno);
             if (handnoList.Count > 0)
             {
                 // Deletion runs before the source rows are read, and the target list never
