@@ -197,7 +197,8 @@ namespace MiraRex.Core
                 {
                     var nnos = (from x in item select x.Nno).ToList();
                     dalStock_Line.DeleteByCondition(string.Format("Nno IN({0}) AND Handno='{1}'", SqlWhereHelper.JoinIn(nnos), EscapeSql(item.Key)), trans);
-                    dalStock_Line.InsertList((from x in item select x).ToList(), trans);
+                    if (!dalStock_Line.InsertList((from x in item select x).ToList(), trans))
+                        return false;
                 }
                 result = true;
             }
@@ -310,6 +311,8 @@ namespace MiraRex.Core
 
                                 b = dalStock.Insert(model, trans);
                             }
+                            if (!b)
+                                return "";
                             from.Kcamount = from.Kcamount - tj.Dcamount;
                         }
                         else
@@ -318,6 +321,8 @@ namespace MiraRex.Core
                             from.Posi = tj.Nposi;
                         }
                         b = dalStock.Update(from, from.ID, trans);
+                        if (!b)
+                            return "";
                     }
 
                     tj.StockNo = billno;
