@@ -232,6 +232,11 @@ namespace MiraRex.Core
                 flag = dalUser.DeleteUser(key, trans);
                 if (flag) DelArgMobiles(delArgMobiles, trans);
             }
+            catch
+            {
+                flag = false;
+                throw;
+            }
             finally
             {
                 if (flag)
@@ -256,6 +261,11 @@ namespace MiraRex.Core
             {
                 flag = dalUser.Update(user, user.ID, trans);
                 if (flag) DelArgMobiles(delArgMobiles, trans);
+            }
+            catch
+            {
+                flag = false;
+                throw;
             }
             finally
             {
