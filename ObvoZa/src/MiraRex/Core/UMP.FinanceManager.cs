@@ -486,7 +486,7 @@ namespace MiraRex.Core
             try
             {
                 string where = string.Format("GName='{0}' AND Handno='{1}'", EscapeSqlText(gName), EscapeSqlText(handno));
-                dalYsyf.DeleteByCondition(where);
+                dalYsyf.DeleteByCondition(where, trans);
                 //修改客户表中相关数据
                 UpdateGzName(gName, string.Empty, trans);
             }
@@ -658,7 +658,7 @@ namespace MiraRex.Core
             foreach (var item in fiexdDics)
             {
                 if (existsDic.ContainsKey(item.Key))
-                    resultLit.Add(existsDic[item.Value]);
+                    resultLit.Add(existsDic[item.Key]);
                 else
                     resultLit.Add(new YsyfInfo { GName = item.Key, Handno = handno, GuType = guType.ToString() });
             }
@@ -912,8 +912,8 @@ namespace MiraRex.Core
                     else
                     {
                         bool isGZs = true;//包含多种付款方式(合单支付)，并且有挂账的，更新挂账
-                        // litYsyf is used here without a null check.
-                        if (!litYsyf.Exists(x => x.Fkfs.Contains("挂账")))
+                        // A null litYsyf counts as having no credit rows.
+                        if (litYsyf == null || !litYsyf.Exists(x => x.Fkfs.Contains("挂账")))
                             isGZs = false;
                         string where = string.Format(" Rkno ='{0}'  and Rkno>'' and handno='{1}'", EscapeSqlText(rkNo), EscapeSqlText(handno));
                         result = dalInls.UpdateAccessRKZT(where, fkfs, LszfDate, kpfs, false, isGZs, trans);
@@ -1695,6 +1695,8 @@ namespace MiraRex.Core
                         if (!succ) break;
                     }
                 }
+                if (!succ)
+                    fkNo = "";
             }
             catch (Exception ex)
             {
@@ -2221,6 +2223,11 @@ namespace MiraRex.Core
                     }
                 }
             }
+            catch (Exception ex)
+            {
+                succ = false;
+                throw ex;
+            }
             finally
             {
                 if (succ)
@@ -2228,7 +2235,7 @@ namespace MiraRex.Core
                 else
                     trans.Rollback();
             }
-            return true;
+            return succ;
         }
 
         /// <summary>
@@ -2624,6 +2631,11 @@ namespace MiraRex.Core
                     succ = dalCarStockDC.UpdateListByKey(litStock, trans);
                 }
             }
+            catch (Exception ex)
+            {
+                succ = false;
+                throw ex;
+            }
             finally
             {
                 if (succ)
@@ -2652,6 +2664,11 @@ namespace MiraRex.Core
                     info.Fkr = "";
                 });
                 succ = dalCarStockDC.UpdateListByKey(litStock, trans);
+            }
+            catch (Exception ex)
+            {
+                succ = false;
+                throw ex;
             }
             finally
             {
