@@ -229,8 +229,8 @@ namespace MiraRex.Helper
             }
             else
             {
-                // With a single team the raw value is kept untrimmed here; it is trimmed only for
-                // the piece-rate check below.
+                // With a single team the raw value is kept untrimmed here; it is trimmed where the
+                // team settings are looked up below.
                 bzList.Add(xlBz);
             }
             bool isSetBzJJ = false;
@@ -245,7 +245,7 @@ namespace MiraRex.Helper
                 }
             }
             if (isSetBzJJ)
-                fy = CalcBzTcFy(CalcBzTcCate.计件, jjNum, xlGz, bzList[0]);
+                fy = CalcBzTcFy(CalcBzTcCate.计件, jjNum, xlGz, bzList[0].Trim());
             else
             {
                 if (!IsXmUseStandard)
@@ -260,7 +260,7 @@ namespace MiraRex.Helper
                 {
                     // With no worker type nothing is computed, and fy stays at the value returned
                     // by the standard lookup above.
-                    fy = CalcBzTcFy(CalcBzTcCate.维修, xlKhFy, xlGz, xlBz);
+                    fy = CalcBzTcFy(CalcBzTcCate.维修, xlKhFy, xlGz, xlBz.Trim());
                 }
             }
             return fy;
