@@ -174,7 +174,7 @@ namespace MiraRex.Helper
                     if (jcrs.Length < 1)
                         return;
                     jcrs[1].Split('|').ToList().ForEach(jcr => {
-                        condition.AddCondition("Jcr", jcr.Trim(), SqlOperator.IsNull, true, "Jcrs");
+                        condition.AddCondition("Jcr", jcr.Trim(), SqlOperator.Equal, true, "Jcrs");
                     });
                 }
             }
