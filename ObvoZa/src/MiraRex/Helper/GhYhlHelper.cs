@@ -127,6 +127,7 @@ namespace MiraRex.Helper
         /// <returns></returns>
         public string GetXmLb(string xlXm)
         {
+            xlXm = xlXm.RelaceSQM(true).ToDBC();
             if (xmLbs.ContainsKey(xlXm)) return xmLbs[xlXm];
             return string.Empty;
         }
@@ -165,8 +166,9 @@ namespace MiraRex.Helper
             // 0 below.
             if (!string.IsNullOrEmpty(vipNo) && info.SflxType.Equals(SflxType.自费.ToString()))//需要注意业务外多
             {
-                // The item name is looked up exactly as given, with no normalisation applied here.
-                string lb = this.xmLbs.ContainsKey(info.XlXm) ? this.xmLbs[info.XlXm]:string.Empty;
+                // The item name is normalised the same way as the category keys before the lookup.
+                string xmKey = info.XlXm.RelaceSQM(true).ToDBC();
+                string lb = this.xmLbs.ContainsKey(xmKey) ? this.xmLbs[xmKey]:string.Empty;
                 // The order of checks matters: the beauty and decoration worker types win over
                 // car-wash keywords in the item name.
                 if (info.XlGz.Contains("美容"))
