@@ -158,7 +158,7 @@ namespace MiraRex.Helper
                     case "首检提醒":
                         tempInfo.Fields.AppendLine(
                             @",SjDate,SaDate,Ch,Cp,CxName,JcNum,XfAmount,GName,Linkman,LinkmanMobile,LastJcDate,LinkmanTel,LinkmanAddr,VinNo,VipLsYwy,VipTjGuName,Khly,CusFlags,KhNote,CarNote,BxDate,BxLtd,ByDate,NsDate,XszCdDate,VipNo,VipFlags,Handno");
-                        tempInfo.Fields.AppendLine(",cast((case when isnull((select min(Gh) from UT_X_Gh with(nolock) where Ch=tmp1.Ch AND GhType='维修' AND GhState<>'作废' and WxLx like'%首检' or Sflx='首检%'),'')>'' then 1 else 0 end) as bit) IsSj");
+                        tempInfo.Fields.AppendLine(",cast((case when isnull((select min(Gh) from UT_X_Gh with(nolock) where Ch=tmp1.Ch AND GhType='维修' AND GhState<>'作废' and (WxLx like'%首检' or Sflx like'首检%')),'')>'' then 1 else 0 end) as bit) IsSj");
                         break;
                 }
 
@@ -613,7 +613,7 @@ namespace MiraRex.Helper
                 case "首检提醒":
                     lastDate = currentDate.AddDays(day + 1).ToString(df);
                     dateSql = string.Format("SjDate>='{0}' AND SjDate<'{1}'", currentDateStr, lastDate);
-                    dateSql += " and not exists(select gh from UT_X_Gh with(nolock) where Ch=tmp1.Ch AND GhType='维修' AND GhState<>'作废' and WxLx like'%首检' or Sflx='首检%')";
+                    dateSql += " and not exists(select gh from UT_X_Gh with(nolock) where Ch=tmp1.Ch AND GhType='维修' AND GhState<>'作废' and (WxLx like'%首检' or Sflx like'首检%'))";
                     ywSql = GetRemindDBSql(input);
                     break;
                 case "保养到期":
@@ -643,7 +643,7 @@ namespace MiraRex.Helper
                     int lshzGtCount = (int)input.set.SysValueN4;
                     if (lshzGtCount <= 1)
                         lshzGtCount = 2;
-                    currentDateStr = currentDate.AddDays(-(day2 * lshzGtCount)).ToString(df);
+                    currentDateStr = currentDate.AddDays(-((day2 == 0 ? 365 : day2) * lshzGtCount)).ToString(df);
                     lastDate = currentDate.AddDays(-(day2 == 0 ? 365 : day2)).AddDays(day + 1).ToString(df);
                     dateSql = string.Format("LastJcDate>='{0}' AND LastJcDate<'{1}'", currentDateStr, lastDate);
                     ywSql = GetRemindLossCustomerSql(input);
