@@ -284,6 +284,16 @@ namespace MiraRex.Helper
 
                     item.XlFy2 = item.XlFy2 * rate2;
 
+                    item.Sum_Price_R = item.Sum_Price_R * rate2;
+
+                    item.Sum_Price_S = item.Sum_Price_S * rate2;
+
+                    item.Sum_Price_T = item.Sum_Price_T * rate2;
+
+                    item.Sum_Price_B = item.Sum_Price_B * rate2;
+
+                    item.Sum_ML = item.Sum_ML * rate2;
+
                     /******计算应配价总金额******/
                     item.XlfySum = item.XlFy + item.Sum_Price_R;
 
