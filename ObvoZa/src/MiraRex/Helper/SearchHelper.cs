@@ -167,7 +167,7 @@ namespace MiraRex.Helper
             }
             else if (searCH.Length == 17 && Regex.IsMatch(searCH, "^[A-HJ-NPR-Z\\d]{17}$"))
             {//VIN码
-                condition.AddCondition("VinNo", searCH, SqlOperator.Eq);
+                condition.AddCondition("VinNo", searCH, SqlOperator.Eq, true, "searchCH");
             }
             else if (Regex.IsMatch(searCH, "^[一-龥]+$"))
             {//汉字
