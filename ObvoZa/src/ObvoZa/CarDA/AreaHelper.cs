@@ -45,7 +45,7 @@ namespace ObvoZa.CarDA
             
 
                 List<AreaMappingInfo> data = GetMappings();
-                AreaMappingInfo result = data.Find(x=>x.AreaCode.Equals(code));
+                AreaMappingInfo result = data.Find(x=>x.AreaCode.Trim().Equals(code));
                 if (result == null)throw new Exception("区域配置不存在！");
                 // The config values may carry whitespace from the XML. They are trimmed before
                 // callers build URLs from them.
