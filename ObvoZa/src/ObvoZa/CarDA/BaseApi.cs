@@ -94,6 +94,7 @@ namespace ObvoZa.CarDA
         public ResResult AddGh(GhModel ghModel)
         {
             ResResult res = GetToken(true);
+            if (res == null) return ResResult.Error("获取Token失败！");
             if (res.Code != 0) return res;
             RequestGhData requestGh = new RequestGhData { Info = new RequestGhInfo { GhNo = ghModel.GhInfo.Gh } };
             return UsingPost(requestGh, () =>
@@ -107,6 +108,7 @@ namespace ObvoZa.CarDA
         public ResResult AddIM(ApiImInfo imInfo)
         {
             ResResult res = GetToken(true);
+            if (res == null) return ResResult.Error("获取Token失败！");
             if (res.Code != 0) return res;
             return UsingPost(imInfo, () =>
             {

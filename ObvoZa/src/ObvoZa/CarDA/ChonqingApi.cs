@@ -394,6 +394,7 @@ namespace ObvoZa.CarDA
         public string Getbarcode(string gh)
         {
             var result = GetToken(true);
+            if (result == null) throw new Exception("获取Token失败！");
             if (result.Code != 0)
                 throw new Exception(result.Message);
             string url = UrlOper.UrlCombine(config.Url, eveUrl);
