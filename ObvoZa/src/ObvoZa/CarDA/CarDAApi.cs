@@ -117,12 +117,19 @@ namespace ObvoZa.CarDA
                     return new ResResult(-1, "创建客户端连接失败！");
                 }
                 var result = Json.ToObject<ResResult>(res);
-                // -10002 triggers a token refresh and then a full recursive retry. The retry has
-                // no limit, so it repeats for as long as the server returns this code.
+                // -10002 triggers a token refresh and then a single retry. Whatever the retry
+                // returns is passed back to the caller.
                 if (result.Code.Equals(-10002))
                 {
                     RefreshToken(config);
-                    return Upload(config, data);
+                    request = CreateRestRequestToToken(config);
+                    request.AddBody(data);
+                    res = CreateRequest(config, UPLOAD_URL).Execute(request).Content;
+                    if (string.IsNullOrEmpty(res))
+                    {
+                        return new ResResult(-1, "创建客户端连接失败！");
+                    }
+                    result = Json.ToObject<ResResult>(res);
                 }
                 return result;
             }
