@@ -144,11 +144,11 @@ namespace ObvoZa.CarDA
                 basicInfo.outdate = basicInfo.settledate;
             }
 
-            // customer must be non-null by this point, whether it came from the model or from the
-            // lookup.
-            basicInfo.enginecode = customer.Engine;//发动机号
-            basicInfo.vehiclebrand = customer.Cp;//品牌型号
-            basicInfo.vehiclecolor = customer.CxColor;//车身颜色
+            // customer may still be null when neither the model nor the lookup supplied one; the
+            // vehicle fields are then left unset.
+            basicInfo.enginecode = customer?.Engine;//发动机号
+            basicInfo.vehiclebrand = customer?.Cp;//品牌型号
+            basicInfo.vehiclecolor = customer?.CxColor;//车身颜色
             basicInfo.senduser = ghInfo.Linkman;// 客户姓名
             basicInfo.mobile = ghInfo.LinkmanMobile;//手机号
             var sysSetDao = DALFactory<SysSetInfo>.Create(upLoader.Connstring) as MiraRex.Data.SysSet;
