@@ -128,7 +128,7 @@ namespace ObvoZa.CarDA
         /// <summary>
         /// A null config clears the stored value for handno. Otherwise the XML is written for every
         /// company whose number matches handno, or for all companies when handno is empty. The
-        /// result is false even after a successful save, unless config is null.
+        /// result reports whether the save succeeded, and is true when config is null.
         /// </summary>
         public static bool SaveConfig(string connString, ConfigInfo config, string handno = null)
         {
@@ -162,8 +162,10 @@ namespace ObvoZa.CarDA
                 {
                     if (!string.IsNullOrEmpty(handno) && item.HandNo != handno) continue;
 
-                    // Only the entry for handno is evicted, so when handno is empty, per-company
-                    // entries stay cached.
+                    // The entry for handno and the entry for each matching company are evicted.
+                    var itemKey = "QCJKDA_" + connString + item.HandNo;
+                    if (Cache.Instance.ContainsKey(itemKey))
+                        Cache.Instance.Remove(itemKey);
                     if (Cache.Instance.ContainsKey(key))
                         Cache.Instance.Remove(key);
                     setInfo = new SysSetInfo
@@ -193,7 +195,7 @@ namespace ObvoZa.CarDA
             catch (Exception)
             {
             }
-            return false;
+            return suc;
         }
     }
 }
