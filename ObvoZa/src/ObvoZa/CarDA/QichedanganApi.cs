@@ -222,7 +222,7 @@ namespace ObvoZa.CarDA
                 {
                     // Yunnan uses a fixed host and ignores baseUrl. Yunnan is checked first, so it
                     // wins if several flags match.
-                    return "http://api.yunnan.chefile.com/car_health_archives/init/sync/getToken";
+                    return "https://api.yunnan.chefile.com/car_health_archives/init/sync/getToken";
                 }
                 else if (IsSiCun)
                 {
@@ -249,7 +249,7 @@ namespace ObvoZa.CarDA
                 //云南独立接口
                 if (IsYunNan)
                 {
-                    return "http://api.yunnan.chefile.com/car_health_archives/init/sync/saveWeixiuRecord";
+                    return "https://api.yunnan.chefile.com/car_health_archives/init/sync/saveWeixiuRecord";
                 }
                 else if (IsSiCun)
                 {
