@@ -70,11 +70,11 @@ namespace ObvoZa.CarDA
                 costcode = daGh,
                 fueltype = "A",//汽油
                 vehicleusecharacter = "02",//非营运
-                vehicleowner= string.IsNullOrWhiteSpace( customer.CzName)? customer.GName : customer.CzName,
+                vehicleowner= string.IsNullOrWhiteSpace( customer?.CzName)? customer?.GName : customer.CzName,
                 senduser= gh.Linkman,
                 senduserphone= gh.LinkmanMobile,
-                brandname=customer.Cp,
-                enginecode=customer.Engine,
+                brandname=customer?.Cp,
+                enginecode=customer?.Engine,
                 settlemiles=gh.CKNo,
                 costimg=""
             };
