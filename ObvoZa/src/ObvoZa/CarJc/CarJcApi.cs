@@ -209,6 +209,7 @@ namespace ObvoZa.CarJc
 
         string GetServiceAgentMobileByUser(GhModel ghModel)
         {
+            if (ghModel.User == null) return string.Empty;
             string mobile = ghModel.User.MobilePhone;
             var bindModels = BingUser.ParseBindUsers(ghModel.User);
             if (bindModels.Count > 0 && !string.IsNullOrWhiteSpace(bindModels[0].Mobile))
