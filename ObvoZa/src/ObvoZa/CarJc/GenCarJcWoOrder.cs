@@ -299,7 +299,7 @@ namespace ObvoZa.CarJc
         /// <summary>
         /// success为调用成功[全称为SUCCESS],否则为失败的错误码	
         /// </summary>
-        public string code { get; set; }
+        public new string code { get { return base.code; } set { base.code = value; } }
         /// <summary>
         /// 美容开单项目列表	
         /// </summary>
