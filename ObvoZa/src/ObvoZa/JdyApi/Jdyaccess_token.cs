@@ -115,13 +115,13 @@ namespace ObvoZa.JdyApi
         }
 
         /// <summary>
-        /// Returns true when the result is null, when data is null, or when code is "200". A null
-        /// or empty response therefore counts as success, so callers must check data themselves
+        /// Returns true only when the result is not null and code is "200". A null response
+        /// counts as failure, but callers must still check data themselves
         /// before using it.
         /// </summary>
         public static bool Success(BaseResult<List<JdyAuthInfo>> result)
         {
-            return result == null || result.data == null || result.code == "200";
+            return result != null && result.code == "200";
         }
     }
 
