@@ -31,15 +31,19 @@ namespace ObvoZa.MapApi
             // 设置
             request.ContentLength = buf.Length;
             // 准备上传
-            System.IO.Stream myStream = request.GetRequestStream();
-            myStream.Write(buf, 0, buf.Length);
-            myStream.Close();
+            using (System.IO.Stream myStream = request.GetRequestStream())
+            {
+                myStream.Write(buf, 0, buf.Length);
+                myStream.Close();
+            }
             // 服务器返回
-            System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse();
-            System.IO.Stream instream = response.GetResponseStream();
             string retString = "";
-            System.IO.StreamReader sr = new System.IO.StreamReader(instream, System.Text.Encoding.GetEncoding(encoding.ToUpper()));
-            retString = sr.ReadLine();
+            using (System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)request.GetResponse())
+            using (System.IO.Stream instream = response.GetResponseStream())
+            using (System.IO.StreamReader sr = new System.IO.StreamReader(instream, System.Text.Encoding.GetEncoding(encoding.ToUpper())))
+            {
+                retString = sr.ReadLine();
+            }
             return retString;
         }
 
