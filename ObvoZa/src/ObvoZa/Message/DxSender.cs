@@ -39,7 +39,7 @@ namespace ObvoZa.Message
                     string key = "{" + pair.Key + "}";
                     // Full-width brackets in values are swapped for parentheses so they cannot be
                     // mistaken for the signature brackets added later.
-                    string vaule = pair.Value.Replace("【", "(").Replace("】", ")");
+                    string vaule = (pair.Value ?? "").Replace("【", "(").Replace("】", ")");
                     newText = string.IsNullOrEmpty(vaule) ? newText.Replace(key, "") : newText.Replace(key, vaule);
                     // The clean-up runs after every substitution, so blank cost labels and doubled
                     // commas left by empty values are removed each time.
