@@ -36,16 +36,21 @@ namespace ObvoZa.Message
                 QySender.AddText(sb, "车牌号码", yyInfo.Ch);
                 var basicsService = BLLFactory<BasicsManager>.Create(inData.connString);
                 // Only rescue bookings get a map link. FiledStr2 is used as the coordinate and
-                // FiledStr1 as the address. If the API key setting is missing, sysArgInfo is null
-                // and the whole notice is dropped through Using.
+                // FiledStr1 as the address. If the API key setting is missing, the address is
+                // shown as plain text without a map link.
                 if (yyInfo.YyCate.Equals(WxYyCate.救援.ToString()))
                 {
                     //腾讯地图的标记 http://lbs.qq.com/webservice_v1/guide-infowindow.html
                     string MapNoteMarker = "http://apis.map.qq.com/tools/poimarker?type=0&marker=coord:{0};title:;addr:{1}&key={2}&referer=myapp";
                     // 获取腾讯地图的APIKEY
                     SysSetInfo sysArgInfo = basicsService.GetSysArgInfo("腾讯地图APIKEY", yyInfo.Handno);
-                    string url = string.Format(MapNoteMarker, yyInfo.FiledStr2, yyInfo.FiledStr1, sysArgInfo.SysValueC);
-                    QySender.AddAFlag(sb, "救援地址", yyInfo.FiledStr1,url);
+                    if (sysArgInfo == null)
+                        QySender.AddText(sb, "救援地址", yyInfo.FiledStr1);
+                    else
+                    {
+                        string url = string.Format(MapNoteMarker, yyInfo.FiledStr2, yyInfo.FiledStr1, sysArgInfo.SysValueC);
+                        QySender.AddAFlag(sb, "救援地址", yyInfo.FiledStr1,url);
+                    }
                 }
                 QySender.AddText(sb, "订单备注", yyInfo.YyNote);
 
@@ -249,9 +254,9 @@ namespace ObvoZa.Message
                     return;
 
                 // Sending is handed to a pool thread, so the caller returns at once. Exceptions
-                // inside this work item are not caught by the try below or by Using; an unhandled
-                // one on a pool thread ends the process under .NET 4.
-                ThreadPool.QueueUserWorkItem(state =>
+                // inside this work item are not reached by the try below, so the work item runs
+                // through Using, which logs them.
+                ThreadPool.QueueUserWorkItem(state => Using(() =>
                 {
                     //微信消息
                     Action sendWx = () =>
@@ -298,7 +303,7 @@ namespace ObvoZa.Message
                     }
                     else
                         sendWx();
-                });
+                }));
             }
             catch
             {
@@ -786,7 +791,7 @@ namespace ObvoZa.Message
                     var custArr = dicArgs[custypeKey].Split(',');
                     //其他客户类型 不推送
                     foreach (var item in custArr)
-                        if (ghInfo.CusType.Trim().Contains(item.Trim()))
+                        if (item.Trim().Length > 0 && ghInfo.CusType.Trim().Contains(item.Trim()))
                             return false;
                 }
 
@@ -794,7 +799,7 @@ namespace ObvoZa.Message
                 {
                     var sfxlArr = dicArgs[sflxKey].Split(',');
                     foreach (var item in sfxlArr)
-                        if (ghInfo.Sflx.Trim().Contains(item.Trim()))
+                        if (item.Trim().Length > 0 && ghInfo.Sflx.Trim().Contains(item.Trim()))
                             return false;
                 }
             }
