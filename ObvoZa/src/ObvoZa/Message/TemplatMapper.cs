@@ -120,7 +120,7 @@ namespace ObvoZa.Message
             var strTotalFy2 = totalFy2 > 0 ? totalFy2.ToString("0.00") : "";
             var strWxFy2 = wxFy2 > 0 ? wxFy2.ToString("0.00") : "";
             var strClFy2 = clFy2 > 0 ? clFy2.ToString("0.00") : "";
-            var strGlFy2 = glFy2 > 0 ? $"其它:{glFy2.ToString("0.00")}元" : "";
+            var strGlFy2 = glFy2 > 0 ? glFy2.ToString("0.00") : "";
             StringBuilder sbMessage = new StringBuilder();
 
             //判断是否能构建消费明细
@@ -402,7 +402,7 @@ namespace ObvoZa.Message
         public TemplatMapResult GetMapWxPay(VipInfo vipInfo, GhModel ghModel,YyOrderInfo yyInfo)
         {
             var GhInfo = ghModel.GhInfo;
-            var CustomerInfo = ghModel.CustomerInfo;
+            var CustomerInfo = ghModel.CustomerInfo ?? new CustomerInfo() { Ch = GhInfo.Ch, Cp = "未知", CxName = "未知" };
 
             var glFy = GhInfo.GlFy + GhInfo.FlFy + GhInfo.QtFy;
             // Unlike the settlement message, these totals use the raw fee fields without the
@@ -797,6 +797,17 @@ namespace ObvoZa.Message
         /// <returns></returns>
         public TemplatMapResult GetMapGhPg(GhModel ghModel, string xlbz,string xlxm)
         {
+            //判断客户信息是否为空
+            ghModel.CustomerInfo = ghModel.CustomerInfo ?? new CustomerInfo()
+            {
+                GName = ghModel.GhInfo.GName,
+                Linkman = ghModel.GhInfo.Linkman,
+                LinkmanMobile = ghModel.GhInfo.LinkmanMobile,
+                Ch = ghModel.GhInfo.Ch,
+                Cp = "未知",
+                CxName = "未知"
+            };
+
             Dictionary<string, string> dic = new Dictionary<string, string>
             {
                 { "客户名称", ghModel.CustomerInfo.GName},
