@@ -62,6 +62,9 @@ namespace ObvoZa.SCrmApi
                 // Only the first line of the body is read. A response spread over several lines
                 // would be cut short and then fail to parse.
                 retString = sr.ReadLine();
+                sr.Close();
+                instream.Close();
+                response.Close();
             }
             catch
             {
@@ -328,9 +331,9 @@ namespace ObvoZa.SCrmApi
                 // example "202401021530451234". Two sends within the same tick get the same
                 // serial.
                 SendMsgRoot.vcRelaSerialNo = DateTime.Now.ToString("yyyyMMddHHmmssffff");
-                // Only the first item is changed, and only when its type is 2001. Data must not be
+                // Only the first item is changed, and only when its type is 1002. Data must not be
                 // null, because Count is read directly. The caller's object is changed in place.
-                if (SendMsgRoot.Data.Count > 0 && SendMsgRoot.Data[0].nMsgType == 2001)
+                if (SendMsgRoot.Data.Count > 0 && SendMsgRoot.Data[0].nMsgType == 1002)
                 {
                     // This appends a blank line and the seconds plus fraction, for example
                     // "451234", so repeated identical content differs from one send to the next.
@@ -349,7 +352,7 @@ namespace ObvoZa.SCrmApi
                 url = hosts + "api/ChatMessages/SendPrivateChatMessages";
 
                 SendChatMessagesRoot.vcRelaSerialNo = DateTime.Now.ToString("yyyyMMddHHmmssffff");
-                if (SendChatMessagesRoot.Data.Count > 0 && SendChatMessagesRoot.Data[0].nMsgType == 2001)
+                if (SendChatMessagesRoot.Data.Count > 0 && SendChatMessagesRoot.Data[0].nMsgType == 1002)
                 {
                     SendChatMessagesRoot.Data[0].msgContent = SendChatMessagesRoot.Data[0].msgContent + "\n\n" + "时间戳：" + DateTime.Now.ToString("ssffff");
                 }
@@ -504,7 +507,7 @@ namespace ObvoZa.SCrmApi
             //私信 url
             string url = hosts + "api/ChatMessages/SendPrivateChatMessages";
             SendMsgRoot.vcRelaSerialNo = DateTime.Now.ToString("yyyyMMddHHmmssffff");
-            if (SendMsgRoot.Data.Count > 0)
+            if (SendMsgRoot.Data.Count > 0 && SendMsgRoot.Data[0].nMsgType == 1002)
             {
                 SendMsgRoot.Data[0].msgContent = SendMsgRoot.Data[0].msgContent + "\n\n" + "时间戳：" + DateTime.Now.ToString("yyyyMMddHHmmssffff");
             }
@@ -546,10 +549,11 @@ namespace ObvoZa.SCrmApi
             string url = hosts + "api/Robot/MerchantRobotList";
             for (int i = 0; i < Root.vcRobotSerialNos.Count; i++)
             {
-                // Unlike the other calls, this applies even without the labels. An entry that
-                // lacks both labels becomes an empty string, because Substring returns "" when
-                // nothing matches.
-                Root.vcRobotSerialNos[i] = Substring(Root.vcRobotSerialNos[i], "微信编码：", "微信昵称：").Trim();
+                // As in the other calls, an entry without both labels is sent as it is.
+                if (Root.vcRobotSerialNos[i].Contains("微信编码：") && Root.vcRobotSerialNos[i].Contains("微信昵称："))
+                {
+                    Root.vcRobotSerialNos[i] = Substring(Root.vcRobotSerialNos[i], "微信编码：", "微信昵称：").Trim();
+                }
             }
             //转JSON 内容过多修改原来属性值
             string postdata = Json.ToJson(Root);
