@@ -202,7 +202,7 @@ namespace MiraRex.Data
 
         private T PrivateFindByID(object key, DbTransaction trans = null)
         {
-            string condition = string.Format("{0} = {1}ID", primaryKey, parameterPrefix);
+            string condition = string.Format("{0} = {1}{0}", primaryKey, parameterPrefix);
             string sqlCommand = string.Format("Select {0} From {1} Where ({2})", selectedFields, tableName, condition);
             List<SqlParameter> paramList = new List<SqlParameter>();
             paramList.Add(new SqlParameter
@@ -263,7 +263,7 @@ namespace MiraRex.Data
             PagerHelper pager = new PagerHelper(sql, selectedFields, fieldToSort, info.PageSize, info.CurrenetPageIndex, sortByDescending);
             string countSql = pager.GetPagingSql(true);
 
-            string countResult = ExecuteScalar(countSql, (DbTransaction)null).ToString();
+            string countResult = ExecuteScalar(countSql, paramList, trans).ToString();
             info.RecordCount = Convert.ToInt32(countResult);
 
             string querySql = pager.GetPagingSql(false);
@@ -275,7 +275,7 @@ namespace MiraRex.Data
         protected DataTable GetTopResult(string sql, int count,string orderBy, DbTransaction trans=null)
         {
             CheckInput(sql);
-            string querySql = string.Format(@"select top {0} * from ({1} {2}) ",
+            string querySql = string.Format(@"select top {0} * from ({1}) t {2} ",
                 count, sql, orderBy);
 
             return ExecuteDataTable(querySql, trans);
@@ -522,7 +522,7 @@ namespace MiraRex.Data
         public bool InsertIfNew(T obj,object primaryKeyValue,DbTransaction trans = null)
         {
             bool result = false;
-            string condition = string.Format("Update {0} set {1}={2}ID  Where {1} = {2}ID", tableName, primaryKey, parameterPrefix);
+            string condition = string.Format("Update {0} set {1}={2}{1}  Where {1} = {2}{1}", tableName, primaryKey, parameterPrefix);
 
             List<SqlParameter> paramList = new List<SqlParameter>();
             paramList.Add(new SqlParameter()
@@ -773,7 +773,7 @@ namespace MiraRex.Data
             CheckInput(condition);
             PagerHelper pager = new PagerHelper(tableName, selectedFields, fieldToSort, info.PageSize, info.CurrenetPageIndex, desc, condition);
             string countSql = pager.GetPagingSql(DatabaseType.SqlServer, true);
-            string countResult = ExecuteScalar(countSql, (DbTransaction)null).ToString();
+            string countResult = ExecuteScalar(countSql, trans).ToString();
             info.RecordCount = Convert.ToInt32(countResult);
 
             string querySql = pager.GetPagingSql(DatabaseType.SqlServer, false);
@@ -868,7 +868,7 @@ namespace MiraRex.Data
 
             PagerHelper pager = new PagerHelper(viewName, "*", sortField, info.PageSize, info.CurrenetPageIndex, isDescending, condition);
             string countSql = pager.GetPagingSql(true);
-            string countResult = ExecuteScalar(countSql, (DbTransaction)null).ToString();
+            string countResult = ExecuteScalar(countSql, trans).ToString();
             info.RecordCount = Convert.ToInt32(countResult);
 
             string querySql = pager.GetPagingSql(false);
@@ -987,23 +987,40 @@ namespace MiraRex.Data
             {
                 trans = CreateTransaction();
             }
-            foreach (T entity in list)
+            try
             {
-                Hashtable recordField = GetHashByEntity(entity);
-                if (recordField == null || recordField.Count < 1)
+                foreach (T entity in list)
                 {
-                    result = false;
-                    break;
-                }
-                PropertyInfo p = entity.GetType().GetProperty(primaryKey);
-                ArgumentValidation.CheckForNullReference(p, "更新的表《" + tableName + "》不存在主键");
-                object id = p.GetValue(entity, null);
+                    Hashtable recordField = GetHashByEntity(entity);
+                    if (recordField == null || recordField.Count < 1)
+                    {
+                        result = false;
+                        break;
+                    }
+                    PropertyInfo p = entity.GetType().GetProperty(primaryKey);
+                    ArgumentValidation.CheckForNullReference(p, "更新的表《" + tableName + "》不存在主键");
+                    object id = p.GetValue(entity, null);
 
-                result = Update(id, recordField, trans);
-                if (!result)
-                {
-                    break;
+                    result = Update(id, recordField, trans);
+                    if (!result)
+                    {
+                        break;
+                    }
                 }
+            }
+            catch
+            {
+                if (isInnerTran)
+                {
+                    DbConnection conn = trans.Connection;
+                    trans.Rollback();
+                    trans.Dispose();
+                    if (conn != null)
+                    {
+                        conn.Dispose();
+                    }
+                }
+                throw;
             }
 
             // 如果内部没有开启Transaction
