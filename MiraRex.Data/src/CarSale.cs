@@ -53,7 +53,7 @@ namespace MiraRex.Data
             // quote so the value stays inside the quotes.
             string sql = "SELECT OrderState FROM UT_S_CarSaleOrder WHERE OrderNo='" + EscapeSql(orderNo) + "'";
             object o= ExecuteScalar(sql, null);
-            return o.ToString();
+            return (o ?? "").ToString();
         }
 
         /// <summary>
