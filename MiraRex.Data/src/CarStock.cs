@@ -75,7 +75,7 @@ namespace MiraRex.Data
         public void UpdateDcState(string dcno, bool dcState, DbTransaction trans = null)
         {
            string sql = @"update UT_S_CarStockDC set DcState={0} where dcno='{1}'";
-            sql += @"update UT_S_CarStock set CarState='调出',VinNo=VinNo+'调出' where VinNo IN(SELECT VinNo FROM UT_S_CarStockDC WHERE DcNo='{1}') AND Handno=(select max(Handno) from UT_S_CarStockDC where DcNo='{1}')";
+            if (dcState) sql += @"update UT_S_CarStock set CarState='调出',VinNo=VinNo+'调出' where VinNo IN(SELECT VinNo FROM UT_S_CarStockDC WHERE DcNo='{1}') AND Handno=(select max(Handno) from UT_S_CarStockDC where DcNo='{1}')";
             sql = string.Format(sql, dcState == true ? 1 : 0, EscapeSql(dcno));
 
             this.ExecuteSql(sql,trans);
