@@ -383,7 +383,7 @@ MAX(LinkmanSex) as LinkmanSex,MAX(CusType) as CusType,MIN(Pr) Pr FROM " + tableN
             {
                 dic.Add("LinkmanMobile", dt.Rows[0]["LinkmanMobile"].ToString());
                 dic.Add("LinkmanTel", dt.Rows[0]["LinkmanTel"].ToString());
-                if (onlyLinkman)
+                if (!onlyLinkman)
                 {
                     dic.Add("CzMobile", dt.Rows[0]["CzMobile"].ToString());
                     dic.Add("CzTel", dt.Rows[0]["CzTel"].ToString());
@@ -441,6 +441,12 @@ MAX(LinkmanSex) as LinkmanSex,MAX(CusType) as CusType,MIN(Pr) Pr FROM " + tableN
             }
             else if (range == 2)
             {
+                action("VipMobile,VipBindMobile", "UT_G_Member");
+            }
+            else if (range == 3)
+            {
+                action("LinkmanMobile,LinkmanTel,CzMobile", "UT_X_Customer");
+                action("LinkmanMobile,LinkmanTel,CzMobile", "UT_X_CustomerPot");
                 action("VipMobile,VipBindMobile", "UT_G_Member");
             }
             return phones;
@@ -502,7 +508,7 @@ MAX(LinkmanSex) as LinkmanSex,MAX(CusType) as CusType,MIN(Pr) Pr FROM " + tableN
                 (select count(*) from UT_X_Gh as t with(nolock) where GhState<>'作废' and GhType='维修' and Ch=a.Ch and t.Handno IN({1}) and {2}) as JcNum,
                 (select SUM(WxFy1 + ClFy1 + GlFy + FlFy + QtFy) from UT_X_Gh as t with(nolock) where GhState <> '作废' and GhType = '维修' and Ch = a.Ch and t.Handno IN({1}) and {2}) as XfAmount
                  FROM UT_X_Customer AS a with(nolock) WHERE Ch IN ({0})";
-            string handnosWhere = (handnos != null && handnos.Count > 0) ? SqlWhereHelper.JoinIn(handnos, false) : "1<>1";
+            string handnosWhere = (handnos != null && handnos.Count > 0) ? SqlWhereHelper.JoinIn(handnos, false) : "NULL";
             kpWhere = !string.IsNullOrWhiteSpace(kpWhere) ? kpWhere : "1=1";
             return ExecuteDataTable(string.Format(_sqlTemp, SqlWhereHelper.JoinIn(chs, true), handnosWhere, kpWhere));
         }
@@ -519,7 +525,7 @@ MAX(LinkmanSex) as LinkmanSex,MAX(CusType) as CusType,MIN(Pr) Pr FROM " + tableN
 
         public DataTable GetDriverExpireData(List<string> handnos = null)
         {
-            string handnosWhere = handnos == null ? "1=1" : SqlWhereHelper.JoinIn(handnos, false);
+            string handnosWhere = handnos == null ? "1=1" : string.Format("Handno IN({0})", SqlWhereHelper.JoinIn(handnos, false));
             const string _sqlTemp = @"SELECT COUNT(1) total FROM UT_X_Driver with(nolock) WHERE Age>=59 AND {0}
                         UNION ALL
                         SELECT COUNT(1) JsztTotal FROM UT_X_Driver with(nolock) WHERE JszTerm <> '长期' AND  CONVERT(VARCHAR(100), GETDATE(), 23) >= CONVERT(VARCHAR(100),JszTerm,23) AND {0}
