@@ -32,7 +32,7 @@ namespace MiraRex.Data
             string strSql = "select distinct XlXm,0 Sort from UT_X_WxInterval with(nolock);";
             if (!isOnlyTemplage)
             {
-                strSql += "select distinct XlXm,1 from UT_X_CustomerOpp with(nolock);";
+                strSql += "select distinct XlXm,1 Sort from UT_X_CustomerOpp with(nolock);";
             }
             DataSet ds = ExecuteDataSet(strSql);
             // Tables are read in order and the first name seen wins. Because of this, a name
