@@ -72,8 +72,8 @@ namespace MiraRex.Data
         /// <returns></returns>
         public bool DeleteByFilePath(string relativeFilePath, string userId)
         {
-            // Filters on the Editor column, while the other queries here filter on EditorUser.
-            string sqlWhere = string.Format("SavePath ='{0}' and Editor ='{1}' ", EscapeSqlValue(relativeFilePath), EscapeSqlValue(userId));
+            // Filters on the SourcePath and EditorUser columns.
+            string sqlWhere = string.Format("SourcePath ='{0}' and EditorUser ='{1}' ", EscapeSqlValue(relativeFilePath), EscapeSqlValue(userId));
             return DeleteByCondition(sqlWhere);
         }
 
