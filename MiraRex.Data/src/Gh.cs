@@ -1601,7 +1601,7 @@ from UV_X_GhCustomer as a with(nolock) where Gh=@Gh";
                     try
                     {
                         DataTable dt = ExecuteDataTable(xmSql);
-                        detialList.AddRange(dt.DataTableToList<XmAndClInfo>());
+                        lock (detialList) { detialList.AddRange(dt.DataTableToList<XmAndClInfo>()); }
                     }
                     catch (Exception) { isError = true; }
                 }));
@@ -1610,7 +1610,7 @@ from UV_X_GhCustomer as a with(nolock) where Gh=@Gh";
                     try
                     {
                         DataTable dt = ExecuteDataTable(clSql);
-                        detialList.AddRange(dt.DataTableToList<XmAndClInfo>());
+                        lock (detialList) { detialList.AddRange(dt.DataTableToList<XmAndClInfo>()); }
                     }
                     catch (Exception) { isError = true; }
                 }));
