@@ -252,7 +252,7 @@ namespace MiraRex.Data
                 strFilter = string.Format("SELECT DISTINCT GuName,max(GuNo) as GuNo,max(Gutel) as Gutel,max(Linkman) as Linkman,max(Linkmantel) as Linkmantel,max(Linkmanaddr) as Linkmanaddr,max(PyCode) as PyCode,max(PriceGs) as PriceGs,max(Fhfs) as Fhfs FROM(\r\n" +
 "    select {4} GuName,GuNo,Gutel,Linkman,Linkmantel,Linkmanaddr,PyCode,PriceGs,Fhfs FROM UT_A_Gu with(nolock) {0}{2} \r\n" +
 "\tunion all\r\n" +
-"\tselect {4} ltrim(rtrim(Ch))+'-'+ltrim(rtrim(GName))+(case when len(VinNo)>0 then '-'+ltrim(rtrim(VinNo)) else '' end) as GuName,Ch as GuNo,Linkman as Linkman,LinkmanTel as Gutel,LinkmanMobile as  Linkmantel,LinkmanAddr as Linkmanaddr,VinNo as PyCode,'零售价*1' as PriceGs,'' as Fhfs FROM UT_X_Customer with(nolock) \r\n" +
+"\tselect {4} ltrim(rtrim(Ch))+'-'+ltrim(rtrim(GName))+(case when len(VinNo)>0 then '-'+ltrim(rtrim(VinNo)) else '' end) as GuName,Ch as GuNo,LinkmanTel as Gutel,Linkman as Linkman,LinkmanMobile as  Linkmantel,LinkmanAddr as Linkmanaddr,VinNo as PyCode,'零售价*1' as PriceGs,'' as Fhfs FROM UT_X_Customer with(nolock) \r\n" +
 "\twhere ltrim(rtrim(Ch))+'-'+ltrim(rtrim(GName))+(case when len(VinNo)>0 then '-'+ltrim(rtrim(VinNo)) else '' end) \r\n" +
 "                   not in (select GuName FROM UT_A_Gu with(nolock) {0}) {1}{3} \r\n" +
 ") as a GROUP BY GuName",
