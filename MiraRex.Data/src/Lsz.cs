@@ -55,9 +55,9 @@ namespace MiraRex.Data
         public DataTable FindByLszFkfs(string condition)
         {
             var sql = string.Format(@"
-                         SELECT  lszfdate,per,handno,SUM(XjJe) as XjJe,SUM(SkJe) as SkJe,SUM(CzkJe) as CzkJe ,SUM(CysJe) as CysJe,SUM(GzJe) as GzJe,SUM( ZpJe) as ZpJe,
+                         SELECT  CONVERT(NVARCHAR(10), LszfDate, 120) as lszfdate,per,handno,SUM(XjJe) as XjJe,SUM(SkJe) as SkJe,SUM(CzkJe) as CzkJe ,SUM(CysJe) as CysJe,SUM(GzJe) as GzJe,SUM( ZpJe) as ZpJe,
                          SUM( HkJe) as HkJe,SUM( QtJe) as QtJe,SUM( Total) as Total
-                         FROM UV_H_LszFkFsTotal   WHERE {0}  GROUP BY CONVERT(NVARCHAR(10), LszfDate, 120), Per, Handno ORDER BY lszfdate DESC", condition);
+                         FROM UV_H_LszFkFsTotal   WHERE {0}  GROUP BY CONVERT(NVARCHAR(10), LszfDate, 120), Per, Handno ORDER BY CONVERT(NVARCHAR(10), LszfDate, 120) DESC", condition);
             return this.ExecuteDataTable(sql);
         }
 
