@@ -465,7 +465,7 @@ namespace MiraRex.Data
             string safeId = Convert.ToString(id).Replace("'", "''");
             // Quotes in the id are doubled before it is placed inside the quoted literals. The
             // result is true only when the batch reports more than zero affected rows.
-            var sql = string.Format("exec dbo.MiraRexTransSysSetDel '{2}'; delete {0} Where ID = '{2}' ", tableName, flag, safeId);
+            var sql = string.Format("exec dbo.MiraRexTransSysSetDel '{2}'; update {0} set Deleted = {1} Where ID = '{2}' ", tableName, flag, safeId);
             return ExecuteSql(sql, trans) > 0;
         }
 
