@@ -141,12 +141,11 @@ namespace MiraRex.Data
             // When the user row is missing, the literal 1001 is used as the user's unit code.
             var userHandno = user.Rows.Count > 0 ? user.Rows[0]["HandNo"].ToString() : "1001";
 
-            // Any row means the user holds the 超级管理员 role. One DKHandnoInfo object holding all
-            // enabled companies is then added under every key.
+            // Any row means the user holds the 超级管理员 role. Every key then gets its own
+            // DKHandnoInfo holding all enabled companies.
             if (sa.Rows.Count > 0)
             {
-                var dkInfo = new DKHandnoInfo(true,oudt.enHandnos);
-                utkeys.ForEach(key => dic.Add(key, dkInfo));
+                utkeys.ForEach(key => dic.Add(key, new DKHandnoInfo(true, new HashSet<string>(oudt.enHandnos))));
             }
             else
             {
@@ -186,7 +185,7 @@ namespace MiraRex.Data
             if (isLoadOu)
             {
                 foreach (var item in dic)
-                    item.Value.OuList = item.Value.Handnos.Select(x => oudt.allDic[x]).OrderBy(x => x.HandNo).ToList();
+                    item.Value.OuList = item.Value.Handnos.Where(x => oudt.allDic.ContainsKey(x)).Select(x => oudt.allDic[x]).OrderBy(x => x.HandNo).ToList();
             }
 
             // For this key the user's own unit is removed afterwards. This runs after OuList is
