@@ -475,7 +475,7 @@ namespace MiraRex.Data
         public bool ImportPdData(string PdNo, DbTransaction trans = null)
         {
             string seles = String.Format("exec dbo.sp_AotoImportPdByStock '{0}'", EscapeSql(PdNo));
-            DataTable dt = ExecuteDataTable(seles, null);
+            DataTable dt = ExecuteDataTable(seles, trans);
             return dt != null && dt.Rows.Count > 0;
         }
 
