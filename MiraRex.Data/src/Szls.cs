@@ -3,6 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Collections.Generic;
 using System.Text;
+using System.Globalization;
 using ObvoZa.Framework;
 using MiraRex.Entity;
 using Microsoft.Practices.EnterpriseLibrary.Data;
@@ -170,7 +171,7 @@ namespace MiraRex.Data
         {
             string preString = "记-";
             string sql = "SELECT top 1 isnull(szno,'记-0') from UT_H_Szls WHERE SzNo LIKE '" + preString + "%' " +
-                "and CONVERT(VARCHAR(7),LszfDate,120)=CONVERT(VARCHAR(7),'" + date + "',120) and Handno='" + (handno ?? "").Replace("'", "''") + "' and ISNUMERIC(replace(szno,'" + preString + "',''))=1 order by len(szno) desc,szno desc";
+                "and CONVERT(VARCHAR(7),LszfDate,120)='" + date.ToString("yyyy-MM", CultureInfo.InvariantCulture) + "' and Handno='" + (handno ?? "").Replace("'", "''") + "' and ISNUMERIC(replace(szno,'" + preString + "',''))=1 order by len(szno) desc,szno desc";
 
             string szno = (GetSingle(sql) ?? (preString + "0")).ToString();
             int sznoNum = 0;
