@@ -351,7 +351,7 @@ namespace MiraRex.Data
             if (!IsExistsFyView())
             {
                 var orderStr = "(case when XlType='标准项目' then  1 else 0 end)";
-                return this.FindWithPager(condition, new ObvoZa.Framework.PagerInfo() { CurrenetPageIndex = 1, PageSize = 50 }, orderStr);
+                return this.FindWithPager(condition, info, orderStr);
             }
             condition += " AND XMIDTab=0";
             if (!string.IsNullOrWhiteSpace(carLevel))
