@@ -270,7 +270,7 @@
             YsyfInfo mod = FindSingle(string.Format("ID={0}", info.ID), trans);
             if (mod != null)
             {
-                info.Lj = info.Lj - (mod.Ys - mod.Yf) - (info.Ys - info.Yf);//累计余额,改变偏差值
+                info.Lj = info.Lj - (mod.Ys - mod.Yf) + (info.Ys - info.Yf);//累计余额,改变偏差值
                 return this.Update(info, info.ID, trans);
             }
             return false;
@@ -335,7 +335,7 @@
             bool isSucceed = true;
             try
             {
-                ExecuteSql(string.Format("UPDATE UT_H_Ysyf SET GName='{0}',GuType='{1}' WHERE GName='{2}'", SqlText(newName), SqlText(cusType), SqlText(oldGName), tran));
+                ExecuteSql(string.Format("UPDATE UT_H_Ysyf SET GName='{0}',GuType='{1}' WHERE GName='{2}' AND Handno='{3}'", SqlText(newName), SqlText(cusType), SqlText(oldGName), SqlText(handno)), tran);
                 string isYsYf = "预收款"; if (isYfk) isYsYf = "预付款";
                 ExecuteSql(string.Format("UPDATE UT_H_Ysyf SET GName='{0}',GuType='{1}' WHERE ID IN ({2})", SqlText(newName), SqlText(cusType), ysyfList.Select(x => x.ID).JoinIn()), tran);
                 ExecuteSql(string.Format("UPDATE UT_H_Lsz SET GName='{0}',GuType='{1}' WHERE YwNo IN ({2})", SqlText(newName), SqlText(cusType), ysyfList.Where(x => x.YsyfType.Equals(isYsYf)).Select(x => x.YwNo).ToList().JoinIn(false)), tran);
@@ -345,6 +345,11 @@
                 {
                     Delete(tmod.ID, tran);
                 }
+            }
+            catch
+            {
+                isSucceed = false;
+                throw;
             }
             finally
             {
