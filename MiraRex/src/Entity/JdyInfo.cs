@@ -1250,8 +1250,8 @@ namespace MiraRex.Model
         /// 被推荐用户注册 equals 1. Renumbering WxYhStepCate silently changes these values and anything
         /// stored with them.
         /// </summary>
-        被推荐用户关注 = WxYhStepCate.关注,
-        被推荐用户注册 = WxYhStepCate.注册,
+        被推荐用户关注 = (int)WxYhStepCate.关注,
+        被推荐用户注册 = (int)WxYhStepCate.注册,
     }
 }
 namespace MiraRex.Model
