@@ -104,11 +104,13 @@ namespace MiraRex.Model
         /// <summary>
         /// 针对每个卡次的信息
         /// </summary>
+        [JsonProperty]
         public List<CardUseInfo> XmList { get; set; }
 
         /// <summary>
         /// 如果是套餐，套餐的预估费用是多少
         /// </summary>
+        [JsonProperty]
         public decimal? TcYFy { get; set; }
 
     }
