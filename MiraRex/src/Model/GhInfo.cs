@@ -828,8 +828,8 @@ namespace MiraRex.Model
 			{
 				if (wxYhJe != null && clYhJe != null)
 				{
-					wxFy = Convert.ToDecimal(dr["WxFy2_1"]) - wxYhJe.Value;
-					clFy = Convert.ToDecimal(dr["ClFy2_1"]) - clYhJe.Value;
+					wxFy = Convert.ToDecimal(dr["WxFy2_2"]) - wxYhJe.Value;
+					clFy = Convert.ToDecimal(dr["ClFy2_2"]) - clYhJe.Value;
 				}
 				else
 				{
