@@ -220,6 +220,7 @@ namespace MiraRex.Model
 			m.Price_C_sum /= bzList.Count;
 
 			m.Price_T_sum /= bzList.Count;
+			m.Price_T_sum1 /= bzList.Count;
 
 			m.SaPrice_T_sum /= bzList.Count;
 
