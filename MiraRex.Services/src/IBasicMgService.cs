@@ -841,7 +841,7 @@ namespace MiraRex.Services
         [OperationContract]
         bool AddWxZhxm(WxZhxmInfo info);
 
-        [OperationContract]
+        [OperationContract(Name = "AddWxZhxmList")]
         bool AddWxZhxm(List<WxZhxmInfo> list);
 
         /// <summary>
