@@ -186,10 +186,10 @@ namespace MiraRex.Services
         [OperationContract]
         DataTable GetCustomerGxJmByViewWithPager(string condition, ref PagerInfo info, string fieldToSort, bool isDes);
 
-        [OperationContract]
+        [OperationContract(Name = "AddWxCusWithGxJm")]
         int AddWxCus(string handno, CustomerInfo info, CustomerGxjmInfo gxJmInfo);
 
-        [OperationContract]
+        [OperationContract(Name = "EditWxCusWithGxJm")]
         bool EditWxCus(string handno, CustomerInfo info, CustomerGxjmInfo gxJmInfo);
 
         List<CustomerGxjmInfo> GetCustomer(string handno, string ch);
