@@ -19,6 +19,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="userName">用户名</param>
         /// <returns>列表</returns>
+        [OperationContract]
         List<VipAndHkeeperInfo> GetVipHkeeperByUserName(string userName);
 
         /// <summary>
@@ -26,6 +27,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="conndition">查询条件</param>
         /// <returns>客戶和车辆列表</returns>
+        [OperationContract]
         List<VipAndHkeeperInfo> GetVipHkeeper(string conndition);
 
 
@@ -34,6 +36,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="conndition">查询条件</param>
         /// <returns>客戶和车辆及服务列表</returns>
+        [OperationContract]
         List<VipAndHkeeperHistoryInfo> GetVipHkeeperHistory(string conndition);
 
         /// <summary>
@@ -41,6 +44,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="conndition">查询条件</param>
         /// <returns>客戶和车辆及评价列表</returns>
+        [OperationContract]
         List<VipAndEvaluateInfo> GetVipEvaluate(string conndition);
 
         /// <summary>
@@ -49,6 +53,7 @@ namespace MiraRex.Services
         /// <param name="model">Hkeeper动作模型，包括车主管单信息，Hkeeper服务历史信息，付款信息</param>
         /// <param name="initInfo">审批初始化信息</param>
         /// <returns></returns>
+        [OperationContract]
         bool HkeeperBuyOrChange(HkeeperActionModel model,SmInitInfo initInfo=null);
 
 
@@ -57,6 +62,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="info">车主管单信息，主要更新了：Hkeeper服务码、客户ID和状态字段</param>
         /// <returns></returns>
+        [OperationContract]
         bool  ReviewHkeeperChange(VipHkeeperHistoryInfo info, SmInitInfo initInfo=null);
 
         /// <summary>
@@ -64,6 +70,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="id">自增长ID</param>
         /// <returns></returns>
+        [OperationContract]
         VipHkeeperHistoryInfo GetVipHkeeperHistoryInfo(int id);
 
 
@@ -72,6 +79,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="id">自增长ID</param>
         /// <returns></returns>
+        [OperationContract]
         EvaluateInfo GetEvaluateInfo(int id);
 
         /// <summary>
@@ -79,6 +87,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="info"></param>
         /// <returns></returns>
+        [OperationContract]
         bool ReviewEvaluate(EvaluateInfo info);
 
         /// <summary>
@@ -86,6 +95,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="info">管单详细信息</param>
         /// <returns></returns>
+        [OperationContract]
         bool EditVipHkpInfo(VipHkeeperInfo info);
 
         /// <summary>
@@ -93,15 +103,18 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="vipNo"></param>
         /// <returns></returns>
+        [OperationContract]
         VipHkeeperInfo GetVipHkpInfo(string vipNo);
         /// <summary>
         /// 评价提交
         /// </summary>
         /// <param name="info"></param>
         /// <returns></returns>
+        [OperationContract]
         bool SubmitEvaluate(EvaluateInfo info);
 
 
+        [OperationContract]
         List<VipAndEvaluateInfo> GetEvaluates(string conndition);
         
     }
