@@ -21,6 +21,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="condition">条件</param>
         /// <returns>List<VipShareInfo> </returns>
+        [OperationContract]
         List<VipShareInfo> GetVipShare(string condition = null);
 
         /// <summary>
@@ -28,6 +29,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="id">ID</param>
         /// <returns>VipShareInfo</returns>
+        [OperationContract]
         VipShareInfo GetVipShareID(string id);
         #endregion
         #endregion
@@ -37,6 +39,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="handno">品牌</param>
         /// <returns></returns>
+        [OperationContract]
         List<VipGiveRule> GetGiveRuleList(string handno);
         #endregion
         #region "预约管理"
@@ -46,6 +49,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="conndition"></param>
         /// <returns></returns>
+        [OperationContract]
         List<CustomerAndOrderInfo> GetOrderList(string conndition);
 
         /// <summary>
@@ -53,6 +57,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="yyNo"></param>
         /// <returns></returns>
+        [OperationContract]
         CustomerAndOrderInfo GetOrderByNo(string yyNo);
 
         /// <summary>
@@ -60,6 +65,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="id"></param>
         /// <returns></returns>
+        [OperationContract]
         CustomerAndOrderInfo GetOrderById(int id);
         #endregion
 
@@ -67,11 +73,13 @@ namespace MiraRex.Services
         /// <summary>
         /// Reads the item list of an 预约 by its number.
         /// </summary>
+        [OperationContract]
         List<BxXmInfo> GetOrderXbXmList(string yyNo);
 
         /// <summary>
         /// Processes the 预约 together with its item list in one call.
         /// </summary>
+        [OperationContract]
         bool ProceXbOrder(YyOrderInfo yyInfo, List<BxXmInfo> xmList);
         #endregion
 
@@ -79,6 +87,7 @@ namespace MiraRex.Services
         /// <summary>
         /// Looks up an 预约 by the DMS 预约 工号, not by the 预约 number.
         /// </summary>
+        [OperationContract]
         YyOrderInfo GetYyOrderByDmsYyGh(string dmsYyGhNo);
         #endregion
 
@@ -86,6 +95,7 @@ namespace MiraRex.Services
         /// <summary>
         /// Returns the rules for one 品牌.
         /// </summary>
+        [OperationContract]
         List<WxYyRule> GetWxYyRules(string handno);
         #endregion
 
@@ -95,6 +105,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="condition">条件</param>
         /// <returns></returns>
+        [OperationContract]
         List<YyOrderInfo> GetYyOrderList(string condition);
 
         /// <summary>
@@ -102,6 +113,7 @@ namespace MiraRex.Services
         /// </summary>
         /// <param name="conndition">条件</param>
         /// <returns></returns>
+        [OperationContract]
         YyOrderInfo GetYyOrderInfo(string conndition);
         #endregion
 
@@ -112,6 +124,7 @@ namespace MiraRex.Services
         /// Through ref, the call can update the PagerInfo passed in, for example setting the total
         /// count for paging.
         /// </summary>
+        [OperationContract]
         DataTable GetServicesUsers(string where, ref PagerInfo info);
         #endregion
 
@@ -120,14 +133,17 @@ namespace MiraRex.Services
         /// <summary>
         /// where is free filter text.
         /// </summary>
+        [OperationContract]
         DataTable GetSalemans(string where);
         /// <summary>
         /// Returns business numbers only, as strings.
         /// </summary>
+        [OperationContract]
         List<string> GetSalemanYwNos(string where);
         /// <summary>
         /// Returns the openids below the given referrer openid.
         /// </summary>
+        [OperationContract]
         List<string> GetBelowOpenids(string tjOpenid);
         #endregion
 
@@ -135,6 +151,7 @@ namespace MiraRex.Services
         /// <summary>
         /// Returns business records matching free where text.
         /// </summary>
+        [OperationContract]
         List<SalemanLsInfo> GetSalemanLsList(string where);
         #endregion
 
@@ -143,11 +160,13 @@ namespace MiraRex.Services
         /// <summary>
         /// Returns a single record; where should select one row.
         /// </summary>
+        [OperationContract]
         SalemanLsInfo GetSalemanLsInfo(string where);
 
         /// <summary>
         /// With isLast set, the call asks for the latest log only, per its name.
         /// </summary>
+        [OperationContract]
         List<SalemanLsLogInfo> GetSalelsLogsByYwNo(string ywNo, bool isLast);
         #endregion
 
@@ -158,6 +177,7 @@ namespace MiraRex.Services
         /// Calculates commission from the config, referrer, consumer and 工号 together. It returns a
         /// result object rather than saving.
         /// </summary>
+        [OperationContract]
         AutoCalcResult GetAutoCalcResult(CalcConfig calcConfig, string tjOpenid, string xfOpenid, string gh);
 
         #endregion
@@ -166,29 +186,35 @@ namespace MiraRex.Services
         /// <summary>
         /// Returns one adviser; where should select a single row.
         /// </summary>
+        [OperationContract]
         SalemanInfo GetSalemanInfo(string where);
         /// <summary>
         /// Returns a dictionary, so each key appears once.
         /// </summary>
+        [OperationContract]
         Dictionary<string, string> GetServiceTjrs();
 
         /// <summary>
         /// State is a bare int; the valid values are not declared by this interface.
         /// </summary>
+        [OperationContract]
         bool ChangeSalemanState(int id, int state);
         /// <summary>
         /// Deletes by openid rather than by ID.
         /// </summary>
+        [OperationContract]
         bool DeleteSaleman(string openid);
 
         /// <summary>
         /// The level comes first because params must come last. Zero openids can be passed.
         /// </summary>
+        [OperationContract]
         bool ChangeSalemanLevel(int level, params string[] openids);
 
         /// <summary>
         /// Adds a fan as an adviser at the given level.
         /// </summary>
+        [OperationContract]
         bool AddFansToSale(string openid, int level);
         #endregion
 
@@ -196,6 +222,7 @@ namespace MiraRex.Services
         /// <summary>
         /// Changes the 工号 on an adviser business record.
         /// </summary>
+        [OperationContract]
         bool ChangeSalemanGh(SalemanLsInfo lsInfo);
 
         /// <summary>
@@ -206,6 +233,7 @@ namespace MiraRex.Services
         /// <param name="slModel"></param>
         /// <param name="logs"></param>
         /// <returns></returns>
+        [OperationContract]
         string ChangeSalemanGhYwState(SalemanLsInfo lsInfo, List<SalemanLsLogInfo> logs);
         #endregion
 
@@ -214,6 +242,7 @@ namespace MiraRex.Services
         /// <summary>
         /// The second flag asks for the config to be synced across all 品牌, per its name.
         /// </summary>
+        [OperationContract]
         bool SaveSaleConfig(string handno, bool sysnAllHanndo, SaleConfigInfo config);
 
         #endregion
@@ -221,12 +250,14 @@ namespace MiraRex.Services
         /// <summary>
         /// Finds the referrer openid for the order described by the GhInfo.
         /// </summary>
+        [OperationContract]
         string SearchTjOpenid(GhInfo ghInfo);
         #endregion
         #region "销售业务打标"
         /// <summary>
         /// The mark value is applied to every given id. An empty id list is allowed by params.
         /// </summary>
+        [OperationContract]
         bool EditSalemanMark(int mark, params int[] ids);
         #endregion
     }
