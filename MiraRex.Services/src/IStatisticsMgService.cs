@@ -19,6 +19,7 @@ namespace MiraRex.Services
         /// <param name="startDate">开始时间</param>
         /// <param name="endDate">结束时间</param>
         /// <returns></returns>
+        [OperationContract]
         DataSet GetRepairAnalyzeData(string handno, DateTime startDate, DateTime endDate);
         #endregion
 
@@ -30,6 +31,7 @@ namespace MiraRex.Services
         /// <param name="startDate">开始时间</param>
         /// <param name="endDate">结束时间</param>
         /// <returns></returns>
+        [OperationContract]
         DataSet GetPartAnalyzeData(string handno, DateTime startDate, DateTime endDate);
         #endregion
 
@@ -41,6 +43,7 @@ namespace MiraRex.Services
         /// <param name="startDate">开始时间</param>
         /// <param name="endDate">结束时间</param>
         /// <returns></returns>
+        [OperationContract]
         DataSet GetFinanceAnalyzeData(string handno, DateTime startDate, DateTime endDate);
         #endregion
 
@@ -53,6 +56,7 @@ namespace MiraRex.Services
         /// <param name="startDate">开始时间</param>
         /// <param name="endDate">结束时间</param>
         /// <returns></returns>
+        [OperationContract]
         DataSet GetCorporationAnalyzeData(string handno, DateTime startDate, DateTime endDate);
         #endregion
         #region 客户分析报表 CustomerAnalyze
@@ -63,6 +67,7 @@ namespace MiraRex.Services
         /// <param name="startDate">开始时间</param>
         /// <param name="endDate">结束时间</param>
         /// <returns></returns>
+        [OperationContract]
         DataSet GetCustomerAnalyzeData(string handno, DateTime startDate, DateTime endDate);
 
         #endregion 客户分析报表 CustomerAnalyze
@@ -74,6 +79,7 @@ namespace MiraRex.Services
         /// <param name="handno">父级品牌</param>
         /// <param name="year">年度</param>
         /// <returns></returns>
+        [OperationContract]
         DataSet GetCustomerLclAnalyzeData(string handno, int year);
         #endregion 客户年度累计消费分析 CustomerLclAnalyze
     }
