@@ -402,12 +402,42 @@ namespace MiraRex.Services.WinformCaller
 
         public bool AddWxCodes(List<WxCodeInfo> list, Dictionary<WxCodeInfo, List<WxCodeFyInfo>> fyDic = null)
         {
-            return BasicsBLL<WxCodeInfo>.Instance.InsertList(list);
+            if (fyDic == null)
+                return BasicsBLL<WxCodeInfo>.Instance.InsertList(list);
+
+            bool result = true;
+            List<WxCodeInfo> rest = new List<WxCodeInfo>();
+            foreach (WxCodeInfo info in list)
+            {
+                List<WxCodeFyInfo> fyList;
+                if (fyDic.TryGetValue(info, out fyList))
+                    result = basicBll.AddWxCode(info, fyList) > 0 && result;
+                else
+                    rest.Add(info);
+            }
+            if (rest.Count > 0)
+                result = BasicsBLL<WxCodeInfo>.Instance.InsertList(rest) && result;
+            return result;
         }
 
         public bool EditWxCodes(List<WxCodeInfo> list, Dictionary<WxCodeInfo, List<WxCodeFyInfo>> fyDic = null)
         {
-            return BasicsBLL<WxCodeInfo>.Instance.UpdateListByKey(list);
+            if (fyDic == null)
+                return BasicsBLL<WxCodeInfo>.Instance.UpdateListByKey(list);
+
+            bool result = true;
+            List<WxCodeInfo> rest = new List<WxCodeInfo>();
+            foreach (WxCodeInfo info in list)
+            {
+                List<WxCodeFyInfo> fyList;
+                if (fyDic.TryGetValue(info, out fyList))
+                    result = basicBll.EditWxCode(info, fyList) && result;
+                else
+                    rest.Add(info);
+            }
+            if (rest.Count > 0)
+                result = BasicsBLL<WxCodeInfo>.Instance.UpdateListByKey(rest) && result;
+            return result;
         }
 
         public int AddWxCode(WxCodeInfo info, List<WxCodeFyInfo> fyList)
