@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using MiraRex.Model;
 using MiraRex.Services;
 using MiraRex.Tests.Support;
 using static MiraRex.Tests.Support.ClientDomain;
@@ -155,6 +157,23 @@ namespace MiraRex.Tests.BasicsData
             AppDomain.Unload(client);
             Assert.Equal(new object[] { "1", "int", "系统参数" },
                 db.Row("SELECT SysValueC, SysType, SysLb FROM UT_A_SysSet WHERE Type = N'system' AND SysName = N'上传Pdf自动转图片' AND Handno = N'1001'"));
+        }
+
+        /// <summary>Member settings merged from one branch into two (门店参数同步): each target keeps its own settings, and none of one target's reaches the other.</summary>
+        [Fact]
+        public void MemberSettingsMergedIntoTwoBranchesStayEachBranchsOwn()
+        {
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, Note, Handno) VALUES (N'user', N'Hy', N'T49共用', N'nvarchar', N'1', N'', N'1001');"
+                    + "INSERT INTO UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, Note, Handno) VALUES (N'user', N'Hy', N'T49本店', N'nvarchar', N'2', N'', N'2001')";
+                cmd.ExecuteNonQuery();
+            }
+            Assert.True(CallerFactory<IBasicMgService>.Instance.TransSetByType(new TransArgInput(TransType.Hy, "1001", new List<string> { "2001", "2002" })));
+            Func<string, string> held = handno => db.Count("SELECT COUNT(*) FROM UT_A_SysSet WHERE SysLb=N'Hy' AND SysName=N'T49共用' AND Handno='" + handno + "'")
+                + "/" + db.Count("SELECT COUNT(*) FROM UT_A_SysSet WHERE SysLb=N'Hy' AND SysName=N'T49本店' AND Handno='" + handno + "'");
+            Assert.Equal(new[] { "1/0", "1/1", "1/0" }, new[] { held("1001"), held("2001"), held("2002") });
         }
     }
 }

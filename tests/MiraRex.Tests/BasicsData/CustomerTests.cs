@@ -105,5 +105,26 @@ namespace MiraRex.Tests.BasicsData
             AppDomain.Unload(client);
             Assert.Equal(new object[] { "LSVAU2180N2300101" }, db.Row("SELECT VinNo FROM UT_X_Customer WHERE Ch = N'贵A3D101'"));
         }
+
+        /// <summary>A full 17-character VIN typed into the quick-search box finds its car.</summary>
+        [Fact]
+        public void AFullVinTypedInTheSearchBoxFindsItsCar()
+        {
+            Assert.True(CallerFactory<ICusSupService>.Instance.AddWxCus("1001", new CustomerInfo { Ch = "贵A3D201", VinNo = "LSVAU2180N2300201", GName = "韦南", Linkman = "韦南", LinkmanMobile = "13900000321", Handno = "1001" }) > 0);
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = ReadMessageBoxes();
+                EnterMainForm(true);
+                var list = Open<FrmCustomer>("JCSJ_QX_KFCL", "客户车辆资料");
+                Set(list, "searchKey", "LSVAU2180N2300201");
+                Press(list, "btnSearchKey");
+                var grid = Field<ObvoZa.WinControls.WinGridView>(list, "winGrid");
+                AppDomain.CurrentDomain.SetData("found", Enumerable.Range(0, grid.gridView1.RowCount).Select(i => grid.GetRCValue("Ch", i)).ToArray());
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Equal(new[] { "贵A3D201" }, (string[])client.GetData("found"));
+            AppDomain.Unload(client);
+        }
     }
 }

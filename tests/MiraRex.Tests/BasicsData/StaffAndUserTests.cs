@@ -83,6 +83,37 @@ namespace MiraRex.Tests.BasicsData
         }
     
         [Fact]
+        public void AUserOpenedInTheEditDialogShowsAndKeepsItsManager()
+        {
+            var sys = CallerFactory<ISystemMgService>.Instance;
+            string dept = Convert.ToString(db.Row("SELECT ID FROM T_ACL_OU WHERE Name = N'维修部'")[0]);
+            foreach (var name in new[] { "zhuguan1", "jishi1" })
+                Assert.True(sys.AddUser(new UserInfo { Name = name, FullName = name == "jishi1" ? "技师乙" : "主管甲", Password = "12345678", HandNo = "1001", Company_ID = "1", CompanyName = "总店",
+                    Dept_ID = dept, DeptName = "维修部", PID = name == "jishi1" ? sys.GetSingleUser("Name='zhuguan1'").ID : -1 }));
+            var user = sys.GetSingleUser("Name='jishi1'");
+            sys.AddRoleUser(user.ID, Convert.ToInt32(db.Row("SELECT ID FROM T_ACL_Role WHERE Name = N'前台接待'")[0]));
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = ReadMessageBoxes();
+                EnterMainForm(true);
+                var dlg = new MiraRex.UI.SystemMain.FrmEditUser { ID = CallerFactory<ISystemMgService>.Instance.GetSingleUser("Name='jishi1'").ID.ToString() };
+                dlg.Show();
+                Application.DoEvents();
+                var manager = Field<DevExpress.XtraEditors.ComboBoxEdit>(dlg, "cmbManager").Text;
+                Set(dlg, "txtMobilePhone", "13900000402");
+                Press(dlg, "btnOK");
+                AppDomain.CurrentDomain.SetData("manager", manager);
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            Assert.Equal("主管甲", client.GetData("manager"));
+            AppDomain.Unload(client);
+            var saved = sys.GetSingleUser("Name='jishi1'");
+            Assert.Equal("13900000402", saved.MobilePhone);
+            Assert.Equal(sys.GetSingleUser("Name='zhuguan1'").ID, saved.PID);
+        }
+
+        [Fact]
         public void AUserChangesItsPasswordInTheDialogAfterAWrongOldOneIsRefused()
         {
             var client = RunInEdition(db, () => Catch(() =>

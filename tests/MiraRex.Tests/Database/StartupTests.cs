@@ -74,6 +74,20 @@ namespace MiraRex.Tests.Database
             Assert.Contains(logs.GetOnlineUser(8), u => u.LoginName == "admin");
         }
 
+        /// <summary>The home page with no reminder group shown asks for the stock alerts alone.</summary>
+        [Fact]
+        public void TheHomePageCountsTheStockAlertsAloneWhenItShowsNoReminder()
+        {
+            string cs = ConnString;
+            var basics = new BasicsManager();
+            basics.Init(cs);
+            var cus = new CusSupManager();
+            cus.Init(cs);
+            var search = new HfCountSearch(basics.GetUserArg("1001", "提醒规则"), "1001", db.Count("SELECT ID FROM T_ACL_User WHERE Name = N'admin'"));
+            search.findTypes.Add(RemindMeta.KcTxKey);
+            Assert.Equal(new[] { RemindMeta.KcTxKey }, cus.GetRemindCount(search).Keys.ToArray());
+        }
+
         [Fact]
         public void MenuTreeNamesAClientScreenForEveryEntryAndCarriesNoEdition()
         {

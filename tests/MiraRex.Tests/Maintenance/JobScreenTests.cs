@@ -250,6 +250,73 @@ namespace MiraRex.Tests.Maintenance
             Assert.Contains("贵A4V001", result);
         }
 
+        /// <summary>流失客户 with its second day count set to 0 (a year, as its upper bound reads it): a car last in some 400 days ago is listed.</summary>
+        [Fact]
+        public void TheLostCustomersWithTheSecondDayCountAtZeroListACarLastInAYearAgo()
+        {
+            CheckIn("贵A4L001");
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "UPDATE UT_X_Customer SET LastJcDate = @d WHERE Ch = N'贵A4L001'; UPDATE UT_A_SysSet SET SysValueN5 = 0 WHERE SysLb = N'提醒规则' AND SysName = N'流失客户'";
+                cmd.Parameters.AddWithValue("@d", DateTime.Today.AddDays(-400));
+                cmd.ExecuteNonQuery();
+            }
+            try
+            {
+                var client = RunInEdition(db, () => Catch(() =>
+                {
+                    var shown = Start(true);
+                    var visits = Open<FrmPilgrimage>("WXGL_KF_WXHF", "商机提醒");
+                    var tree = Field<WinTreeView>(visits, "winTreeView").treeView;
+                    tree.SelectedNode = tree.Nodes.Find("流失客户", true)[0];
+                    Application.DoEvents();
+                    var rows = ((DataTable)Field<WinGridView>(visits, "winGrid").DataSource).Rows.Cast<DataRow>();
+                    AppDomain.CurrentDomain.SetData("result", rows.Select(r => r["Ch"].ToString()).ToArray());
+                    Done(shown);
+                }));
+                var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+                var result = (string[])client.GetData("result");
+                AppDomain.Unload(client);
+                Assert.Contains("贵A4L001", result);
+            }
+            finally
+            {
+                db.Count("UPDATE UT_A_SysSet SET SysValueN5 = 180 WHERE SysLb = N'提醒规则' AND SysName = N'流失客户'; SELECT 0");
+            }
+        }
+
+        /// <summary>首检提醒 leaves out a car whose first inspection was already done (an order of 收费类型 首检); a car due without one is listed.</summary>
+        [Fact]
+        public void TheFirstInspectionRemindersLeaveOutACarWhoseFirstInspectionWasDone()
+        {
+            CheckIn("贵A4S001");
+            CheckIn("贵A4S002");
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "UPDATE UT_X_Customer SET SjDate = @d WHERE Ch IN (N'贵A4S001', N'贵A4S002'); UPDATE UT_X_Gh SET Sflx = N'首检' WHERE Ch = N'贵A4S001'";
+                cmd.Parameters.AddWithValue("@d", DateTime.Today.AddDays(10));
+                cmd.ExecuteNonQuery();
+            }
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                var visits = Open<FrmPilgrimage>("WXGL_KF_WXHF", "商机提醒");
+                var tree = Field<WinTreeView>(visits, "winTreeView").treeView;
+                tree.SelectedNode = tree.Nodes.Find("首检提醒", true)[0];
+                Application.DoEvents();
+                var rows = ((DataTable)Field<WinGridView>(visits, "winGrid").DataSource).Rows.Cast<DataRow>();
+                AppDomain.CurrentDomain.SetData("result", rows.Select(r => r["Ch"].ToString()).ToArray());
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            var result = (string[])client.GetData("result");
+            AppDomain.Unload(client);
+            Assert.Contains("贵A4S002", result);
+            Assert.DoesNotContain("贵A4S001", result);
+        }
+
         /// <summary>生日提醒's search over the new year (12-20 to 01-10): a birthday on 12-25 is listed, one on 06-15 is not.</summary>
         [Fact]
         public void TheBirthdaySearchOverTheNewYearListsTheBirthdaysInThatWindow()
@@ -637,6 +704,35 @@ namespace MiraRex.Tests.Maintenance
             var part = CallerFactory<IMaintenanceMgService>.Instance.GetParts(result[0], OutType.领料出库).Single();
             Assert.Equal(new object[] { "JY-5W30", 1m, 60m }, new object[] { part.Nno, part.Ckamount, part.Price_R });
             Assert.Equal(4m, CallerFactory<IStockService>.Instance.Find("Nno='JY-5W30'").Single().Kcamount);
+        }
+
+        /// <summary>
+        /// 维修工单, a key typed there a while before: member card 88014001 scanned (each key within 70 ms, then Enter)
+        /// opens a new order for that card.
+        /// </summary>
+        [Fact]
+        public void ACardScannedOnTheOrderScreenOpensANewOrderForItsMember()
+        {
+            var car = new CustomerInfo { Ch = "贵A4G014", GName = "钱亮", Linkman = "钱亮", LinkmanMobile = "13800000414", Handno = "1001" };
+            Assert.True(CallerFactory<ICusSupService>.Instance.AddWxCus("1001", car) > 0);
+            Assert.True(CallerFactory<IMemberMgService>.Instance.AddMember(new VipAndCarsInfo
+            {
+                VipNo = "88014001", VipBh = "88014001", VipName = "钱亮", VipMobile = "13800000414", VipTtype = "普通会员", VipZt = "正常", CreatePer = "管理员",
+                VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo> { car }
+            }));
+            string[] shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var screen = Open<FrmMaintenanceV2>("WXGL_QT_JD", "维修工单");
+                OnShown<FrmEditGhWx>(f => { noted.Add("new order|" + f.vipNo); f.Close(); });
+                var keyPress = typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                keyPress.Invoke(screen, new object[] { new KeyPressEventArgs('5') });
+                System.Threading.Thread.Sleep(200);
+                foreach (char key in "88014001\r") keyPress.Invoke(screen, new object[] { new KeyPressEventArgs(key) });
+                Invoke(screen, "OnKeyUp", new KeyEventArgs(Keys.Enter));
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "new order|88014001" }, shown);
         }
     }
 }

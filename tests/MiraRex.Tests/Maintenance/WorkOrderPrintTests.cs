@@ -200,6 +200,24 @@ namespace MiraRex.Tests.Maintenance
         }
 
         /// <summary>
+        /// An order of only formal items and parts, none discounted: 维修工单's 打印先行单 previews the formal agreement
+        /// sheet straight away, under the current branch, without the print options.
+        /// </summary>
+        [Fact]
+        public void AFormalOrdersAgreementSheetPrintsWithoutThePrintOptions()
+        {
+            Order("贵A32010", null, XmType.正式);
+            string[] shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var screen = Orders("贵A32010");
+                Print<FrmSelJSReport>(noted, () => Press(screen, "btnPrintXXD"));
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "MiraRex.WxxyReport.rdlc|更换刹车片|刹车片|" }, shown);
+        }
+
+        /// <summary>
         /// 会员卡管理's 会员消费 (美容是否自动结算 and 会员消费是否打印清单 on) for member HY3203: a beauty item ticked on the
         /// order form and saved, the order is completed and settled, and its statement, printed first, lists the item and
         /// charges its fee.

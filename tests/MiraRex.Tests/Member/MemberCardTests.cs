@@ -241,5 +241,80 @@ namespace MiraRex.Tests.Member
             var refund = Assert.Single(members.GetIntegrals("VipNo='HY14003' AND IntegralTtype='退款'"));
             Assert.Equal(-120m, refund.IntegralPrice);
         }
+
+        /// <summary>Points given by hand to a card already past its level's cap (the cap lowered since) add nothing, and take nothing off.</summary>
+        [Fact]
+        public void PointsGivenToACardPastItsLevelsCapAddNothing()
+        {
+            Assert.True(CallerFactory<IMemberMgService>.Instance.AddMember(new VipAndCarsInfo
+            {
+                VipNo = "HY14049", VipName = "孙九", VipMobile = "13800014049", VipBh = "HY14049", VipTtype = "T49银卡会员", VipZt = "正常", CreatePer = "管理员",
+                VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo>()
+            }));
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO UT_G_Integral (VipNo, Type, IntegralTtype, IntegralDate, Integral, Handno) VALUES (N'HY14049', N'积分', N'赠送', GETDATE(), 150, N'1001');"
+                    + "INSERT INTO UT_A_SysSet (Type, SysLb, SysName, SysType, SysValueC, SysValueN2, Note, Handno) VALUES (N'user', N'积分规则', N'会员等级', N'nvarchar', N'T49银卡会员', 100, N'', N'1001')";
+                cmd.ExecuteNonQuery();
+            }
+            var client = Run(db, () => Catch(() =>
+            {
+                var shown = AnswerMessageBoxes();
+                EnterBehindLicence();
+                var form = new MiraRex.UI.Member.FrmMemberIntegral("HY14049");
+                form.Show();
+                Application.DoEvents();
+                Set(form, "txtIntegral", 10m);
+                Press(form, "保存");
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            Assert.Empty((string[])client.GetData("shown"));
+            AppDomain.Unload(client);
+            Assert.Equal(new[] { 150m, 0m }, CallerFactory<IMemberMgService>.Instance.GetIntegrals("VipNo='HY14049' AND Type='积分'").OrderByDescending(x => x.Integral).Select(x => x.Integral).ToArray());
+        }
+
+        /// <summary>
+        /// 会员卡管理's 查询 (FrmMemberChSearch) on HY61001 (正常, registered on WeChat) and HY61002 (禁用, not registered):
+        /// 正常 alone ticked among the statuses lists HY61001; 未注册 chosen lists HY61002.
+        /// </summary>
+        [Fact]
+        public void TheMemberSearchListsTheTickedStatusAndTheChosenRegistration()
+        {
+            foreach (var m in new[] { Tuple.Create("HY61001", "正常", true), Tuple.Create("HY61002", "禁用", false) })
+            {
+                var car = new CustomerInfo { Ch = "贵A" + m.Item1.Substring(2), GName = "T61会员", Linkman = "T61会员", Handno = Handno };
+                Assert.True(CallerFactory<ICusSupService>.Instance.AddWxCus(Handno, car) > 0);
+                Assert.True(CallerFactory<IMemberMgService>.Instance.AddMember(new VipAndCarsInfo
+                {
+                    VipNo = m.Item1, VipBh = m.Item1, VipName = "T61会员", VipTtype = "普通会员", VipZt = m.Item2, VipIsWx = m.Item3, CreatePer = "管理员",
+                    VipBDate = DateTime.Today, VipEDate = DateTime.Today.AddYears(1), VipCDate = DateTime.Now, Cars = new List<CustomerInfo> { car }
+                }));
+            }
+            string[] shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var cards = Open<MiraRex.UI.Member.FrmMemberMain>("HYGL_HYGL_HYKGL", "会员卡管理");
+                var members = Field<ObvoZa.WinControls.WinGridView>(cards, "winGrid");
+                Action<Action<MiraRex.UI.Member.FrmMemberChSearch>> search = pick =>
+                {
+                    OnShown<MiraRex.UI.Member.FrmMemberChSearch>(f => { Type(f, "txtVipNo", "HY6100"); pick(f); Press(f, "btnConfrim"); });
+                    Press(cards, "btnSearch");
+                    noted.Add(string.Join(",", Enumerable.Range(0, members.gridView1.RowCount).Select(r => MiraRex.UI.UIExtension.GetRCValue(members, "VipNo", r))));
+                };
+                search(f =>
+                {
+                    // 全部 unticked (and all with it), then 正常 ticked, as clicks on the list.
+                    var box = Field<CheckedListBox>(Field<CheckedListBoxControl>(f, "chkVipZT"), "list");
+                    box.SetItemChecked(0, false);
+                    Application.DoEvents();
+                    box.SetItemChecked(1, true);
+                    Application.DoEvents();
+                });
+                search(f => Field<RadioGroup>(f, "radioWx").SelectedIndex = 2);
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "HY61001", "HY61002" }, shown);
+        }
     }
 }

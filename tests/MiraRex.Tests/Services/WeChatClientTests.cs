@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using MiraRex.Core;
 using MiraRex.Entity;
+using MiraRex.Model;
+using MiraRex.Services;
 using MiraRex.Tests.Support;
 using ObvoZa.Framework;
 using ObvoZa.Message;
@@ -74,6 +77,40 @@ namespace MiraRex.Tests.Services
             Assert.True(state.State);
             Assert.Equal("发送成功", state.Message);
             Assert.True(BLLFactory<BasicsBLL<SendMsmInfo>>.Create(conn).IsExistRecord("Mobile='13900139000' AND Note='客户已到店'"));
+        }
+
+        /// <summary>The completion notice (FrmMaiCompleted) for a cash customer who is a member, while the
+        /// excluded customer and charge types hold an empty entry.</summary>
+        [Fact]
+        public void ACompletionNoticeReachesAMemberWhenTheExcludedTypesHoldAnEmptyEntry()
+        {
+            SetServiceAddresses();
+            using (var c = db.Open())
+            using (var cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "INSERT INTO UT_G_Member (VipNo, VipName, VipBindMobile) VALUES ('V-WG01', '孟华', '13900139011');"
+                    + "INSERT INTO UT_A_SysSet (Type, SysLb, SysName, SysValueC, Handno) VALUES ('system', '系统参数', '不允许查看维修历史客户类型', @types, '1001'),"
+                    + " ('system', '系统参数', '不允许查看维修历史收费类型', @sflx, '1001')";
+                cmd.Parameters.AddWithValue("@types", "内部客户,");
+                cmd.Parameters.AddWithValue("@sflx", "索赔,,保险");
+                cmd.ExecuteNonQuery();
+            }
+            var now = DateTime.Now;
+            string gh = CallerFactory<IMaintenanceMgService>.Instance.AddGH(new GhModel(new UserInfo { Name = "admin", FullName = "管理员" })
+            {
+                Handno = "1001",
+                GhInfo = new GhInfo
+                {
+                    Ch = "贵A1W011", GName = "孟华", Linkman = "孟华", LinkmanMobile = "13800000111", Handno = "1001", CusType = "散客",
+                    GhType = GhType.维修.ToString(), GhState = GhState.在修.ToString(), Wxlx = "保养", Sflx = "现金",
+                    Jcr = "管理员", JcDate = now, YjDate = now, KNo = "12000"
+                },
+                CustomerInfo = new CustomerInfo { Ch = "贵A1W011", GName = "孟华", Linkman = "孟华", LinkmanMobile = "13800000111", CusType = "散客", VipNo = "V-WG01", Handno = "1001" }
+            });
+
+            Sender.Create(new SmInitInfo(conn, "1001")).SendGhWg(gh, "微信");
+
+            Assert.True(BLLFactory<BasicsBLL<WxTemplateMessageInfo>>.Create(conn).IsExistRecord("Mobile='13900139011' AND TemplateCate='完工提醒'"));
         }
 
         [Fact]

@@ -51,6 +51,35 @@ namespace MiraRex.Tests.StockFlow
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Szls WHERE YWXm=N'T13 复印纸' AND SZType=N'支出' AND LszfType=N'办公费' AND Yf=25 AND Ys=0 AND Fkfs=N'现金' AND Kpfs=N'不开票' AND SzNo LIKE N'记-%' AND Handno='1001'"));
         }
     
+        /// <summary>A new voucher takes the number after the month's last one.</summary>
+        [Fact]
+        public void ANewVoucherIsNumberedAfterTheMonthsLastVoucher()
+        {
+            Assert.Equal(1, db.Count("INSERT INTO UT_H_Szls (SzNo, Handno, LszfDate, SZType, LszfType, YWXm, Ys, Yf, Fkfs, Kpfs, Per) "
+                + "VALUES (N'记-900', '1001', GETDATE(), N'支出', N'办公费', N'T49 信封', 0, 10, N'现金', N'不开票', 'admin'); SELECT @@ROWCOUNT"));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                OnShown<FrmSzManagement>(screen =>
+                {
+                    OnShown<FrmSzPzInfoV2>(record =>
+                    {
+                        Field<System.Windows.Forms.Control>(record, "txtYWXm").Text = "T49 订书钉";
+                        Field<System.Windows.Forms.Control>(record, "txtLszfType").Text = "办公费";
+                        Field<System.Windows.Forms.Control>(record, "txtFkfs").Text = "现金";
+                        Field<global::DevExpress.XtraEditors.SpinEdit>(record, "txtJe").Value = 5;
+                        Press(record, "保存");
+                    });
+                    Press(screen, "btnAddV2");
+                    screen.Close();
+                });
+                RibbonPageHelper.LoadMdiForm(MainForm.Instance, typeof(FrmSzManagement), "dialog", "CWGL_SFKGL_SZGL", "收支管理");
+                Done(noted);
+            }));
+            Assert.Empty(shown);
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Szls WHERE YWXm=N'T49 订书钉' AND SzNo=N'记-901'"));
+        }
+
         [Fact]
         public void ACreditSaleReceivableIsCollectedInCashAndTheCashierRecordListsItUnderItsType()
         {
@@ -215,6 +244,56 @@ namespace MiraRex.Tests.StockFlow
             }));
             Assert.Empty(shown);
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Inls WHERE Rkno='" + rkno + "' AND RkZT=N'已确认'"));
+        }
+
+        /// <summary>修改 of an entry on 应收应付 keeps its running balance: the old amount taken out, the new one put in.</summary>
+        [Fact]
+        public void AnEditedEntryOnReceivablesAndPayablesKeepsItsRunningBalance()
+        {
+            Assert.Equal(1, db.Count("INSERT INTO UT_H_Ysyf (Handno, GName, GuType, YsyfDate, YsyfType, YwNo, YwXm, Ys, Yf, Lj, Skje, Fkfs, Kpfs, Per, IsCuntomer) "
+                + "VALUES ('1001', N'T49往来客户', N'配件客户', GETDATE(), N'其他', 'T49-QT-1', N'其他', 100, 0, 100, 0, N'挂账', N'不开票', 'admin', 0); SELECT @@ROWCOUNT"));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var screen = Open<FrmCollectPay>("CWGL_SFKGL_YSYF");
+                Set(screen, "txtGName", "T49往来客户");
+                Press(screen, "btnSearch");
+                OnShown<FrmEditCollectPayDetial>(dialog =>
+                {
+                    Field<global::DevExpress.XtraEditors.SpinEdit>(dialog, "txtJe").Value = 150;
+                    Press(dialog, "保存");
+                });
+                Press(screen, "btnEditDetial");
+                Done(noted);
+            }));
+            Assert.Empty(shown);
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf WHERE YwNo='T49-QT-1' AND Ys=150 AND Lj=150"));
+        }
+
+        /// <summary>修改 of a prepaid supplier on 预付款管理 renames it in its own branch only.</summary>
+        [Fact]
+        public void APrepaidSupplierIsRenamedInItsOwnBranchOnly()
+        {
+            Assert.Equal(2, db.Count("INSERT INTO UT_H_Ysyf (Handno, GName, GuType, YsyfDate, YsyfType, YwNo, YwXm, Ys, Yf, Skje, Fkfs, Kpfs, Per) "
+                + "VALUES ('1001', N'T49预付供应商', N'供应商', GETDATE(), N'预付款', 'T49-YF-1', N'预付款:T49预付供应商', 0, -200, -200, N'现金', N'不开票', 'admin'),"
+                + " ('1002', N'T49预付供应商', N'供应商', GETDATE(), N'预付款', 'T49-YF-2', N'预付款:T49预付供应商', 0, -50, -50, N'现金', N'不开票', 'admin'); SELECT @@ROWCOUNT"));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var screen = Open<FrmPrePay>("CWGL_SFKGL_YFK");
+                Set(screen, "txtGName", "T49预付供应商");
+                Press(screen, "btnSearch");
+                OnShown<FrmEditCollectPerCus>(dialog =>
+                {
+                    Set(dialog, "txtGName", "T49新供应商");
+                    Press(dialog, "保存");
+                });
+                Press(screen, "btnEdit");
+                Done(noted);
+            }));
+            Assert.Empty(shown);
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf WHERE GName=N'T49新供应商' AND Handno='1001'"));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf WHERE GName=N'T49预付供应商' AND Handno='1002'"));
         }
     }
 }

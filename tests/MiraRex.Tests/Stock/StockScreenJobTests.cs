@@ -151,6 +151,78 @@ namespace MiraRex.Tests.StockFlow
         }
 
         [Fact]
+        public void APartEditedOnTheStockScreenKeepsItsPriceH()
+        {
+            int id = Part("T49-E1", 5);
+            var part = CallerFactory<IStockService>.Instance.FindByID(id.ToString());
+            part.Price_H = 45;
+            Assert.True(CallerFactory<IStockService>.Instance.Update(part, part.ID));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var stock = Open<FrmStock>("PJGL_CKGL_KCCX");
+                Field<System.Windows.Forms.Control>(stock, "txtNno").Text = "T49-E1";
+                Press(stock, "btnSearch");
+                // 修改 the found part: its note changed, then 保存.
+                OnShown<FrmEditStock>(f => { Field<System.Windows.Forms.Control>(f, "txtNote").Text = "T49备注"; Press(f, "btnSave"); });
+                Press(stock, "btnEdit");
+                Done(noted);
+            }));
+            Assert.Equal(new string[0], shown);
+            var saved = CallerFactory<IStockService>.Instance.FindByID(id.ToString());
+            Assert.Equal("T49备注", saved.Note);
+            Assert.Equal(45m, saved.Price_H);
+        }
+
+        [Fact]
+        public void TheCountScreensSearchByPositionListsTheCountLinesAtThatPosition()
+        {
+            // Two confirmed count lines (the screen lists only unconfirmed ones until searched), at A1 and at B2.
+            foreach (var posi in new[] { "A1", "B2" })
+                Assert.True(CallerFactory<IStockMgService>.Instance.AddStockPD(new Stock_PdInfo { Handno = Handno, Nno = "T49-" + posi, Name = "空气滤芯", Depot = "主仓", Posi = posi,
+                    Kcamount = 5, PKcamount = 4, Pdmount = -1, PdNo = "T49PD", PdType = "常规盘点", PdZt = "已确认", PdMark = "否", PdDate = DateTime.Now, Per = "admin" }));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var count = Open<MiraRex.UI.Stock.CK.FrmInventory>("PJGL_CKGL_CKPD");
+                // 查询: the count lines at position B2.
+                OnShown<FrmStockPDSearch>(f => { Field<System.Windows.Forms.Control>(f, "txtPosi").Text = "B2"; Press(f, "btnConfrim"); });
+                Press(count, "btnSearch");
+                var view = Field<ObvoZa.WinControls.WinGridView>(count, "winGrid").gridView1;
+                noted.AddRange(Enumerable.Range(0, view.RowCount).Select(i => "listed|" + view.GetRowCellValue(i, "Nno")).Where(x => x.StartsWith("listed|T49-")));
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "listed|T49-B2" }, shown);
+        }
+
+        [Fact]
+        public void APartTakenToTheCountListAfterAnEmptySearchIsListed()
+        {
+            Part("T49-M1", 5);
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var stock = Open<FrmStock>("PJGL_CKGL_KCCX");
+                // 库存合并: a search that finds nothing taken to the count list, then the part found and taken to it.
+                OnShown<FrmStockMerge>(merge =>
+                {
+                    Field<System.Windows.Forms.Control>(merge, "txtNno").Text = "T49-NONE";
+                    Press(merge, "btnSearch");
+                    Press(merge, "butToPd");
+                    Field<System.Windows.Forms.Control>(merge, "txtNno").Text = "T49-M1";
+                    Press(merge, "btnSearch");
+                    Press(merge, "butToPd");
+                    noted.Add("pending|" + Field<ObvoZa.WinControls.WinGridView>(merge, "winGridPd").gridView1.RowCount);
+                    merge.Close();
+                });
+                Field<global::DevExpress.XtraLayout.BaseLayoutItem>(stock, "layoutControlItem26").Visibility = global::DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                Press(stock, "btnKchb");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "pending|1" }, shown);
+        }
+
+        [Fact]
         public void ACountOfFourAgainstFiveInStockIsConfirmedAndTheStockIsFour()
         {
             int id = Part("T13-C1", 5);

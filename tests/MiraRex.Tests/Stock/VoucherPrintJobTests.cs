@@ -98,5 +98,46 @@ namespace MiraRex.Tests.StockFlow
             Assert.Equal(new[] { "收款预收款报表|1|T31客户乙|预收款|200.00|微信" }, shown);
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Lsz WHERE GName=N'T31客户乙' AND LszfType=N'预收款' AND Ys=200 AND Fkfs=N'微信'"));
         }
+
+        /// <summary>
+        /// On the payment voucher's preview, 打印设置 (FrmReportSet) saved with 连续打印 ticked: the preview then keeps
+        /// continuous printing, its choice showing 连续 (index 0).
+        /// </summary>
+        [Fact]
+        public void ContinuousPrintingSavedInThePreviewsSettingsIsWhatThePreviewThenUses()
+        {
+            try
+            {
+                var shown = RunForShown(db, () => Catch(() =>
+                {
+                    var noted = Start(true);
+                    var screen = Open<FrmPrePay>("CWGL_SFKGL_YFK");
+                    OnShown<FrmPerPayment>(dialog =>
+                    {
+                        Set(dialog, "txtGyname", "T31供应商戊");
+                        Field<global::DevExpress.XtraEditors.SpinEdit>(dialog, "txtYf").Value = 100;
+                        Field<global::DevExpress.XtraEditors.CheckEdit>(dialog, "CheckIsPrint").Checked = true;
+                        Set(dialog, "txtFkfs", "现金");
+                        OnShown<MiraRex.BaseUI.CustomReportViewerDialog>(preview =>
+                        {
+                            OnShown<MiraRex.UI.Basic.FrmReportSet>(set =>
+                            {
+                                Field<global::DevExpress.XtraEditors.CheckEdit>(set, "chkIsNoPager").Checked = true;
+                                Press(set, "保 存");
+                            });
+                            Invoke(Field<LinkLabel>(preview, "btnSet"), "OnClick", EventArgs.Empty);
+                            noted.Add(preview.Description.PrintConfig.IsNoPager + "|" + Field<global::DevExpress.XtraEditors.RadioGroup>(preview, "radioChangeType").SelectedIndex);
+                            preview.Close();
+                        });
+                        try { Press(dialog, "btnSave"); }
+                        catch { dialog.Close(); throw; }
+                    });
+                    Press(screen, "btnAdd");
+                    Done(noted);
+                }));
+                Assert.Equal(new[] { "True|0" }, shown);
+            }
+            finally { db.Count("UPDATE UT_A_ReportSet SET IsNoPager = 0 WHERE ReportName = N'付款预付款报表'; SELECT 1"); }
+        }
     }
 }
