@@ -542,10 +542,10 @@
             string sql = string.Format(@"select YwNo,count(*) as YwCount from UT_H_Ysyf {0} group by YwNo;select * from UT_H_Lsz {0}", where);
             DataSet ds = ExecuteDataSet(sql);
             if (ds == null || ds.Tables.Count < 1) return list;
-            DataTable dt0 = ds.Tables[0];
+            DataTable ywCountTable = ds.Tables[0];
             List<LszInfo> lszList = ds.Tables[1].DataTableToList<LszInfo>().ToList();
 
-            foreach (DataRow dr in dt0.Rows)
+            foreach (DataRow dr in ywCountTable.Rows)
             {
                 list.Add(new SkDataModel
                 {
@@ -607,8 +607,8 @@
             else if (!string.IsNullOrWhiteSpace(dzdWhere)) sql = dzdSql;
             else if (!string.IsNullOrWhiteSpace(ysyfWhere)) sql = ysyfSql;
             DataTable dt = ExecuteDataTable(sql);
-            List<YsyfDzdInfo> infoList0 = dt.DataTableToList<YsyfDzdInfo>().ToList();
-            return infoList0.OrderByDescending(x => x.YsyfDate).ToList();
+            List<YsyfDzdInfo> foundList = dt.DataTableToList<YsyfDzdInfo>().ToList();
+            return foundList.OrderByDescending(x => x.YsyfDate).ToList();
         }
 
         public YsyfRefData GetYsyfSfkData(List<YsyfDzdInfo> list)
@@ -648,17 +648,17 @@
 select isnull(sum(wqr),0) from(select 1 wqr from UT_H_YsyfDzd with(nolock) where Handno='{0}' and {1} and Dzdno not in(select Dzdno from UT_H_Ysyf with(nolock)) group by Dzdno) as t;";
 
             DataSet ds = ExecuteDataSet(string.Format(sql, SqlText(handno), ysyfTypeWhere));
-            DataTable dt0 = ds.Tables[0];
-            if (dt0.Rows.Count > 0)
+            DataTable shCountTable = ds.Tables[0];
+            if (shCountTable.Rows.Count > 0)
             {
-                info.YshCount = Convert.ToInt32(dt0.Rows[0][0]);
-                info.WshCount = Convert.ToInt32(dt0.Rows[0][1]);
+                info.YshCount = Convert.ToInt32(shCountTable.Rows[0][0]);
+                info.WshCount = Convert.ToInt32(shCountTable.Rows[0][1]);
             }
 
-            DataTable dt1 = ds.Tables[1];
-            if (dt1.Rows.Count > 0)
+            DataTable wqrCountTable = ds.Tables[1];
+            if (wqrCountTable.Rows.Count > 0)
             {
-                info.WqrCount = Convert.ToInt32(dt1.Rows[0][0]);
+                info.WqrCount = Convert.ToInt32(wqrCountTable.Rows[0][0]);
             }
 
             return info;
