@@ -321,9 +321,9 @@ namespace MiraRex.Data
         /// </summary>
         public List<CardUseItem> GetCardItems(int itemType, IEnumerable<string> cardNos, IEnumerable<string> cardXms, DbTransaction trans)
         {
-            string inStr0 = SqlWhereHelper.JoinIn(cardNos, false);
-            string inStr = SqlWhereHelper.JoinIn(cardXms, false);
-            var where = string.Format("ItemType={0} AND CardNo IN({1}) AND XlXm IN({2})", itemType, inStr0, inStr);
+            string cardNoIn = SqlWhereHelper.JoinIn(cardNos, false);
+            string cardXmIn = SqlWhereHelper.JoinIn(cardXms, false);
+            var where = string.Format("ItemType={0} AND CardNo IN({1}) AND XlXm IN({2})", itemType, cardNoIn, cardXmIn);
             string sql = "select CardNo,XlXm,XlFy0,Yhl from UT_X_CardUse with(nolock) where " + where;
 
             var dt = ExecuteDataTable(sql, trans);
