@@ -58,8 +58,8 @@ namespace MiraRex.Data
        /// <returns></returns>
        public bool UpdateCWState(bool state, string integralNo, DbTransaction trans = null)
        {
-           int num = state ? 1 : 0;
-           string sqlStr = "UPDATE UT_G_Integral SET CWState=" + num + "WHERE IntegralNo='" + EscapeSql(integralNo) + "'";
+           int cwState = state ? 1 : 0;
+           string sqlStr = "UPDATE UT_G_Integral SET CWState=" + cwState + "WHERE IntegralNo='" + EscapeSql(integralNo) + "'";
            return ExecuteSql(sqlStr, trans) > 0;
        }
        /// <summary>

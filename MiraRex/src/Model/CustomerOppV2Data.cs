@@ -268,20 +268,20 @@ namespace MiraRex.Model
         /// <param name="info"></param>
         public void CalcNextWorkKno(CustomerOppInfo info)
         {
-            int num = 0;//里程
+            int nextWorkKno = 0;//里程
             // Example: last work at 10000 km with a 5000 km interval gives 15000. With no last
             // work mileage, the existing NextWorkKno is kept. With a last mileage but no interval,
             // the result is 0.
             if (info.IntervalWorkKno > 0 && info.LastWorkKno > 0)
             {
-                num = info.LastWorkKno + info.IntervalWorkKno;
+                nextWorkKno = info.LastWorkKno + info.IntervalWorkKno;
             }
             if (info.LastWorkKno == 0 && info.NextWorkKno > 0)
             {
-                num = info.NextWorkKno;
+                nextWorkKno = info.NextWorkKno;
             }
 
-            info.NextWorkKno = num;
+            info.NextWorkKno = nextWorkKno;
             info.Data2 = IsChange(info) ? "1" : "0";
         }
 
