@@ -26,7 +26,7 @@ namespace MiraRex.Data
 
 			SqlParameter[] p = new SqlParameter[]{
 				new SqlParameter("@CWState",cwState),
-				new SqlParameter("@CardNo",(object)cardNo ?? string.Empty) };
+				new SqlParameter("@CardNo",cardNo ?? string.Empty) };
 			return this.ExecuteSql(sql, p, tran) > 0;
 		}
 
@@ -36,7 +36,7 @@ namespace MiraRex.Data
 				return false;
 
 			SqlParameter[] p = new SqlParameter[] { 
-                new SqlParameter("@Fkfs",(object)fkfs ?? string.Empty)
+                new SqlParameter("@Fkfs",fkfs ?? string.Empty)
             };
 
 			string sql = "UPDATE UT_X_CardBuy SET fkfs=@Fkfs WHERE " + condition;

@@ -40,7 +40,7 @@ namespace MiraRex.Entity
 		/// comes from the initializer only. An object deserialized without this member gets zero,
 		/// since field initializers do not run then.
 		/// </summary>
-		private decimal m_DefXfCi=(decimal)1;
+		private decimal m_DefXfCi=1m;
 		private decimal m_XlFy0=0;
 		/// <summary>
 		/// Yhl starts at zero. No rule here ties it to XlFy or XlFy0, so any discount arithmetic

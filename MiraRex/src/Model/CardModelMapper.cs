@@ -13,7 +13,7 @@ namespace MiraRex.Model
         /// </summary>
         public static PostCardXmInfo MapTo(this GhXmInfo info)
         {
-            return AutoMapperHelper.MapTo<PostCardXmInfo>((object)info);
+            return AutoMapperHelper.MapTo<PostCardXmInfo>(info);
         }
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace MiraRex.Model
         /// </summary>
         public static PostCardClInfo MapTo(this OutLsInfo info)
         {
-            return AutoMapperHelper.MapTo<PostCardClInfo>((object)info);
+            return AutoMapperHelper.MapTo<PostCardClInfo>(info);
         }
     }
 }
