@@ -234,8 +234,7 @@ namespace MiraRex.Data
                     sb.AppendFormat("{0},", dr[0].ToString());
                 }
             }
-            string result = sb.ToString().Trim(',');
-            return result;
+            return sb.ToString().Trim(',');
         }
 
         protected List<T> GetList(string sql, DbParameter[] paramList = null, DbTransaction trans = null)
@@ -434,8 +433,7 @@ namespace MiraRex.Data
                 Value = key ?? DBNull.Value
             });
 
-            bool result = ExecuteSql(sqlCommand, paramList.ToArray(), trans) > 0;
-            return result;
+            return ExecuteSql(sqlCommand, paramList.ToArray(), trans) > 0;
         }
 
         public bool DeleteByUser(object key, string userId, DbTransaction trans = null)
@@ -450,8 +448,7 @@ namespace MiraRex.Data
                 Value = key
             });
 
-            bool result = ExecuteSql(sqlCommand, paramList.ToArray(), trans) > 0;
-            return result;
+            return ExecuteSql(sqlCommand, paramList.ToArray(), trans) > 0;
         }
 
         /// <summary>

@@ -38,8 +38,7 @@ namespace MiraRex.Data
                 strSql += " and HandNo='" + EscapeSql(handno) + "'";
             }
             // When nothing matches, a null result becomes an empty string instead of throwing.
-            string maxno = (ExecuteScalar(strSql, tran) ?? "").ToString();
-            return maxno;
+            return (ExecuteScalar(strSql, tran) ?? "").ToString();
         }
 
         private static string EscapeSql(string value)

@@ -246,8 +246,7 @@ namespace MiraRex.Data
         {
             // id is an int, so it goes into the SQL text as digits only.
             var sql = string.Format("Select Name from {0} where ID ={1} ", tableName, id);
-            var result = GetListSingle(sql, trans);
-            return result;
+            return GetListSingle(sql, trans);
 
         } 
         #endregion IOU 成员

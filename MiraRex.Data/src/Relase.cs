@@ -78,8 +78,7 @@ namespace MiraRex.Data
             // Returns the Data column of the first matching row. A null name is looked up as an
             // empty name. When nothing matches, the result is null.
             string sql = "select Data from TB_Relase where FileName='" + (fileName ?? "").Replace("'", "''") + "'";
-            var b= ExecuteScalar(sql) as byte[];
-            return b;
+            return ExecuteScalar(sql) as byte[];
         }
 
         public string GetRealFileDate()

@@ -148,8 +148,7 @@ namespace MiraRex.Data
                             from UT_A_SendMsm where  date0>=getdate()-{0}";
 			// day is an int, so the formatted text is always a number. The ?? covers a null
 			// scalar.
-			var result = Convert.ToInt32(this.GetSingle(string.Format(strSql, day)) ?? 0);
-			return result;
+			return Convert.ToInt32(this.GetSingle(string.Format(strSql, day)) ?? 0);
 		}
 	}
 }

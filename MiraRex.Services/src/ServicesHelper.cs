@@ -15,8 +15,7 @@ namespace MiraRex.Services
             {
                 AppConfig ap = new AppConfig();
                 string namespaceName = ap.AppConfigGet("CallerType");
-                bool boolReturn = !String.IsNullOrEmpty(namespaceName) && namespaceName.ToLower() == "wcf";
-                return boolReturn;
+                return !String.IsNullOrEmpty(namespaceName) && namespaceName.ToLower() == "wcf";
             }
         }
 
@@ -25,9 +24,7 @@ namespace MiraRex.Services
             string theName = typeof(T).Namespace;
             // For example, T in namespace X.Y gives X.Y.ServiceCaller, or X.Y.WinformCaller when
             // not WCF.
-            string theNsp = IsWCF ? theName+".ServiceCaller" : theName+".WinformCaller";
-
-            return theNsp;
+            return IsWCF ? theName+".ServiceCaller" : theName+".WinformCaller";
         }
     }
 }
