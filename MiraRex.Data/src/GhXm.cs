@@ -164,12 +164,12 @@ namespace MiraRex.Data
             if (filterSflxs != null && filterSflxs.Count > 0)
             {
                 string punchCardsLis = SqlWhereHelper.JoinIn(filterSflxs);
-                string upWhere1 = condition + string.Format(" AND Sflx NOT IN({0})", punchCardsLis);
-                string sql1 = string.Format("Update UT_X_GhXm set WxYhl='{0}' WHERE {1};", yhl, upWhere1);
-                string upWhere2 = condition + string.Format(" AND Sflx IN({0})", punchCardsLis);
-                sql1 += string.Format("Update UT_X_GhXm set WxYhl='{0}' WHERE {1};", 0, upWhere2);
+                string yhlWhere = condition + string.Format(" AND Sflx NOT IN({0})", punchCardsLis);
+                string sql = string.Format("Update UT_X_GhXm set WxYhl='{0}' WHERE {1};", yhl, yhlWhere);
+                string zeroYhlWhere = condition + string.Format(" AND Sflx IN({0})", punchCardsLis);
+                sql += string.Format("Update UT_X_GhXm set WxYhl='{0}' WHERE {1};", 0, zeroYhlWhere);
 
-                this.ExecuteSql(sql1, trans);
+                this.ExecuteSql(sql, trans);
                 return true;
             }
 

@@ -659,10 +659,10 @@ namespace MiraRex.Data
             if (filterSflxs != null && filterSflxs.Count > 0)
             {
                 string strSflxs = SqlWhereHelper.JoinIn(filterSflxs, false);
-                string where1 = where + string.Format(" AND Sflx NOT IN({0})", strSflxs);
-                string sql = string.Format("Update UT_D_OutLs set Yhl='{0}' WHERE {1};", yhl, where1);
-                string where2 = where + string.Format(" AND Sflx IN({0})", strSflxs);
-                sql += string.Format("Update UT_D_OutLs set Yhl='{0}' WHERE {1};", 0, where2);
+                string yhlWhere = where + string.Format(" AND Sflx NOT IN({0})", strSflxs);
+                string sql = string.Format("Update UT_D_OutLs set Yhl='{0}' WHERE {1};", yhl, yhlWhere);
+                string zeroYhlWhere = where + string.Format(" AND Sflx IN({0})", strSflxs);
+                sql += string.Format("Update UT_D_OutLs set Yhl='{0}' WHERE {1};", 0, zeroYhlWhere);
 
                 ExecuteSql(sql, trans);
                 return true;
