@@ -59,14 +59,14 @@ namespace MiraRex.Data
             // Each rename changes both the template table and the opportunity table, so names stay
             // matched across the two. All statements run as one batch inside the caller's
             // transaction.
-            string strSql1 = "update UT_X_WxInterval set XlXm='{0}' where XlXm='{1}';";
-            string strSql2 = "update UT_X_CustomerOpp set XlXm='{0}' where XlXm='{1}';";
+            string intervalSql = "update UT_X_WxInterval set XlXm='{0}' where XlXm='{1}';";
+            string oppSql = "update UT_X_CustomerOpp set XlXm='{0}' where XlXm='{1}';";
             foreach (var item in editList)
             {
                 // Renames are applied in list order. If one item's new name is another item's old
                 // name, the later update also catches rows the earlier update just renamed.
-                sb.AppendLine(string.Format(strSql1, SqlText(item.NewXlXm), SqlText(item.OldXlXm)));
-                sb.AppendLine(string.Format(strSql2, SqlText(item.NewXlXm), SqlText(item.OldXlXm)));
+                sb.AppendLine(string.Format(intervalSql, SqlText(item.NewXlXm), SqlText(item.OldXlXm)));
+                sb.AppendLine(string.Format(oppSql, SqlText(item.NewXlXm), SqlText(item.OldXlXm)));
             }
             // If editList is empty, an empty batch is executed.
             ExecuteSql(sb.ToString(), trans);
