@@ -222,9 +222,9 @@ namespace MiraRex.UI.BasicsData
 
         public override bool SaveUpdated()
         {
-            // The record is loaded twice. info1 stays as the before-image for the change logs, and
+            // The record is loaded twice. beforeInfo keeps the stored values for the change logs, and
             // info receives the edits.
-            var info1= cusSupService.GetCustomerById(ID);
+            var beforeInfo= cusSupService.GetCustomerById(ID);
             var info = cusSupService.GetCustomerById(ID);
             string ch = info != null ? info.Ch : null;
             string vin = info != null ? info.VinNo : null;
@@ -278,10 +278,10 @@ namespace MiraRex.UI.BasicsData
                                 isChangeVinno = VinControl.txtVinNo.Text.Trim();
                             }
 
-                            LogDbHelper.SaveLog(GenerDbLog.WxCusEdit(info1, info));
+                            LogDbHelper.SaveLog(GenerDbLog.WxCusEdit(beforeInfo, info));
                            
                             // Work-order logs use the before-image for the old side of each entry.
-                            WxGhInfoLog(info1, info);
+                            WxGhInfoLog(beforeInfo, info);
                         }
                     }
                     return result;
