@@ -206,20 +206,20 @@ namespace MiraRex.UI.Marketing
 
         private string GetConditionSql()
         {
-            string text = Context.Current.OUInfo.HandNo;
-            string text2 = Context.Current.UserInfo.FullName;
+            string handNo = Context.Current.OUInfo.HandNo;
+            string fullName = Context.Current.UserInfo.FullName;
             // A null condition means no search is active: a fresh one is built, scoped to the
             // current org's HandNo. A search from FrmCusPotSearch replaces it, and cancelling that
             // dialog sets it back to null.
             if (condition == null)
             {
                 condition = new SearchCondition();
-                condition.AddCondition("handno", text, SqlOperator.Equal);
+                condition.AddCondition("handno", handNo, SqlOperator.Equal);
             }
             // Without this function the list is narrowed to rows whose VipLsYwy equals the
             // signed-in user's full name, on top of the org scope.
             if (!Context.HasFunction("YXGL_QKFL_QKDJ_ALLPOTCUS"))
-                condition.AddCondition("VipLsYwy", text2, SqlOperator.Equal);
+                condition.AddCondition("VipLsYwy", fullName, SqlOperator.Equal);
             // The built text is passed on as a where clause, so the "Where" keyword is stripped
             // from it.
             string result = condition.BuildConditionSql().Replace("Where", "");
