@@ -31,8 +31,8 @@ namespace MiraRex.UI.Member
 
 
                 CardBuyInfo info = GenerBuyInfo();
-                List<YsyfInfo> list2 = GenerYsyf();
-                List<LszInfo> list = GenerLsz();
+                List<YsyfInfo> ysyfList = GenerYsyf();
+                List<LszInfo> lszList = GenerLsz();
 
                 List<WxCodeInfo> xmList = new List<WxCodeInfo>();
                 List<WxCodeInfo> pjList = new List<WxCodeInfo>();
@@ -46,7 +46,7 @@ namespace MiraRex.UI.Member
                 var sysList = new List<SysSetInfo>() { winGrid.GridView1.GetFocusedRow() as SysSetInfo };
                 // The callback gives the service a new document number for each record type it
                 // writes, tied to the current user.
-                bool flag = BizFactory.Member.ServiceCardBuy(info, list, list2, sysList, new List<int>(), xmList, pjList, cxList, cpList, (r) => DalHelper.NewHandNo(r.Name, Context.Current.UserInfo.UsName, false), blist);
+                bool flag = BizFactory.Member.ServiceCardBuy(info, lszList, ysyfList, sysList, new List<int>(), xmList, pjList, cxList, cpList, (r) => DalHelper.NewHandNo(r.Name, Context.Current.UserInfo.UsName, false), blist);
                 // The parts list is reloaded whether or not the save succeeded.
                 getPartHandle(sender, null);
                 if (flag)
