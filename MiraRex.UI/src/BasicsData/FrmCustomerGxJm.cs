@@ -321,11 +321,11 @@ namespace MiraRex.UI.BasicsData
                 condition = frm.Condition;
                 BindData(null, "ID", dt =>
                 {
-                    string jsrq = frm.JcDateStart;
-                    string jcrq2 = frm.JcDateEnd;
+                    string jcDateStart = frm.JcDateStart;
+                    string jcDateEnd = frm.JcDateEnd;
                     // With no visit date range, the counts and amounts from the view are kept as
                     // they are.
-                    if (string.IsNullOrEmpty(jsrq) && string.IsNullOrEmpty(jcrq2)) return;
+                    if (string.IsNullOrEmpty(jcDateStart) && string.IsNullOrEmpty(jcDateEnd)) return;
 
                     // Rows are copied to an array so they can be removed from dt below while still
                     // being read.
@@ -337,8 +337,8 @@ namespace MiraRex.UI.BasicsData
                     // An open start falls back to DateTimeExt.MinDateTime and an open end to
                     // tomorrow. The end is moved one day ahead so the whole end day is included,
                     // for example end day D gives et = D+1 at 00:00.
-                    if (!string.IsNullOrEmpty(jsrq)) bt = jsrq.ToDateTime().Date;
-                    if (!string.IsNullOrEmpty(jcrq2)) et = jcrq2.ToDateTime().Date.AddDays(1);
+                    if (!string.IsNullOrEmpty(jcDateStart)) bt = jcDateStart.ToDateTime().Date;
+                    if (!string.IsNullOrEmpty(jcDateEnd)) et = jcDateEnd.ToDateTime().Date.AddDays(1);
                     List<ChXfSumInfo> sums = wxService.GetChsXfSum(chs, bt, et,null,null);
                     foreach (DataRow dr in rows)
                     {
