@@ -675,8 +675,8 @@ namespace MiraRex.UI.BasicsData
         /// </summary>
         private ImportExcelResult ExcelData_OnDataSave(DataRow dr,int rowIndex)
         {
-            bool b1 = false;
-            bool b2 = false;
+            bool imported = false;
+            bool hasBirthday = false;
             DateTime tmpDate = Convert.ToDateTime("1900-01-01");
             DateTime birthday;
             var model = new CarCustomerInfo();
@@ -691,9 +691,9 @@ namespace MiraRex.UI.BasicsData
             model.LinkmanEmail = dr["电子邮件"].ToString();
             model.LinkmanQQ = dr["联系人QQ"].ToString();
             model.LinkmanLove = dr["婚姻状况"].ToString();
-            b2 = DateTime.TryParse(dr["生日"].ToString(), out birthday);
+            hasBirthday = DateTime.TryParse(dr["生日"].ToString(), out birthday);
             // A birthday that fails to parse, or is not after 1900-01-01, is left unset.
-            if (b2 && birthday > tmpDate)
+            if (hasBirthday && birthday > tmpDate)
             {
                 model.LinkmanBirthday = birthday;
             }
@@ -716,8 +716,8 @@ namespace MiraRex.UI.BasicsData
             model.CxColor = dr["颜色"].ToString();
             model.Handno = dr["机构代码"].ToString();
             // A row counts as imported only when the service returns a non-empty id.
-            b1 = !string.IsNullOrEmpty(cusSupService.AddCarGu(model));
-            return new ImportExcelResult(b1);
+            imported = !string.IsNullOrEmpty(cusSupService.AddCarGu(model));
+            return new ImportExcelResult(imported);
         }
 
         private void btnExport_Click(object sender, EventArgs e)
