@@ -499,13 +499,13 @@ namespace MiraRex.UI.Member
             // Single quotes in the name and branch code are doubled because both are placed inside
             // a quoted filter string. The included items are found by the card type's name
             // together with its branch code.
-            var d0 = basicService.GetWxCode(string.Format("Ty='{0}' And Handno='{1}'", (sysName ?? "").Replace("'", "''"), (handNo ?? "").Replace("'", "''"))) ?? new List<WxCodeInfo>();
+            var wxCodes = basicService.GetWxCode(string.Format("Ty='{0}' And Handno='{1}'", (sysName ?? "").Replace("'", "''"), (handNo ?? "").Replace("'", "''"))) ?? new List<WxCodeInfo>();
             // Items with no unit are given "次" so the unit column is never blank.
-            d0.ForEach(info => info.Unit = string.IsNullOrWhiteSpace(info.Unit) ? "次" : info.Unit);
+            wxCodes.ForEach(info => info.Unit = string.IsNullOrWhiteSpace(info.Unit) ? "次" : info.Unit);
             // ItemType 0 marks labour items and 1 marks parts. Any other value is left out of both
             // grids.
-            var wxCodeInfoXms = CardUseModel.Sort(d0.Where(x => x.ItemType == 0).ToList());
-            var wxCodeInfoPjs = CardUseModel.Sort(d0.Where(x => x.ItemType == 1).ToList());
+            var wxCodeInfoXms = CardUseModel.Sort(wxCodes.Where(x => x.ItemType == 0).ToList());
+            var wxCodeInfoPjs = CardUseModel.Sort(wxCodes.Where(x => x.ItemType == 1).ToList());
 
             return new KeyValuePair<List<CardCodeInfo>, List<CardCodeInfo>>(
                 CardCodeInfo.From(wxCodeInfoXms),
