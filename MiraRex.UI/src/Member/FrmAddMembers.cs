@@ -364,19 +364,19 @@ namespace MiraRex.UI.Member
             // Ch>'' and VipNo>'' skip rows with an empty plate or no card. Single quotes are
             // doubled so the plate stays inside the literal.
             string strWheChVipNo = string.Format("Ch>'' And Ch=N'{0}' And VipNo>''", strCh.Replace("'", "''"));
-            var mm = cusSupService.GetSingleCustomer(strWheChVipNo);
-            var mm2 = cusSupService.GetSingleCustomerPot(strWheChVipNo);
+            var customer = cusSupService.GetSingleCustomer(strWheChVipNo);
+            var potCustomer = cusSupService.GetSingleCustomerPot(strWheChVipNo);
             string mes = string.Empty;
             // The checks run in order: plate in the customer table, plate in the Pot table, card
             // number, then member number. Only the first hit is reported. The member number is
             // checked only when it is not empty.
-            if (mm != null && !string.IsNullOrEmpty(mm.VipNo))
+            if (customer != null && !string.IsNullOrEmpty(customer.VipNo))
             {
-                mes = string.Format("车牌【{0}】,已关联会员卡【{1}】\r\n    请先检查后再新建会员卡！", strCh, mm.VipNo);
+                mes = string.Format("车牌【{0}】,已关联会员卡【{1}】\r\n    请先检查后再新建会员卡！", strCh, customer.VipNo);
             }
-            else if (string.IsNullOrEmpty(mes) && mm2 != null && !string.IsNullOrEmpty(mm2.VipNo))
+            else if (string.IsNullOrEmpty(mes) && potCustomer != null && !string.IsNullOrEmpty(potCustomer.VipNo))
             {
-                mes = string.Format("车牌【{0}】,已关联会员卡【{1}】\r\n    请先检查后再新建会员卡！", strCh, mm2.VipNo);
+                mes = string.Format("车牌【{0}】,已关联会员卡【{1}】\r\n    请先检查后再新建会员卡！", strCh, potCustomer.VipNo);
             }
 
             if (string.IsNullOrEmpty(mes) && mService.IsExistsVipNo(strVipNo))
