@@ -384,10 +384,10 @@ public partial class FrmMemberMain : MiraRex.BaseUI.BaseDock
                 {
                     winGrid.DisplayColumns = "VipNo,VipBh,VipTtype,VipName,VipMobile,VipBindMobile,JcNum,Balance,Integral,VipFlags,VipLy,VipTCName,TcYFy,VipFeeName,VipFeeExpireDate,VipZt,VipIsPwd,VipCDate,CreatePer,VipBDate,VipEDate,TjVipNo,TjGuName,TjMobile,FirstJcDate,LastJcDate,Note";
                     ////加载会员信息
-                    var tempTable1 = mService.GetMember(conditionSql);
+                    var memberTable = mService.GetMember(conditionSql);
                  
-                    winGrid.DataSource = tempTable1;
-                    btnAllSend.Caption = string.Format("群发短信({0}个会员)", tempTable1.Rows.Count);
+                    winGrid.DataSource = memberTable;
+                    btnAllSend.Caption = string.Format("群发短信({0}个会员)", memberTable.Rows.Count);
                 }
                 winGrid.CreateSummaryItem("Balance", sumType, "{0:N2}");
                 winGrid.CreateSummaryItem("Integral", sumType, "{0:N2}");
