@@ -325,8 +325,7 @@ namespace MiraRex.UI.Marketing
             // BuildConditionSql starts with a "Where" keyword. It is stripped here because
             // GetSalemans takes only the bare condition, as the Openid filter in UpdateSaleRow
             // shows.
-            string sql1 = cnd.BuildConditionSql().Replace("Where", "");
-            return sql1;
+            return cnd.BuildConditionSql().Replace("Where", "");
         }
 
         /// <summary>
