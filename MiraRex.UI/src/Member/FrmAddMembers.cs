@@ -242,8 +242,7 @@ namespace MiraRex.UI.Member
                     return false;
                 }
             }
-            bool ret = layoutcontrol.CheckEmpty();
-            return ret;
+            return layoutcontrol.CheckEmpty();
         }
 
         private void GetCusInfo(CustomerInfo info)
@@ -522,8 +521,7 @@ namespace MiraRex.UI.Member
         /// <returns></returns>
         public override bool SaveUpdated()
         {
-            bool result = false;
-            return result;
+            return false;
 
         }
 

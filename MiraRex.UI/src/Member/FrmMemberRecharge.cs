@@ -107,8 +107,7 @@ namespace MiraRex.UI.Member
         /// <returns></returns>
         public override bool CheckInput()
         {
-            var bol = layoutcontrol.CheckEmpty();
-            return bol;
+            return layoutcontrol.CheckEmpty();
         }
 
         /// <summary>
