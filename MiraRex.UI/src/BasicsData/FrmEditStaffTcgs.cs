@@ -133,8 +133,7 @@ namespace MiraRex.UI.BasicsData
         {
             // No checks are made here. Empty or zero fields only cause their rule to be skipped in
             // SaveAddNew.
-            bool isRight = true;
-            return isRight;
+            return true;
         }
 
         private static string SqlText(string value)
