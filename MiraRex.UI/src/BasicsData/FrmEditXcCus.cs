@@ -109,8 +109,7 @@ namespace MiraRex.UI.BasicsData
         {
             // Only the layout's empty-field check happens here. The duplicate-phone check runs
             // inside the save methods.
-            bool b = this.layoutControl1.CheckEmpty();
-            return b;
+            return this.layoutControl1.CheckEmpty();
         }
 
         public override void ClearScreen()
@@ -278,15 +277,15 @@ namespace MiraRex.UI.BasicsData
                 try
                 {
                     if (!CheckExists()) return false;
-                    bool b = cusSupService.EditCarGu(info);
-                    if (b)
+                    bool saved = cusSupService.EditCarGu(info);
+                    if (saved)
                     {
 
                         var hfInfo = SetHfInfo(info);
                         // A follow-up is posted only after EditCarGu reports success.
                         cusSupService.PostCusHf(hfInfo, info.KhNote, true);
                     }
-                    return b;
+                    return saved;
                 }
                 catch (Exception ex)
                 {
