@@ -214,7 +214,7 @@ namespace MiraRex.UI.BasicsData
             // With it, days may go negative: ts=10, cs=3, jgt=10 gives 10/0/-10.
             while ((hasExPike || ts > 0) && datelist.Count < cs)
             {
-                ts -= (int)jgt;
+                ts -= jgt;
                 if (hasExPike || ts >= 0)
                 {
                     datelist.Add(ts);
