@@ -467,20 +467,20 @@ namespace MiraRex.UI.CustomerOpp
                 //过滤空行数据
                 for (int i = data.Opps.Count - 1; i >= 0; i--)
                 {
-                    var obj = data.Opps[i];
-                    if (string.IsNullOrEmpty(obj.XlXm))
-                        data.Opps.Remove(obj);
+                    var opp = data.Opps[i];
+                    if (string.IsNullOrEmpty(opp.XlXm))
+                        data.Opps.Remove(opp);
                     else
                     {
-                        obj.XlXm = obj.XlXm.RelaceSQM(true);
-                        obj.No = dataNo;
-                        obj.Ch = txtCh.Text;
-                        obj.Gh = string.Empty;
+                        opp.XlXm = opp.XlXm.RelaceSQM(true);
+                        opp.No = dataNo;
+                        opp.Ch = txtCh.Text;
+                        opp.Gh = string.Empty;
                         // Only the date part is kept for both date columns; any time of day is
                         // discarded before posting.
-                        obj.CalcExpireDate = obj.CalcExpireDate.Date;
-                        obj.ExpireDate = obj.ExpireDate.Date;
-                        obj.Ext1 = obj.Ext1 ?? "";
+                        opp.CalcExpireDate = opp.CalcExpireDate.Date;
+                        opp.ExpireDate = opp.ExpireDate.Date;
+                        opp.Ext1 = opp.Ext1 ?? "";
                     }
                 }
                 winGridMx.RefreshData();
