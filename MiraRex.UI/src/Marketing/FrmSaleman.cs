@@ -310,10 +310,10 @@ namespace MiraRex.UI.Marketing
             }
             // The "--全部--" entry is a plain string, not a CListItem, so the cast yields null and
             // no level filter is added.
-            CListItem a = txtLevelValue.SelectedItem as CListItem;
-            if (a != null)
+            CListItem level = txtLevelValue.SelectedItem as CListItem;
+            if (level != null)
             {
-                cnd.AddCondition("LevelValue", a.Value, SqlOperator.Equal);
+                cnd.AddCondition("LevelValue", level.Value, SqlOperator.Equal);
             }
             cnd.AddDateCondition("CreateDate", txtStartCreateDate.Text, txtEndCreateDate.Text);
             cnd.AddCondition("Yz_fans_id", this.txtFansId.Text.Trim(), SqlOperator.Equal);
