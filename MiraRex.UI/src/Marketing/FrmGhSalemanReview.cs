@@ -73,7 +73,7 @@ namespace MiraRex.UI.Marketing
             lsInfo.ReviewNote = txtReviewNote.Text.Trim();
             lsInfo.ReviewPer = Context.Current.UserInfo.FullName;
             lsInfo.ReviewDate = Context.Current.ServerDateTime;
-            var ret = mkService.ChangeSalemanGhYwState(lsInfo, (List<SalemanLsLogInfo>)null);
+            var ret = mkService.ChangeSalemanGhYwState(lsInfo, null);
             if (string.IsNullOrEmpty(ret))
             {
                 SaleActionUtil.SaveReviewLog(lsInfo);

@@ -127,7 +127,7 @@ namespace MiraRex.UI.Marketing
                 lsInfo.ReviewDate = Context.Current.ServerDateTime;
                 // An empty result means success; any other text is the error message. On failure
                 // the dialog stays open, and lsInfo already holds the edited values.
-                var ret = mkService.ChangeSalemanGhYwState(lsInfo, (List<SalemanLsLogInfo>)null);
+                var ret = mkService.ChangeSalemanGhYwState(lsInfo, null);
                 if (string.IsNullOrEmpty(ret))
                 {
                     // The review log is written only after a successful save.
