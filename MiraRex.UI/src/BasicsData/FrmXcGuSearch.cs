@@ -66,8 +66,8 @@ namespace MiraRex.UI.BasicsData
 
             // Only these two use the dictionary table loaded above; the other three bind by type
             // name alone.
-            UIExtension.BindDictItems(txtCusType, dicDt, "购车客户类型", (string)null, false);
-            UIExtension.BindDictItems(txtKhly, dicDt, "客户来源", (string)null, false);
+            UIExtension.BindDictItems(txtCusType, dicDt, "购车客户类型", null, false);
+            UIExtension.BindDictItems(txtKhly, dicDt, "客户来源", null, false);
             UIExtension.BindDictItems(txtGxJd, "关系阶段", false);
             UIExtension.BindDictItems(txtGxXz, "关系性质", false);
             UIExtension.BindDictItems(txtBuyStatus, "购车情况", false);
