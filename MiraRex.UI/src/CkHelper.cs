@@ -65,13 +65,13 @@ namespace MiraRex.UI
                 // can override.
                 if (outInfo.OutDate.Year != dateServer.Year)
                 {
-                    string str2 = "跨年的出库记录不能" + word + "！";
-                    return JumpLLTH(str2, action);
+                    string tip = "跨年的出库记录不能" + word + "！";
+                    return JumpLLTH(tip, action);
                 }
                 if ((outInfo.OutDate.Year == dateServer.Year) && (outInfo.OutDate.Month != dateServer.Month))
                 {
-                    string str3 = "跨月的出库记录不能" + word + "！";
-                    return JumpLLTH(str3, action);
+                    string tip = "跨月的出库记录不能" + word + "！";
+                    return JumpLLTH(tip, action);
                 }
                 // A record from an earlier day of the current month can be edited only by users
                 // holding this permission.
@@ -98,8 +98,8 @@ namespace MiraRex.UI
                 return false;
             }
 
-            string str3 = "请使用【领料退货】进行退货。\r\n是否需要打开【领料退货】模块？";
-            if (MessageDxUtil.ShowYesNoAndTips(prefixTip + str3) == DialogResult.Yes)
+            string returnQuestion = "请使用【领料退货】进行退货。\r\n是否需要打开【领料退货】模块？";
+            if (MessageDxUtil.ShowYesNoAndTips(prefixTip + returnQuestion) == DialogResult.Yes)
             {
                 action();//打开领料退货
             }
