@@ -44,28 +44,28 @@ namespace MiraRex.UI
 						// are not images; the catch below reports that in a message box.
 						if (File.ToString().ToLower().EndsWith(".pdf"))
 						{
-							string text = Convert.ToBase64String(FileUtil.FileToBytes(File));
+							string pdfBase64 = Convert.ToBase64String(FileUtil.FileToBytes(File));
 							cxbdParseResult = CxbdParseUtil.Parse(new CxbdRequestData
 							{
 								Sign = Context.ConnString,
 								UserName = SysArg.SmsConfig.UserName,
 								FileType = "pdf",
 								DataType = "base64",
-								Data = text
+								Data = pdfBase64
 							});
 						}
 						else
 						{
 							using (System.Drawing.Image image = System.Drawing.Image.FromFile(File))
 							{
-								string text2 = ImageHelper.ImageToBase64Str(image);
+								string imageBase64 = ImageHelper.ImageToBase64Str(image);
 								cxbdParseResult = CxbdParseUtil.Parse(new CxbdRequestData
 								{
 									Sign = Context.ConnString,
 									UserName = SysArg.SmsConfig.UserName,
 									FileType = "image",
 									DataType = "base64",
-									Data = text2
+									Data = imageBase64
 								});
 							}
 						}
@@ -82,17 +82,17 @@ namespace MiraRex.UI
 								// blank. For example, "1900-01-01" becomes "". A date string
 								// Convert.ToDateTime cannot parse throws and ends up in the
 								// message box.
-								string text3 = string.IsNullOrEmpty(this.JqxInfo.policyStartDate) || Convert.ToDateTime(this.JqxInfo.policyStartDate) <= Convert.ToDateTime("1990-01-01") ? "" : this.JqxInfo.policyStartDate;
-								string text4 = string.IsNullOrEmpty(this.JqxInfo.policyEndDate) || Convert.ToDateTime(this.JqxInfo.policyEndDate) <= Convert.ToDateTime("1990-01-01") ? "" : this.JqxInfo.policyEndDate;
+								string startDate = string.IsNullOrEmpty(this.JqxInfo.policyStartDate) || Convert.ToDateTime(this.JqxInfo.policyStartDate) <= Convert.ToDateTime("1990-01-01") ? "" : this.JqxInfo.policyStartDate;
+								string endDate = string.IsNullOrEmpty(this.JqxInfo.policyEndDate) || Convert.ToDateTime(this.JqxInfo.policyEndDate) <= Convert.ToDateTime("1990-01-01") ? "" : this.JqxInfo.policyEndDate;
 								// Only in the quote-from-policy mode are blank dates replaced with
 								// today's date in yyyy-MM-dd form.
 								if (this.ShowType == "识别保单报价")
 								{
-									text3 = (string.IsNullOrEmpty(text3) ? DateTime.Now.ToString("yyyy-MM-dd") : text3);
-									text4 = (string.IsNullOrEmpty(text4) ? DateTime.Now.ToString("yyyy-MM-dd") : text4);
+									startDate = (string.IsNullOrEmpty(startDate) ? DateTime.Now.ToString("yyyy-MM-dd") : startDate);
+									endDate = (string.IsNullOrEmpty(endDate) ? DateTime.Now.ToString("yyyy-MM-dd") : endDate);
 								}
-								this.textjqxdate1.Text = text3;
-								this.textjqxdate2.Text = text4;
+								this.textjqxdate1.Text = startDate;
+								this.textjqxdate2.Text = endDate;
 							}
 							else if (cxbdParseResult.vehiclePolicyType == "商业险")
 							{
@@ -100,15 +100,15 @@ namespace MiraRex.UI
 								result = "商业险";
 								this.OcrFormVal(this.SyxInfo);
 								// Same date rule as for 交强险, written to the 商业险 date fields.
-								string text3 = string.IsNullOrEmpty(this.SyxInfo.policyStartDate) || Convert.ToDateTime(this.SyxInfo.policyStartDate) <= Convert.ToDateTime("1990-01-01") ? "" : this.SyxInfo.policyStartDate;
-								string text4 = string.IsNullOrEmpty(this.SyxInfo.policyEndDate) || Convert.ToDateTime(this.SyxInfo.policyEndDate) <= Convert.ToDateTime("1990-01-01") ? "" : this.SyxInfo.policyEndDate;
+								string startDate = string.IsNullOrEmpty(this.SyxInfo.policyStartDate) || Convert.ToDateTime(this.SyxInfo.policyStartDate) <= Convert.ToDateTime("1990-01-01") ? "" : this.SyxInfo.policyStartDate;
+								string endDate = string.IsNullOrEmpty(this.SyxInfo.policyEndDate) || Convert.ToDateTime(this.SyxInfo.policyEndDate) <= Convert.ToDateTime("1990-01-01") ? "" : this.SyxInfo.policyEndDate;
 								if (this.ShowType == "识别保单报价")
 								{
-									text3 = (string.IsNullOrEmpty(text3) ? DateTime.Now.ToString("yyyy-MM-dd") : text3);
-									text4 = (string.IsNullOrEmpty(text4) ? DateTime.Now.ToString("yyyy-MM-dd") : text4);
+									startDate = (string.IsNullOrEmpty(startDate) ? DateTime.Now.ToString("yyyy-MM-dd") : startDate);
+									endDate = (string.IsNullOrEmpty(endDate) ? DateTime.Now.ToString("yyyy-MM-dd") : endDate);
 								}
-								this.textsyxdate1.Text = text3;
-								this.textsyxdate2.Text = text4;
+								this.textsyxdate1.Text = startDate;
+								this.textsyxdate2.Text = endDate;
 							}
 						}
 					}
@@ -238,31 +238,31 @@ namespace MiraRex.UI
 			string result;
 			try
 			{
-				string text = "UTF-8";
+				string charset = "UTF-8";
 				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
 				httpWebRequest.Method = Method;
-				httpWebRequest.ContentType = "application/oct-stream;charset=" + text.ToUpper();
+				httpWebRequest.ContentType = "application/oct-stream;charset=" + charset.ToUpper();
 				if (appcode != null && appcode != "")
 				{
 					// The Authorization header is added only for a non-empty appcode.
 					httpWebRequest.Headers.Add("Authorization", "APPCODE " + appcode);
 				}
-				byte[] bytes = Encoding.GetEncoding(text.ToUpper()).GetBytes(postJSON);
+				byte[] bytes = Encoding.GetEncoding(charset.ToUpper()).GetBytes(postJSON);
 				// ContentLength is the UTF-8 byte count, not the character count. For example, two
 				// Chinese characters take 6 bytes.
 				httpWebRequest.ContentLength = (long)bytes.Length;
 				Stream requestStream = httpWebRequest.GetRequestStream();
 				requestStream.Write(bytes, 0, bytes.Length);
 				requestStream.Close();
-				string text2 = "";
+				string firstLine = "";
 				using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
 				using (Stream responseStream = httpWebResponse.GetResponseStream())
-				using (StreamReader streamReader = new StreamReader(responseStream, Encoding.GetEncoding(text.ToUpper())))
+				using (StreamReader streamReader = new StreamReader(responseStream, Encoding.GetEncoding(charset.ToUpper())))
 				{
 					// Only the first line of the response body is returned.
-					text2 = streamReader.ReadLine();
+					firstLine = streamReader.ReadLine();
 				}
-				result = text2;
+				result = firstLine;
 			}
 			catch
 			{
@@ -531,7 +531,7 @@ namespace MiraRex.UI
 							// records in the 车辆附件 and 工单附件 categories are never deleted, so
 							// uploads in those categories add to the existing ones.
 							this.cusAttach.DeletePhysics(string.Format("Category not in ('车辆附件','工单附件') and Category='{0}' and OwnerID='{1}'", SqlEscape(uploadFileModel.cateGory), SqlEscape(uploadFileModel.ownerID)));
-							UploadFileModel uploadFileModel2 = AttrchHelper.UploadFile(uploadFileModel, out flag, out empty);
+							UploadFileModel uploadedModel = AttrchHelper.UploadFile(uploadFileModel, out flag, out empty);
 							// ID-card categories are uploaded a second time, keyed by the ID
 							// number instead of the plate.
 							if (SaveType.Contains("身份证") && this.SfzInfo.num.Length > 0)
@@ -544,7 +544,7 @@ namespace MiraRex.UI
 									attchGuid = this.SfzInfo.num.Trim()
 								};
 								this.cusAttach.DeletePhysics(string.Format("Category not in ('车辆附件','工单附件') and Category='{0}' and OwnerID='{1}'", SqlEscape(uploadFileModel.cateGory), SqlEscape(uploadFileModel.ownerID)));
-								uploadFileModel2 = AttrchHelper.UploadFile(uploadFileModel, out flag, out empty);
+								uploadedModel = AttrchHelper.UploadFile(uploadFileModel, out flag, out empty);
 							}
 							result = true;
 							return result;
