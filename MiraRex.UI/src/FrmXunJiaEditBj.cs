@@ -174,8 +174,8 @@ namespace MiraRex.UI
 
         private void btnBatchSetRate_Click(object sender, EventArgs e)
         {
-            decimal num;
-            if (!decimal.TryParse(this.txtBathRates.Text, out num))
+            decimal rate;
+            if (!decimal.TryParse(this.txtBathRates.Text, out rate))
             {
                 MessageDxUtil.ShowWarning("请输入正确的售价系数！");
             }
@@ -186,11 +186,11 @@ namespace MiraRex.UI
                 {
                     // A PartInRate of 0 maps to the first InRateType value, and any other value
                     // maps to the second.
-                    InRateType type = (InRateType)((SysArg.PartInRate == 0) ? 0 : 1);
+                    InRateType type = (SysArg.PartInRate == 0) ? InRateType.MUL : InRateType.DIV;
                     // Every row gets the same coefficient, and its sale price is rebuilt from that
                     // row's cost. Unparseable text changes nothing.
-                    PriceRateResult result = PriceRateUtil.CalcPrices(type, info.PriceB, num);
-                    info.PriceRate = num;
+                    PriceRateResult result = PriceRateUtil.CalcPrices(type, info.PriceB, rate);
+                    info.PriceRate = rate;
                     info.Prices = result.Price_R;
                 }
                 this.winGridMx.RefreshData();
@@ -247,7 +247,7 @@ namespace MiraRex.UI
             List<PartsXjInfo> dataSource = this.winGridMx.DataSource as List<PartsXjInfo>;
             foreach (PartsXjInfo info in dataSource)
             {
-                InRateType type = (InRateType)((SysArg.PartInRate == 0) ? 0 : 1);
+                InRateType type = (SysArg.PartInRate == 0) ? InRateType.MUL : InRateType.DIV;
                 PriceRateResult result = PriceRateUtil.CalcPriceByRegion(type, info.PriceB);
                 info.PriceRate = result.RealRate;
                 info.Prices = result.Price_R;
@@ -298,12 +298,12 @@ namespace MiraRex.UI
                     // are keyed by the customer's VipNo.
                     if (!string.IsNullOrEmpty(this.ghInfo.VinNo))
                     {
-                        VipAndCarsInfo info2 = this.memberService.GetVipAndCarsInfo(info.VipNo);
-                        if (info2 != null)
+                        VipAndCarsInfo vipInfo = this.memberService.GetVipAndCarsInfo(info.VipNo);
+                        if (vipInfo != null)
                         {
-                            this.txtVipYue.Text = Convert.ToString(info2.Balance);
-                            this.txtVipJf.Text = Convert.ToString(info2.Integral);
-                            this.txtVipCs.Text = Convert.ToString(info2.XfYCi);
+                            this.txtVipYue.Text = Convert.ToString(vipInfo.Balance);
+                            this.txtVipJf.Text = Convert.ToString(vipInfo.Integral);
+                            this.txtVipCs.Text = Convert.ToString(vipInfo.XfYCi);
                         }
                     }
                 }));
@@ -347,24 +347,24 @@ namespace MiraRex.UI
             this.DisplayData();
             // Captured once at load, so the in-cell handlers below keep this mode, while the
             // buttons re-read it on each click.
-            InRateType type = (InRateType)((SysArg.PartInRate == 0) ? 0 : 1);
+            InRateType type = (SysArg.PartInRate == 0) ? InRateType.MUL : InRateType.DIV;
             this.txtPriceRate.EditValueChanged += delegate (object s, EventArgs se)
             {
-                decimal num2 = (s as ComboBoxEdit).Text.ToDecimal(0M);
+                decimal newRate = (s as ComboBoxEdit).Text.ToDecimal(0M);
                 // Only the focused row changes, and its price is rebuilt from that row's cost.
-                PriceRateResult result = PriceRateUtil.CalcPrices(type, this.winGridMx.GetRCValue("PriceB", -1).ToDecimal(0M), num2);
-                this.winGridMx.SetFocusedRowCellValue("PriceRate", num2);
+                PriceRateResult result = PriceRateUtil.CalcPrices(type, this.winGridMx.GetRCValue("PriceB", -1).ToDecimal(0M), newRate);
+                this.winGridMx.SetFocusedRowCellValue("PriceRate", newRate);
                 this.winGridMx.SetFocusedRowCellValue("Prices", result.Price_R);
                 this.winGridMx.RefreshRow(this.winGridMx.FocusedRowHandle);
             };
             this.txtPrices.EditValueChanged += delegate (object s, EventArgs se)
             {
-                decimal newRate = (s as TextEdit).Text.ToDecimal(0M);
+                decimal newPrice = (s as TextEdit).Text.ToDecimal(0M);
                 // The typed value is a sale price, and the coefficient is derived back from it and
                 // the row's cost.
-                decimal num = PriceRateUtil.CalcRate(type, this.winGridMx.GetRCValue("PriceB", -1).ToDecimal(0M), newRate);
-                this.winGridMx.SetFocusedRowCellValue("PriceRate", num);
-                this.winGridMx.SetFocusedRowCellValue("Prices", newRate);
+                decimal rate = PriceRateUtil.CalcRate(type, this.winGridMx.GetRCValue("PriceB", -1).ToDecimal(0M), newPrice);
+                this.winGridMx.SetFocusedRowCellValue("PriceRate", rate);
+                this.winGridMx.SetFocusedRowCellValue("Prices", newPrice);
                 this.winGridMx.RefreshRow(this.winGridMx.FocusedRowHandle);
             };
             this.txtPriceRate.MouseEnter += (s, se) => UIHelper.SelectAll(s);
@@ -476,7 +476,7 @@ namespace MiraRex.UI
             // The whole list is written back, including rows that were not edited.
             this.partsService.UpdateListByKey(dataSource);
             IMaintenanceMgService instance = CallerFactory<IMaintenanceMgService>.Instance;
-            List<OutLsInfo> list2 = instance.GetParts(this.ghInfo.Gh, OutType.询价件, false);
+            instance.GetParts(this.ghInfo.Gh, OutType.询价件, false);
         }
 
         private void winGridMx_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
@@ -499,15 +499,15 @@ namespace MiraRex.UI
             // Overall margin is (sale − cost) / sale over all rows. Take rows with cost 10, price
             // 12.5 and quantity 4, plus cost 50, price 50 and quantity 1. Sale is 100 and cost is
             // 90, which gives 10.00%.
-            decimal d = dataSource.Sum<PartsXjInfo>(x => x.Prices * x.Number);
-            decimal num2 = dataSource.Sum<PartsXjInfo>(x => x.PriceB * x.Number);
-            decimal num3 = d - num2;
-            // num3 + num2 is simply the total sale d. A zero total keeps "0.00" and avoids
+            decimal sale = dataSource.Sum<PartsXjInfo>(x => x.Prices * x.Number);
+            decimal cost = dataSource.Sum<PartsXjInfo>(x => x.PriceB * x.Number);
+            decimal profit = sale - cost;
+            // profit + cost is simply the total sale. A zero total keeps "0.00" and avoids
             // dividing by zero.
-            decimal num4 = num3 + num2;
-            if (num4 != 0M)
+            decimal total = profit + cost;
+            if (total != 0M)
             {
-                str = (((((num3 * 100M) / num4)).ToString("0.00")));
+                str = ((profit * 100M) / total).ToString("0.00");
             }
             e.TotalValue = "综合:" + str + "%";
         }
