@@ -64,40 +64,39 @@ namespace MiraRex.UI
         /// </summary>
         private void txtDelAll_CheckedChanged(object sender, EventArgs e)
         {
-            List<DelListInfo> list1 = new List<DelListInfo>();
-            list1 = listDelList;
+            List<DelListInfo> items = listDelList;
             //返回选择项的 行索引
             int RowIndex = winGridMx.GetSelectedRows()[0];
             // Row handles equal list indexes here only because the grid disallows sorting and
             // grouping, so only the item at the first selected row is toggled.
-            for (int i = 0; i < list1.Count; i++)
+            for (int i = 0; i < items.Count; i++)
             {
                 //选择的 行
                 if (RowIndex == i)
                 {
-                    bool bol = list1[i].DelAll;
+                    bool bol = items[i].DelAll;
                     if (bol == false)
                     {
-                        list1[i].DelAll = true;
+                        items[i].DelAll = true;
                     }
                     else if (bol == true)
                     {
-                        list1[i].DelAll = false;
+                        items[i].DelAll = false;
                     }
                     // Re-reads the toggled value so all eight group flags follow the new DelAll
                     // state.
-                    bol = list1[i].DelAll;
-                    list1[i].WXData_ALL = bol;
-                    list1[i].WXData_WG = bol;
-                    list1[i].WXData_ZX = bol;
-                    list1[i].PJData_RK = bol;
-                    list1[i].PJData_CK = bol;
-                    list1[i].CWData_SY = bol;
-                    list1[i].CWData_SZ = bol;
-                    list1[i].CWData_YSYF = bol;
+                    bol = items[i].DelAll;
+                    items[i].WXData_ALL = bol;
+                    items[i].WXData_WG = bol;
+                    items[i].WXData_ZX = bol;
+                    items[i].PJData_RK = bol;
+                    items[i].PJData_CK = bol;
+                    items[i].CWData_SY = bol;
+                    items[i].CWData_SZ = bol;
+                    items[i].CWData_YSYF = bol;
                 }
             }
-            listDelList = list1;
+            listDelList = items;
             // Clearing first makes the grid rebuild its rows from the list.
             gridControl.DataSource = null;
             gridControl.DataSource = listDelList;
