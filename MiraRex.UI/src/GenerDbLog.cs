@@ -424,8 +424,7 @@ namespace MiraRex.UI
                 item.CardNo, item.ItemType == 0 ? "项目" : "材料", item.XlXm, item.CurrXfCi, item.RefID, item.RefXm));
             }
 
-            DbLogContent info1 = new DbLogContent(txt.ToString(), string.Format("Gh:{0}", info.Gh));
-            return info1;
+            return new DbLogContent(txt.ToString(), string.Format("Gh:{0}", info.Gh));
         }
 
         #endregion
