@@ -208,10 +208,10 @@ namespace MiraRex.UI
             info = cusSupService.GetSingleCustomer(filter);
             if (info == null)
             {
-                var list2 = cusSupService.GetCustomerPot(filter);
-                if (list2 != null && list2.Count > 0)
+                var potList = cusSupService.GetCustomerPot(filter);
+                if (potList != null && potList.Count > 0)
                 {
-                    info = list2[0].MapTo<CustomerInfo>();
+                    info = potList[0].MapTo<CustomerInfo>();
                     btnEditCus.Enabled = false;
                     btnEditCusExt.Enabled = false;
                 }
@@ -249,8 +249,8 @@ namespace MiraRex.UI
         private void tab_SelectedPageChanged(object sender, LayoutTabPageChangedEventArgs e)
         {
             CustomerAndCarControl control;
-            string str;
-            string str2;
+            string findDate;
+            string ghTypeIndex;
             if (this.tab.SelectedTabPage == null)
             {
                 return;
@@ -263,17 +263,17 @@ namespace MiraRex.UI
                     control.ShowInfo(this.info);
                     break;
                 case "layWX":
-                    str = RegistryHelper.GetValue("MiraRex_MenuCh_FindDateStr");
-                    if (!string.IsNullOrEmpty(str))
+                    findDate = RegistryHelper.GetValue("MiraRex_MenuCh_FindDateStr");
+                    if (!string.IsNullOrEmpty(findDate))
                     {
-                        this.btnFindDate.Text = str;
+                        this.btnFindDate.Text = findDate;
                     }
-                    str2 = RegistryHelper.GetValue("MiraRex_MenuCh_FindGhTypeIndex");
+                    ghTypeIndex = RegistryHelper.GetValue("MiraRex_MenuCh_FindGhTypeIndex");
                     // Only 1 or 2 are restored; index 0 (all order types) is the default left in
                     // place.
-                    if (!string.IsNullOrEmpty(str2) && (str2 == "1" || str2 == "2"))
+                    if (!string.IsNullOrEmpty(ghTypeIndex) && (ghTypeIndex == "1" || ghTypeIndex == "2"))
                     {
-                        this.chkGhType.SelectedIndex = int.Parse(str2);
+                        this.chkGhType.SelectedIndex = int.Parse(ghTypeIndex);
                     }
 
                     this.GetControl<WxHistory2Control>(this.panelWxLs, delegate (WxHistory2Control c)
