@@ -132,8 +132,8 @@ namespace MiraRex.UI
             }
             if (typeList.Contains(4) && list.Count > 0)
             {
-                var list2 = list.Where(x => x.DataType == 4).ToList();
-                var totalAmount = list2.Sum(x => x.Amount);
+                var periodRows = list.Where(x => x.DataType == 4).ToList();
+                var totalAmount = periodRows.Sum(x => x.Amount);
                 // One millisecond past the latest data date makes the period total sort after
                 // every other row.
                 var cjk = list.Max(x => x.DataDate).ToDateTime().AddMilliseconds(1);
