@@ -344,11 +344,11 @@ namespace MiraRex.UI
                 // Quit is called when the setting is missing, but execution continues, so the next
                 // dereference throws and the outer catch returns false.
                 if (info == null) MainForm.Instance.Quit();
-                SysSetInfo info2 = basicSvr.GetArgByID(info.ID.ToString());
-                if (info2 == null) MainForm.Instance.Quit();
-                if (!info.SysValueC.Equals(info2.SysValueC))
+                SysSetInfo serverInfo = basicSvr.GetArgByID(info.ID.ToString());
+                if (serverInfo == null) MainForm.Instance.Quit();
+                if (!info.SysValueC.Equals(serverInfo.SysValueC))
                 {
-                    info.SysValueC = info2.SysValueC;
+                    info.SysValueC = serverInfo.SysValueC;
                     Context.RefreshArg();
                     changeTag = true;
                 }
