@@ -1099,19 +1099,19 @@ namespace MiraRex.UI
         /// <param name="grid"></param>
         public static void SetFocusLastRow(this WinGridView grid)
         {
-            GridView gridView2 = grid.gridView1;
-            if (gridView2.RowCount == 0) return;
+            GridView view = grid.gridView1;
+            if (view.RowCount == 0) return;
 
             // The previous selection is cleared so only the last row ends up selected.
-            var selectRows = gridView2.GetSelectedRows();
+            var selectRows = view.GetSelectedRows();
             foreach (var item in selectRows)
-                gridView2.UnselectRow(item);
+                view.UnselectRow(item);
 
-            gridView2.FocusedRowHandle = gridView2.RowCount - 1;
-            gridView2.SelectRow(gridView2.FocusedRowHandle);
+            view.FocusedRowHandle = view.RowCount - 1;
+            view.SelectRow(view.FocusedRowHandle);
 
             // Setting TopRowIndex scrolls the focused last row into view.
-            gridView2.TopRowIndex = grid.gridView1.FocusedRowHandle;
+            view.TopRowIndex = grid.gridView1.FocusedRowHandle;
         }
     }
 }
