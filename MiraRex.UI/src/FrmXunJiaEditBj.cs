@@ -226,8 +226,8 @@ namespace MiraRex.UI
         private void btnCvible_Click(object sender, EventArgs e)
         {
             // A missing value counts as hidden, so the first click stores "1".
-            bool flag = RegistryHelper.GetValue(REGISTERKEY) == "1";
-            RegistryHelper.SaveValue(REGISTERKEY, flag ? "0" : "1");
+            bool costShown = RegistryHelper.GetValue(REGISTERKEY) == "1";
+            RegistryHelper.SaveValue(REGISTERKEY, costShown ? "0" : "1");
             // init is false here because the original column order was recorded once at load.
             this.SetColumnVisable(false);
         }
@@ -421,23 +421,23 @@ namespace MiraRex.UI
                     this.visableIndexs.Add(column.Name, column.VisibleIndex);
                 }
             }
-            bool flag = RegistryHelper.GetValue(REGISTERKEY) == "1";
-            this.btnCvible.Image = flag ? Properties.Resources.show_16x16 : Properties.Resources.hide_16x16;
-            foreach (GridColumn column2 in this.winGridMx.Columns)
+            bool costShown = RegistryHelper.GetValue(REGISTERKEY) == "1";
+            this.btnCvible.Image = costShown ? Properties.Resources.show_16x16 : Properties.Resources.hide_16x16;
+            foreach (GridColumn column in this.winGridMx.Columns)
             {
                 // Contains also matches the expression columns, so hiding cost hides the cost
                 // total, margin and margin-rate columns too.
-                if (column2.FieldName.Contains("PriceB"))
+                if (column.FieldName.Contains("PriceB"))
                 {
-                    column2.Visible = flag;
+                    column.Visible = costShown;
                 }
             }
-            foreach (GridColumn column3 in this.winGridMx.Columns)
+            foreach (GridColumn column in this.winGridMx.Columns)
             {
                 // The recorded order is restored only when showing. Hiding leaves the current
                 // indexes as they are.
-                column3.AbsoluteIndex = flag ? this.visableIndexs[column3.Name] : column3.AbsoluteIndex;
-                column3.VisibleIndex = flag ? this.visableIndexs[column3.Name] : column3.VisibleIndex;
+                column.AbsoluteIndex = costShown ? this.visableIndexs[column.Name] : column.AbsoluteIndex;
+                column.VisibleIndex = costShown ? this.visableIndexs[column.Name] : column.VisibleIndex;
             }
         }
 
