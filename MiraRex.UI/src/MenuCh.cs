@@ -111,11 +111,11 @@ namespace MiraRex.UI
             btnAJSD.Caption = btnAJSD.Caption.Replace("A单", WxAdName);
             btnEditCus.Enabled = Context.HasFunction("JCSJ_QX_KFCL_btnEdit");
             btnEditCusExt.Enabled = Context.HasFunction("JCSJ_QX_KFCL_btnCusExt");
-            foreach (LayoutGroup group2 in this.tab.TabPages)
+            foreach (LayoutGroup group in this.tab.TabPages)
             {
                 // A tab shows only if the user holds PxKey plus the page name without "lay", e.g.
                 // layWX needs "ContentMenu_Vehicleinformation_WX".
-                group2.Visibility = Context.HasFunction(PxKey + group2.Name.Replace("lay", "")) ? LayoutVisibility.Always : LayoutVisibility.Never;
+                group.Visibility = Context.HasFunction(PxKey + group.Name.Replace("lay", "")) ? LayoutVisibility.Always : LayoutVisibility.Never;
             }
             // The handler is attached only after page visibility is set, so a page first loads
             // when the switch below selects it.
@@ -233,15 +233,15 @@ namespace MiraRex.UI
             Control[] controlArray = panel.Controls.Find(key, false);
             if ((controlArray == null) || (controlArray.Length == 0))
             {
-                T local = Activator.CreateInstance<T>();
-                local.Name = key;
-                local.Dock = DockStyle.Fill;
+                T control = Activator.CreateInstance<T>();
+                control.Name = key;
+                control.Dock = DockStyle.Fill;
                 if (newAction != null)
                 {
-                    newAction(local);
+                    newAction(control);
                 }
-                panel.Controls.Add(local);
-                return local;
+                panel.Controls.Add(control);
+                return control;
             }
             return (controlArray[0] as T);
         }
@@ -428,8 +428,8 @@ namespace MiraRex.UI
         /// </summary>
         private void GhView_FocusedRowObjectChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowObjectChangedEventArgs e)
         {
-            WxHistory2Control control2 = this.panelWxLs.Controls[0] as WxHistory2Control;
-            GhHelper.SetBtnJsdEnable(control2.GhWinGridView, this.btnPrintJSD, this.btnZSJSD, this.btnAJSD);
+            WxHistory2Control wxHistory = this.panelWxLs.Controls[0] as WxHistory2Control;
+            GhHelper.SetBtnJsdEnable(wxHistory.GhWinGridView, this.btnPrintJSD, this.btnZSJSD, this.btnAJSD);
         }
 
         /// <summary>
