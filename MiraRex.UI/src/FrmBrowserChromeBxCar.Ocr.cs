@@ -156,8 +156,8 @@ namespace MiraRex.UI
             }
             if (tsText.Contains("\r\n"))
             {
-                System.Text.RegularExpressions.Regex regex1 = new System.Text.RegularExpressions.Regex("(?<=(" + start + "))[.\\s\\S]*?(?=(\r\n))", System.Text.RegularExpressions.RegexOptions.Multiline | System.Text.RegularExpressions.RegexOptions.Singleline);
-                tsText = regex1.Match(tsText).Value;
+                System.Text.RegularExpressions.Regex lineRegex = new System.Text.RegularExpressions.Regex("(?<=(" + start + "))[.\\s\\S]*?(?=(\r\n))", System.Text.RegularExpressions.RegexOptions.Multiline | System.Text.RegularExpressions.RegexOptions.Singleline);
+                tsText = lineRegex.Match(tsText).Value;
             }
             // The "空" marker is returned when both labels appear in order with nothing between
             // them. A start at index 0 does not qualify. Callers that test IsNullOrEmpty treat
@@ -622,18 +622,18 @@ namespace MiraRex.UI
 
                     OcrRequestData data = new OcrRequestData(Context.ConnString, OcrType.SFZ, ImageFile.ImageToBase64Str());
                     data.Params.Add("side", configure);
-                    var data2 = OcrUtil.Parse<SfzParseResult>(data);
-                    if (data2 != null && configure == "face")
+                    var sfzResult = OcrUtil.Parse<SfzParseResult>(data);
+                    if (sfzResult != null && configure == "face")
                     {
-                        textGname.Text = data2.name;
-                        textZjcode.Text = data2.num;
-                        textaddress.Text = data2.address;
-                        textSex.Text = data2.sex;
-                        if (data2 != null && !string.IsNullOrEmpty(data2.birth))
+                        textGname.Text = sfzResult.name;
+                        textZjcode.Text = sfzResult.num;
+                        textaddress.Text = sfzResult.address;
+                        textSex.Text = sfzResult.sex;
+                        if (sfzResult != null && !string.IsNullOrEmpty(sfzResult.birth))
                         {
                             // Same eight-digit split as the licence dates. A shorter value throws
                             // into the empty catch.
-                            textbirth.Text = data2.birth.Substring(0, 4) + "-" + data2.birth.Substring(4, 2) + "-" + data2.birth.Substring(6, 2);
+                            textbirth.Text = sfzResult.birth.Substring(0, 4) + "-" + sfzResult.birth.Substring(4, 2) + "-" + sfzResult.birth.Substring(6, 2);
                         }
                         else
                         {
@@ -642,11 +642,11 @@ namespace MiraRex.UI
                         this.Refresh();
                         result = true;
                     }
-                    else if (data2 != null && configure == "back" && !string.IsNullOrEmpty(data2.end_date))
+                    else if (sfzResult != null && configure == "back" && !string.IsNullOrEmpty(sfzResult.end_date))
                     {
-                        if (data2 != null && !string.IsNullOrEmpty(data2.end_date) && data2.end_date.Length >= 8)
+                        if (sfzResult != null && !string.IsNullOrEmpty(sfzResult.end_date) && sfzResult.end_date.Length >= 8)
                         {
-                            textZjdtae2.Text = data2.end_date.Substring(0, 4) + "-" + data2.end_date.Substring(4, 2) + "-" + data2.end_date.Substring(6, 2);
+                            textZjdtae2.Text = sfzResult.end_date.Substring(0, 4) + "-" + sfzResult.end_date.Substring(4, 2) + "-" + sfzResult.end_date.Substring(6, 2);
                         }
                         else
                         {
@@ -688,42 +688,42 @@ namespace MiraRex.UI
                     entity.table = "true";
                     entity.sortPage = "false";
                     entity.img = ImageFile.ImageToBase64Str();
-                    string data1 = ObvoZa.Framework.Json.ToJson(entity, false);
-                    string data = AliyunPost("https://ocrapi-advanced.taobao.com/ocrservice/advanced", data1, "POST", "YOUR_ALIYUN_APPCODE");
-                    MiraRex.Entity.BxCcsInfo.Root data2 = ObvoZa.Framework.Json.ToObject<MiraRex.Entity.BxCcsInfo.Root>(data);
-                    if (data2 != null && !string.IsNullOrEmpty(data2.content))
+                    string requestJson = ObvoZa.Framework.Json.ToJson(entity, false);
+                    string data = AliyunPost("https://ocrapi-advanced.taobao.com/ocrservice/advanced", requestJson, "POST", "YOUR_ALIYUN_APPCODE");
+                    MiraRex.Entity.BxCcsInfo.Root ccsResult = ObvoZa.Framework.Json.ToObject<MiraRex.Entity.BxCcsInfo.Root>(data);
+                    if (ccsResult != null && !string.IsNullOrEmpty(ccsResult.content))
                     {
-                        string ttt = data2.content;
+                        string content = ccsResult.content;
                         // Spaces, newlines, full-width commas and both colon forms are removed so
                         // each label sits directly against its value and the next label.
                         // Substring's label-to-label matching depends on this.
-                        ttt = ttt.Replace(" ", ""); ttt = ttt.Replace("\n", ""); ttt = ttt.Replace("，", ""); ttt = ttt.Replace("：", ""); ttt = ttt.Replace(":", "");
-                        string txtNo = Substring(ttt, "No", "填发日期").Replace(" ", "");
-                        string txtDate = Substring(ttt, "填发日期", "税务机关").Replace(" ", "");
-                        string txtOrg = Substring(ttt, "税务机关", "纳税人识别号").Replace(" ", "");
-                        string txtCrad = Substring(ttt, "纳税人识别号", "纳税人名称").Replace(" ", "");
-                        string txtName = Substring(ttt, "纳税人名称", "原凭证号").Replace(" ", "");
-                        string txtMoney = Substring(ttt, "金额", "车船税乘用车").Replace(" ", "");
-                        string txtCh = Substring(ttt, "车辆牌照号码", "车辆识别代码").Replace(" ", "");
-                        string txtVinno = Substring(ttt, "车辆识别代码", "车辆").Replace(" ", "");
-                        string txtRegDate = Substring(ttt, "注册日期", "妥善保管").Replace(" ", "");
+                        content = content.Replace(" ", ""); content = content.Replace("\n", ""); content = content.Replace("，", ""); content = content.Replace("：", ""); content = content.Replace(":", "");
+                        string txtNo = Substring(content, "No", "填发日期").Replace(" ", "");
+                        string txtDate = Substring(content, "填发日期", "税务机关").Replace(" ", "");
+                        string txtOrg = Substring(content, "税务机关", "纳税人识别号").Replace(" ", "");
+                        string txtCrad = Substring(content, "纳税人识别号", "纳税人名称").Replace(" ", "");
+                        string txtName = Substring(content, "纳税人名称", "原凭证号").Replace(" ", "");
+                        string txtMoney = Substring(content, "金额", "车船税乘用车").Replace(" ", "");
+                        string txtCh = Substring(content, "车辆牌照号码", "车辆识别代码").Replace(" ", "");
+                        string txtVinno = Substring(content, "车辆识别代码", "车辆").Replace(" ", "");
+                        string txtRegDate = Substring(content, "注册日期", "妥善保管").Replace(" ", "");
                         if (string.IsNullOrEmpty(txtCh))
                         {
                             // Falls back to a one-character label when the full plate label was
                             // not found in the recognised text.
-                            txtCh = Substring(ttt, "码", "车辆识别代码").Replace(" ", "");
+                            txtCh = Substring(content, "码", "车辆识别代码").Replace(" ", "");
                         }
-                        string txtCxName = Substring(ttt, "车船税乘用车", "收据").Replace(" ", "");
+                        string txtCxName = Substring(content, "车船税乘用车", "收据").Replace(" ", "");
                         if (string.IsNullOrEmpty(txtCxName))
                         {
                             // Alternative end label for when the first one is absent.
-                            txtCxName = Substring(ttt, "车船税乘用车", "交纳税人").Replace(" ", "");
+                            txtCxName = Substring(content, "车船税乘用车", "交纳税人").Replace(" ", "");
                         }
                         if (string.IsNullOrEmpty(txtRegDate))
                         {
                             // Falls back to a shorter label, with a run of zeros as the end
                             // marker, when the full registration-date label is missing.
-                            txtRegDate = Substring(ttt, "册日期", "000000").Replace(" ", "");
+                            txtRegDate = Substring(content, "册日期", "000000").Replace(" ", "");
                         }
                         string txtCcsYear = "";
                         // The offsets are fixed. The first 21 characters become the tax year text
