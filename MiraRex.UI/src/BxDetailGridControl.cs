@@ -333,11 +333,11 @@ namespace MiraRex.UI {
             RegistryHelper.SaveValue(chkIsTbRegKey, checkIsTb.Checked.ToString());
             if (checkIsTb.CheckState == CheckState.Checked)
             {
-                var listXm1 = listXm.Where(x => x.IsCheck).ToList();
+                var checkedXm = listXm.Where(x => x.IsCheck).ToList();
                 // With nothing checked, the current list is kept instead of showing an empty grid.
-                if (listXm1.Count == 0)
+                if (checkedXm.Count == 0)
                     return;
-                winGridXm.GridControl.DataSource = listXm1;
+                winGridXm.GridControl.DataSource = checkedXm;
             }
             else
                 RefreshData();
