@@ -26,7 +26,7 @@ namespace MiraRex.UI
             // number, completion is allowed without any query.
             if (!SysArg.IsCheckCjState || string.IsNullOrEmpty(GetConnStr(gh)))
                 return true;
-            object obj = null;
+            object scalar = null;
             try
             {
                 string sql = "SELECT State FROM SLDMS.dbo.tFMS_RepairOrder  A WITH (NOLOCK) WHERE Code=@Code";
@@ -42,7 +42,7 @@ namespace MiraRex.UI
                         try
                         {
                             conn.Open();
-                            obj = cmd.ExecuteScalar();
+                            scalar = cmd.ExecuteScalar();
                         }
                         catch (SqlException e)
                         {
@@ -62,7 +62,7 @@ namespace MiraRex.UI
             }
             // If no row is found the state is empty and completion is allowed; only "0" and "-1"
             // block it.
-            string state = (obj ?? "").ToString();
+            string state = (scalar ?? "").ToString();
             if (state == "0")
             {
                 MessageDxUtil.ShowTips("厂家DMS系统工单未完工,不允许完工！");
@@ -90,11 +90,11 @@ namespace MiraRex.UI
         {
             var conn = (Context.GetSysArg("厂家DMS同步链接", false) ?? "").ToString();
 
-            var conn2 = (Context.GetSysArg("厂家DMS同步链接-标致", false) ?? "").ToString();
+            var bzConn = (Context.GetSysArg("厂家DMS同步链接-标致", false) ?? "").ToString();
             if (string.IsNullOrEmpty(gh))
-                return !string.IsNullOrEmpty(conn) ? conn : conn2;
+                return !string.IsNullOrEmpty(conn) ? conn : bzConn;
             else
-                return gh.Contains("BZR") ? conn2 : conn;
+                return gh.Contains("BZR") ? bzConn : conn;
         }
 
         public static bool Merge(string uGh, string dGh)
