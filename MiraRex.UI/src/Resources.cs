@@ -70,9 +70,9 @@ namespace MiraRex.UI
 
                 DatabaseInfo db = new DatabaseInfo(connectionString);
 
-                string connectionString2 = db.BuildAppendAPP(true);
+                string appConnectionString = db.BuildAppendAPP(true);
 
-                using (System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(connectionString2))
+                using (System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(appConnectionString))
                 {
                     using (System.Data.SqlClient.SqlCommand comm = new System.Data.SqlClient.SqlCommand(dockSql, conn))
                     {
