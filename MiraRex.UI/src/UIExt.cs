@@ -175,18 +175,18 @@ namespace MiraRex.UI
         #region Grid相关
         public static GridCheckMarksSelection CreateCheckMark(this GridView view, bool isShowHeader, SelectionChangedEventHandler selectionChanged, SelectionRowChangedEventHandler selectionRowChanged)
         {
-            GridCheckMarksSelection selection1 = new GridCheckMarksSelection(view);
-            selection1.IsAllowCheckAll = isShowHeader;
-            selection1.CheckMarkColumn.VisibleIndex = 0;
-            selection1.CheckMarkColumn.Width = 38;
+            GridCheckMarksSelection selection = new GridCheckMarksSelection(view);
+            selection.IsAllowCheckAll = isShowHeader;
+            selection.CheckMarkColumn.VisibleIndex = 0;
+            selection.CheckMarkColumn.Width = 38;
             // The handlers are wrapped so a null delegate can be passed without a check at each
             // raise.
-            selection1.SelectionChanged += (s, e) => { if (selectionChanged != null) selectionChanged(s, e); };
-            selection1.SelectionRowChanged += (s, e) => { if (selectionRowChanged != null) selectionRowChanged(s, e); };
+            selection.SelectionChanged += (s, e) => { if (selectionChanged != null) selectionChanged(s, e); };
+            selection.SelectionRowChanged += (s, e) => { if (selectionRowChanged != null) selectionRowChanged(s, e); };
             // The view is made editable so the check-mark column can be toggled. This also drops
             // any read-only setting made earlier.
             view.OptionsBehavior.ReadOnly = false;
-            return selection1;
+            return selection;
         }
         public static void RegisterFocusRowBackColor(this GridView view, params string[] ignoreFields)
         {
@@ -822,11 +822,11 @@ namespace MiraRex.UI
                 else
                 {
                     cb.Properties.Items.Clear();
-                    foreach (string s2 in items)
+                    foreach (string item in items)
                     {
-                        if (s2.Contains(txt))
+                        if (item.Contains(txt))
                         {
-                            cb.Properties.Items.Add(s2);
+                            cb.Properties.Items.Add(item);
                         }
                     }
                     cb.ShowPopup();
