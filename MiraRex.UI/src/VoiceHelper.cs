@@ -51,8 +51,8 @@ namespace MiraRex.UI
             try
             {
                 if (!FileUtil.IsExistFile(CONFIG_PATH)) FileUtil.CreateFile(CONFIG_PATH);
-                var obj = XmlHelper.XmlDeserialize(CONFIG_PATH, typeof(VoiceDatas));
-                return obj == null ? voiceDatas : (VoiceDatas)obj;
+                var loaded = XmlHelper.XmlDeserialize(CONFIG_PATH, typeof(VoiceDatas));
+                return loaded == null ? voiceDatas : (VoiceDatas)loaded;
             }
             catch (Exception)
             {
@@ -75,9 +75,9 @@ namespace MiraRex.UI
             // the local date, so the following sync requests everything again.
             try
             {
-                var sTr = USmsApi.GetVoiceFuncDatas(SysArg.SmsConfig, Context.ConnString, update.ToString());
-                var obj = ObvoZa.SmsApi.XmlConvertor.XmlToObject<VoiceDatas>(sTr);
-                return obj == null ? voiceDatas : obj;
+                var xml = USmsApi.GetVoiceFuncDatas(SysArg.SmsConfig, Context.ConnString, update.ToString());
+                var serverData = ObvoZa.SmsApi.XmlConvertor.XmlToObject<VoiceDatas>(xml);
+                return serverData == null ? voiceDatas : serverData;
             }
             catch (Exception)
             {
@@ -185,15 +185,15 @@ namespace MiraRex.UI
             if ((funcDatas.FuncType == 1 || funcDatas.FuncType == 2) && !string.IsNullOrEmpty(funcDatas.Level1Func))
             {
                 //执行界面功能
-                var levelInfo1 = TagInfo.GetInfo(funcDatas.Level1Func);
-                var isModule = !string.IsNullOrEmpty(levelInfo1.FunId);
-                var frmBase = levelInfo1.Execute(MainForm.Instance, isModule, false);
+                var levelInfo = TagInfo.GetInfo(funcDatas.Level1Func);
+                var isModule = !string.IsNullOrEmpty(levelInfo.FunId);
+                var frmBase = levelInfo.Execute(MainForm.Instance, isModule, false);
                 // The second level runs on the form returned by the first, with the same isModule
                 // flag.
                 if (!string.IsNullOrEmpty(funcDatas.Level2Func) && frmBase != null)
                 {
-                    levelInfo1 = TagInfo.GetInfo(funcDatas.Level2Func);
-                    levelInfo1.Execute(frmBase, isModule, false);
+                    levelInfo = TagInfo.GetInfo(funcDatas.Level2Func);
+                    levelInfo.Execute(frmBase, isModule, false);
                 }
             }
             else if (funcDatas.FuncType == 3)
@@ -231,8 +231,8 @@ namespace MiraRex.UI
                 // Each branch clears the buffer first, so the phrase is not matched again while
                 // its dialog is open.
                 inputKey = string.Empty;
-                var f1 = new FrmModifyPassword();
-                f1.ShowDialog(MainForm.Instance);
+                var form = new FrmModifyPassword();
+                form.ShowDialog(MainForm.Instance);
                 return true;
             }
             else if (inputKey.Contains("退出软件") || inputKey.Contains("关闭软件"))
