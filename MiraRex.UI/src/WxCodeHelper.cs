@@ -36,10 +36,10 @@ namespace MiraRex.UI
             {
                 try
                 {
-                    List<GhXmInfo> listXm2 = obj as List<GhXmInfo>;
+                    List<GhXmInfo> xmItems = obj as List<GhXmInfo>;
                     // Blank names are skipped and duplicates collapsed, so each name is looked up
                     // once.
-                    List<string> temp = listXm2.Where(x => !string.IsNullOrWhiteSpace(x.XlXm)).Select(x => x.XlXm).Distinct().ToList();
+                    List<string> temp = xmItems.Where(x => !string.IsNullOrWhiteSpace(x.XlXm)).Select(x => x.XlXm).Distinct().ToList();
 
                     if (temp.Count == 0) return;
 
@@ -48,7 +48,7 @@ namespace MiraRex.UI
                     HashSet<string> added = new HashSet<string>();
                     // Items with the same missing name are added once, and blank names are
                     // skipped.
-                    foreach (GhXmInfo info in listXm2)
+                    foreach (GhXmInfo info in xmItems)
                     {
                         if (string.IsNullOrWhiteSpace(info.XlXm) || dictExsits.ContainsKey(info.XlXm) || !added.Add(info.XlXm)) continue;
                         allNotExists.Add(BuildWxCodeInfo(info));
