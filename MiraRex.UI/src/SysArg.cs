@@ -2892,18 +2892,18 @@ namespace MiraRex.UI
                     // The format is "days-count|minutes": "7-3|15" gives ChkDay 7, ChkDayNum 3 and
                     // ChkHfMinute 15.
                     var keyValues = sysVal.Split('|').Where(x => !string.IsNullOrWhiteSpace(x)).ToList();
-                    var aryItem1 = keyValues[0].Split('-').Where(x => !string.IsNullOrWhiteSpace(x)).ToList();
+                    var dayParts = keyValues[0].Split('-').Where(x => !string.IsNullOrWhiteSpace(x)).ToList();
                     // A single number in the first part is the count over a 30-day window: "5"
                     // gives ChkDay 30 and ChkDayNum 5.
-                    if (aryItem1.Count == 1)
+                    if (dayParts.Count == 1)
                     {
                         retValue.ChkDay = 30;
-                        retValue.ChkDayNum = aryItem1[0].ToInt32();
+                        retValue.ChkDayNum = dayParts[0].ToInt32();
                     }
-                    else if (aryItem1.Count > 1)
+                    else if (dayParts.Count > 1)
                     {
-                        retValue.ChkDay = aryItem1[0].ToInt32();
-                        retValue.ChkDayNum = aryItem1[1].ToInt32();
+                        retValue.ChkDay = dayParts[0].ToInt32();
+                        retValue.ChkDayNum = dayParts[1].ToInt32();
                     }
                     if (keyValues.Count > 1)
                     {
