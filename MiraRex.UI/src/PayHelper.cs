@@ -518,8 +518,8 @@ public class PayHelper
         {
             // Clears the limit, debt and tags first so that a customer with no summary row does
             // not show the previous customer's figures.
-            txtKhXe.Text = ((decimal)0).ToString("C2");
-            txtKhQk.Text = ((decimal)0).ToString("C2");
+            txtKhXe.Text = 0m.ToString("C2");
+            txtKhQk.Text = 0m.ToString("C2");
             txtGZzff.Tag = null;
             btnGzDetial.Tag = null;
             txtGZzff.Text = string.IsNullOrEmpty(cusInfo.GzName) ? cusInfo.GName : cusInfo.GzName;
