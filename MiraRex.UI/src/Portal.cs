@@ -138,13 +138,13 @@ namespace MiraRex.UI
 
         private static Mutex mutex = null;
         /// <summary>
-        /// Single-instance guard on the machine-wide name "Global\MiraRex". flag is true only when
+        /// Single-instance guard on the machine-wide name "Global\MiraRex". createdNew is true only when
         /// this call created the mutex. isRestart lets a restarting process through even though the
         /// old instance still holds it.
         /// </summary>
         private static void GlobalMutex(bool isRestart)
         {
-            bool flag = false;
+            bool createdNew = false;
             string createGlobalName = @"Global\MiraRex";
             // 如果当前对象标记为全局，那么 Namespace 名称是可选的，但是被解释为指定要使用的命名空间。 
             //Windows NT: Namespaces are supported. For more information, see Kernel Object Namespaces. 
@@ -153,7 +153,7 @@ namespace MiraRex.UI
             {
                 // 如果系统正忙，那么在 mutexName 是由所有用户共享的名称时可能会引发异常。 
                 //这个当前的对象直接从操作系统检索系统范围的互斥，因此它对于每个调用都是不同的。
-                mutex = new Mutex(false, createGlobalName, out flag);
+                mutex = new Mutex(false, createGlobalName, out createdNew);
             }
             catch (Exception ex)
             {
@@ -166,7 +166,7 @@ namespace MiraRex.UI
 
             // A non-short-circuit OR is used here; both operands are plain bools, so the result is
             // the same as ||.
-            if (flag | isRestart)
+            if (createdNew | isRestart)
             {
                 // Give the go ahead to this instance.
                 Console.WriteLine("程序已启动");
