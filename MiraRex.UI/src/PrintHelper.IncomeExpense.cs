@@ -377,12 +377,12 @@ namespace MiraRex.UI {
             };
             var initStr = RegistryHelper.GetValue("MiraRex_FrmPrintWordHt_InitZcpzTemp") ;
             foreach (string item in titleList) {
-                object obj = dt.Rows[0][item];
+                object value = dt.Rows[0][item];
                 // Decimals are formatted with two decimals and group separators, e.g. 128000
                 // becomes "128,000.00"; a DBNull value becomes an empty string.
-                if (obj is decimal) 
-                    dic.Add(item, string.Format("{0:n2}", obj));
-                else dic.Add(item, obj.ToString());
+                if (value is decimal) 
+                    dic.Add(item, string.Format("{0:n2}", value));
+                else dic.Add(item, value.ToString());
             }
             var ouinfo = Context.Current.OUInfo;
             string ywNo = dt.Rows[0]["YwNo"].ToString().Trim();
@@ -447,15 +447,15 @@ namespace MiraRex.UI {
                 titleList.Add("OrderDate");
             else titleList.Add("YwDate");
             foreach (string item in titleList) {
-                object obj = dt.Rows[0][item];
-                if (obj is decimal)
-                    dic.Add(item, string.Format("{0:n2}", obj));
-                else if (obj is DateTime) {
+                object value = dt.Rows[0][item];
+                if (value is decimal)
+                    dic.Add(item, string.Format("{0:n2}", value));
+                else if (value is DateTime) {
                     string itemTmp = item;
                     if ("YwDate".Equals(itemTmp.Trim())) itemTmp = "OrderDate";
-                    dic.Add(itemTmp, string.Format("{0:d}", obj));
+                    dic.Add(itemTmp, string.Format("{0:d}", value));
                 }
-                else dic.Add(item, obj.ToString());
+                else dic.Add(item, value.ToString());
             }
             decimal price = Convert.ToDecimal(dt.Rows[0]["Price_S"]);
             dic.Add("Title", titleType);
