@@ -333,8 +333,8 @@ namespace MiraRex.UI
             ripXlBz.Enter += (s, se) =>
             {
                 // Every time the editor is entered, a new control is built and registered on it.
-                var obj = new WxBzTreeControl(lbzType.IsSingle(), valueChange);
-                obj.Register(s as PopupContainerEdit, isInput);
+                var treeControl = new WxBzTreeControl(lbzType.IsSingle(), valueChange);
+                treeControl.Register(s as PopupContainerEdit, isInput);
             };
 
             
