@@ -104,8 +104,8 @@ namespace MiraRex.UI
 
                 try
                 {
-                    var infos = CEFHelper.Initialize();
-                    if (infos)
+                    var initialized = CEFHelper.Initialize();
+                    if (initialized)
                     {
                         var showTypeN = showType!= 0 ? showType : SysArg.PartsEpcShowType;
                        
