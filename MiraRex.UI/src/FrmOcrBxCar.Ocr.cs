@@ -301,32 +301,32 @@ namespace MiraRex.UI
                             JqxInfo = ret;
                             result = "交强险";
                             OcrFormVal(JqxInfo);
-                            string jqax1 = TryGetDate(JqxInfo.policyStartDate);
-                            string jqax2 = TryGetDate(JqxInfo.policyEndDate);
+                            string startDate = TryGetDate(JqxInfo.policyStartDate);
+                            string endDate = TryGetDate(JqxInfo.policyEndDate);
                             // In quote mode, a missing policy date defaults to today as
                             // yyyy-MM-dd. Otherwise the field is left empty.
                             if (this.ShowType == "识别保单报价")
                             {
-                                jqax1 = string.IsNullOrEmpty(jqax1) ? DateTime.Now.ToString("yyyy-MM-dd") : jqax1;
-                                jqax2 = string.IsNullOrEmpty(jqax2) ? DateTime.Now.ToString("yyyy-MM-dd") : jqax2;
+                                startDate = string.IsNullOrEmpty(startDate) ? DateTime.Now.ToString("yyyy-MM-dd") : startDate;
+                                endDate = string.IsNullOrEmpty(endDate) ? DateTime.Now.ToString("yyyy-MM-dd") : endDate;
                             }
-                            textjqxdate1.Text = jqax1;
-                            textjqxdate2.Text = jqax2;
+                            textjqxdate1.Text = startDate;
+                            textjqxdate2.Text = endDate;
                         }
                         else if (ret.vehiclePolicyType == "商业险")
                         {
                             SyxInfo = ret;
                             result = "商业险";
                             OcrFormVal(SyxInfo);
-                            string syx1 = TryGetDate(SyxInfo.policyStartDate);
-                            string syx2 = TryGetDate(SyxInfo.policyEndDate);
+                            string startDate = TryGetDate(SyxInfo.policyStartDate);
+                            string endDate = TryGetDate(SyxInfo.policyEndDate);
                             if (this.ShowType == "识别保单报价")
                             {
-                                syx1 = string.IsNullOrEmpty(syx1) ? DateTime.Now.ToString("yyyy-MM-dd") : syx1;
-                                syx2 = string.IsNullOrEmpty(syx2) ? DateTime.Now.ToString("yyyy-MM-dd") : syx2;
+                                startDate = string.IsNullOrEmpty(startDate) ? DateTime.Now.ToString("yyyy-MM-dd") : startDate;
+                                endDate = string.IsNullOrEmpty(endDate) ? DateTime.Now.ToString("yyyy-MM-dd") : endDate;
                             }
-                            textsyxdate1.Text = syx1;
-                            textsyxdate2.Text = syx2;
+                            textsyxdate1.Text = startDate;
+                            textsyxdate2.Text = endDate;
                         }
                     }
                 }
