@@ -95,9 +95,9 @@ namespace MiraRex.UI
                 if (IsHidden(info, isVisibleMenu)) continue;
 
                 //一级菜单
-                RibbonPage page1 = new RibbonPage();
-                page1.Text = info.Name;
-                page1.Name = info.ID;
+                RibbonPage page = new RibbonPage();
+                page.Text = info.Name;
+                page.Name = info.ID;
 
                 //设置页面按钮分组 - 默认隐藏，有数据时才显示出来
                 if (info.Children.FindAll(x => x.Visible).Count == 0) continue;
@@ -108,7 +108,7 @@ namespace MiraRex.UI
                     {
                         // break ensures each page is inserted at most once. index only advances
                         // for pages actually inserted, which keeps the order dense.
-                        this.control.Pages.Insert(index++, page1);
+                        this.control.Pages.Insert(index++, page);
                         break;
                     }
                 }
@@ -129,7 +129,7 @@ namespace MiraRex.UI
 
                     // A group with no visible children is skipped before it is added to the page.
                     if (n.Children.FindAll(x => x.Visible).Count == 0) continue;
-                    page1.Groups.Add(pageGroup);
+                    page.Groups.Add(pageGroup);
 
                     //二级级菜单
                     foreach (MenuNodeInfo thirdInfo in n.Children)
