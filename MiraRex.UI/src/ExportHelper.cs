@@ -483,8 +483,8 @@ namespace MiraRex.UI
                         // DateTime minimum values are written as empty text, so unset dates show
                         // blank.
                         string str = dr[j].ToString().Replace(DateTimeExt.MinDateTime.ToString(), "");
-                        bool isnum1 = (isnum || datatable.Columns[j].DataType == typeof(int));
-                        wk.Worksheets[0].Cells[row, j].PutValue(str, isnum1);
+                        bool putAsNumber = (isnum || datatable.Columns[j].DataType == typeof(int));
+                        wk.Worksheets[0].Cells[row, j].PutValue(str, putAsNumber);
                         // With no key column found, rows are banded by sheet-row parity instead of
                         // by group.
                         if (hzidx == -1)
