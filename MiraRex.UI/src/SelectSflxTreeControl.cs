@@ -130,7 +130,7 @@ namespace MiraRex.UI
         public void SetCheckNode()
         {
             ClearValue();
-            List<string> selectValues = ((string)txtEdit.Text).SplitToList(",");
+            List<string> selectValues = txtEdit.Text.SplitToList(",");
             if (selectValues.Count == 0) return;
             foreach (var node in treeList.GetNodeList())
             {
@@ -223,7 +223,7 @@ namespace MiraRex.UI
             treeList.FindFilterText = "";
             // The previous value is captured before the text is overwritten. It is used for the
             // change test and for keeping an unknown value.
-            pevValues = ((string)txtEdit.Text).SplitToList(",");
+            pevValues = txtEdit.Text.SplitToList(",");
             txtEdit.ClosePopup();
             TreeListNode focusNode = treeList.FocusedNode;
             var nodes = new List<TreeListNode>();
@@ -304,7 +304,7 @@ namespace MiraRex.UI
         {
             get
             {
-                List<string> cflSels = ((string)txtEdit.Text).SplitToList(",");
+                List<string> cflSels = txtEdit.Text.SplitToList(",");
                 // Maps chosen Sflx values to their SflxType without repeats. Two chosen types
                 // sharing one SflxType give a single entry.
                 var distingList = AllList.Where(x => cflSels.Contains(x.Sflx)).Select(x => x.SflxType).ToList().Distinct();
