@@ -23,9 +23,9 @@ namespace MiraRex.UI
             // Swaps the two licence images together with their Tag paths. It runs if at least one
             // side has a path. Both images are reloaded from file, so any in-memory rotation is
             // discarded.
-            var p02 = (this.pictureBoxXsz01.Tag ?? "").ToString();
-            var p10 = (this.pictureBoxXsz02.Tag ?? "").ToString();
-            if (!string.IsNullOrEmpty(p02) || !string.IsNullOrEmpty(p10))
+            var path01 = (this.pictureBoxXsz01.Tag ?? "").ToString();
+            var path02 = (this.pictureBoxXsz02.Tag ?? "").ToString();
+            if (!string.IsNullOrEmpty(path01) || !string.IsNullOrEmpty(path02))
             {
                 // The old images are disposed before reloading. Image.FromFile below creates new
                 // instances for both boxes.
@@ -33,12 +33,12 @@ namespace MiraRex.UI
                 if (this.pictureBoxXsz02.Image != null) this.pictureBoxXsz02.Image.Dispose();
                 // A side whose path is whitespace-only ends up with no image but keeps that path
                 // in Tag.
-                this.pictureBoxXsz01.Image = !string.IsNullOrWhiteSpace(p10) ? Image.FromFile(p10) : null;
-                this.pictureBoxXsz01.Tag = p10;
+                this.pictureBoxXsz01.Image = !string.IsNullOrWhiteSpace(path02) ? Image.FromFile(path02) : null;
+                this.pictureBoxXsz01.Tag = path02;
                 this.pictureBoxXsz01.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.pictureBoxXsz01.Refresh();
-                this.pictureBoxXsz02.Image = !string.IsNullOrWhiteSpace(p02) ? Image.FromFile(p02) : null;
-                this.pictureBoxXsz02.Tag = p02;
+                this.pictureBoxXsz02.Image = !string.IsNullOrWhiteSpace(path01) ? Image.FromFile(path01) : null;
+                this.pictureBoxXsz02.Tag = path01;
                 this.pictureBoxXsz02.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.pictureBoxXsz02.Refresh();
             }
