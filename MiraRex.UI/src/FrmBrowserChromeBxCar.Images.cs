@@ -517,8 +517,8 @@ namespace MiraRex.UI
 						}
 						if (CmdType == "上传")
 						{
-							string empty = string.Empty;
-							bool flag = true;
+							string message = string.Empty;
+							bool success = true;
 							UploadFileModel uploadFileModel = new UploadFileModel
 							{
 								file = text,
@@ -531,7 +531,7 @@ namespace MiraRex.UI
 							// records in the 车辆附件 and 工单附件 categories are never deleted, so
 							// uploads in those categories add to the existing ones.
 							this.cusAttach.DeletePhysics(string.Format("Category not in ('车辆附件','工单附件') and Category='{0}' and OwnerID='{1}'", SqlEscape(uploadFileModel.cateGory), SqlEscape(uploadFileModel.ownerID)));
-							UploadFileModel uploadedModel = AttrchHelper.UploadFile(uploadFileModel, out flag, out empty);
+							UploadFileModel uploadedModel = AttrchHelper.UploadFile(uploadFileModel, out success, out message);
 							// ID-card categories are uploaded a second time, keyed by the ID
 							// number instead of the plate.
 							if (SaveType.Contains("身份证") && this.SfzInfo.num.Length > 0)
@@ -544,7 +544,7 @@ namespace MiraRex.UI
 									attchGuid = this.SfzInfo.num.Trim()
 								};
 								this.cusAttach.DeletePhysics(string.Format("Category not in ('车辆附件','工单附件') and Category='{0}' and OwnerID='{1}'", SqlEscape(uploadFileModel.cateGory), SqlEscape(uploadFileModel.ownerID)));
-								uploadedModel = AttrchHelper.UploadFile(uploadFileModel, out flag, out empty);
+								uploadedModel = AttrchHelper.UploadFile(uploadFileModel, out success, out message);
 							}
 							result = true;
 							return result;
