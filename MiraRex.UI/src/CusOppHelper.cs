@@ -131,12 +131,12 @@ namespace MiraRex.UI
                     // The key is year, month, day and hour, e.g. 14:05 on a given day and 14:50
                     // give the same key, so the 5-minute ticks between them run the check only
                     // once in that hour.
-                    var flag = time.ToString("yyMMddHH");
-                    if (states.Contains(flag))
+                    var hourKey = time.ToString("yyMMddHH");
+                    if (states.Contains(hourKey))
                         return;
                     // The hour is marked done before the query runs, so a failure inside this hour
                     // is not retried on later ticks.
-                    states.Add(flag);
+                    states.Add(hourKey);
                     var ouInfo = Context.Current.OUInfo;
                     var dfo = Context.GetDataKeyHandsnos(RoleDataFun.RoleDataKeys.HG_SYSH.ToString(), true);
                     var pi = new HfSearch(setInfo, dfo.Handnos.ToList(), 2) { IsSjV2 = IsV2() };
