@@ -173,17 +173,17 @@ namespace MiraRex.UI
                     if (item.OutLsInfo.Count > 0)
                     {
                         xmSb.AppendLine("材料：");
-                        string flag = " ";
+                        string parentMark = " ";
                         // Materials that have P-fields show them in place of their own number,
                         // name and type, prefixed with a space. This changes the items in place.
                         item.OutLsInfo.ForEach(info =>
                         {
                             if (!string.IsNullOrEmpty(info.PNno))
-                                info.Nno = flag + info.PNno;
+                                info.Nno = parentMark + info.PNno;
                             if (!string.IsNullOrEmpty(info.PName))
-                                info.Name = flag + info.PName;
+                                info.Name = parentMark + info.PName;
                             if (!string.IsNullOrEmpty(info.PTy))
-                                info.Ty = flag + info.PTy;
+                                info.Ty = parentMark + info.PTy;
                         });
                         for (int i = 0; i < item.OutLsInfo.Count; i++)
                         {

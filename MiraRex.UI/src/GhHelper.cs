@@ -737,13 +737,13 @@ namespace MiraRex.UI
             List<OutLsInfo> pjs = wxService.GetParts(gh, outtype, false);
             if (pjs != null)
             {
-                string flag = " ";
+                string parentMark = " ";
                 pjs.ForEach(info =>
                 {
                     // A leading space marks the fields taken from the parent part.
-                    if (!string.IsNullOrEmpty(info.PNno)) info.Nno = flag + info.PNno;
-                    if (!string.IsNullOrEmpty(info.PName)) info.Name = flag + info.PName;
-                    if (!string.IsNullOrEmpty(info.PTy)) info.Ty = flag + info.PTy;
+                    if (!string.IsNullOrEmpty(info.PNno)) info.Nno = parentMark + info.PNno;
+                    if (!string.IsNullOrEmpty(info.PName)) info.Name = parentMark + info.PName;
+                    if (!string.IsNullOrEmpty(info.PTy)) info.Ty = parentMark + info.PTy;
                 });
             }
             return pjs;

@@ -772,14 +772,14 @@ namespace MiraRex.UI
         List<OutLsInfo> GetListGhPJ(OutType outtype, string gh) {
             List<OutLsInfo> data = wxService.GetParts(gh, outtype, false);
             if (data != null) {
-                var flag = " ";
+                var parentMark = " ";
                 data.ForEach(info => {
                     if (!string.IsNullOrEmpty(info.PNno))
-                        info.Nno = flag + info.PNno;
+                        info.Nno = parentMark + info.PNno;
                     if (!string.IsNullOrEmpty(info.PName))
-                        info.Name = flag + info.PName;
+                        info.Name = parentMark + info.PName;
                     if (!string.IsNullOrEmpty(info.PTy))
-                        info.Ty = flag + info.PTy;
+                        info.Ty = parentMark + info.PTy;
                 });
             }
             return data;
