@@ -383,8 +383,8 @@ namespace MiraRex.UI
         {
             // A pirceType looks like a price name, "*" or "/", then a number, e.g. "零售价*1.2" gives
             // Price_R × 1.2. Types that name no price, or whose number does not parse, give 0.
-            decimal calPrice = new decimal();
-            decimal pricesD = new decimal();
+            decimal calPrice = 0m;
+            decimal pricesD = 0m;
             try
             {
                 if (pirceType.Contains("零售价") || pirceType.Contains("批发价") || pirceType.Contains("含税成本价"))
