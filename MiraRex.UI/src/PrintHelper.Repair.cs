@@ -177,13 +177,13 @@ namespace MiraRex.UI
                 {
                     listXm[i].XfIntegral = 0;
                     listXm[i].CardNo = "0.00";
-                    decimal d = new decimal();
+                    decimal pageTax = 0m;
                     for (int j = i; j < i + 26; j++)
                     {
                         listXm[i].XfIntegral = listXm[i].XfIntegral + listXm[j].XlKhFy;//工时金额
-                        d = d + listXm[j].XlBzFy;//工时税额
+                        pageTax = pageTax + listXm[j].XlBzFy;//工时税额
                     }
-                    listXm[i].CardNo = d.ToString("0.00");
+                    listXm[i].CardNo = pageTax.ToString("0.00");
                 }
             }
                 
