@@ -31,10 +31,10 @@ namespace MiraRex.UI
             else
             {
                 //直接取差值  
-                long temp1 = unchecked((uint)Environment.TickCount - vLastInputInfo.dwTime);
-                long temp2 = temp1 / 1000;
+                long idleMilliseconds = unchecked((uint)Environment.TickCount - vLastInputInfo.dwTime);
+                long idleSeconds = idleMilliseconds / 1000;
                 //以秒为单位  
-                return temp2;
+                return idleSeconds;
             }
         }
     }
