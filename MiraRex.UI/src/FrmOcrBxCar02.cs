@@ -283,8 +283,8 @@ namespace MiraRex.UI
         public static string Substring(string text, string start, string end)
         {
             var reg = new Regex("(?<=(" + start + "))[.\\s\\S]*?(?=(" + end + "))", RegexOptions.Multiline | RegexOptions.Singleline);
-            var xx = reg.Match(text);
-            string re = xx.Value;
+            var match = reg.Match(text);
+            string re = match.Value;
             //19.8.26PHP从新到旧，识别文本是倒的，所以要取倒
             while (re.Contains(start))
             {
