@@ -830,15 +830,15 @@ namespace MiraRex.Core
             if (isCreateTrans) trans = dalIntegral.CreateTransaction();
             try
             {
-                List<IntegralInfo> list_0 = list.Where(x => x.Type.Equals("积分")).ToList();
-                if (list_0.Count > 0)
+                List<IntegralInfo> pointEntries = list.Where(x => x.Type.Equals("积分")).ToList();
+                if (pointEntries.Count > 0)
                 {
-                    result = AddIntegrals(list_0, trans);
+                    result = AddIntegrals(pointEntries, trans);
                 }
-                List<IntegralInfo> list_1 = list.Where(x => x.Type.Equals("现金")).ToList();
-                if (result && list_1.Count > 0)
+                List<IntegralInfo> cashEntries = list.Where(x => x.Type.Equals("现金")).ToList();
+                if (result && cashEntries.Count > 0)
                 {
-                    result = dalIntegral.InsertList(list_1, trans);
+                    result = dalIntegral.InsertList(cashEntries, trans);
                 }
             }
             catch
