@@ -634,11 +634,11 @@ namespace MiraRex.Core {
             var data = new CustomerOppV2Data();
             string sql = "exec sp_GetCustomerOppsV2 '{0}'";
             var ds = dalCustomerOpp.ExecuteDataSet(string.Format(sql, EscapeSql(ch)));
-            var dt1 = ds.Tables[0];
-            var dt2 = ds.Tables[1];
-            var dt3 = ds.Tables[2];
-            if(dt1.Rows.Count > 0) data = DataTableHelper.DataTableToList<CustomerOppV2Data>(dt1).First();
-            data.Opps = DataTableHelper.DataTableToList<CustomerOppInfo>(dt2).ToList();
+            var headTable = ds.Tables[0];
+            var oppsTable = ds.Tables[1];
+            var newsTable = ds.Tables[2];
+            if(headTable.Rows.Count > 0) data = DataTableHelper.DataTableToList<CustomerOppV2Data>(headTable).First();
+            data.Opps = DataTableHelper.DataTableToList<CustomerOppInfo>(oppsTable).ToList();
             //为空处理
             data.Opps.ForEach(info => {
                 info.Per = string.IsNullOrWhiteSpace(info.Per) ? per : info.Per;
@@ -655,7 +655,7 @@ namespace MiraRex.Core {
                 data.BakXmOpps.Add(opp.XlXm, opp.MapTo<CustomerOppInfo>());
             }
             //数据格式化(开发新用)
-            data.News = DataTableHelper.DataTableToList<CustomerOppInfo>(dt3).ToList();
+            data.News = DataTableHelper.DataTableToList<CustomerOppInfo>(newsTable).ToList();
             data.ImportNews();
             return data;
         }
