@@ -213,7 +213,7 @@ namespace ObvoZa.YZApi
 
 
             //开启线程，分页拉取数据
-            decimal cinErrPageCount = Math.Ceiling(fansIds.Count() / (decimal)50);
+            decimal cinErrPageCount = Math.Ceiling(fansIds.Count() / 50m);
             var pageCount = (int)cinErrPageCount;
             TaskGroupRun(() =>
             {
