@@ -146,9 +146,9 @@ namespace MiraRex.Core
             {
                 return "";
             }
-            string text = Convert.ToString(Convert.ToChar(1));
+            string separator = Convert.ToString(Convert.ToChar(1));
             identity = EncryptHelper.UnEncryptStr(identity, sessionID);
-            int length = identity.IndexOf(text);
+            int length = identity.IndexOf(separator);
             return identity.Substring(0, length);
         }
 
@@ -485,18 +485,18 @@ namespace MiraRex.Core
                     if (usersByOU.Count > 0)
                     {
                         usersByOU.Clear();
-                        bool flag = false;
+                        bool otherOuHasUsers = false;
                         List<OuInfo> oUsByRole = GetOUsByRole(m_AdminID);
-                        foreach (OuInfo current in oUsByRole)
+                        foreach (OuInfo ou in oUsByRole)
                         {
-                            if (current.ID != ouID && GetUsersByOU(current.ID).Count > 0)
+                            if (ou.ID != ouID && GetUsersByOU(ou.ID).Count > 0)
                             {
-                                flag = true;
+                                otherOuHasUsers = true;
                                 break;
                             }
                         }
                         oUsByRole.Clear();
-                        if (!flag)
+                        if (!otherOuHasUsers)
                         {
                             throw new Exception("管理员角色至少需要包含一个用户！");
                         }
@@ -530,22 +530,22 @@ namespace MiraRex.Core
         {
             FillAdminID();
             List<UserInfo> usersByRole = GetUsersByRole(m_AdminID);
-            int num = usersByRole.Count;
-            if (num <= 1)
+            int adminCount = usersByRole.Count;
+            if (adminCount <= 1)
             {
-                foreach (OuInfo current in GetOUsByRole(m_AdminID))
+                foreach (OuInfo ou in GetOUsByRole(m_AdminID))
                 {
-                    List<UserInfo> usersByOU = GetUsersByOU(current.ID);
+                    List<UserInfo> usersByOU = GetUsersByOU(ou.ID);
                     if (usersByOU.Count > 0)
                     {
                         usersByRole.Add(usersByOU[0]);
-                        num++;
+                        adminCount++;
                         if (usersByOU.Count > 1)
                         {
                             usersByRole.Add(usersByOU[1]);
-                            num++;
+                            adminCount++;
                         }
-                        if (num > 1)
+                        if (adminCount > 1)
                         {
                             return usersByRole;
                         }
@@ -960,19 +960,19 @@ namespace MiraRex.Core
         public List<FunctionInfo> GetFunctionsByUser(int userID, string typeID)
         {
             List<RoleInfo> rolesByUser = dalRole.GetRolesByUser(userID);
-            string text = ",";
-            foreach (RoleInfo current in rolesByUser)
+            string roleIds = ",";
+            foreach (RoleInfo role in rolesByUser)
             {
-                text = text + current.ID + ",";
+                roleIds = roleIds + role.ID + ",";
             }
-            text = text.Trim(new char[]
+            roleIds = roleIds.Trim(new char[]
 			{
 				','
 			});
             List<FunctionInfo> result = new List<FunctionInfo>();
-            if (!string.IsNullOrEmpty(text))
+            if (!string.IsNullOrEmpty(roleIds))
             {
-                result = GetFunctions(text, typeID);
+                result = GetFunctions(roleIds, typeID);
             }
             return result;
         }
@@ -980,20 +980,19 @@ namespace MiraRex.Core
         public List<FunctionNodeInfo> GetFunctionNodesByUser(int userID, string typeID)
         {
             List<RoleInfo> rolesByUser = this.GetRolesByUser(userID);
-            string text = ",";
-            foreach (RoleInfo current in rolesByUser)
+            string roleIds = ",";
+            foreach (RoleInfo role in rolesByUser)
             {
-                text = text + current.ID + ",";
+                roleIds = roleIds + role.ID + ",";
             }
-            text = text.Trim(new char[]
+            roleIds = roleIds.Trim(new char[]
 			{
 				','
 			});
             List<FunctionNodeInfo> list = new List<FunctionNodeInfo>();
-            List<FunctionNodeInfo> result;
-            if (!string.IsNullOrEmpty(text))
+            if (!string.IsNullOrEmpty(roleIds))
             {
-                List<FunctionNodeInfo> functionNodes = GetFunctionNodes(text, typeID);
+                List<FunctionNodeInfo> functionNodes = GetFunctionNodes(roleIds, typeID);
                 foreach (FunctionNodeInfo item in functionNodes)
                 {
                     if (!list.Exists(x => x.ID == item.ID))
@@ -1002,8 +1001,7 @@ namespace MiraRex.Core
                     }
                 }
             }
-            result = list;
-            return result;
+            return list;
         }
 
         public List<string> GetFunFileds()
@@ -1069,8 +1067,7 @@ namespace MiraRex.Core
 
         public List<UserInfo> GetUsersByFuncKey(string key, string handno)
         {
-            List<UserInfo> userByFunKey = dalFunction.GetHasFuncUsers(key, handno);
-            return userByFunKey;
+            return dalFunction.GetHasFuncUsers(key, handno);
         }
 
         public HashSet<string> GetAllFunKey()
@@ -1141,12 +1138,11 @@ namespace MiraRex.Core
         #region IP黑白名单
         public List<UserInfo> GetUserByBlackIP(string id)
         {
-            string str = "-1," + dalBlackIP.GetUserIdList(id);
-            List<UserInfo> userByListID = dalUser.GetUserByListID(str.Trim(new char[]
+            string userIds = "-1," + dalBlackIP.GetUserIdList(id);
+            return dalUser.GetUserByListID(userIds.Trim(new char[]
 			{
 				','
 			}));
-            return userByListID;
         }
 
         public void AddBlackIPUser(int userID, string blackID)
