@@ -590,12 +590,12 @@ namespace MiraRex.Core
             InputHelper.ReplaceSpace(ghModel);
             bool rss = false;
             var info = ghModel.GhInfo;
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
                 ghModel.Handno = string.IsNullOrWhiteSpace(ghModel.Handno) ? info.Handno : ghModel.Handno;
-                rss = dalGh.Update(ghModel.GhInfo, ghModel.GhInfo.ID, item);
-                dalCustomer.InsertOrUpdate(ghModel.CustomerInfo, ghModel.Handno, "修改工单[" + info.Gh + "]", item);
+                rss = dalGh.Update(ghModel.GhInfo, ghModel.GhInfo.ID, trans);
+                dalCustomer.InsertOrUpdate(ghModel.CustomerInfo, ghModel.Handno, "修改工单[" + info.Gh + "]", trans);
             }
             catch (Exception e)
             {
@@ -605,9 +605,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
 
             ZdsApi.UploadAsync(ghModel, connString, false);
@@ -665,18 +665,18 @@ namespace MiraRex.Core
         public bool UnCompleteConfirm(GhPerInfo info)
         {
             bool rss = false;
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
-                rss = dalYjs.IsExistsDelete(info.Gh, item);
+                rss = dalYjs.IsExistsDelete(info.Gh, trans);
                 if (rss)
                 {
-                    rss = dalGh.UnCompleteConfirm(info.Gh, item);
+                    rss = dalGh.UnCompleteConfirm(info.Gh, trans);
                     if (rss)
                     {
-                        rss = dalGh.UpdateGhGlf(info.Gh, "", 0M, 0M, 0M, item);
-                        rss = dalGh.UpdateGhFy(info.Gh, item);
-                        dalGh.SaveGhSpeed(info.Gh, "返完工", info.User, item);
+                        rss = dalGh.UpdateGhGlf(info.Gh, "", 0M, 0M, 0M, trans);
+                        rss = dalGh.UpdateGhFy(info.Gh, trans);
+                        dalGh.SaveGhSpeed(info.Gh, "返完工", info.User, trans);
                     }
                 }
             }
@@ -688,9 +688,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             ProcessYhlChangeCalcBzClTc(info.Gh, 0M);
             return rss;
@@ -1079,14 +1079,14 @@ namespace MiraRex.Core
         public bool EditProject(GhXmInfo info)
         {
             bool rss = false;
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
                 var cardXmList = new List<GhXmInfo>() { info };
-                rss = ProcessCardUseNum(cardXmList, item, true);
-                if (rss) rss = EditDetails<GhXmInfo>(cardXmList, item);
-                if (rss) rss = dalGh.UpdateGhFy(info.Gh, item);
-                if (rss && "正式".Equals(info.XmType)) rss = dalGhXm.ProXmXfIntegral(info.Gh, item);
+                rss = ProcessCardUseNum(cardXmList, trans, true);
+                if (rss) rss = EditDetails<GhXmInfo>(cardXmList, trans);
+                if (rss) rss = dalGh.UpdateGhFy(info.Gh, trans);
+                if (rss && "正式".Equals(info.XmType)) rss = dalGhXm.ProXmXfIntegral(info.Gh, trans);
             }
             catch (Exception ex)
             {
@@ -1096,9 +1096,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             return rss;
         }
@@ -1175,12 +1175,12 @@ namespace MiraRex.Core
         public bool EditProjectBz(GhXmInfo info)
         {
             bool rss = false;
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
                 var xmList = new List<GhXmInfo>() { info };                
-                rss = EditDetails<GhXmInfo>(xmList, item);
-                if(rss) rss = dalGh.UpdateGhPriceJX(info.Gh,item);
+                rss = EditDetails<GhXmInfo>(xmList, trans);
+                if(rss) rss = dalGh.UpdateGhPriceJX(info.Gh,trans);
             }
             catch (Exception ex)
             {
@@ -1190,9 +1190,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             return rss;
         }
@@ -1240,12 +1240,12 @@ namespace MiraRex.Core
         public bool EditXmAllSflx(string gh, string sflx, string sflxType, XmType xmType)
         {
             bool rss = false;
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
-                rss = dalGhXm.UpdateSflx(gh, sflx, sflxType, xmType, item);
-                if (rss) rss = dalGh.UpdateGhFy(gh, item);
-                if (rss) rss = dalGhXm.ProXmXfIntegral(gh, item);
+                rss = dalGhXm.UpdateSflx(gh, sflx, sflxType, xmType, trans);
+                if (rss) rss = dalGh.UpdateGhFy(gh, trans);
+                if (rss) rss = dalGhXm.ProXmXfIntegral(gh, trans);
             }
             catch (Exception ex)
             {
@@ -1255,9 +1255,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             return rss;
         }
@@ -1605,14 +1605,14 @@ namespace MiraRex.Core
         public bool EditParts(OutLsInfo info)
         {
             bool rss = false;
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
                 var list = new List<OutLsInfo>() { info };
-                rss = ProcessCardUseNum(list, item, true);
-                if (rss) rss = EditDetails<OutLsInfo>(list, item);
-                dalOutLs.SyncTh(list, item);
-                if (rss) rss = dalGh.UpdateGhFy(info.Gh, item);
+                rss = ProcessCardUseNum(list, trans, true);
+                if (rss) rss = EditDetails<OutLsInfo>(list, trans);
+                dalOutLs.SyncTh(list, trans);
+                if (rss) rss = dalGh.UpdateGhFy(info.Gh, trans);
             }
             catch (Exception ex)
             {
@@ -1622,9 +1622,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             return rss;
         }
@@ -1757,11 +1757,11 @@ namespace MiraRex.Core
         public bool EditPartsSflx(string gh, string sflx, string sflxType, List<int> ids)
         {
             bool rss = false;
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
                 rss = dalOutLs.UpdateSflx(sflx, sflxType, ids);
-                if (rss) rss = dalGh.UpdateGhFy(gh, item);
+                if (rss) rss = dalGh.UpdateGhFy(gh, trans);
             }
             catch (Exception ex)
             {
@@ -1771,9 +1771,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             return rss;
         }
@@ -2195,27 +2195,27 @@ namespace MiraRex.Core
         public bool SaveYjsData(YJSModel model)
         {
             bool rss = false;
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
                 var gh = model.GhInfo.Gh;
-                rss = dalYjs.IsExistsDelete(gh, item);
+                rss = dalYjs.IsExistsDelete(gh, trans);
                 if (rss && model.YjsList.Count > 0)
                 {
                     var now = DateTime.Now;
                     foreach (var info in model.YjsList) { info.YsDate = now; info.YwNo = gh; }
-                    rss = dalYjs.InsertList(model.YjsList, item);
+                    rss = dalYjs.InsertList(model.YjsList, trans);
                 }
                 if (rss)
                 {
-                    if (model.wxYhl.HasValue) rss = dalGhXm.UpdateYhl(gh, model.wxYhl.Value, model.FilterSflxs, item);
-                    if (model.clYhl.HasValue) rss = dalOutLs.UpdateYhl(gh, model.clYhl.Value, model.FilterSflxs, item);
+                    if (model.wxYhl.HasValue) rss = dalGhXm.UpdateYhl(gh, model.wxYhl.Value, model.FilterSflxs, trans);
+                    if (model.clYhl.HasValue) rss = dalOutLs.UpdateYhl(gh, model.clYhl.Value, model.FilterSflxs, trans);
                 }
-                if (rss) rss = dalGh.Update(model.GhInfo, model.GhInfo.ID, item);
+                if (rss) rss = dalGh.Update(model.GhInfo, model.GhInfo.ID, trans);
                 if (rss) 
                 {
-                    rss = dalGh.UpdateGhFy(gh, item);
-                    dalGh.SaveGhSpeed(model.GhInfo.Gh, "预结算", model.User, item);
+                    rss = dalGh.UpdateGhFy(gh, trans);
+                    dalGh.SaveGhSpeed(model.GhInfo.Gh, "预结算", model.User, trans);
                 }
             }
             catch (Exception ex)
@@ -2226,9 +2226,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             ProcessYhlChangeCalcBzClTc(model.GhInfo.Gh, model.clYhl, model.GhInfo.Handno);
             return rss;
@@ -2248,17 +2248,17 @@ namespace MiraRex.Core
             var ch = finModel.ghInfo.Ch;
             var handno = finModel.ghInfo.Handno;
             var kpfs = finModel.ghInfo.Kpfs;
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
                 finModel.LszList.ForEach(item2 => { item2.LszfDate = execDate; });
-                rs = dalLsz.InsertList(finModel.LszList, item);
+                rs = dalLsz.InsertList(finModel.LszList, trans);
                 if (rs && finModel.DfList != null && finModel.DfList.Count > 0)
                 {
                     foreach (var dfItem in finModel.DfList)
                     {
                         dfItem.YsyfDate = execDate;
-                        rs = dalYsyf.AddInfo(dfItem, dfItem.GName,GuType.客户, item);
+                        rs = dalYsyf.AddInfo(dfItem, dfItem.GName,GuType.客户, trans);
                         if (!rs) break;
                     }
                 }
@@ -2267,7 +2267,7 @@ namespace MiraRex.Core
                     foreach (var GzItem in finModel.GzList)
                     {
                         GzItem.YsyfDate = execDate;
-                        rs = dalYsyf.AddInfo(GzItem, GzItem.GName, GuType.客户, item);
+                        rs = dalYsyf.AddInfo(GzItem, GzItem.GName, GuType.客户, trans);
                         if (!rs) break;
                     }
                 }
@@ -2277,13 +2277,13 @@ namespace MiraRex.Core
                     {
                         cysItem.YsyfDate = execDate;//预收日期
                         cysItem.SkDate = execDate;//收款日期
-                        rs = dalYsyf.AddInfo(cysItem, ch, GuType.客户, item);
+                        rs = dalYsyf.AddInfo(cysItem, ch, GuType.客户, trans);
 
                         //更新预收原路退回账表缺少欠款数据
                         GhInfo list = finModel.ghInfo;
                         if (rs && (!string.IsNullOrEmpty(list.Ch)) && list.VinNo.Length >= YJSModel.YskVinLen)
                         {
-                            dalYsyf.UpdateGName(list.VinNo, list.Ch, list.Handno, item);
+                            dalYsyf.UpdateGName(list.VinNo, list.Ch, list.Handno, trans);
                         }
                     }
                 }
@@ -2295,9 +2295,9 @@ namespace MiraRex.Core
                         IntegrItem.SkDate = execDate;
                     }
                     var dalMember = this.CreateBLL<MemberManager>();
-                    rs = dalMember.AddIntegralRecords(finModel.IntegrList, item);
+                    rs = dalMember.AddIntegralRecords(finModel.IntegrList, trans);
                 }
-                if (rs) rs = dalYjs.IsExistsDelete(gh, item);
+                if (rs) rs = dalYjs.IsExistsDelete(gh, trans);
                 if (rs)
                 {
                     string vipNo = finModel.ghInfo.GVipNo;
@@ -2306,11 +2306,11 @@ namespace MiraRex.Core
                         var memInfo = this.CreateBLL<MemberManager>().GetMemberInfo(vipNo);
                         if (memInfo != null) finModel.ghInfo.GVipTtype = memInfo.VipTtype;
                     }
-                    rs = dalGh.Update(finModel.ghInfo, finModel.ghInfo.ID, item);
+                    rs = dalGh.Update(finModel.ghInfo, finModel.ghInfo.ID, trans);
                 }
-                dalGh.UpdateDataKpfs(ch, gh, handno, kpfs, item);
-                dalGh.ProXmCbToYf(gh, false, item);
-                dalGh.SaveGhSpeed(finModel.ghInfo.Gh, "结算", finModel.User, item);
+                dalGh.UpdateDataKpfs(ch, gh, handno, kpfs, trans);
+                dalGh.ProXmCbToYf(gh, false, trans);
+                dalGh.SaveGhSpeed(finModel.ghInfo.Gh, "结算", finModel.User, trans);
             }
             catch (Exception ex)
             {
@@ -2321,9 +2321,9 @@ namespace MiraRex.Core
             {
 
                 if (rs)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             if (rs) 
             {
@@ -2387,26 +2387,26 @@ namespace MiraRex.Core
             gInfo.GVipTtype = "";
             var rs = false;
 
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
-                rs = dalGh.Update(gInfo, gInfo.ID, item);
+                rs = dalGh.Update(gInfo, gInfo.ID, trans);
                 var condition = string.Format("YwNo='{0}'", info.Gh);
-                if (rs && dalLsz.IsExistRecord(condition, item)) rs = dalLsz.DeleteByCondition(condition, item);
-                if (rs && dalYsyf.IsExistRecord(condition, item)) rs = dalYsyf.DeleteByCondition(condition, item);
+                if (rs && dalLsz.IsExistRecord(condition, trans)) rs = dalLsz.DeleteByCondition(condition, trans);
+                if (rs && dalYsyf.IsExistRecord(condition, trans)) rs = dalYsyf.DeleteByCondition(condition, trans);
                 var condition2 = string.Format("IntegralNo='{0}'", info.Gh);
-                if (rs && dalIntegral.IsExistRecord(condition2, item))
+                if (rs && dalIntegral.IsExistRecord(condition2, trans))
                 {
-                    var intList = dalIntegral.Find(condition2, item);
+                    var intList = dalIntegral.Find(condition2, trans);
                     if (intList.Count > 0)
                     {
                         var intids2 = intList.Select(x => x.ID).ToList();
                         var bm = this.CreateBLL<MemberManager>();
-                        rs = bm.DeleteIntegrals(intids2, item);
+                        rs = bm.DeleteIntegrals(intids2, trans);
                     }
                 }
-                dalGh.ProXmCbToYf(info.Gh, true, item);
-                dalGh.SaveGhSpeed(gh, "返结算", info.User, item);
+                dalGh.ProXmCbToYf(info.Gh, true, trans);
+                dalGh.SaveGhSpeed(gh, "返结算", info.User, trans);
             }
             catch (Exception ex)
             {
@@ -2416,9 +2416,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rs)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             if (rs) 
             {
@@ -2447,17 +2447,17 @@ namespace MiraRex.Core
         public bool SetWxClYhl(string gh, string handno)
         {
             bool rss = false;
-            var item = dalGh.CreateTransaction();
+            var trans = dalGh.CreateTransaction();
             try
             {
-                rss = dalOutLs.SetWxClYhl(gh, handno, item);
+                rss = dalOutLs.SetWxClYhl(gh, handno, trans);
                 if (rss)
                 {
-                    rss = dalGhXm.SetWxXmYhl(gh, handno, item);
+                    rss = dalGhXm.SetWxXmYhl(gh, handno, trans);
                 }
                 if (rss)
                 {
-                    rss = dalYjs.DeleteByCondition(string.Format("ywno='{0}' and handno='{1}'", gh, handno), item);
+                    rss = dalYjs.DeleteByCondition(string.Format("ywno='{0}' and handno='{1}'", gh, handno), trans);
                 }
             }
             catch (Exception ex)
@@ -2468,9 +2468,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             return rss;
         }
@@ -2750,11 +2750,11 @@ namespace MiraRex.Core
         public bool DeleteBxXm(string bxNo)
         {
             bool rss = false;
-            var item = dalBxXm.CreateTransaction();
+            var trans = dalBxXm.CreateTransaction();
             try
             {
                 rss = dalBxXm.DeleteByCondition(String.Format("BxNo='{0}' AND BxNo <> ''", bxNo));
-                if (rss) rss = dalBx.UpdateBxJe(bxNo, item);
+                if (rss) rss = dalBx.UpdateBxJe(bxNo, trans);
             }
             catch (Exception ex)
             {
@@ -2764,9 +2764,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             return rss;
         }
@@ -2797,21 +2797,21 @@ namespace MiraRex.Core
         public bool SaveBxData(BxDataInfo data)
         {
             bool rss = false;
-            var item = dalBx.CreateTransaction();
+            var trans = dalBx.CreateTransaction();
             try
             {
                 var model = data.BxInfo;
-                rss = dalBx.Update(model, model.ID, item);
+                rss = dalBx.Update(model, model.ID, trans);
                 if (rss)
                 {
                     string cond = string.Format("BxNo='{0}' AND BxNo <> ''", model.BxNo);
-                    dalBxXm.DeleteByCondition(cond, item);
-                    if(data.XmList.Count>0) dalBxXm.InsertList(data.XmList, item);
-                    dalBxFd.DeleteByCondition(cond, item);
+                    dalBxXm.DeleteByCondition(cond, trans);
+                    if(data.XmList.Count>0) dalBxXm.InsertList(data.XmList, trans);
+                    dalBxFd.DeleteByCondition(cond, trans);
                     if (data.FdList.Count > 0)
                     {
                         data.FdList.ForEach(x => x.Ratio = x.Ratio ?? "");
-                        dalBxFd.InsertList(data.FdList, item);
+                        dalBxFd.InsertList(data.FdList, trans);
                     }
                 }
             }
@@ -2823,9 +2823,9 @@ namespace MiraRex.Core
             finally
             {
                 if (rss)
-                    item.Commit();
+                    trans.Commit();
                 else
-                    item.Rollback();
+                    trans.Rollback();
             }
             return rss;
         }
