@@ -470,12 +470,12 @@ namespace MiraRex.Helper
         private void AppendChHandnoWhere(StringBuilder tempSql, List<string> handnos, bool isBy = false)
         {
             if (handnos == null || handnos.Count == 0) return;
-            var s = handnos.JoinIn(false);
+            var handnoValues = handnos.JoinIn(false);
 
             var lastField = isBy ? "LastByHandno" : "LastJcHandno";
             string formatStr = " AND Ch IN(select Ch from UT_X_CustomerHandno WITH(NOLOCK) WHERE Handno IN({0}) AND {1} IN({2}))";
 
-            tempSql.AppendLine(string.Format(formatStr, s, lastField, s));
+            tempSql.AppendLine(string.Format(formatStr, handnoValues, lastField, handnoValues));
         }
 
         /// <summary>
@@ -488,8 +488,8 @@ namespace MiraRex.Helper
         {
             string formatStr = " AND {0}Handno IN({1})";
             if (handnos == null || handnos.Count == 0) return;
-            var b = handnos.JoinIn(false);
-            tempSql.AppendLine(string.Format(formatStr, prefix, b));
+            var handnoValues = handnos.JoinIn(false);
+            tempSql.AppendLine(string.Format(formatStr, prefix, handnoValues));
         }
 
         private void AppendCusFlagsWhere(StringBuilder tempSql, string prefix = "")
