@@ -48,24 +48,24 @@ namespace ObvoZa.CarJc
                 if ("invalid_query_parameter_value".Equals(result.code))
                 {
                     //source.vehicleInfo.licensePlateNo
-                    var m = result.message.Replace(" ", "").ToLower();
-                    if (m.Contains("orderinfo.licenseplateno") || m.Contains("licenseplatenumber"))
+                    var message = result.message.Replace(" ", "").ToLower();
+                    if (message.Contains("orderinfo.licenseplateno") || message.Contains("licenseplatenumber"))
                     {
                         return "【车牌号】校验不通过";
                     }
-                    if (m.Contains("orderinfo.vin"))
+                    if (message.Contains("orderinfo.vin"))
                     {
                         return "【车架号】校验不通过";
                     }
-                    if (m.Contains("orderinfo.vehiclename") || m.Contains("vehicle_info.rear_tire_size"))
+                    if (message.Contains("orderinfo.vehiclename") || message.Contains("vehicle_info.rear_tire_size"))
                     {
                         return "【车型】校验不通过";
                     }
-                    if (m.Contains("orderinfo.vehiclebrandname"))
+                    if (message.Contains("orderinfo.vehiclebrandname"))
                     {
                         return "【品牌】校验不通过";
                     }
-                    if (m.Contains("orderinfo.mileage") || m.Contains("mileage"))                    
+                    if (message.Contains("orderinfo.mileage") || message.Contains("mileage"))                    
                     {
                         return "【公里数】校验不通过";
                     }
