@@ -151,18 +151,18 @@ namespace ObvoZa.JdyApi
         {
             var ran = new Random();
             var number = ran.Next();
-            var temp = number.ToString();
-            if (temp.Length > length) temp = temp.Substring(0, length);
-            else if (temp.Length < length)
+            var nonce = number.ToString();
+            if (nonce.Length > length) nonce = nonce.Substring(0, length);
+            else if (nonce.Length < length)
             {
-                var t = length - temp.Length;
-                while (t > 0)
+                var padCount = length - nonce.Length;
+                while (padCount > 0)
                 {
-                    temp = temp.Insert(0, "0");
-                    t--;
+                    nonce = nonce.Insert(0, "0");
+                    padCount--;
                 }
             }
-            return temp;
+            return nonce;
         }
 
         private static string GetTimestamp()
