@@ -351,16 +351,16 @@ namespace MiraRex.Core
         public bool ResetPassword(int loginUser_ID, int changeUser_ID, string ip, string macAddr)
         {
             bool result = false;
-            UserInfo userInfo = dalUser.FindByID(loginUser_ID);
-            UserInfo userInfo2 = dalUser.FindByID(changeUser_ID);
-            if (userInfo != null && userInfo2 != null)
+            UserInfo loginUser = dalUser.FindByID(loginUser_ID);
+            UserInfo changeUser = dalUser.FindByID(changeUser_ID);
+            if (loginUser != null && changeUser != null)
             {
-                userInfo2.Password = GenderPwdHashKey("12345678");
-                result = dalUser.Update(userInfo2, userInfo2.ID, null);
+                changeUser.Password = GenderPwdHashKey("12345678");
+                result = dalUser.Update(changeUser, changeUser.ID, null);
                 if (result)
                 {
-                    string note = string.Format("{0}重置了用户【{1}】的登陆密码", userInfo.FullName, userInfo2.FullName);
-                    AddLoginLog(userInfo, "Security", ip, macAddr, note);
+                    string note = string.Format("{0}重置了用户【{1}】的登陆密码", loginUser.FullName, changeUser.FullName);
+                    AddLoginLog(loginUser, "Security", ip, macAddr, note);
                 }
             }
             return result;
