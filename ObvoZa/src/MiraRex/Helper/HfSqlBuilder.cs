@@ -528,8 +528,8 @@ namespace MiraRex.Helper
         /// <returns></returns>
         private string BuildNextHfEqThis(SysSetInfo setInfo)
         {
-            var t1 = currentDate.ToString(df);
-            var t2 = currentDate.AddDays(1).ToString(df);
+            var today = currentDate.ToString(df);
+            var tomorrow = currentDate.AddDays(1).ToString(df);
             string sqlTemp = @"SELECT {0} from UT_X_Hf WITH(NOLOCK) WHERE HfType='{1}' AND NextHfDate>='{2}' AND NextHfDate<'{3}'";
 
             string ywField = "Ch";
@@ -563,7 +563,7 @@ namespace MiraRex.Helper
                          WHERE NextHfDate>='{2}' AND NextHfDate<'{3}'";
             }
 
-            var sql = string.Format(sqlTemp, selectValue, setInfo.SysName, t1, t2);
+            var sql = string.Format(sqlTemp, selectValue, setInfo.SysName, today, tomorrow);
             var dt = dalHf.ExecuteDataTable(sql);
             if (dt == null || dt.Rows.Count == 0) return "";
             List<string> ids = new List<string>();
