@@ -21,7 +21,7 @@ namespace MiraRex.Core
         {
             try
             {
-                List<SysSetInfo> bzList2 = bzList.FindAll(x => !string.IsNullOrEmpty(x.SysValueC));
+                List<SysSetInfo> valueBzList = bzList.FindAll(x => !string.IsNullOrEmpty(x.SysValueC));
 
                 if (xmList != null)
                 {
@@ -29,7 +29,7 @@ namespace MiraRex.Core
 
                     foreach (IGrouping<string, GhXmInfo> group in xlXmGroup)
                     {
-                        List<SysSetInfo> xlDayBzList = bzList2.Where(x => x.SysName.Equals(group.Key)).ToList();
+                        List<SysSetInfo> xlDayBzList = valueBzList.Where(x => x.SysName.Equals(group.Key)).ToList();
                         if (xlDayBzList.Count != 1) continue;
 
                         foreach (GhXmInfo item in group)
@@ -46,7 +46,7 @@ namespace MiraRex.Core
 
                     foreach (IGrouping<string, OutLsInfo> group in xlWlGroup)
                     {
-                        List<SysSetInfo> xlDayBzList = bzList2.Where(x => x.SysName.Equals(group.Key)).ToList();
+                        List<SysSetInfo> xlDayBzList = valueBzList.Where(x => x.SysName.Equals(group.Key)).ToList();
                         if (xlDayBzList.Count != 1) continue;
 
                         foreach (OutLsInfo item in group)
