@@ -921,8 +921,8 @@ namespace MiraRex.Core {
                 toArgList.AddRange(fromArgList);
                 if (isMerge) {
                     List<SysSetInfo> toArgLists = this.dalSysSet.Find(string.Format(findArgWhere, input.setType, SqlSafe(toHandno)), tran);
-                    var targ1 = toArgLists.Where(x => !toArgList.Exists(y => y.SysName == x.SysName));
-                    toArgList.AddRange(targ1);
+                    var newArgs = toArgLists.Where(x => !toArgList.Exists(y => y.SysName == x.SysName));
+                    toArgList.AddRange(newArgs);
                 }
                 //修改门店号
                 toArgList.ForEach(info => info.Handno = toHandno);
@@ -970,8 +970,8 @@ namespace MiraRex.Core {
             if (toCodeList.Count == 0) return true;
 
             input.toHandnos.ForEach(toHandno => {
-                var toCodeList1 = this.dalWxCode.Find(string.Format(where, SqlSafe(toHandno)), tran);
-                var toCode = toCodeList1.Where(x => !input.sysNames.Contains(x.Ty)).ToList();
+                var toHandnoCodes = this.dalWxCode.Find(string.Format(where, SqlSafe(toHandno)), tran);
+                var toCode = toHandnoCodes.Where(x => !input.sysNames.Contains(x.Ty)).ToList();
                 //保留特色服务和定装项目
                 toCodeList.AddRange(toCode);
                 toCodeList.ForEach(info => info.Handno = toHandno);//修改门店号
