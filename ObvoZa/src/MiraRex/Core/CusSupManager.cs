@@ -853,16 +853,16 @@ namespace MiraRex.Core {
                 try {
                     //如果传进来的流水号不存在则先新建不存在的流水号
                     if(!string.IsNullOrWhiteSpace(jcInfo.ch)) {
-                        string cond1 = $"Ch=N'{EscapeSql(oldInfo.Ch)}' AND Ch>''";
-                        string cond2 = $"Ch=N'{EscapeSql(jcInfo.ch)}' AND Ch>''";
+                        string oldChWhere = $"Ch=N'{EscapeSql(oldInfo.Ch)}' AND Ch>''";
+                        string newChWhere = $"Ch=N'{EscapeSql(jcInfo.ch)}' AND Ch>''";
                         //组装客户数据
                         var cusInfo = jcInfo.BuildCusInfo(oldInfo.Handno);
-                        if(!dalGh.IsExistRecord(cond1, dbTran)) {
+                        if(!dalGh.IsExistRecord(oldChWhere, dbTran)) {
                             //从当前客户移除最近一天的客户数据
-                            string tmpWhere = cond1 + $" AND CreateDate>=CONVERT(VARCHAR(10),GETDATE()-1,120)";
+                            string tmpWhere = oldChWhere + $" AND CreateDate>=CONVERT(VARCHAR(10),GETDATE()-1,120)";
                             var tmpCus = dalCustomer.FindSingle(tmpWhere, dbTran);
                             if(tmpCus != null) {
-                                if(dalCustomer.IsExistRecord(cond2, dbTran)) {
+                                if(dalCustomer.IsExistRecord(newChWhere, dbTran)) {
                                     dalCustomer.Delete(tmpCus.ID, dbTran);
                                 } else {
                                     cusInfo.ID = tmpCus.ID;
@@ -871,7 +871,7 @@ namespace MiraRex.Core {
                             }
                         }
                         //若查询指定车牌的流水不存在则新建它
-                        if(!dalCustomer.IsExistRecord(cond2, dbTran)) {
+                        if(!dalCustomer.IsExistRecord(newChWhere, dbTran)) {
                             ret = dalCustomer.Insert(cusInfo, dbTran);
                         }
                     }
