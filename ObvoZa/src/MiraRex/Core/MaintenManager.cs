@@ -974,9 +974,9 @@ namespace MiraRex.Core
         public List<GhXmInfo> ExtracCustomerOpp(string gh, List<CustomerOppInfo> oppList)
         {
             var ghInfo = dalGh.FindSingle(string.Format("Gh='{0}'", gh));
-            var oppList2 = oppList.Where(x => !string.IsNullOrWhiteSpace(x.ToGh)).ToList();
+            var toGhOpps = oppList.Where(x => !string.IsNullOrWhiteSpace(x.ToGh)).ToList();
             var addList = new List<GhXmInfo>();
-            foreach (var opp in oppList2)
+            foreach (var opp in toGhOpps)
             {
                 opp.State = "已进店";
                 var xmInfo = new GhXmInfo();
@@ -1848,8 +1848,8 @@ namespace MiraRex.Core
             try
             {
                 bool isJs = viewData.GhState == GhState.结算.ToString();
-                string deleteXmIds2 = deleteXmIds.JoinIn();
-                string deleteClIds2 = deleteClIds.JoinIn();
+                string deleteXmIdsIn = deleteXmIds.JoinIn();
+                string deleteClIdsIn = deleteClIds.JoinIn();
                 if (isJs)
                 {
                     addXms.ForEach(info => info.XlFy = 0M); //已结算时，新增工项不记录总价
@@ -1857,12 +1857,12 @@ namespace MiraRex.Core
                     if (deleteXmIds.Count > 0)
                     {
                         //需要删除的项目改为清空卡信息后的原始记录，目的只是为了保留操作历史
-                        var viewXmList = dalGhXm.Find(string.Format("ID IN({0})", deleteXmIds2), bt);
+                        var viewXmList = dalGhXm.Find(string.Format("ID IN({0})", deleteXmIdsIn), bt);
                         editXms.AddRange(viewXmList.Select(x => x.MapTo().ClearCardInfo()).ToList());
                     }
                     if (deleteClIds.Count > 0)
                     {
-                        var viewClList = dalOutLs.Find(string.Format("ID IN({0})", deleteClIds2), bt);
+                        var viewClList = dalOutLs.Find(string.Format("ID IN({0})", deleteClIdsIn), bt);
                         editcls.AddRange(viewClList.Select(x => x.MapTo().ClearCardInfo()).ToList());
                     }
                 }
@@ -1870,13 +1870,13 @@ namespace MiraRex.Core
                 {
                     if (deleteXmIds.Count > 0) //无需进行数据还原操作
                     {
-                        dalGhXm.DeleteByCondition(string.Format("ID IN({0})", deleteXmIds2), bt);
+                        dalGhXm.DeleteByCondition(string.Format("ID IN({0})", deleteXmIdsIn), bt);
                     }
                     if (deleteClIds.Count > 0)
                     {
-                        dalOutLs.DeleteByCondition(string.Format("ID IN({0}) and IsJxc=0", deleteClIds2), bt);
+                        dalOutLs.DeleteByCondition(string.Format("ID IN({0}) and IsJxc=0", deleteClIdsIn), bt);
                         //JXC数据只清空卡信息
-                        var jxcClList = dalOutLs.Find(string.Format("ID IN({0}) and IsJxc=1", deleteClIds2), bt);
+                        var jxcClList = dalOutLs.Find(string.Format("ID IN({0}) and IsJxc=1", deleteClIdsIn), bt);
                         editcls.AddRange(jxcClList.Select(x => x.MapTo().ClearCardInfo()).ToList());
                     }
                 }
@@ -2394,15 +2394,15 @@ namespace MiraRex.Core
                 var condition = string.Format("YwNo='{0}'", info.Gh);
                 if (rs && dalLsz.IsExistRecord(condition, trans)) rs = dalLsz.DeleteByCondition(condition, trans);
                 if (rs && dalYsyf.IsExistRecord(condition, trans)) rs = dalYsyf.DeleteByCondition(condition, trans);
-                var condition2 = string.Format("IntegralNo='{0}'", info.Gh);
-                if (rs && dalIntegral.IsExistRecord(condition2, trans))
+                var integralCondition = string.Format("IntegralNo='{0}'", info.Gh);
+                if (rs && dalIntegral.IsExistRecord(integralCondition, trans))
                 {
-                    var intList = dalIntegral.Find(condition2, trans);
+                    var intList = dalIntegral.Find(integralCondition, trans);
                     if (intList.Count > 0)
                     {
-                        var intids2 = intList.Select(x => x.ID).ToList();
+                        var integralIds = intList.Select(x => x.ID).ToList();
                         var bm = this.CreateBLL<MemberManager>();
-                        rs = bm.DeleteIntegrals(intids2, trans);
+                        rs = bm.DeleteIntegrals(integralIds, trans);
                     }
                 }
                 dalGh.ProXmCbToYf(info.Gh, true, trans);
@@ -3294,9 +3294,9 @@ namespace MiraRex.Core
             if (rss.IsNewCar) return rss;
             if (rss.IsBy) return rss;
             if (rss.CarNextByDate > rss.CurrentDate) rss.NextByDate = rss.CarNextByDate;
-            int byKno1 = Regex.Replace(rss.CarNextByKno ?? "", NREG, "").ToInt32(0);
-            int byKno2 = Regex.Replace(rss.KNo ?? "", NREG, "").ToInt32(0);
-            if (byKno1 > byKno2) rss.NextByKno = byKno1.ToString(); //公里数修复
+            int carNextByKno = Regex.Replace(rss.CarNextByKno ?? "", NREG, "").ToInt32(0);
+            int currentKno = Regex.Replace(rss.KNo ?? "", NREG, "").ToInt32(0);
+            if (carNextByKno > currentKno) rss.NextByKno = carNextByKno.ToString(); //公里数修复
             return rss;
         }
 
