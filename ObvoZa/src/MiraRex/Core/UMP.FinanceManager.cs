@@ -1047,10 +1047,10 @@ namespace MiraRex.Core
             bool result = true;
             if (result)
             {
-                string where1 = string.Format(" Rkno ='{0}'  and Rkno>'' and handno='{1}'", EscapeSqlText(rkNo), EscapeSqlText(handno));
+                string rkWhere = string.Format(" Rkno ='{0}'  and Rkno>'' and handno='{1}'", EscapeSqlText(rkNo), EscapeSqlText(handno));
                 // Clears the stock-in's confirmed state. The date is set to 1900-01-01 as the
                 // empty marker and the method to an empty string.
-                result = dalInls.UpdateAccessRKZT(where1, "", Convert.ToDateTime("1900-01-01"), "", true, true, trans);
+                result = dalInls.UpdateAccessRKZT(rkWhere, "", Convert.ToDateTime("1900-01-01"), "", true, true, trans);
             }
             //根据单号删除数据
             if (result)
@@ -1068,9 +1068,9 @@ namespace MiraRex.Core
                     // Linked freight rows are removed only when exactly one number is linked.
                     if (litSkno.Count == 1)
                     {
-                        string where2 = string.Format("YwNo='{0}' and YwNo>'' ", EscapeSqlText(litSkno[0]));
-                        dalYsyf.DeleteByCondition(where2, trans);//删除运费的应收应付
-                        dalLsz.DeleteByCondition(where2, trans);//删除运费的流水账
+                        string freightWhere = string.Format("YwNo='{0}' and YwNo>'' ", EscapeSqlText(litSkno[0]));
+                        dalYsyf.DeleteByCondition(freightWhere, trans);//删除运费的应收应付
+                        dalLsz.DeleteByCondition(freightWhere, trans);//删除运费的流水账
                     }
                 }
             }
