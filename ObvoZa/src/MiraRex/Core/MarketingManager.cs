@@ -681,9 +681,9 @@ namespace MiraRex.Core
             decimal zPriceB = isMLLessTc ? ghData.Price_J + ghData.Price_X + ghData.Price_B : ghData.Price_B;
 
 
-            decimal xmZXl2 = forSaleXms.Sum(item => item.XlFy * item.WxYhl);
-            decimal clZXl2 = forSaleCls.Sum(item => item.Ckamount * item.Price_S * item.Yhl);
-            decimal youhuiJe = xmZXl2 + clZXl2;
+            decimal xmYhJe = forSaleXms.Sum(item => item.XlFy * item.WxYhl);
+            decimal clYhJe = forSaleCls.Sum(item => item.Ckamount * item.Price_S * item.Yhl);
+            decimal youhuiJe = xmYhJe + clYhJe;
 
             List<RtInfo> sflxRList = new List<RtInfo>();
             forSaleXms.GroupBy(x => x.SflxType + "/" + x.Sflx).ToList().ForEach(g =>
