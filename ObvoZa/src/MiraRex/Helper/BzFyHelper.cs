@@ -188,11 +188,11 @@ namespace MiraRex.Helper
                 // yhl 0.1 and priceB 100 give a margin of 80.
                 decimal lr = priceS * (1 - yhl) - priceB;
                 if (lr == 0) return 0;
-                decimal fy0 = CalcBzTcFy(CalcBzTcCate.配件, lr, gz, bz);
-                if (fy0 == 0) return 0;
+                decimal tcFy = CalcBzTcFy(CalcBzTcCate.配件, lr, gz, bz);
+                if (tcFy == 0) return 0;
                 // The commission is grossed back up by the discount. With a rate of 0.1, 80 gives
                 // 8, and 8 / 0.9 ≈ 8.89.
-                return fy0 / (1 - yhl);
+                return tcFy / (1 - yhl);
             }
             // Any rule value other than 1 or 2 gives no parts commission.
             return 0;
