@@ -87,8 +87,8 @@ namespace MiraRex.Helper
         {
             // Outbound rows linked to an in-repair or completed order stay visible. The prefix
             // qualifies the Gh column, for example "a.".
-            var prefix2 = " OR (" + prefix + "Gh>'' AND " + prefix + "Gh IN(SELECT Gh FROM UT_X_Gh WHERE GhState IN('在修','已完工')))";
-            return where = where + " AND (" + KpFsStr() + " OR OutZT='' OR OutZT='未确认' " + prefix2 + ") ";
+            var inRepairGhOr = " OR (" + prefix + "Gh>'' AND " + prefix + "Gh IN(SELECT Gh FROM UT_X_Gh WHERE GhState IN('在修','已完工')))";
+            return where = where + " AND (" + KpFsStr() + " OR OutZT='' OR OutZT='未确认' " + inRepairGhOr + ") ";
         }
 
         public string BuildFilterSz(string where, string delWhere)
