@@ -189,13 +189,13 @@ namespace MiraRex.Helper
                     // Rescales the row's other amounts by each team's fraction of the split
                     // charge, so the parts add back to the original row. When every share came out
                     // zero the amounts are divided evenly instead, so nothing is lost.
-                    decimal rate2 = forBz == 0 ? (1m / moreBzs.Count) : item.XlBzFy / forBz;
+                    decimal shareRate = forBz == 0 ? (1m / moreBzs.Count) : item.XlBzFy / forBz;
                     // item still holds the unsplit amounts here, because the copies were mapped
                     // from the original row before it was overwritten, or it is the original row
                     // itself.
-                    item.XlFy = item.XlFy * rate2;
-                    item.XlKhFy = item.XlKhFy * rate2;
-                    item.XlFy1 = item.XlFy1 * rate2;
+                    item.XlFy = item.XlFy * shareRate;
+                    item.XlKhFy = item.XlKhFy * shareRate;
+                    item.XlFy1 = item.XlFy1 * shareRate;
                     item.BzKhl = item.XlKhFy == 0 ? 0 : item.XlBzFy / Convert.ToDecimal(item.XlKhFy);
                 }
 
@@ -244,13 +244,13 @@ namespace MiraRex.Helper
                 for (int i = 0; i < bzs.Length; i++)
                 {
                     decimal fy = 0;
-                    decimal fy2 = 0;
+                    decimal gsTcFy = 0;
 
                     //都没有设置多班组工资系数或者设置了派工均分则均分
                     if (isAvg || IsAllNonBzSet(info.XlGz, bzs))
                     {
                         fy = srcInfo.XlBzFy / bzs.Length;
-                        fy2 = srcInfo.GsTc / bzs.Length;
+                        gsTcFy = srcInfo.GsTc / bzs.Length;
                     }
                     else
                     {
@@ -261,14 +261,14 @@ namespace MiraRex.Helper
                         {
                             decimal arg = isJjTc ? bzInfo.SysValueN3 : bzInfo.SysValueN;
                             fy = (srcInfo.XlBzFy * arg) * rate;
-                            fy2 = (srcInfo.GsTc * arg) * rate;
+                            gsTcFy = (srcInfo.GsTc * arg) * rate;
                         }
                     }
 
                     var item = (i == 0) ? info : info.MapTo<WxXmGsSumInfo>();
                     item.XlBz = bzs[i].Trim();
                     item.XlBzFy = fy;
-                    item.GsTc = fy2;
+                    item.GsTc = gsTcFy;
                     moreBzs.Add(item);
                 }
 
@@ -276,23 +276,23 @@ namespace MiraRex.Helper
 
                 foreach (var item in moreBzs)
                 {
-                    decimal rate2 = forBz == 0 ? (1m / moreBzs.Count) : item.XlBzFy / forBz;
+                    decimal shareRate = forBz == 0 ? (1m / moreBzs.Count) : item.XlBzFy / forBz;
 
-                    item.XlFy = item.XlFy * rate2;
+                    item.XlFy = item.XlFy * shareRate;
 
-                    item.XlFy1 = item.XlFy1 * rate2;
+                    item.XlFy1 = item.XlFy1 * shareRate;
 
-                    item.XlFy2 = item.XlFy2 * rate2;
+                    item.XlFy2 = item.XlFy2 * shareRate;
 
-                    item.Sum_Price_R = item.Sum_Price_R * rate2;
+                    item.Sum_Price_R = item.Sum_Price_R * shareRate;
 
-                    item.Sum_Price_S = item.Sum_Price_S * rate2;
+                    item.Sum_Price_S = item.Sum_Price_S * shareRate;
 
-                    item.Sum_Price_T = item.Sum_Price_T * rate2;
+                    item.Sum_Price_T = item.Sum_Price_T * shareRate;
 
-                    item.Sum_Price_B = item.Sum_Price_B * rate2;
+                    item.Sum_Price_B = item.Sum_Price_B * shareRate;
 
-                    item.Sum_ML = item.Sum_ML * rate2;
+                    item.Sum_ML = item.Sum_ML * shareRate;
 
                     /******计算应配价总金额******/
                     item.XlfySum = item.XlFy + item.Sum_Price_R;
@@ -301,7 +301,7 @@ namespace MiraRex.Helper
 
                     item.XlfySum2 = item.XlFy2 + item.Sum_Price_S;
 
-                    item.XlKhFy = item.XlKhFy * rate2;
+                    item.XlKhFy = item.XlKhFy * shareRate;
                 }
 
                 infoList.AddRange(moreBzs);
