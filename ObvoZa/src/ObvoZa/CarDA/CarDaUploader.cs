@@ -149,9 +149,9 @@ namespace ObvoZa.CarDA
                 bool IsSuccess = Result.Code == 0;
                 string fn = UserFullName??"";
                 // The label follows the config mode, not which entry point was used.
-                string typeStr2 = CfgUtil.IsWgUpload ? "完工上传" : "结算上传";
+                string uploadType = CfgUtil.IsWgUpload ? "完工上传" : "结算上传";
                 if (isAuto)
-                    fn = UserFullName + "(" + typeStr2 + ")";
+                    fn = UserFullName + "(" + uploadType + ")";
 
                 Gh gh = DALFactory<GhInfo>.Create(Connstring) as Gh;
                 // Uses the DaUploadResult column when the table has it, otherwise falls back to a
