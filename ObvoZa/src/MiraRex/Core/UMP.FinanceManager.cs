@@ -1807,10 +1807,10 @@ namespace MiraRex.Core
                     {
                         succ = dalLsz.DeleteByCondition(where, trans);
                     }
-                    string where2 = string.Format("YwNo='{0}' and YwNo>''", EscapeSqlText(info.YwNo));
-                    if (succ && dalYsyf.IsExistRecord(where2, trans))
+                    string ysyfWhere = string.Format("YwNo='{0}' and YwNo>''", EscapeSqlText(info.YwNo));
+                    if (succ && dalYsyf.IsExistRecord(ysyfWhere, trans))
                     {
-                        succ = dalYsyf.DeleteByCondition(where2, trans);
+                        succ = dalYsyf.DeleteByCondition(ysyfWhere, trans);
                     }
                 }
             }
