@@ -175,10 +175,10 @@ namespace ObvoZa.CarDA
             var rawByts = Encoding.UTF8.GetBytes(rawStr);
             var base64Str = Convert.ToBase64String(rawByts);
             cqAddGhData.signature = new SM2Util(pubKey, priKey).Sign(base64Str);
-            var request2 = CreateRequestHttps(Method.POST);
-            request2.AddParameter("application/json", Json.ToJsonIgnoreNull(cqAddGhData), ParameterType.RequestBody);
+            var request = CreateRequestHttps(Method.POST);
+            request.AddParameter("application/json", Json.ToJsonIgnoreNull(cqAddGhData), ParameterType.RequestBody);
             var client = CreateClient(url);
-            var res = client.Execute(request2);
+            var res = client.Execute(request);
             if (!string.IsNullOrEmpty(res.Content))
             {
                 var rz = res.Content.ToObject<ChongqingBaseResult>();
