@@ -91,8 +91,8 @@ namespace ObvoZa.JdyApi
             if (!RefreshConfig()) return t;
             request.Parameters.Remove(routePar);
             request.AddHeader(HeaderKeys.RouterAddr, config.dbIdUrl);
-            var response2 = client.Execute(request);
-            return Json.ToObject<T>(response2.Content);
+            var retryResponse = client.Execute(request);
+            return Json.ToObject<T>(retryResponse.Content);
         }
 
         private RestRequest GettRequest(Method method)
