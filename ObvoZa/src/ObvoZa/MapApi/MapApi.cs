@@ -56,22 +56,22 @@ namespace ObvoZa.MapApi
 
                 
                 // A null Encoding is passed through to HttpWebRequestHelper.Get unchanged.
-                string retGet1 = Maprequest.Get(url, (Encoding)null);
+                string json = Maprequest.Get(url, (Encoding)null);
 
                 // The map service sends [] for empty fields that are declared as strings here.
                 // Turning ":[]" into ":\"\"" lets them deserialize. The side effect is that a
                 // genuinely empty array, such as empty pois or photos, also becomes "" and would
                 // no longer fit a List.
-                retGet1 = retGet1.Replace(":[]", ":\"\"");
+                json = json.Replace(":[]", ":\"\"");
 
                 // Runs after Replace, so a null from Get has already thrown and landed in the
                 // catch.
-                if (retGet1 == null && string.IsNullOrEmpty(retGet1))
+                if (json == null && string.IsNullOrEmpty(json))
                 {
 
                     return new List<PoisItem>();
                 }
-                var Root = Json.ToObject<MapApi.Root>(retGet1);
+                var Root = Json.ToObject<MapApi.Root>(json);
                 List<PoisItem> PoisItemList = new List<PoisItem>();
                 // A null Root, for example from an empty body, throws here and is caught, which
                 // gives an empty list.
