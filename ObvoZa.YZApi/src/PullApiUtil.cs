@@ -26,7 +26,7 @@ namespace ObvoZa.YZApi
         public static void TaskGroupRun(List<Task> tasks, CancellationTokenSource tokenSource = null)
         {
             //按分组执行，同时最大线程数默认3
-            var groups = (int)Math.Ceiling((decimal)tasks.Count / (decimal)MAX_TASK_NUM);
+            var groups = (int)Math.Ceiling((decimal)tasks.Count / MAX_TASK_NUM);
             // Tasks run in batches of MAX_TASK_NUM, and a batch starts only after the previous one
             // has finished. With 7 tasks and a limit of 3, the batches are 3, 3 and 1, so groups =
             // ceil(7/3) = 3.
@@ -97,7 +97,7 @@ namespace ObvoZa.YZApi
             if (result == null) return pullInfos;
             pullInfos.AddRange(result.record_list);
             //开启线程，拉取后续的数据
-            var pageCount = (int)Math.Ceiling((decimal)result.total / (decimal)(pageInfo.PageSize));
+            var pageCount = (int)Math.Ceiling((decimal)result.total / pageInfo.PageSize);
             TaskGroupRun(() =>
             {
                 var tasks = new List<Task>();
@@ -186,7 +186,7 @@ namespace ObvoZa.YZApi
             if (result == null) return pullInfos;
             pullInfos.AddRange(result.users);
             //开启线程，拉取后续的数据
-            var pageCount = (int)Math.Ceiling((decimal)result.total_results / (decimal)(pInfo.PageSize));
+            var pageCount = (int)Math.Ceiling((decimal)result.total_results / pInfo.PageSize);
             TaskGroupRun(() =>
             {
                 var tasks = new List<Task>();
@@ -260,7 +260,7 @@ namespace ObvoZa.YZApi
             if (result == null) return pullInfos;
             pullInfos.AddRange(result.accounts);
             //开启线程，拉取后续的数据
-            var pageCount = (int)Math.Ceiling((decimal)result.total_results / (decimal)(pageInfo.PageSize));
+            var pageCount = (int)Math.Ceiling((decimal)result.total_results / pageInfo.PageSize);
             TaskGroupRun(() =>
             {
                 var tasks = new List<Task>();
@@ -299,7 +299,7 @@ namespace ObvoZa.YZApi
             if (result == null) return pullInfos;
             pullInfos.AddRange(result.customers);
             //开启线程，拉取后续的数据
-            var pageCount = (int)Math.Ceiling((decimal)result.total_results / (decimal)(pageInfo.PageSize));
+            var pageCount = (int)Math.Ceiling((decimal)result.total_results / pageInfo.PageSize);
             TaskGroupRun(() =>
             {
                 var tasks = new List<Task>();
