@@ -56,7 +56,7 @@ namespace MiraRex.Core
 
                     int size = 2000;
 
-                    int count = (int)Math.Ceiling((decimal)pager.RecordCount / (decimal)size);
+                    int count = (int)Math.Ceiling((decimal)pager.RecordCount / size);
 
                     for (int i = 1; i <= count; i++)
                     {
