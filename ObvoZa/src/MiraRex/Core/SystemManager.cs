@@ -659,7 +659,7 @@ namespace MiraRex.Core
         #region Ou方法
         public int GetOuCount(bool excludeDisable = true)
         {
-            string condition = string.Format("Category='公司'", new object[0]);
+            string condition = "Category='公司'";
             if (excludeDisable) condition += " AND Enabled=1 ";
             return dalOu.GetRecordCount(condition, null);
         }
@@ -770,7 +770,7 @@ namespace MiraRex.Core
 
         public List<OuInfo> GetGroupCompany()
         {
-            string condition = string.Format("Category='公司' or Category='集团' ", new object[0]);
+            string condition = "Category='公司' or Category='集团' ";
             List<OuInfo> list = dalOu.Find(condition, null);
             return list.OrderBy(x => x.HandNo).ToList();
         }
@@ -783,7 +783,7 @@ namespace MiraRex.Core
 
         public OuInfo GetFirstCompany()
         {
-            string condition = string.Format("Category='公司' and Enabled=1", new object[0]);
+            string condition = "Category='公司' and Enabled=1";
             return dalOu.FindSingle(condition, "order by handno", null);
         }
 
@@ -804,7 +804,7 @@ namespace MiraRex.Core
 
         private OuInfo GetTopOu()
         {
-            string condition = string.Format("PID=-1 ", new object[0]);
+            string condition = "PID=-1 ";
             return dalOu.FindSingle(condition, null);
         }
         #endregion
