@@ -394,28 +394,24 @@ namespace MiraRex.UI.Finance
 			// The shared display formatting runs first, and the rules below override its result
 			// only for these columns.
 			e.Column.SetDisplayText(e);
-			bool flag = FieldName == "checkName";
-			if (flag)
+			if (FieldName == "checkName")
 			{
 				// The value arrives as the literal text "null" and is shown blank rather than
 				// printed.
 				string Str = e.Value.ToString();
-				bool flag2 = Str == "null";
-				if (flag2)
+				if (Str == "null")
 				{
 					e.DisplayText = null;
 				}
 			}
 			else
 			{
-				bool flag3 = FieldName == "debitTotal" || FieldName == "creditTotal";
-				if (flag3)
+				if (FieldName == "debitTotal" || FieldName == "creditTotal")
 				{
 					// A zero debit or credit is shown as an empty cell, so each line shows only
 					// the side that carries an amount.
 					decimal YsYf = Convert.ToDecimal(e.Value);
-					bool flag4 = YsYf == decimal.Zero;
-					if (flag4)
+					if (YsYf == decimal.Zero)
 					{
 						e.DisplayText = null;
 					}
@@ -440,14 +436,12 @@ namespace MiraRex.UI.Finance
 					// are added.
 					for (int i = listData.Count - 1; i >= 0; i--)
 					{
-						bool flag3 = listData[i].id == frmJdyAddPz.ID;
-						if (flag3)
+						if (listData[i].id == frmJdyAddPz.ID)
 						{
 							listData.Remove(listData[i]);
 						}
 					}
-					bool flag8 = frmJdyAddPz.Updatalist != null && frmJdyAddPz.Updatalist.Count > 0;
-					if (flag8)
+					if (frmJdyAddPz.Updatalist != null && frmJdyAddPz.Updatalist.Count > 0)
 					{
 						// Updated lines are appended to Addlist so one loop rebuilds both kinds.
 						// The log call below therefore receives the updated lines as well.
@@ -465,11 +459,10 @@ namespace MiraRex.UI.Finance
 						jdyPzarrayInfo.entryId = frmJdyAddPz.Addlist[j].FpNo.ToString();
 						// Fkfs holds "accountNumber-accountName". Without at least one '-' both
 						// account fields stay empty. Anything after a second '-' is dropped.
-						bool flag4 = frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
+						if (frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
 						{
 							'-'
-						}).Length >= 2;
-						if (flag4)
+						}).Length >= 2)
 						{
 							jdyPzarrayInfo.accountNumber = frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
 							{
@@ -480,8 +473,7 @@ namespace MiraRex.UI.Finance
 								'-'
 							})[1].ToString();
 						}
-						bool flag5 = jdyPzarrayInfo.groupName == null || jdyPzarrayInfo.groupName == "";
-						if (flag5)
+						if (jdyPzarrayInfo.groupName == null || jdyPzarrayInfo.groupName == "")
 						{
 							jdyPzarrayInfo.groupName = "记";
 						}
@@ -506,8 +498,7 @@ namespace MiraRex.UI.Finance
 				}
 				// Moves focus to the last row only when the grid gained rows, so a pure edit keeps
 				// the current position.
-				bool flag10 = this.winGrid.gridView1.RowCount > beforeRowCount;
-				if (flag10)
+				if (this.winGrid.gridView1.RowCount > beforeRowCount)
 				{
 					this.winGrid.gridView1.FocusedRowHandle = this.winGrid.gridView1.RowCount - 1;
 					this.winGrid.gridView1.SelectRow(this.winGrid.gridView1.RowCount - 1);
@@ -537,47 +528,43 @@ namespace MiraRex.UI.Finance
 			FrmJdyAddPz frmJdyAddPz = new FrmJdyAddPz(handno);
 			frmJdyAddPz.KjMonth = this.txtKjMonth.Text;
 			List<SzlsInfo> list = new List<SzlsInfo>();
-			List<JdyPzarrayInfo> tt = this.winGrid.DataSource as List<JdyPzarrayInfo>;
+			List<JdyPzarrayInfo> voucherLines = this.winGrid.DataSource as List<JdyPzarrayInfo>;
 			// Only lines of the focused voucher are kept. Lines whose jdCommType appears in
 			// CommVariable.jdCommType are left out, and the rest
 			// are ordered by sortnumber before they are passed to the editor. This relies on the
 			// grid's data source being a List<JdyPzarrayInfo>.
 			string pzId = UIExtension.GetRCValue(this.winGrid, "id", -1).ToString();
-			tt = (from item in tt.FindAll((JdyPzarrayInfo x) => !CommVariable.jdCommType.Contains(x.jdCommType) && x.id == pzId)
+			voucherLines = (from item in voucherLines.FindAll((JdyPzarrayInfo x) => !CommVariable.jdCommType.Contains(x.jdCommType) && x.id == pzId)
 			orderby item.sortnumber
 			select item).ToList<JdyPzarrayInfo>();
-			bool flag = tt != null && tt.Count > 0;
-			if (flag)
+			if (voucherLines != null && voucherLines.Count > 0)
 			{
-				for (int i = 0; i < tt.Count; i++)
+				for (int i = 0; i < voucherLines.Count; i++)
 				{
 					SzlsInfo info = new SzlsInfo();
-					info.LszfDate = Convert.ToDateTime(tt[i].date);
-					info.YWXm = tt[i].explanation;
-					info.Fkfs = tt[i].accountNumber + "-" + tt[i].accountName;
+					info.LszfDate = Convert.ToDateTime(voucherLines[i].date);
+					info.YWXm = voucherLines[i].explanation;
+					info.Fkfs = voucherLines[i].accountNumber + "-" + voucherLines[i].accountName;
 					// Only a non-zero side is copied, so the other side keeps the SzlsInfo
 					// default.
-					bool flag2 = tt[i].debitTotal != decimal.Zero;
-					if (flag2)
+					if (voucherLines[i].debitTotal != decimal.Zero)
 					{
-						info.Ys = tt[i].debitTotal;
+						info.Ys = voucherLines[i].debitTotal;
 					}
-					bool flag3 = tt[i].creditTotal != decimal.Zero;
-					if (flag3)
+					if (voucherLines[i].creditTotal != decimal.Zero)
 					{
-						info.Yf = tt[i].creditTotal;
+						info.Yf = voucherLines[i].creditTotal;
 					}
-					bool flag4 = tt[i].groupName == null || tt[i].groupName == "";
-					if (flag4)
+					if (voucherLines[i].groupName == null || voucherLines[i].groupName == "")
 					{
-						tt[i].groupName = "记";
+						voucherLines[i].groupName = "记";
 					}
 					// Spaces are stripped from both parts. For example, group "记" and number "
 					// 12" give "记-12".
-					info.SzNo = tt[i].groupName.Replace(" ", "") + "-" + tt[i].number.Replace(" ", "");
-					info.GVipNo = tt[i].id;
-					info.Per = tt[i].userName;
-					info.YwNo = tt[i].YwNo;
+					info.SzNo = voucherLines[i].groupName.Replace(" ", "") + "-" + voucherLines[i].number.Replace(" ", "");
+					info.GVipNo = voucherLines[i].id;
+					info.Per = voucherLines[i].userName;
+					info.YwNo = voucherLines[i].YwNo;
 					list.Add(info);
 				}
 			}
@@ -585,8 +572,7 @@ namespace MiraRex.UI.Finance
 			frmJdyAddPz.EditorCopyType = EditorCopyType;
 			// The voucher id is passed only when editing. On a copy the ID stays unset, so the
 			// save handler removes no existing rows and the copy is added as a new voucher.
-			bool flag6 = EditorCopyType == "修改凭证";
-			if (flag6)
+			if (EditorCopyType == "修改凭证")
 			{
 				frmJdyAddPz.ID = UIExtension.GetRCValue(this.winGrid, "id", -1).ToString();
 				frmJdyAddPz.JdyId = UIExtension.GetRCValue(this.winGrid, "id", -1).ToString();
@@ -595,20 +581,17 @@ namespace MiraRex.UI.Finance
 			{
 				// Same rebuild as in btnAdd_Click: remove the old lines of the saved id, merge the
 				// updated lines into Addlist, rebuild, re-sort and rebind.
-				bool flag7 = frmJdyAddPz.Updatalist.Count > 0 || frmJdyAddPz.Addlist.Count > 0;
-				if (flag7)
+				if (frmJdyAddPz.Updatalist.Count > 0 || frmJdyAddPz.Addlist.Count > 0)
 				{
-					List<JdyPzarrayInfo> listData3 = this.winGrid.DataSource as List<JdyPzarrayInfo>;
-					for (int i = listData3.Count - 1; i >= 0; i--)
+					List<JdyPzarrayInfo> listData = this.winGrid.DataSource as List<JdyPzarrayInfo>;
+					for (int i = listData.Count - 1; i >= 0; i--)
 					{
-						bool flag8 = listData3[i].id == frmJdyAddPz.ID;
-						if (flag8)
+						if (listData[i].id == frmJdyAddPz.ID)
 						{
-							listData3.Remove(listData3[i]);
+							listData.Remove(listData[i]);
 						}
 					}
-					bool flag13 = frmJdyAddPz.Updatalist != null && frmJdyAddPz.Updatalist.Count > 0;
-					if (flag13)
+					if (frmJdyAddPz.Updatalist != null && frmJdyAddPz.Updatalist.Count > 0)
 					{
 						frmJdyAddPz.Addlist.AddRange(frmJdyAddPz.Updatalist);
 					}
@@ -619,11 +602,10 @@ namespace MiraRex.UI.Finance
 						jdyPzarrayInfo.number = frmJdyAddPz.Addlist[j].SzNo.PadLeft(5, ' ');
 						jdyPzarrayInfo.explanation = frmJdyAddPz.Addlist[j].YWXm;
 						jdyPzarrayInfo.entryId = frmJdyAddPz.Addlist[j].FpNo.ToString();
-						bool flag14 = frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
+						if (frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
 						{
 							'-'
-						}).Length >= 2;
-						if (flag14)
+						}).Length >= 2)
 						{
 							jdyPzarrayInfo.accountNumber = frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
 							{
@@ -634,8 +616,7 @@ namespace MiraRex.UI.Finance
 								'-'
 							})[1].ToString();
 						}
-						bool flag15 = jdyPzarrayInfo.groupName == null || jdyPzarrayInfo.groupName == "";
-						if (flag15)
+						if (jdyPzarrayInfo.groupName == null || jdyPzarrayInfo.groupName == "")
 						{
 							jdyPzarrayInfo.groupName = "记";
 						}
@@ -646,14 +627,14 @@ namespace MiraRex.UI.Finance
 						jdyPzarrayInfo.id = frmJdyAddPz.Addlist[j].GVipNo;
 						jdyPzarrayInfo.YwNo = frmJdyAddPz.Addlist[j].YwNo;
 						jdyPzarrayInfo.linkId = frmJdyAddPz.Addlist[j].YwNo;
-						listData3.Add(jdyPzarrayInfo);
+						listData.Add(jdyPzarrayInfo);
 					}
-					listData3.ForEach(delegate (JdyPzarrayInfo item)
+					listData.ForEach(delegate (JdyPzarrayInfo item)
 					{
 						item.Sortfield = item.date.Substring(0, 10) + item.number + item.entryId;
 					});
-					listData3 = listData3.Sort("Sortfield", "asc");
-					this.BindData(listData3);
+					listData = listData.Sort("Sortfield", "asc");
+					this.BindData(listData);
 				}
 			};
 			frmJdyAddPz.ShowDialog();
@@ -686,16 +667,14 @@ namespace MiraRex.UI.Finance
 		/// </summary>
 		public bool CheckBtn()
 		{
-			bool flag = this.winGrid.gridView1.RowCount <= 0;
-			if (flag)
+			if (this.winGrid.gridView1.RowCount <= 0)
 			{
 				MessageDxUtil.ShowTips("请先相应的凭证后再操作！");
 				return true;
 			}
 			List<int> rows = this.winGrid.Selection.GetSelectRowsIndex();
 			string id = UIExtension.GetRCValue(this.winGrid, "id", -1);
-			bool flag2 = rows.Count == 0 && string.IsNullOrEmpty(id);
-			if (flag2)
+			if (rows.Count == 0 && string.IsNullOrEmpty(id))
 			{
 				MessageDxUtil.ShowTips("请先相应的凭证后再操作！");
 				return true;
@@ -705,14 +684,11 @@ namespace MiraRex.UI.Finance
 
 		private void btnDelete_Click(object sender, EventArgs e)
 		{
-			bool flag = this.CheckBtn();
-			if (!flag)
+			if (!this.CheckBtn())
 			{
 				List<string> ids = new List<string>();
 				List<int> rows = this.winGrid.Selection.GetSelectRowsIndex();
-				bool flag2 = rows.Count == 0;
-				bool flag3 = flag2;
-				if (flag3)
+				if (rows.Count == 0)
 				{
 					// With no checked rows the focused row's id is deleted. Otherwise each
 					// distinct id among the checked rows is deleted once, even though a voucher
@@ -723,68 +699,60 @@ namespace MiraRex.UI.Finance
 				{
 					rows.ForEach(delegate (int index)
 					{
-						bool flag4 = !ids.Contains(UIExtension.GetRCValue(this.winGrid, "id", index));
-						if (flag4)
+						if (!ids.Contains(UIExtension.GetRCValue(this.winGrid, "id", index)))
 						{
 							ids.Add(UIExtension.GetRCValue(this.winGrid, "id", index));
 						}
 					});
 				}
-				bool flag5 = ids.Count <= 0;
-				if (!flag5)
+				if (ids.Count > 0)
 				{
 					// Local link fields are cleared only after the remote delete returns code "0".
 					// A failure leaves local records untouched and lists each item's message.
-					bool flag6 = MessageDxUtil.ShowYesNoAndTips(string.Format("您确认删除凭证？", new object[0])) == DialogResult.Yes;
-					if (flag6)
+					if (MessageDxUtil.ShowYesNoAndTips(string.Format("您确认删除凭证？", new object[0])) == DialogResult.Yes)
 					{
 						JdyDelPzitems jdyDelPzitems = new JdyDelPzitems
 						{
 							idSet = ids
 						};
 						JdyPzDelNote jdyPzDelNote = JdyUtil.GetJdyApi(this.txtHandno).DeldyPzID(jdyDelPzitems);
-						bool flag7 = jdyPzDelNote.code == "0";
-						if (flag7)
+						if (jdyPzDelNote.code == "0")
 						{
 							// JdyId is reused here to hold a comma-separated, quoted id list, for
 							// example 'a','b'. Empty ids and "0" are skipped.
 							this.JdyId = "";
-							for (int num = 0; num < ids.Count; num++)
+							for (int i = 0; i < ids.Count; i++)
 							{
-								bool flag8 = !string.IsNullOrEmpty(ids[num].ToString()) && ids[num].ToString() != "0";
-								if (flag8)
+								if (!string.IsNullOrEmpty(ids[i].ToString()) && ids[i].ToString() != "0")
 								{
-									bool flag9 = !string.IsNullOrEmpty(this.JdyId);
-									if (flag9)
+									if (!string.IsNullOrEmpty(this.JdyId))
 									{
 										this.JdyId += ",";
 									}
 									// Single quotes are doubled because this list is placed
 									// directly into the IN clause of the queries below.
-									this.JdyId = this.JdyId + "'" + ids[num].ToString().Replace("'", "''") + "'";
+									this.JdyId = this.JdyId + "'" + ids[i].ToString().Replace("'", "''") + "'";
 								}
 							}
-							bool flag10 = !string.IsNullOrEmpty(this.JdyId);
-							if (flag10)
+							if (!string.IsNullOrEmpty(this.JdyId))
 							{
 								// Clears the voucher link on both ledger tables so those records
 								// no longer point at the deleted voucher.
-								List<LszInfo> list = this.lszService.Find2(string.Format("JdyId  in ({0})", this.JdyId), "Order By Id");
-								list.ForEach(delegate (LszInfo item)
+								List<LszInfo> lszList = this.lszService.Find2(string.Format("JdyId  in ({0})", this.JdyId), "Order By Id");
+								lszList.ForEach(delegate (LszInfo item)
 								{
 									item.JdyId = "";
 								});
-								this.lszService.UpdateListByKey(list);
+								this.lszService.UpdateListByKey(lszList);
 							}
-							bool flag11 = !string.IsNullOrEmpty(this.JdyId);
-							if (flag11)
+							if (!string.IsNullOrEmpty(this.JdyId))
 							{
-								List<SzlsInfo> list2 = this.szlsService.Find2(string.Format("JdyId  in ({0})", this.JdyId), "Order By Id");
-								list2.ForEach(delegate (SzlsInfo item)
+								List<SzlsInfo> szlsList = this.szlsService.Find2(string.Format("JdyId  in ({0})", this.JdyId), "Order By Id");
+								szlsList.ForEach(delegate (SzlsInfo item)
 								{
 									item.JdyId = "";
 								});
-								this.szlsService.UpdateListByKey(list2);
+								this.szlsService.UpdateListByKey(szlsList);
 							}
 							StateEx.ShowActionState(this, StateManager.ActionMessag);
 							List<JdyPzarrayInfo> listData = this.winGrid.DataSource as List<JdyPzarrayInfo>;
@@ -794,8 +762,7 @@ namespace MiraRex.UI.Finance
 							// lowest removed index.
 							for (int i = listData.Count - 1; i >= 0; i--)
 							{
-								bool flag12 = ids.Contains(listData[i].id);
-								if (flag12)
+								if (ids.Contains(listData[i].id))
 								{
 									JdyPzarrayInfo projectInfo = listData[i];
 									listData.Remove(projectInfo);
@@ -806,8 +773,7 @@ namespace MiraRex.UI.Finance
 							this.BindData(listData);
 							// Focus goes to the row just above the first deleted line. When that
 							// line was row 0, focus is left where the grid puts it.
-							bool flag13 = listData.Count > 0 && rowfocus > 0;
-							if (flag13)
+							if (listData.Count > 0 && rowfocus > 0)
 							{
 								this.winGrid.gridView1.FocusedRowHandle = rowfocus - 1;
 								this.winGrid.gridView1.SelectRow(rowfocus - 1);
