@@ -104,29 +104,26 @@ namespace MiraRex.UI.Finance
         /// </summary>
         private decimal SumTotal(string number, bool type, List<MiraRex.Entity.JdyPzInfo> list)
         {
-            decimal num = 0M;
             List<MiraRex.Entity.JdyPzInfo> source = new List<MiraRex.Entity.JdyPzInfo>();
             source = list.FindAll(o => o.number == number);
             if (type)
             {
-                num = source.Sum<MiraRex.Entity.JdyPzInfo>(t => t.debitTotal);
-                return num;
+                return source.Sum<MiraRex.Entity.JdyPzInfo>(t => t.debitTotal);
             }
-            num = source.Sum<MiraRex.Entity.JdyPzInfo>(t => t.creditTotal);
-            return num;
+            return source.Sum<MiraRex.Entity.JdyPzInfo>(t => t.creditTotal);
         }
 
         private SearchJdyPzInput GetSearchInput(bool isSize = false)
         {
             SearchJdyPzInput input = new SearchJdyPzInput();
-            DateTime date = UIExtension.GetDate(this.txtStartDate);
-            DateTime time2 = UIExtension.GetDate(this.txtEndDate);
+            DateTime startDate = UIExtension.GetDate(this.txtStartDate);
+            DateTime endDate = UIExtension.GetDate(this.txtEndDate);
             // The period filter is sent only when both dates are set. If either is empty, no
             // period restriction applies.
-            if ((date > DateTimeExt.MinDateTime) && (time2 > DateTimeExt.MinDateTime))
+            if ((startDate > DateTimeExt.MinDateTime) && (endDate > DateTimeExt.MinDateTime))
             {
-                input.filter.fromPeriod = date.ToString("yyyyMM");
-                input.filter.toPeriod = time2.ToString("yyyyMM");
+                input.filter.fromPeriod = startDate.ToString("yyyyMM");
+                input.filter.toPeriod = endDate.ToString("yyyyMM");
             }
             input.filter.vchNum = this.txtvchNum.Text.Trim();
             input.filter.exp = this.txtexp.Text.Trim();
@@ -163,13 +160,13 @@ namespace MiraRex.UI.Finance
             else
             {
                 int rowHandle = e.RowHandle1;
-                int num2 = e.RowHandle2;
+                int otherRowHandle = e.RowHandle2;
                 // Row handles are used as indices into the bound list, so this relies on the view
                 // showing rows in list order.
                 List<JdyPzarrayInfo> dataSource = this.winGrid.DataSource as List<JdyPzarrayInfo>;
-                string str = dataSource[rowHandle].yearPeriod + dataSource[rowHandle].number;
-                string str2 = dataSource[num2].yearPeriod + dataSource[num2].number;
-                if (str != str2)
+                string voucher = dataSource[rowHandle].yearPeriod + dataSource[rowHandle].number;
+                string otherVoucher = dataSource[otherRowHandle].yearPeriod + dataSource[otherRowHandle].number;
+                if (voucher != otherVoucher)
                 {
                     e.Merge = false;
                     e.Handled = true;
@@ -396,9 +393,9 @@ namespace MiraRex.UI.Finance
                 // selected rows.
                 sList = list.Where<JdyPzarrayInfo>(o => selectStr.Contains(o.number)).ToList<JdyPzarrayInfo>();
                 sList = this.OrderBySortfield(sList);
-                List<MiraRex.Entity.JdyPzInfo> list3 = AutoMapperHelper.MapToList<MiraRex.Entity.JdyPzInfo>(sList);
+                List<MiraRex.Entity.JdyPzInfo> printRows = AutoMapperHelper.MapToList<MiraRex.Entity.JdyPzInfo>(sList);
                 selectStr.ForEach(delegate (string s) {
-                    list3.ForEach(delegate (MiraRex.Entity.JdyPzInfo t) {
+                    printRows.ForEach(delegate (MiraRex.Entity.JdyPzInfo t) {
                         // Numbers are compared as integers because grid numbers carry padding.
                         // Convert.ToInt32 accepts the leading spaces, so "   12" matches "12".
                         if (Convert.ToInt32(s) == Convert.ToInt32(t.number))
@@ -408,8 +405,8 @@ namespace MiraRex.UI.Finance
                     });
                 });
                 // Rows are printed in numeric voucher order, then by empId.
-                list3 = list3.OrderBy(o => Convert.ToInt32(o.number)).ThenBy<MiraRex.Entity.JdyPzInfo, int>(t => Convert.ToInt32(t.empId)).ToList<MiraRex.Entity.JdyPzInfo>();
-                PrintHelper.PrintJdyPz(list3, this.txtHandno.Value, isType);
+                printRows = printRows.OrderBy(o => Convert.ToInt32(o.number)).ThenBy<MiraRex.Entity.JdyPzInfo, int>(t => Convert.ToInt32(t.empId)).ToList<MiraRex.Entity.JdyPzInfo>();
+                PrintHelper.PrintJdyPz(printRows, this.txtHandno.Value, isType);
             }
         }
 
@@ -512,35 +509,35 @@ namespace MiraRex.UI.Finance
             StateEx.ShowTackState(this, () =>
              {
                  List<SzlsInfo> szlsinfoList = new List<SzlsInfo>();
-                 List<JdyPzarrayInfo> list2 = this.winGrid.DataSource as List<JdyPzarrayInfo>;
-                 for (int i = 0; i < list2.Count; i++)
+                 List<JdyPzarrayInfo> voucherLines = this.winGrid.DataSource as List<JdyPzarrayInfo>;
+                 for (int i = 0; i < voucherLines.Count; i++)
                  {
                      SzlsInfo item = new SzlsInfo();
-                     item.LszfDate = Convert.ToDateTime(list2[i].date);
-                     item.YWXm = list2[i].explanation;
-                     item.Fkfs = list2[i].accountNumber + "-" + list2[i].accountName;
+                     item.LszfDate = Convert.ToDateTime(voucherLines[i].date);
+                     item.YWXm = voucherLines[i].explanation;
+                     item.Fkfs = voucherLines[i].accountNumber + "-" + voucherLines[i].accountName;
                      // A row with both amounts set keeps both Yf and Ys, but it is typed as income
                      // because the credit check runs last.
-                     if (list2[i].debitTotal != 0M)
+                     if (voucherLines[i].debitTotal != 0M)
                      {
-                         item.Yf = list2[i].debitTotal;
+                         item.Yf = voucherLines[i].debitTotal;
                          item.SZType = "支出";
                      }
-                     if (list2[i].creditTotal != 0M)
+                     if (voucherLines[i].creditTotal != 0M)
                      {
-                         item.Ys = list2[i].creditTotal;
+                         item.Ys = voucherLines[i].creditTotal;
                          item.SZType = "收入";
                      }
                      // An empty group name defaults to "记" and is written back into the grid row
                      // as well.
-                     if (list2[i].groupName == null || list2[i].groupName == "")
+                     if (voucherLines[i].groupName == null || voucherLines[i].groupName == "")
                      {
-                         list2[i].groupName = "记";
+                         voucherLines[i].groupName = "记";
                      }
                      // Spaces are removed, so group "记" with number "   12" gives "记-12".
-                     item.SzNo = list2[i].groupName.Replace(" ", "") + "-" + list2[i].number.Replace(" ", "");
-                     item.GVipNo = list2[i].id;
-                     item.YwNo = list2[i].YwNo;
+                     item.SzNo = voucherLines[i].groupName.Replace(" ", "") + "-" + voucherLines[i].number.Replace(" ", "");
+                     item.GVipNo = voucherLines[i].id;
+                     item.YwNo = voucherLines[i].YwNo;
                      item.Per = "精斗云";
                      item.Kpfs = "不开票";
                      item.LszfType = "财务账";
