@@ -97,31 +97,31 @@ namespace MiraRex.UI.Finance
         /// <returns></returns>
         private List<SzlsInfo> GetValidData()
         {
-            List<SzlsInfo> obj = winGridXm.DataSource as List<SzlsInfo>;
+            List<SzlsInfo> lines = winGridXm.DataSource as List<SzlsInfo>;
 
             // The loop walks backwards so that removing a blank line does not shift the indexes
             // still to be visited. A line counts as blank only when YWXm, Fkfs, Kpfs and LszfType
             // are all empty.
-            for (int ii = obj.Count - 1; ii >= 0; ii--)
+            for (int ii = lines.Count - 1; ii >= 0; ii--)
             {
-                if (string.IsNullOrEmpty(obj[ii].YWXm) && string.IsNullOrEmpty(obj[ii].Fkfs) && string.IsNullOrEmpty(obj[ii].Kpfs) && string.IsNullOrEmpty(obj[ii].LszfType))
-                { obj.Remove(obj[ii]); continue; }//如果没有任何数据进入移除，循环
+                if (string.IsNullOrEmpty(lines[ii].YWXm) && string.IsNullOrEmpty(lines[ii].Fkfs) && string.IsNullOrEmpty(lines[ii].Kpfs) && string.IsNullOrEmpty(lines[ii].LszfType))
+                { lines.Remove(lines[ii]); continue; }//如果没有任何数据进入移除，循环
 
-                obj[ii].SzNo = ((object)txtSzNo.Text).ToString().Trim();
-                obj[ii].Ys = obj[ii].Ys;
-                obj[ii].Yf = obj[ii].Yf;
+                lines[ii].SzNo = txtSzNo.Text.Trim();
+                lines[ii].Ys = lines[ii].Ys;
+                lines[ii].Yf = lines[ii].Yf;
 
-                obj[ii].Per = ((object)txtPer.Text).ToString().Trim();
-                obj[ii].YwNo = ((object)txtYwno.Text).ToString().Trim();
-                obj[ii].Handno = txtHandno.Text;
-                obj[ii].MaintainDate = OPHelper.DateTimeServer();
-                obj[ii].LszfDate = txtLszfDate.DateTime;
-                obj[ii].MaintainMark = true;
+                lines[ii].Per = txtPer.Text.Trim();
+                lines[ii].YwNo = txtYwno.Text.Trim();
+                lines[ii].Handno = txtHandno.Text;
+                lines[ii].MaintainDate = OPHelper.DateTimeServer();
+                lines[ii].LszfDate = txtLszfDate.DateTime;
+                lines[ii].MaintainMark = true;
             }
             // Rows are removed from the bound list itself, so the grid must be refreshed before
             // ValiDataInput counts rows through the view.
             winGridXm.RefreshData();
-            return obj;
+            return lines;
         }
         private bool ValiDataInput()
         {
@@ -132,9 +132,9 @@ namespace MiraRex.UI.Finance
             if (winGridXm.RowCount == 0)
             {
                 MessageDxUtil.ShowTips("没有待保存的凭证明细记录！");
-                List<SzlsInfo> obj = winGridXm.DataSource as List<SzlsInfo>;
-                obj.Add(new SzlsInfo());
-                obj.Add(new SzlsInfo());
+                List<SzlsInfo> lines = winGridXm.DataSource as List<SzlsInfo>;
+                lines.Add(new SzlsInfo());
+                lines.Add(new SzlsInfo());
                 winGridXm.RefreshData();
                 return false;
             }
@@ -351,7 +351,7 @@ namespace MiraRex.UI.Finance
                     if (EditorCopyType == "添加凭证" || EditorCopyType == "复制凭证")
                         szNo = "";
                     else if (EditorCopyType == "修改凭证")
-                        szNo = ((object)txtSzNo.Text).ToString().Replace("记-", "");
+                        szNo = txtSzNo.Text.Replace("记-", "");
                     string ywNo = txtYwno.Text.Trim();
                     szList.ForEach(h => { h.SzNo = szNo; h.YwNo = ywNo; });
                     #region//检查借、贷方金额
@@ -406,7 +406,7 @@ namespace MiraRex.UI.Finance
                             // Only the text before the first '-' in Fkfs is looked up as the
                             // subject code, for example "1001-现金" checks "1001". Every missing
                             // subject is collected so that all of them are reported at once.
-                            if (!setService.IsExistRecord(string.Format("Handno='{0}' And Type='{1}' And SysLb='{2}' And SysName='{3}'", txtHandno.Text.Replace("'", "''"), "user", "会计科目", ((object)szList[i].Fkfs).ToString().Split('-')[0].Replace("'", "''"))))
+                            if (!setService.IsExistRecord(string.Format("Handno='{0}' And Type='{1}' And SysLb='{2}' And SysName='{3}'", txtHandno.Text.Replace("'", "''"), "user", "会计科目", szList[i].Fkfs.Split('-')[0].Replace("'", "''"))))
                             {
                                 IsExit += szList[i].Fkfs + "不存在!\r\n";
                             }
@@ -423,7 +423,7 @@ namespace MiraRex.UI.Finance
                     {
                         // The accounting month must equal the voucher date as yyyyMM. For example,
                         // month 202403 needs a date in March 2024.
-                        if (((object)txtKjMonth.Text).ToString() != UIExtension.GetDate(txtLszfDate).ToString("yyyyMM"))
+                        if (txtKjMonth.Text.ToString() != UIExtension.GetDate(txtLszfDate).ToString("yyyyMM"))
                         {
                             MessageBox.Show(string.Format("请检查[会计月份:{0}]和[凭证日期:{1}]不符！", txtKjMonth.Text, UIExtension.GetDate(txtLszfDate).ToStr("yyyy-MM-dd")));
                             isBlance = false;
@@ -435,7 +435,7 @@ namespace MiraRex.UI.Finance
                     {
 
                         SearchJdyPzInput sPzModel = new SearchJdyPzInput();
-                        sPzModel.filter.fromPeriod = ((object)txtKjMonth.Text).ToString().Trim();
+                        sPzModel.filter.fromPeriod = txtKjMonth.Text.Trim();
                         sPzModel.filter.toPeriod = sPzModel.filter.fromPeriod;
                         sPzModel.filter.vchNum = "";
                         sPzModel.filter.exp = "";
@@ -453,7 +453,7 @@ namespace MiraRex.UI.Finance
                         }
                         if (jdyPzlist != null && jdyPzlist.Count > 0)
                         {
-                            MessageBox.Show(string.Format("请检查[业务单号:{0}]，不能够重复添加凭证！", ((object)txtYwno.Text).ToString().Trim()));
+                            MessageBox.Show(string.Format("请检查[业务单号:{0}]，不能够重复添加凭证！", txtYwno.Text.Trim()));
                             isBlance = false;
                         }
                     }
@@ -568,7 +568,7 @@ namespace MiraRex.UI.Finance
                             // index.
                             for (int i = 0; i < JdyPzAddCode.List.Count; i++)
                             {
-                                Message = Message + "[" + i + "]:" + ((object)JdyPzAddCode.List[i].msg).ToString() + "\r\n";
+                                Message = Message + "[" + i + "]:" + JdyPzAddCode.List[i].msg.ToString() + "\r\n";
                             }
                             MessageBox.Show(Message);
                         }
@@ -610,7 +610,7 @@ namespace MiraRex.UI.Finance
             {
                 JdyAddPzitemsInfo jsitem = new JdyAddPzitemsInfo();
                 jsitem.exp = list[i].YWXm.Trim();
-                jsitem.acctNo = ((object)list[i].Fkfs).ToString();
+                jsitem.acctNo = list[i].Fkfs.ToString();
                 // Each line is posted on one side only. A non-zero Ys becomes a debit (dc "1");
                 // otherwise a non-zero Yf becomes a credit (dc "-1"). A line with both amounts
                 // non-zero sends only the debit. A line with both zero leaves dc and amount unset.
@@ -659,7 +659,7 @@ namespace MiraRex.UI.Finance
                 return true;
 
             }
-            else if (aInfo.items.Count > 0 && ((object)aInfo.items[0].msg).ToString().Contains("数据不存在或已被删除"))
+            else if (aInfo.items.Count > 0 && aInfo.items[0].msg.Contains("数据不存在或已被删除"))
             {
                 return true;
             }
@@ -668,7 +668,7 @@ namespace MiraRex.UI.Finance
                 string Message = "【修改凭证】" + aInfo.msg + "!\r\n";
                 for (int i = 0; i < aInfo.items.Count; i++)
                 {
-                    Message = Message + "[" + i + "]:" + ((object)aInfo.items[i].msg).ToString() + "\r\n";
+                    Message = Message + "[" + i + "]:" + aInfo.items[i].msg.ToString() + "\r\n";
                 }
                 MessageBox.Show(Message);
                 return false;
@@ -703,10 +703,10 @@ namespace MiraRex.UI.Finance
 
         private void btnAddRow_Click(object sender, EventArgs e)
         {
-            List<SzlsInfo> obj = winGridXm.DataSource as List<SzlsInfo>;
-            obj.Insert(obj.Count, new SzlsInfo());
+            List<SzlsInfo> lines = winGridXm.DataSource as List<SzlsInfo>;
+            lines.Insert(lines.Count, new SzlsInfo());
             winGridXm.RefreshData();
-            winGridXm.FocusedRowHandle = obj.Count - 1;
+            winGridXm.FocusedRowHandle = lines.Count - 1;
             // Focus goes to YWXm, the first column ValiDataInput requires, and the editor opens
             // right away.
             winGridXm.FocusedColumn = ((GridView)winGridXm).Columns["YWXm"];//结算组别
