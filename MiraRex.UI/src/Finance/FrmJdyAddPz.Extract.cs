@@ -266,8 +266,8 @@ namespace MiraRex.UI.Finance
                     // removed.
                     for (int k = Adddt.Rows.Count - 1; k > 0; k--)
                     {
-                        DataRow[] dr1 = Adddt.Select(string.Format("{0}='{1}'", "KmYwNo", Adddt.Rows[k]["KmYwNo"]));
-                        if (dr1.Length > 1)
+                        DataRow[] sameKeyRows = Adddt.Select(string.Format("{0}='{1}'", "KmYwNo", Adddt.Rows[k]["KmYwNo"]));
+                        if (sameKeyRows.Length > 1)
                         {
                             Adddt.Rows.RemoveAt(k);
                         }
@@ -334,76 +334,76 @@ namespace MiraRex.UI.Finance
 
                     // The same row is read twice so the debit and credit lines are independent
                     // objects.
-                    SzlsInfo item1 = GenerInfo(rows[i]);
-                    SzlsInfo item2 = GenerInfo(rows[i]);
+                    SzlsInfo debitLine = GenerInfo(rows[i]);
+                    SzlsInfo creditLine = GenerInfo(rows[i]);
 
                     // This tests for a substring of the literal text, not list membership. Any
                     // type contained in the text matches, and an empty LszfType also matches
                     // because Contains("") is true.
-                    if ("('维修','美容','审车','销售','车辆销售','充值','购卡','预收款','收款')".Contains(item1.LszfType))
+                    if ("('维修','美容','审车','销售','车辆销售','充值','购卡','预收款','收款')".Contains(debitLine.LszfType))
                     {
                         //4268@修改传入的金额为原借方贷方
-                        item1.Ys = item1.Ys;
+                        debitLine.Ys = debitLine.Ys;
                         // The debit line keeps the amount in Ys and the credit line moves it to
                         // Yf. For Jfje=100 the result is line 1 Ys=100/Yf=0 and line 2
                         // Ys=0/Yf=100.
-                        item1.Yf = 0;
+                        debitLine.Yf = 0;
                         // The payment method is copied to Kpfs before Fkfs is overwritten with the
                         // chosen account text.
-                        item1.Kpfs = item1.Fkfs;
-                        item1.Fkfs = ShowSearchJdyKm("借方", "收入", item1);
+                        debitLine.Kpfs = debitLine.Fkfs;
+                        debitLine.Fkfs = ShowSearchJdyKm("借方", "收入", debitLine);
 
                         ///主销售-贷方
-                        item2.Yf = item2.Ys;
-                        item2.Ys = 0;
-                        item2.Kpfs = item2.Fkfs;
-                        item2.Fkfs = ShowSearchJdyKm("贷方", "收入", item2);
+                        creditLine.Yf = creditLine.Ys;
+                        creditLine.Ys = 0;
+                        creditLine.Kpfs = creditLine.Fkfs;
+                        creditLine.Fkfs = ShowSearchJdyKm("贷方", "收入", creditLine);
                     }
-                    else if ("('入库','预付款','付款')".Contains(item1.LszfType) || (item1.LszfType == "运费" && item1.SZType == "支出"))
+                    else if ("('入库','预付款','付款')".Contains(debitLine.LszfType) || (debitLine.LszfType == "运费" && debitLine.SZType == "支出"))
                     {
                         ///进出库借记，抓取借方
-                        item1.Ys = item1.Yf;
-                        item1.Yf = 0;
-                        item1.Kpfs = item1.Fkfs;
-                        item1.Fkfs = ShowSearchJdyKm("借方", "支出", item1);
+                        debitLine.Ys = debitLine.Yf;
+                        debitLine.Yf = 0;
+                        debitLine.Kpfs = debitLine.Fkfs;
+                        debitLine.Fkfs = ShowSearchJdyKm("借方", "支出", debitLine);
 
                         //进出库贷计，抓取贷方
-                        item2.Yf = item2.Yf;
-                        item2.Ys = 0;
-                        item2.Kpfs = item2.Fkfs;
-                        item2.Fkfs = ShowSearchJdyKm("贷方", "支出", item2);
+                        creditLine.Yf = creditLine.Yf;
+                        creditLine.Ys = 0;
+                        creditLine.Kpfs = creditLine.Fkfs;
+                        creditLine.Fkfs = ShowSearchJdyKm("贷方", "支出", creditLine);
                     }
-                    else if (item1.Ys != 0 && item1.YWXm.Contains("收入:")) //费用收入 
+                    else if (debitLine.Ys != 0 && debitLine.YWXm.Contains("收入:")) //费用收入 
                     {
-                        item1.Ys = item1.Ys;
-                        item1.Yf = 0;
-                        item1.Kpfs = item1.Fkfs;
-                        item1.Fkfs = ShowSearchJdyKm("借方", "收入", item1);
+                        debitLine.Ys = debitLine.Ys;
+                        debitLine.Yf = 0;
+                        debitLine.Kpfs = debitLine.Fkfs;
+                        debitLine.Fkfs = ShowSearchJdyKm("借方", "收入", debitLine);
 
-                        item2.Yf = item2.Ys;
-                        item2.Ys = 0;
-                        item2.Kpfs = item2.Fkfs;
-                        item2.Fkfs = ShowSearchJdyKm("贷方", "收入", item2);
+                        creditLine.Yf = creditLine.Ys;
+                        creditLine.Ys = 0;
+                        creditLine.Kpfs = creditLine.Fkfs;
+                        creditLine.Fkfs = ShowSearchJdyKm("贷方", "收入", creditLine);
                     }
-                    else if (item1.Yf != 0 && item1.YWXm.Contains("支出:")) //费用支出
+                    else if (debitLine.Yf != 0 && debitLine.YWXm.Contains("支出:")) //费用支出
                     {
                         // Same debit/credit split as the inbound branch, with the amount taken
                         // from Yf.
-                        item1.Ys = item1.Yf;
-                        item1.Yf = 0;
-                        item1.Kpfs = item1.Fkfs;
-                        item1.Fkfs = ShowSearchJdyKm("借方", "支出", item1);
+                        debitLine.Ys = debitLine.Yf;
+                        debitLine.Yf = 0;
+                        debitLine.Kpfs = debitLine.Fkfs;
+                        debitLine.Fkfs = ShowSearchJdyKm("借方", "支出", debitLine);
 
                         //费用支出，[挂账]抓取贷方
-                        item2.Yf = item2.Yf;
-                        item2.Ys = 0;
-                        item2.Kpfs = item2.Fkfs;
-                        item2.Fkfs = ShowSearchJdyKm("贷方", "支出", item2);
+                        creditLine.Yf = creditLine.Yf;
+                        creditLine.Ys = 0;
+                        creditLine.Kpfs = creditLine.Fkfs;
+                        creditLine.Fkfs = ShowSearchJdyKm("贷方", "支出", creditLine);
                     }
                     // The pair is appended even when no branch matched, in which case both lines
                     // keep the raw amounts and payment method.
-                    shuji.Insert(shuji.Count, item1);
-                    shuji.Insert(shuji.Count, item2);
+                    shuji.Insert(shuji.Count, debitLine);
+                    shuji.Insert(shuji.Count, creditLine);
                     // Ids are collected as a comma list, skipping empty and "0" values. For ids 5,
                     // 0, 7 the result is "5,7".
                     if (!string.IsNullOrEmpty(rows[i]["JdyId"].ToString()) && (rows[i]["JdyId"].ToString() != "0"))
