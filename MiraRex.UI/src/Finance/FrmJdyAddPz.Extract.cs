@@ -342,7 +342,7 @@ namespace MiraRex.UI.Finance
                     // because Contains("") is true.
                     if ("('维修','美容','审车','销售','车辆销售','充值','购卡','预收款','收款')".Contains(debitLine.LszfType))
                     {
-                        //4268@修改传入的金额为原借方贷方
+                        //修改传入的金额为原借方贷方
                         debitLine.Ys = debitLine.Ys;
                         // The debit line keeps the amount in Ys and the credit line moves it to
                         // Yf. For Jfje=100 the result is line 1 Ys=100/Yf=0 and line 2
