@@ -267,14 +267,14 @@ namespace MiraRex.UI.Accessory
                 }
                 if (e.Column.FieldName == "Rkno" || e.Column.FieldName == "Price_B")     //入库类型 退货于反厂
                 {
-                    string val1 = ((object)winGridMain.gridView1.GetRowCellValue(e.RowHandle, "RkType")).ToString();
-                    if (val1.Contains("退货"))
+                    string rkType = winGridMain.gridView1.GetRowCellValue(e.RowHandle, "RkType").ToString();
+                    if (rkType.Contains("退货"))
                     {
                         e.Appearance.BackColor = Color.Yellow;
                         e.Appearance.BackColor2 = Color.LightCyan;
                     }
-                    string val2 = ((object)winGridMain.gridView1.GetRowCellValue(e.RowHandle, "Rkno")).ToString();
-                    if (val2.Contains("原单") || val2.Contains("退单"))
+                    string rkno = winGridMain.gridView1.GetRowCellValue(e.RowHandle, "Rkno").ToString();
+                    if (rkno.Contains("原单") || rkno.Contains("退单"))
                     {
                         e.Appearance.BackColor = Color.Blue;
                         e.Appearance.BackColor2 = Color.LightCyan;
