@@ -80,16 +80,15 @@ namespace MiraRex.UI.Accessory
                     // restored afterwards.
                     var rowIndex = putin.winGrid.gridView1.FocusedRowHandle;
                     putin.BindDataInfo();
-                    var info2 = info;
                     DataRow[] dr = putin.dtPutin.Select(String.Format("Rkno='{0}'", SqlEscape(infoEdit.Rkno)));
                     foreach (DataRow item in dr)
                     {
                         // Price_B and Price_C in the receipt rows are amounts, not unit prices.
                         // They grow by quantity times unit price. For example, a row with 5 and
                         // 100 becomes 7 and 160 after adding 2 at 30.
-                        item["Inamount"] = (decimal)item["Inamount"] + info2.Inamount;
-                        item["Price_B"] = (decimal)item["Price_B"] + info2.Inamount * info2.Price_B;
-                        item["Price_C"] = (decimal)item["Price_C"] + info2.Inamount * info2.Price_C;
+                        item["Inamount"] = (decimal)item["Inamount"] + info.Inamount;
+                        item["Price_B"] = (decimal)item["Price_B"] + info.Inamount * info.Price_B;
+                        item["Price_C"] = (decimal)item["Price_C"] + info.Inamount * info.Price_C;
                     }
                     putin.winGrid.gridView1.FocusedRowHandle = rowIndex;
                     CkHelper.SetFocusLastRow(putin.winGridDetial);
