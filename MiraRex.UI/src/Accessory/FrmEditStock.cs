@@ -432,12 +432,12 @@ namespace MiraRex.UI.Accessory
                     // total formatted by format2.
                     var format1 = SysArg.GetInPriceFormat(1);
                     var format2 = SysArg.GetInPriceFormat(0);
-                    var item3 = winGridView2.CreateSummaryItem("Price_B", DevExpress.Data.SummaryItemType.Sum, format1);
-                    var item4 = winGridView2.CreateSummaryItem("Price_C", DevExpress.Data.SummaryItemType.Sum, format1);
-                    item3.SummaryItem.DisplayFormat = list.Sum(x => x.Price_B * x.Inamount).ToString(format2);
-                    item4.SummaryItem.DisplayFormat = list.Sum(x => x.Price_C * x.Inamount).ToString(format2);
-                    var item5 = winGridView2.CreateSummaryItem("Price_T", DevExpress.Data.SummaryItemType.Sum, format1);
-                    item5.SummaryItem.DisplayFormat = list.Sum(x => x.Price_T * x.Inamount).ToString(format2);
+                    var priceBSummary = winGridView2.CreateSummaryItem("Price_B", DevExpress.Data.SummaryItemType.Sum, format1);
+                    var priceCSummary = winGridView2.CreateSummaryItem("Price_C", DevExpress.Data.SummaryItemType.Sum, format1);
+                    priceBSummary.SummaryItem.DisplayFormat = list.Sum(x => x.Price_B * x.Inamount).ToString(format2);
+                    priceCSummary.SummaryItem.DisplayFormat = list.Sum(x => x.Price_C * x.Inamount).ToString(format2);
+                    var priceTSummary = winGridView2.CreateSummaryItem("Price_T", DevExpress.Data.SummaryItemType.Sum, format1);
+                    priceTSummary.SummaryItem.DisplayFormat = list.Sum(x => x.Price_T * x.Inamount).ToString(format2);
                 }
                 else
                 {
