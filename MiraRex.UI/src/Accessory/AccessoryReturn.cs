@@ -724,8 +724,8 @@ namespace MiraRex.UI.Accessory
                 // The log entry is written only after the quantity check has passed.
                 LogDbHelper.SaveLog(GenerDbLog.RkTHAdd(info));
                 BindDetail();
-                var array = dtNew.Select(string.Format("ID='{0}'", EscapeSql(iy_id)));
-                foreach (DataRow row in array)
+                var matchedRows = dtNew.Select(string.Format("ID='{0}'", EscapeSql(iy_id)));
+                foreach (DataRow row in matchedRows)
                 {
                     // The receipt list is adjusted in place with the positive quantity the form
                     // returned, so the grid shows the reduced returnable amount without a reload.
@@ -1138,8 +1138,8 @@ namespace MiraRex.UI.Accessory
                         listBack.Find(x => x.ID == Convert.ToInt32(strId)).Inamount = -frm.inlsInfo.Inamount;
                     }
                     BindDetail();
-                    var array = dtNew.Select(string.Format("ID='{0}'", EscapeSql(strOldId)));
-                    foreach (DataRow row in array)
+                    var matchedRows = dtNew.Select(string.Format("ID='{0}'", EscapeSql(strOldId)));
+                    foreach (DataRow row in matchedRows)
                     {
                         // The old stored quantity is negative and the new form quantity is
                         // positive, so the sum is the net change. Example: old -3 and new 5 raise

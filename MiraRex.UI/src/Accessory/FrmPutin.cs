@@ -2028,12 +2028,12 @@ namespace MiraRex.UI.Accessory
             var form = new FrmOpenDbd();
             if (form.ShowDialog() == DialogResult.OK)
             {
-                var obj = form.saleOutInfo;
-                if (obj != null)
+                var saleOut = form.saleOutInfo;
+                if (saleOut != null)
                 {
-                    string OutNo = obj.OutNo.ToString().Trim();
+                    string OutNo = saleOut.OutNo.ToString().Trim();
                     string Per = Context.Current.UserInfo.FullName.ToString().Trim();
-                    string GyHandno = obj.Handno.ToString().Trim();
+                    string GyHandno = saleOut.Handno.ToString().Trim();
                     string thisHandno = Context.Current.OUInfo.HandNo.ToString().Trim();
                     bool relut = false;
                     StateEx.ShowTackState(this, () =>

@@ -571,10 +571,10 @@ namespace MiraRex.UI.Accessory
             }
             else
             {
-                FrmSalesListSearchMX frm2 = new FrmSalesListSearchMX();
-                if (frm2.ShowDialog() == DialogResult.OK)
+                FrmSalesListSearchMX frm = new FrmSalesListSearchMX();
+                if (frm.ShowDialog() == DialogResult.OK)
                 {
-                    condition = frm2.condition;
+                    condition = frm.condition;
                     winGridDetial.DataSource = null;
                     BindDataDetial();
                     condition = null;
