@@ -693,8 +693,7 @@ namespace MiraRex.UI.Finance
         {
             // The result is empty for one method or none. Example: 现金 300 and 微信 200.50 give
             // "(现金:300;微信:200.5)", with the larger amount first.
-            string fkMo = (fkDrs != null && fkDrs.Length > 1) ? fkMo = "(" + string.Join(";", fkDrs.OrderByDescending(x => x["Fkje"]).Select(x => x["FkFs"].ToString().Trim() + ":" + Convert.ToDecimal(x["Fkje"]).ToString("0.##")).ToList()) + ")" : string.Empty;
-            return fkMo;
+            return (fkDrs != null && fkDrs.Length > 1) ? "(" + string.Join(";", fkDrs.OrderByDescending(x => x["Fkje"]).Select(x => x["FkFs"].ToString().Trim() + ":" + Convert.ToDecimal(x["Fkje"]).ToString("0.##")).ToList()) + ")" : string.Empty;
         }
         /// <summary>
         /// 按金额降序拼接收款方式
