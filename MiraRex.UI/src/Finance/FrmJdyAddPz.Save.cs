@@ -637,8 +637,8 @@ namespace MiraRex.UI.Finance
                 List<string> idSetselvalue = new List<string>();
                 idSetselvalue.Add(list[0].GVipNo);
                 itemdel.idSet = idSetselvalue;
-                bool hu = DelJdyPz(itemdel, Handno);
-                if (!hu)
+                bool deleted = DelJdyPz(itemdel, Handno);
+                if (!deleted)
                 {
                     return new JdyPzAddNote();
                 }
