@@ -398,8 +398,8 @@ namespace MiraRex.UI.Finance
 			{
 				// The value arrives as the literal text "null" and is shown blank rather than
 				// printed.
-				string Str = e.Value.ToString();
-				if (Str == "null")
+				string checkName = e.Value.ToString();
+				if (checkName == "null")
 				{
 					e.DisplayText = null;
 				}
