@@ -184,22 +184,22 @@ namespace  MiraRex.UI.Finance
             }
             // The report type code is the prefix before the dot, for example "2.利润表" gives "2".
             // Index 0 is the balance sheet, 1 the income statement and 2 the cash flow.
-            jdy.reportType = (txtreportType.Text).ToString().Split('.')[0].ToString();
-            layGroupDetial.Text = (txtreportType.Text).ToString();
-            ObvoZa.JdyApi.JdyReportitems ff = JdyUtil.GetJdyApi(txtHandno).GetJdyReporDate(jdy);
+            jdy.reportType = txtreportType.Text.Split('.')[0];
+            layGroupDetial.Text = txtreportType.Text.ToString();
+            ObvoZa.JdyApi.JdyReportitems report = JdyUtil.GetJdyApi(txtHandno).GetJdyReporDate(jdy);
             int k = 0;
-            if (ff != null && ff.data != null && ff.data.reportValues != null)
+            if (report != null && report.data != null && report.data.reportValues != null)
             {
-                k = ff.data.reportValues.Count;
+                k = report.data.reportValues.Count;
                 // The last entry of reportValues supplies the rows shown in the grid. Earlier
                 // entries are copied into its value0..value11 fields by position, so every period
                 // must list its items in the same order as the last one.
-                List<ObvoZa.JdyApi.JdyReportitemsInfo> Jdylist = ff.data.reportValues[(k - 1)].items;
+                List<ObvoZa.JdyApi.JdyReportitemsInfo> Jdylist = report.data.reportValues[(k - 1)].items;
                 if (txtreportType.SelectedIndex == 1 || txtreportType.SelectedIndex == 2)
                 {
                     // For the income statement and cash flow, the "value" column holds the last
                     // period, and its header carries that period's date (for example "201908金额").
-                    winGrid.AddColumnAlias("value", ff.data.reportValues[(k - 1)].date + "金额");
+                    winGrid.AddColumnAlias("value", report.data.reportValues[(k - 1)].date + "金额");
                 }
                     // The loop stops at k - 1 because the last period is already the row list.
                     // Only the first twelve earlier periods get a column, so a thirteenth or later
@@ -209,84 +209,84 @@ namespace  MiraRex.UI.Finance
                         switch (kk)
                         {
                             case 0:
-                            winGrid.AddColumnAlias("value0", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value0", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 1:
-                            winGrid.AddColumnAlias("value1", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value1", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 2:
-                            winGrid.AddColumnAlias("value2", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value2", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 3:
-                            winGrid.AddColumnAlias("value3", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value3", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 4:
-                            winGrid.AddColumnAlias("value4", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value4", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 5:
-                            winGrid.AddColumnAlias("value5", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value5", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 6:
-                            winGrid.AddColumnAlias("value6", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value6", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 7:
-                            winGrid.AddColumnAlias("value7", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value7", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 8:
-                            winGrid.AddColumnAlias("value8", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value8", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 9:
-                            winGrid.AddColumnAlias("value9", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value9", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 10:
-                            winGrid.AddColumnAlias("value10", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value10", (report.data.reportValues[kk]).date + "金额");
                             break;
                         case 11:
-                            winGrid.AddColumnAlias("value11", (ff.data.reportValues[kk]).date + "金额");
+                            winGrid.AddColumnAlias("value11", (report.data.reportValues[kk]).date + "金额");
                             break;
                     }
 
                     // Items are matched by index, not by name. A period with a different item
                     // order would put its amounts against the wrong row.
-                    for (int kkk = 0; kkk < (ff.data.reportValues[kk]).items.Count; kkk++) 
+                    for (int kkk = 0; kkk < (report.data.reportValues[kk]).items.Count; kkk++) 
                     {
                         switch (kk)
                         {
                             case 0:
-                                Jdylist[kkk].value0 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value0 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 1:
-                                Jdylist[kkk].value1 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value1 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 2:
-                                Jdylist[kkk].value2 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value2 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 3:
-                                Jdylist[kkk].value3 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value3 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 4:
-                                Jdylist[kkk].value4 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value4 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 5:
-                                Jdylist[kkk].value5 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value5 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 6:
-                                Jdylist[kkk].value6 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value6 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 7:
-                                Jdylist[kkk].value7 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value7 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 8:
-                                Jdylist[kkk].value8 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value8 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 9:
-                                Jdylist[kkk].value9 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value9 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 10:
-                                Jdylist[kkk].value10 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value10 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                             case 11:
-                                Jdylist[kkk].value11 = (ff.data.reportValues[kk]).items[kkk].value;
+                                Jdylist[kkk].value11 = (report.data.reportValues[kk]).items[kkk].value;
                                 break;
                         }
                     }
@@ -774,7 +774,7 @@ namespace  MiraRex.UI.Finance
         {
             // The report name after the dot, for example "利润表", is used as the print title item.
             var itemName = txtreportType.Text.Trim().Split('.')[1];
-            var debitLimit = winGrid.gridView1.DataSource as List<ObvoZa.JdyApi.JdyReportitemsInfo>;
+            var reportRows = winGrid.gridView1.DataSource as List<ObvoZa.JdyApi.JdyReportitemsInfo>;
 
             var strDate = txtEndDate.Text;
             // For the income statement and cash flow, an end date such as "2019-08-31" prints as
@@ -784,7 +784,7 @@ namespace  MiraRex.UI.Finance
                 var dates = strDate.Split('-');
                 strDate = dates[0] + "年" + dates[1] + "期";
             }
-            PrintHelper.PrintJdyCwThreeSurface(debitLimit, txtHandno.Value, itemName, strDate);
+            PrintHelper.PrintJdyCwThreeSurface(reportRows, txtHandno.Value, itemName, strDate);
         }
         private void btnExport_Click(object sender, EventArgs e)
         {
