@@ -1304,8 +1304,8 @@ namespace MiraRex.UI.Accessory
                         var rkThAmount = Math.Abs(nnoGroup.Sum(x => x.Inamount));
                         if ((inAmount - withAmount) < rkThAmount)//已经退货，表单中可退货数量不足 
                         {
-                            var sss = string.Format("{0}({1})已经确认退货，请[查询]刷新数据操作！", stkName, nno);
-                            MessageDxUtil .ShowTips(sss);
+                            var message = string.Format("{0}({1})已经确认退货，请[查询]刷新数据操作！", stkName, nno);
+                            MessageDxUtil .ShowTips(message);
                             return false;
                         }
                     }

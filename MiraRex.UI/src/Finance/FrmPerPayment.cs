@@ -281,14 +281,14 @@ namespace MiraRex.UI.Finance
         /// </summary>
         private void IsCheckFun()
         {
-            string a = "";
+            string setting = "";
             try
             {
-                a = RegistryHelper.GetValue("OutYfkCheckIsPrintChecked").ToString();
+                setting = RegistryHelper.GetValue("OutYfkCheckIsPrintChecked").ToString();
                 // A missing setting, or one that cannot be read, means printing stays on.
-                if (string.IsNullOrEmpty(a)) isPrint = true;
+                if (string.IsNullOrEmpty(setting)) isPrint = true;
                 else
-                    isPrint = a.ToBoolean();
+                    isPrint = setting.ToBoolean();
             }
             catch (Exception)
             {

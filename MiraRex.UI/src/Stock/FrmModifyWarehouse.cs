@@ -362,13 +362,13 @@ namespace MiraRex.UI.Stock
             }
             else
             {
-                var temp = selectRows.Select(x => winGridDc.gridView1.GetRow(x) as StockTJInfo).ToList();
-                List<StockInfo> list = stockService.Find(string.Format("ID IN({0})", SqlWhereHelper.JoinIn(temp.Select(x => x.StockID))));
+                var selectedInfos = selectRows.Select(x => winGridDc.gridView1.GetRow(x) as StockTJInfo).ToList();
+                List<StockInfo> list = stockService.Find(string.Format("ID IN({0})", SqlWhereHelper.JoinIn(selectedInfos.Select(x => x.StockID))));
                 var dic = list.ToDictionary(x => x.ID, x => x);
                 // Drops rows whose stock record no longer exists. Otherwise the dic lookup on the
                 // next line would throw.
-                temp.RemoveAll(x => !dic.ContainsKey(x.StockID)); //移除可能已删除的商品
-                var modifyList = temp.Select(sTjInfo => ToTJInfo(dic[sTjInfo.StockID], sTjInfo)).ToList();
+                selectedInfos.RemoveAll(x => !dic.ContainsKey(x.StockID)); //移除可能已删除的商品
+                var modifyList = selectedInfos.Select(sTjInfo => ToTJInfo(dic[sTjInfo.StockID], sTjInfo)).ToList();
                 FrmModifyWarehouses dlg = new FrmModifyWarehouses(modifyList, listPosi);
                 if (dlg.ShowDialog(this) != DialogResult.OK)
                     return;
