@@ -229,11 +229,11 @@ namespace MiraRex.UI.Maintenance
     // query.
     var cbTypeStr = GetSelectCbTypes();
     var pjCbType = Convert.ToInt32(this.radPjCbType.EditValue);
-    var sflxStr = ((object)this.txtSflx.Text).ToString().Trim();
-    var xlGzStr = ((object)this.txtXlGz.Text).ToString().Trim();
-    var xlBzStr = ((object)this.txtXlBz.Text).ToString().Trim();
-    var jcyStr = ((object)this.txtJcr.Text).ToString().Trim();
-    var saPerStr = ((object)this.txtSaPer.Text).ToString().Trim();
+    var sflxStr = this.txtSflx.Text.Trim();
+    var xlGzStr = this.txtXlGz.Text.Trim();
+    var xlBzStr = this.txtXlBz.Text.Trim();
+    var jcyStr = this.txtJcr.Text.Trim();
+    var saPerStr = this.txtSaPer.Text.Trim();
 
     // One day is added to the end date so the whole end day falls inside the range: end date D is
     // sent as D+1.
