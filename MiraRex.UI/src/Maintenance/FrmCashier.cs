@@ -465,26 +465,26 @@ namespace MiraRex.UI.Maintenance
         private DataTable GetGDData()
         {
             string sql = GetConditionSql();
-            string str1 = "";
+            string ghTypeWhere = "";
             var dt = new DataTable();
             // Index 0 applies no type filter. Orders whose number starts with MR are the
             // appointment orders: index 1 excludes them, index 2 keeps only them.
             if (chkGhType.SelectedIndex == 1)
             {
                 //不包含预约工单
-                str1 = " and Gh Not like 'MR%'";
+                ghTypeWhere = " and Gh Not like 'MR%'";
             }
             else if (chkGhType.SelectedIndex == 2)
             {
                 //已预约工单
-                str1 = " and Gh like 'MR%'";
+                ghTypeWhere = " and Gh like 'MR%'";
             }
 
             if (SysArg.IsDayJS)//当日结算开关打开
             {
                 // Sort key: the completion day as yyyy.mm.dd, then GhState, then the day again.
                 // Orders are grouped by day and, within a day, by state.
-                dt = ghService.FindByView2("UV_X_GhCustomer", "(" + sql + ") " + str1, "convert(char(10),WgDate,102)+GhState+convert(char(16),WgDate,102)", true);
+                dt = ghService.FindByView2("UV_X_GhCustomer", "(" + sql + ") " + ghTypeWhere, "convert(char(10),WgDate,102)+GhState+convert(char(16),WgDate,102)", true);
                 // An order-type filter that finds nothing is reset to all types. The list is then
                 // queried again here without the type filter, and the change starts no second search.
                 if (dt.Rows.Count == 0 && chkGhType.SelectedIndex > 0)
@@ -497,7 +497,7 @@ namespace MiraRex.UI.Maintenance
             }
             else
             {
-                dt = ghService.FindByView2("UV_X_GhCustomer", "(" + sql + ") " + str1, "WgDate", true);
+                dt = ghService.FindByView2("UV_X_GhCustomer", "(" + sql + ") " + ghTypeWhere, "WgDate", true);
                 if (dt.Rows.Count == 0 && chkGhType.SelectedIndex > 0)
                 {
                     ghTypeResetting = true;
