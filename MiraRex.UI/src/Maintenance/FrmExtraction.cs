@@ -576,11 +576,11 @@ namespace MiraRex.UI.Maintenance
                 {
                     var xms = saveList.Select(x => x.XlXm).ToList();
                     var existsWxCode = basicService.GetExistsWxCodes(xms, Context.Current.OUInfo.HandNo, false);
-                    foreach (var info2 in saveList)
+                    foreach (var xmInfo in saveList)
                     {
-                        if (existsWxCode.ContainsKey(info2.XlXm))
-                            if (existsWxCode[info2.XlXm].XlFy != info2.XlFy)
-                                info2.XlFy = existsWxCode[info2.XlXm].XlFy;
+                        if (existsWxCode.ContainsKey(xmInfo.XlXm))
+                            if (existsWxCode[xmInfo.XlXm].XlFy != xmInfo.XlFy)
+                                xmInfo.XlFy = existsWxCode[xmInfo.XlXm].XlFy;
                     }
                 }
                 // If nothing new was picked, execResult stays true and the dialog closes with OK
