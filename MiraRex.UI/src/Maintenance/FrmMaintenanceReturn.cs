@@ -223,13 +223,13 @@ namespace MiraRex.UI.Maintenance
 
                 winGridGD.gridView1.BeginUpdate();
                 //开始数据绑定，先设置列表列数
-                DataTable dt1 = DataTableHelper.CreateTable(dispalyFiled);
-                winGridGD.DataSource = dt1;
+                DataTable columnTable = DataTableHelper.CreateTable(dispalyFiled);
+                winGridGD.DataSource = columnTable;
                 // Only the order being reversed is loaded. The item and part grids follow its
                 // focused row.
                 string where = string.Format("Gh='{0}'", EscapeSql(OldGh));
-                DataTable dt2 = ghService.FindByView2("UV_X_GhCustomer", where, "Gh", true);
-                winGridGD.DataSource = dt2;
+                DataTable ghTable = ghService.FindByView2("UV_X_GhCustomer", where, "Gh", true);
+                winGridGD.DataSource = ghTable;
                 winGridGD.gridView1.EndUpdate();
             }, StateManager.SeleteMessag);
         }
