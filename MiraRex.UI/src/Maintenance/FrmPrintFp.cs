@@ -515,11 +515,11 @@ namespace MiraRex.UI.Maintenance  {
 
                     //售后零收
                     ISzlsService szlsService = CallerFactory<ISzlsService>.Instance;
-                    List<SzlsInfo> list1 = szlsService.Find(gthWhere);
-                    if (list1 != null && 0 < list1.Count)
+                    List<SzlsInfo> szlsList = szlsService.Find(gthWhere);
+                    if (szlsList != null && 0 < szlsList.Count)
                     {
-                        list1.ForEach(item => { item.FpNo = fpno; item.Kpfs = string.IsNullOrEmpty(kpfs) ? item.Kpfs : kpfs; });
-                        szlsService.UpdateListByKey(list1);
+                        szlsList.ForEach(item => { item.FpNo = fpno; item.Kpfs = string.IsNullOrEmpty(kpfs) ? item.Kpfs : kpfs; });
+                        szlsService.UpdateListByKey(szlsList);
                     }
 
                     IFinanceMgService financeService = CallerFactory<IFinanceMgService>.Instance;
