@@ -63,14 +63,14 @@ namespace MiraRex.UI.Maintenance
                 var moreGzList = btnMoreGz.Tag as List<YsyfInfo> ?? new List<YsyfInfo>();
                 var gzValue = pay.GetValue("挂账");
                 var isExisGz = gzValue != Decimal.Zero;
-                var value3 = chkAJeGz.Checked;
+                var isAJeGz = chkAJeGz.Checked;
                 if (moreGzList.Count == 0)
                 {
                     #region 附加校验：未以A单金额挂账时，校验挂账支付方
                     // The single on-account payer is checked only when on-account money exists and
                     // A-amount mode is not in use, because A-amount mode builds its own on-account
                     // record.
-                    if (!value3 && isExisGz)
+                    if (!isAJeGz && isExisGz)
                     {
                         if (!pay.CheckAllowGZ(txtGZzff, ghModel.GhInfo.GName, ghModel.GhInfo.Ch)) return;
                     }
@@ -81,7 +81,7 @@ namespace MiraRex.UI.Maintenance
                     #region 
                     // A-amount on-account posting and the multi-payer split are mutually
                     // exclusive.
-                    if (value3)
+                    if (isAJeGz)
                     {
                         MessageDxUtil.ShowWarning("以A单金额挂账，不能与多支付方挂账同时使用！");
                         return;
@@ -89,11 +89,11 @@ namespace MiraRex.UI.Maintenance
                     // The multi-payer split has to match the on-account amount entered in the
                     // payment grid exactly. For example, payers of 300 and 200 against an
                     // on-account amount of 500 pass, while 300 and 150 are rejected.
-                    var value1 = moreGzList.Sum(x => x.Skje);
-                    var value2 = pay.GetValue("挂账");
-                    if (value1 != value2)
+                    var moreGzTotal = moreGzList.Sum(x => x.Skje);
+                    var gzAmount = pay.GetValue("挂账");
+                    if (moreGzTotal != gzAmount)
                     {
-                        MessageDxUtil.ShowWarning("多支付方挂账合计{0}，与实际挂账支付金额{1}不等，请调整！".FormatWith(value1.ToString("0.##"), value2.ToString("0.##")));
+                        MessageDxUtil.ShowWarning("多支付方挂账合计{0}，与实际挂账支付金额{1}不等，请调整！".FormatWith(moreGzTotal.ToString("0.##"), gzAmount.ToString("0.##")));
                         return;
                     }
                     #endregion
