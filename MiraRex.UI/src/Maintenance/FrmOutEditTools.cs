@@ -389,16 +389,16 @@ namespace MiraRex.UI.Maintenance
                 // Price() is called on every row first so the margin fields summed below are
                 // current.
                 list.ForEach(info => info.Price());
-                string s1 = "毛利:" + list.Sum(x => x.Price_B_ML).ToString("0.##");
-                var s2 = list.Sum(x => x.Price_S1);
-                var s3 = list.Sum(x => x.Price_B_sum);
+                string mlText = "毛利:" + list.Sum(x => x.Price_B_ML).ToString("0.##");
+                var salesSum = list.Sum(x => x.Price_S1);
+                var costSum = list.Sum(x => x.Price_B_sum);
                 // Margin rate is (sales − cost) / sales: sales 200 and cost 150 give 25%. Zero
                 // sales yields 0 instead of dividing by zero.
-                decimal s4 = s2 == 0 ? 0 : (s2 - s3) / s2;
-                string s5 =" 毛利率:" + (s4 * 100).ToString ("0.##") + "%";
+                decimal mlRate = salesSum == 0 ? 0 : (salesSum - costSum) / salesSum;
+                string mlRateText =" 毛利率:" + (mlRate * 100).ToString ("0.##") + "%";
                 // The margin text is only refreshed while the Price_B summary exists, since this
                 // branch writes it.
-                txtMlInfo.Text = s1 + s5;
+                txtMlInfo.Text = mlText + mlRateText;
             }
         }
 
