@@ -308,13 +308,13 @@ namespace MiraRex.UI.Maintenance
                 }
                 else
                 {
-                    bool b = Convert.ToBoolean(drFy["IsXmDXYH"]);
-                    this.txtWxYhl.Properties.ReadOnly = b;
-                    this.txtWxYhJe.Properties.ReadOnly = b;
+                    bool isXmDxyh = Convert.ToBoolean(drFy["IsXmDXYH"]);
+                    this.txtWxYhl.Properties.ReadOnly = isXmDxyh;
+                    this.txtWxYhJe.Properties.ReadOnly = isXmDxyh;
 
-                    bool b2 = Convert.ToBoolean(drFy["IsClDXYH"]);
-                    this.txtClYhl.Properties.ReadOnly = b2;
-                    this.txtClYhJe.Properties.ReadOnly = b2;
+                    bool isClDxyh = Convert.ToBoolean(drFy["IsClDXYH"]);
+                    this.txtClYhl.Properties.ReadOnly = isClDxyh;
+                    this.txtClYhJe.Properties.ReadOnly = isClDxyh;
                 }
 
 
