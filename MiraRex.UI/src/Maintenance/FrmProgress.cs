@@ -54,8 +54,8 @@ namespace MiraRex.UI.Maintenance
             txtHandnoName.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 2, 10, 2);
             if (File.Exists(path)) txtHandnoLog.Image = new Bitmap(Image.FromFile(path), new Size(35, 35));
 
-            SysSetInfo s1 = basicService.GetSysArgInfo("车间进度看板字体大小", ouInfo.HandNo);
-            if (s1 != null) winGridMx.Appearance.Row.Font = new Font("Tahoma", System.Convert.ToString(s1.SysValueC).ToFloat(), FontStyle.Bold);
+            SysSetInfo fontSizeSet = basicService.GetSysArgInfo("车间进度看板字体大小", ouInfo.HandNo);
+            if (fontSizeSet != null) winGridMx.Appearance.Row.Font = new Font("Tahoma", System.Convert.ToString(fontSizeSet.SysValueC).ToFloat(), FontStyle.Bold);
 
             SysSetInfo s = basicService.GetSysArgInfo("客户看板刷新频率", ouInfo.HandNo);
             // The setting is in seconds. For example, "20" gives 20000 ms. Without the setting,
