@@ -285,8 +285,7 @@ namespace MiraRex.UI.Maintenance
             }
             // The server delete runs first. The row leaves the local list and the log is written
             // only if it succeeds, so a failed delete leaves the grid unchanged.
-            var res = wxService.DeleteParts(delList.Select(x => x.ID).ToList(), opInfo.Gh);
-            if (res)
+            if (wxService.DeleteParts(delList.Select(x => x.ID).ToList(), opInfo.Gh))
             {
                 LogDbHelper.SaveLog(() => delList.Select(x => GenerDbLog.CKDel(x)).ToList());
 
