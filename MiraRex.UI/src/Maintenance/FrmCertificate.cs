@@ -407,8 +407,7 @@ namespace MiraRex.UI.Maintenance
 
             // The record is saved after either print path. When saving fails no state message is
             // shown.
-            bool r = mmgService.InsertOrUpdate(info);
-            if (r) StateEx.ShowActionState(this, StateManager.AddMessag);
+            if (mmgService.InsertOrUpdate(info)) StateEx.ShowActionState(this, StateManager.AddMessag);
             this.isTempatePrint = false;
         }
 
