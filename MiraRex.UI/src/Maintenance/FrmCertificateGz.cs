@@ -182,8 +182,7 @@ namespace MiraRex.UI.Maintenance
             // Both print paths show modal dialogs, so saving happens after the print window
             // closes. Spreadsheet errors are caught inside PrintEXCEL, so the certificate is still
             // saved after a failed export.
-            bool flag = mmgService.InsertOrUpdate(info);
-            if (flag)
+            if (mmgService.InsertOrUpdate(info))
             {
                 StateEx.ShowActionState(this, StateManager.AddMessag);
             }
