@@ -377,9 +377,7 @@ namespace MiraRex.UI.Maintenance
 
             if (!IsAdView)
             {
-                bool bl = wxService.IsExistsGhCustomer(sql);
-
-                if (!bl)
+                if (!wxService.IsExistsGhCustomer(sql))
                 {
                     string Msg = "通过输入和选择的查询条件进行查询无记录，请检查各项查询条件！";
                     MessageDxUtil.ShowTips(Msg);
