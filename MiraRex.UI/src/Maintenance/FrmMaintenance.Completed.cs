@@ -143,8 +143,7 @@ namespace MiraRex.UI.Maintenance {
         private void btnConfrim_Click(object sender, EventArgs e)
         {
             if (!CheckInput()) return;
-            bool res = ProcessWG(sender as SimpleButton);
-            if (res) {
+            if (ProcessWG(sender as SimpleButton)) {
                 StateEx.ShowActionState(this,StateManager.ActionMessag);
                 this.DialogResult = DialogResult.OK;
                 this.Close();
