@@ -270,10 +270,7 @@ namespace MiraRex.UI.Maintenance
             this.Condition = null;
             var conditionSql = this.GetConditionSql();
 
-            bool flag = CallerFactory<IMaintenanceMgService>.Instance.IsExistsGhCustomer(conditionSql);
-
-
-            if (!flag)
+            if (!CallerFactory<IMaintenanceMgService>.Instance.IsExistsGhCustomer(conditionSql))
             {
                 string error = "通过输入和选择的查询条件进行查询无记录，请检查各项查询条件！";
                 MessageUtil.ShowError(error);
