@@ -730,8 +730,7 @@ namespace MiraRex.UI.Maintenance
                 if (!CheckYhlPrower(ghModel.GhXmInfo, ghModel.OutLsInfo))
                     return;
                 ghModel.GhXmInfo = winGridXM.DataSource as List<GhXmInfo>;
-                bool rlt = wxService.UpdateYhlAndFy(Gh, ghModel.GhXmInfo, ghModel.OutLsInfo);
-                if (!rlt)
+                if (!wxService.UpdateYhlAndFy(Gh, ghModel.GhXmInfo, ghModel.OutLsInfo))
                 {
                     MessageDxUtil.ShowError("保存失败！");
                     return;
