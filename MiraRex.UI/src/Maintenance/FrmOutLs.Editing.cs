@@ -463,14 +463,14 @@ namespace MiraRex.UI.Maintenance
                 {
                     // A leading space keeps Excel from reading part numbers, names and models as
                     // numbers.
-                    var flag = " "; //防止excel识别数字格式
+                    var prefix = " "; //防止excel识别数字格式
                     list.ForEach(info =>
                     {
                         // The print copy takes the P-prefixed part number, name and model in place
                         // of the stock ones when these are filled.
-                        if (!string.IsNullOrEmpty(info.PNno)) info.Nno = flag + info.PNno;
-                        if (!string.IsNullOrEmpty(info.PName)) info.Name = flag + info.PName;
-                        if (!string.IsNullOrEmpty(info.PTy)) info.Ty = flag + info.PTy;
+                        if (!string.IsNullOrEmpty(info.PNno)) info.Nno = prefix + info.PNno;
+                        if (!string.IsNullOrEmpty(info.PName)) info.Name = prefix + info.PName;
+                        if (!string.IsNullOrEmpty(info.PTy)) info.Ty = prefix + info.PTy;
                     });
                 }
                 PrintHelper.PrintOutLs(list, "出库价");
