@@ -206,17 +206,17 @@ namespace MiraRex.UI.Maintenance  {
 
                 for (int i = 0; i < fpListGhInfo.Count; i++)
                 {
-                    s = ((string)fpListGhInfo[i].GName ?? "").Trim();
+                    s = (fpListGhInfo[i].GName ?? "").Trim();
                     if (!string.IsNullOrEmpty(s) && !txtGuName.Properties.Items.Contains(s))
                     {
                         txtGuName.Properties.Items.Add(s);
                     }
-                    s = ((string)fpListGhInfo[i].Ch ?? "").Trim();
+                    s = (fpListGhInfo[i].Ch ?? "").Trim();
                     if (!string.IsNullOrEmpty(s) && !txtGuName.Properties.Items.Contains(s))
                     {
                         txtGuName.Properties.Items.Add(s);
                     }
-                    s = ((string)fpListGhInfo[i].Linkman ?? "").Trim();
+                    s = (fpListGhInfo[i].Linkman ?? "").Trim();
                     if (!string.IsNullOrEmpty(s) && !txtGuName.Properties.Items.Contains(s))
                     {
                         txtGuName.Properties.Items.Add(s);
