@@ -364,12 +364,12 @@ namespace MiraRex.UI.Maintenance  {
             List<OutLsInfo> dt = wxService.GetParts(gh, outtype);
             if (dt != null)
             {
-                string flag = " "; //宽度调宽一些
+                string prefix = " "; //宽度调宽一些
                 dt.ForEach(info =>
                 {
-                    if (!string.IsNullOrEmpty(info.PNno)) info.Nno = flag + info.PNno;
-                    if (!string.IsNullOrEmpty(info.PName)) info.Name = flag + info.PName;
-                    if (!string.IsNullOrEmpty(info.PTy)) info.Ty = flag + info.PTy;
+                    if (!string.IsNullOrEmpty(info.PNno)) info.Nno = prefix + info.PNno;
+                    if (!string.IsNullOrEmpty(info.PName)) info.Name = prefix + info.PName;
+                    if (!string.IsNullOrEmpty(info.PTy)) info.Ty = prefix + info.PTy;
                 });
             }
 
