@@ -763,7 +763,7 @@ namespace MiraRex.UI.Maintenance
                         {
                             // The rate is a fraction and the limit a percentage. For example, 0.15
                             // gives 15, which is over a limit of 10.
-                            if (xmInfo.WxYhl * 100 > (decimal)Context.Current.UserInfo.MaxXmDis)
+                            if (xmInfo.WxYhl * 100 > Context.Current.UserInfo.MaxXmDis)
                             {
                                 MessageDxUtil.ShowTips("项目优惠率超过最大优惠权限！");
                                 return false;
@@ -774,7 +774,7 @@ namespace MiraRex.UI.Maintenance
                     {
                         foreach (var clInfo in ghClList)
                         {
-                            if (clInfo.Yhl * 100 > (decimal)Context.Current.UserInfo.MaxClDis)
+                            if (clInfo.Yhl * 100 > Context.Current.UserInfo.MaxClDis)
                             {
                                 MessageDxUtil.ShowTips("材料优惠率超过最大优惠权限！");
                                 return false;
