@@ -59,13 +59,13 @@ namespace MiraRex.UI.Maintenance
                 winGridGD.SetFocusedRow("Gh", gh);
                 // Focuses the new row first, then scrolls the grid so that row is at the top.
                 winGridGD.gridView1.TopRowIndex = winGridGD.GetRowHandel("Gh", gh);
-                var vipNo2 = winGridGD.GetRCValue("GVipNo");
+                var gVipNo = winGridGD.GetRCValue("GVipNo");
                 var existsCard = false;
                 // The card lookup runs only when btnZSFWK is enabled and the row has a GVipNo.
                 // Otherwise existsCard stays false and the item-entry path is taken.
-                if (btnZSFWK.Enabled && !string.IsNullOrEmpty(vipNo2))
+                if (btnZSFWK.Enabled && !string.IsNullOrEmpty(gVipNo))
                 {
-                    existsCard = mService.IsExistsCardDetial(vipNo2);
+                    existsCard = mService.IsExistsCardDetial(gVipNo);
                 }
                 // The WxAdName view only checks btnAAddXM. The other view opens the card action
                 // instead of item entry when the member has card details.
