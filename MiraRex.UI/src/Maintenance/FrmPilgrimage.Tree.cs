@@ -292,11 +292,11 @@ namespace MiraRex.UI.Maintenance
                     if (info == null || info.HfPid == 0) return;
                     // If the parent lead is not loaded in the grid, the handle is negative and
                     // nothing is updated.
-                    int rowHandle1 = winGrid.GetRowHandel("ID", info.HfPid.ToString());
-                    if (rowHandle1 >= 0)
+                    int parentRowHandle = winGrid.GetRowHandel("ID", info.HfPid.ToString());
+                    if (parentRowHandle >= 0)
                     {
-                        rowHandle = rowHandle1;
-                        dr = winGrid.gridView1.GetDataRow(rowHandle1);
+                        rowHandle = parentRowHandle;
+                        dr = winGrid.gridView1.GetDataRow(parentRowHandle);
                     }
                     else
                     {
