@@ -685,7 +685,7 @@ namespace MiraRex.UI.Maintenance
             if (customer == null) customer = ghInfoOld.MapTo<CustomerInfo>();
             // Order numbers containing "MR" get the 美容单号 bill type, and all others get 工单号.
             BillType billType = OldGh.Contains("MR") ? BillType.美容单号 : BillType.工单号;
-            string gh2 = basicService.GetBillNo(billType, ghInfoOld.Handno);
+            string newGh = basicService.GetBillNo(billType, ghInfoOld.Handno);
             DateTime date = Context.Current.ServerDateTime;
             GhInfo ghInfo = new GhInfo()
             {
@@ -697,7 +697,7 @@ namespace MiraRex.UI.Maintenance
                 LinkmanMobile = ghInfoOld.LinkmanMobile,
                 LinkmanTel = ghInfoOld.LinkmanTel,
                 GhType = GhType.维修.ToString(),
-                Gh = gh2,
+                Gh = newGh,
                 HNo = "",
                 Jcr = ghInfoOld.Jcr,
                 KNo = ghInfoOld.KNo,
@@ -748,13 +748,13 @@ namespace MiraRex.UI.Maintenance
         /// <param name="e"></param>
         private void gridReturn_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            List<GhXmInfo> olds1 = (gridReturnXm.DataSource as List<GhXmInfo>) ?? new List<GhXmInfo>();
-            List<OutLsInfo> olds2 = (gridReturnPj.DataSource as List<OutLsInfo>) ?? new List<OutLsInfo>();
-            decimal zje1 = olds1.Sum(x => x.XlFy);
+            List<GhXmInfo> returnXms = (gridReturnXm.DataSource as List<GhXmInfo>) ?? new List<GhXmInfo>();
+            List<OutLsInfo> returnPjs = (gridReturnPj.DataSource as List<OutLsInfo>) ?? new List<OutLsInfo>();
+            decimal xmZje = returnXms.Sum(x => x.XlFy);
             // Both lists still hold positive amounts and quantities at this point. For example,
             // items summing to 180 plus a part at 40 × 3 show 300.00.
-            decimal zje2 = olds2.Sum(x => x.Price_S * x.Ckamount);
-            txtHeJe.Text = (zje1 + zje2).ToFormulaVal().ToString("C");
+            decimal pjZje = returnPjs.Sum(x => x.Price_S * x.Ckamount);
+            txtHeJe.Text = (xmZje + pjZje).ToFormulaVal().ToString("C");
         }
         #endregion
 
