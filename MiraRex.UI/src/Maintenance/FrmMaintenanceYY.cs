@@ -507,29 +507,29 @@ namespace MiraRex.UI.Maintenance
                 // both overdue and due for follow-up today therefore appears once, in the overdue
                 // bucket.
                 var ghs = new HashSet<string>();
-                var rows1 = rows.Where(x => Convert.ToDateTime(x["YyDate"]).Date == curDate).OrderBy(x => Convert.ToDateTime(x["YyDate"]));
-                foreach (DataRow dr in rows1)
+                var yyTodayRows = rows.Where(x => Convert.ToDateTime(x["YyDate"]).Date == curDate).OrderBy(x => Convert.ToDateTime(x["YyDate"]));
+                foreach (DataRow dr in yyTodayRows)
                 {
                     ghs.Add(dr["Gh"].ToString());
                     dts.ImportRow(dr);
                 }
 
-                var rows2 = rows.Where(x => !ghs.Contains(x["Gh"].ToString())).Where(x => Convert.ToDateTime(x["YyDate"]).Date < curDate).OrderBy(x => Convert.ToDateTime(x["YyDate"]));
-                foreach (DataRow dr in rows2)
+                var yyOverdueRows = rows.Where(x => !ghs.Contains(x["Gh"].ToString())).Where(x => Convert.ToDateTime(x["YyDate"]).Date < curDate).OrderBy(x => Convert.ToDateTime(x["YyDate"]));
+                foreach (DataRow dr in yyOverdueRows)
                 {
                     ghs.Add(dr["Gh"].ToString());
                     dts.ImportRow(dr);
                 }
 
-                var rows3 = rows.Where(x => !ghs.Contains(x["Gh"].ToString())).Where(x => Convert.ToDateTime(x["PhoneNextHfDate"]).Date == curDate).OrderBy(x => Convert.ToDateTime(x["YyDate"]));
-                foreach (DataRow dr in rows3)
+                var hfTodayRows = rows.Where(x => !ghs.Contains(x["Gh"].ToString())).Where(x => Convert.ToDateTime(x["PhoneNextHfDate"]).Date == curDate).OrderBy(x => Convert.ToDateTime(x["YyDate"]));
+                foreach (DataRow dr in hfTodayRows)
                 {
                     ghs.Add(dr["Gh"].ToString());
                     dts.ImportRow(dr);
                 }
 
-                var rows4 = rows.Where(x => !ghs.Contains(x["Gh"].ToString())).Where(x => Convert.ToDateTime(x["PhoneNextHfDate"]).Date < curDate).OrderBy(x => Convert.ToDateTime(x["YyDate"]));
-                foreach (DataRow dr in rows4)
+                var hfOverdueRows = rows.Where(x => !ghs.Contains(x["Gh"].ToString())).Where(x => Convert.ToDateTime(x["PhoneNextHfDate"]).Date < curDate).OrderBy(x => Convert.ToDateTime(x["YyDate"]));
+                foreach (DataRow dr in hfOverdueRows)
                 {
                     ghs.Add(dr["Gh"].ToString());
                     dts.ImportRow(dr);
@@ -537,8 +537,8 @@ namespace MiraRex.UI.Maintenance
 
                 // As calendar dates, buckets three to five cover every PhoneNextHfDate, so each
                 // unlinked row lands in exactly one bucket.
-                var rows5 = rows.Where(x => !ghs.Contains(x["Gh"].ToString())).Where(x => Convert.ToDateTime(x["PhoneNextHfDate"]).Date >= eDate).OrderBy(x => Convert.ToDateTime(x["YyDate"]));
-                foreach (DataRow dr in rows5)
+                var hfLaterRows = rows.Where(x => !ghs.Contains(x["Gh"].ToString())).Where(x => Convert.ToDateTime(x["PhoneNextHfDate"]).Date >= eDate).OrderBy(x => Convert.ToDateTime(x["YyDate"]));
+                foreach (DataRow dr in hfLaterRows)
                 {
                     ghs.Add(dr["Gh"].ToString());
                     dts.ImportRow(dr);
