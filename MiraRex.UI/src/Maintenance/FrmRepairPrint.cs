@@ -242,10 +242,10 @@ namespace MiraRex.UI.Maintenance
             }
             List<DictDataInfo> dictDataList = null;
             List<SysSetInfo> sysList = null;
-            DataTable gridP1 = null;
-            DataTable gridP2 = null;
-            DataTable gridP3 = null;
-            DataTable gridP4 = null;
+            DataTable cusTypeTable = null;
+            DataTable jcrTable = null;
+            DataTable tjrTable = null;
+            DataTable wxLxTable = null;
             string expressStr = "";
 
             switch (cekGroup.SelectedIndex)
@@ -278,10 +278,10 @@ namespace MiraRex.UI.Maintenance
                     bWxbz = "1";
                     break;
                 case 3:
-                    gridP2 = wxService.GetGhJcr(this.txtHandno.Value);
-                    if (gridP2 != null && gridP2.Rows.Count > 0)
+                    jcrTable = wxService.GetGhJcr(this.txtHandno.Value);
+                    if (jcrTable != null && jcrTable.Rows.Count > 0)
                     {
-                        foreach (DataRow dr in gridP2.Rows)
+                        foreach (DataRow dr in jcrTable.Rows)
                         {
                             expressStr += ",接车人_" + dr["Jcr"].ToString();
                         }
@@ -293,10 +293,10 @@ namespace MiraRex.UI.Maintenance
                     bWxTjr = "";
                     break;
                 case 4:
-                    gridP3 = wxService.GetGhTjr(this.txtHandno.Value);
-                    if (gridP3 != null && gridP3.Rows.Count > 0)
+                    tjrTable = wxService.GetGhTjr(this.txtHandno.Value);
+                    if (tjrTable != null && tjrTable.Rows.Count > 0)
                     {
-                        foreach (DataRow dr in gridP3.Rows)
+                        foreach (DataRow dr in tjrTable.Rows)
                         {
                             expressStr += ",推荐人_" + dr["viptjguname"].ToString();
                         }
@@ -306,14 +306,14 @@ namespace MiraRex.UI.Maintenance
                     bWxTjr = "1";
                     break;
                 case 5:
-                    gridP1 = wxService.GetGhCusType(this.txtHandno.Value);
+                    cusTypeTable = wxService.GetGhCusType(this.txtHandno.Value);
                     // 新客户 and 老客户 always come before the per-type columns, even when the type
                     // lookup returns nothing.
                     expressStr += ",新客户";
                     expressStr += ",老客户";
-                    if (gridP1 != null && gridP1.Rows.Count > 0)
+                    if (cusTypeTable != null && cusTypeTable.Rows.Count > 0)
                     {
-                        foreach (DataRow dr in gridP1.Rows)
+                        foreach (DataRow dr in cusTypeTable.Rows)
                         {
                             expressStr += "," + dr["CusType"].ToString();
                         }
@@ -322,10 +322,10 @@ namespace MiraRex.UI.Maintenance
                     khlx = "1";
                     break;
                 case 6:
-                    gridP4 = wxService.GetGhWxLx(this.txtHandno.Value);
-                    if (gridP4 != null && gridP4.Rows.Count > 0)
+                    wxLxTable = wxService.GetGhWxLx(this.txtHandno.Value);
+                    if (wxLxTable != null && wxLxTable.Rows.Count > 0)
                     {
-                        foreach (DataRow dr in gridP4.Rows)
+                        foreach (DataRow dr in wxLxTable.Rows)
                         {
                             expressStr += ",维修类型_" + dr["Wxlx"].ToString();
                         }
@@ -497,25 +497,25 @@ namespace MiraRex.UI.Maintenance
                     winGridGD.CreateSummaryItem(item, SummaryItemType.Sum, "{0:N2}"); //Sum
                 });
             }
-            if (gridP3 != null && gridP3.Rows.Count > 0)
+            if (tjrTable != null && tjrTable.Rows.Count > 0)
             {
-                foreach (DataRow dr in gridP3.Rows)
+                foreach (DataRow dr in tjrTable.Rows)
                 {
                     winGridGD.CreateSummaryItem("推荐人_" + dr["viptjguname"].ToString(), SummaryItemType.Sum, "{0:N2}"); //Sum
                 }
                 winGridGD.CreateSummaryItem("其他推荐人", SummaryItemType.Sum, "{0:N2}"); //Sum
             }
-            if (gridP2 != null && gridP2.Rows.Count > 0)
+            if (jcrTable != null && jcrTable.Rows.Count > 0)
             {
-                foreach (DataRow dr in gridP2.Rows)
+                foreach (DataRow dr in jcrTable.Rows)
                 {
                     winGridGD.CreateSummaryItem("接车人_" + dr["Jcr"].ToString(), SummaryItemType.Sum, "{0:N2}"); //Sum
                 }
                 winGridGD.CreateSummaryItem("其他接车人", SummaryItemType.Sum, "{0:N2}"); //Sum
             }
-            if (gridP4 != null && gridP4.Rows.Count > 0)
+            if (wxLxTable != null && wxLxTable.Rows.Count > 0)
             {
-                foreach (DataRow dr in gridP4.Rows)
+                foreach (DataRow dr in wxLxTable.Rows)
                 {
                     winGridGD.CreateSummaryItem("维修类型_" + dr["WxLx"].ToString(), SummaryItemType.Sum, "{0:N2}"); //Sum
                 }
