@@ -150,8 +150,8 @@ namespace MiraRex.UI.Maintenance
                         RegistryHelper.SaveValue("MiraRex_FrmMaintenanceV2_IsVisibleAd" + (IsWxAdForm ? "_AdForm" : "_JdForm"), ischecked1);
                         tabInfoA.PageVisible = ischecked1 == "隐蔽>" ? false : true;
                         //界面信息的启用性
-                        DataRow var = winGridGD.gridView1.GetFocusedDataRow();
-                        if (var != null) ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
+                        DataRow focusedRow = winGridGD.gridView1.GetFocusedDataRow();
+                        if (focusedRow != null) ResetEnable(focusedRow["GhState"].ToString().GetInstance<GhState>());
 
                         // Rebuilds the menu so the toggle captions reflect the value just saved.
                         InitQuickSearch();
@@ -164,8 +164,8 @@ namespace MiraRex.UI.Maintenance
                         RegistryHelper.SaveValue("MiraRex_FrmMaintenanceV2_IsVisibleZs" + (IsWxAdForm ? "_AdForm" : "_JdForm"), ischecked1);
                         tabInfoZS.PageVisible = ischecked1 == "隐蔽>" ? false : true;
                         //界面信息的启用性
-                        DataRow var = winGridGD.gridView1.GetFocusedDataRow();
-                        if (var != null) ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
+                        DataRow focusedRow = winGridGD.gridView1.GetFocusedDataRow();
+                        if (focusedRow != null) ResetEnable(focusedRow["GhState"].ToString().GetInstance<GhState>());
 
                         InitQuickSearch();
                     }},
@@ -177,8 +177,8 @@ namespace MiraRex.UI.Maintenance
                         RegistryHelper.SaveValue("MiraRex_FrmMaintenanceV2_IsVisibleGS" + (IsWxAdForm ? "_AdForm" : "_JdForm"), ischecked1);
                         tabInfoGS.PageVisible = ischecked1 == "隐蔽>" ? false : true;
                         //界面信息的启用性
-                        DataRow var = winGridGD.gridView1.GetFocusedDataRow();
-                        if (var != null) ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
+                        DataRow focusedRow = winGridGD.gridView1.GetFocusedDataRow();
+                        if (focusedRow != null) ResetEnable(focusedRow["GhState"].ToString().GetInstance<GhState>());
 
                         InitQuickSearch();
                     }} ,
@@ -240,10 +240,10 @@ namespace MiraRex.UI.Maintenance
                             tabInfo.SelectedTabPage = tabInfoA;
                         }
                         //界面信息的启用性
-                        DataRow var = winGridGD.gridView1.GetFocusedDataRow();
+                        DataRow focusedRow = winGridGD.gridView1.GetFocusedDataRow();
                         // Tab visibility affects which controls are enabled, so this recomputes
                         // from the focused row's GhState.
-                        if (var != null) ResetEnable(var["GhState"].ToString().GetInstance<GhState>());
+                        if (focusedRow != null) ResetEnable(focusedRow["GhState"].ToString().GetInstance<GhState>());
 
                         InitQuickSearch();
                         #endregion
