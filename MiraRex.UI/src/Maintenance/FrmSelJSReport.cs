@@ -236,17 +236,17 @@ namespace MiraRex.UI.Maintenance
 
             // This fixes the group order as 收费类, 代付类, 免费类. Groups with any other name get no node,
             // and when the tree is visible the confirm filter drops their items from the printout.
-            var dic1 = new Dictionary<string, List<string>>(); //按顺序收费类型
-            if (dict.ContainsKey("收费类")) dic1.Add("收费类", dict["收费类"]);
+            var orderedGroups = new Dictionary<string, List<string>>(); //按顺序收费类型
+            if (dict.ContainsKey("收费类")) orderedGroups.Add("收费类", dict["收费类"]);
             if (dict.ContainsKey("代付类"))
             {
-                dic1.Add("代付类", dict["代付类"]);
+                orderedGroups.Add("代付类", dict["代付类"]);
                 // The agent-amount checkbox is shown only when some item is 代付类.
                 UIExtension.SetVisible(layoutAgentItem, true); //是否显示项目类和材料类代付金额
             }
-            if (dict.ContainsKey("免费类")) dic1.Add("免费类", dict["免费类"]);
+            if (dict.ContainsKey("免费类")) orderedGroups.Add("免费类", dict["免费类"]);
 
-            foreach (KeyValuePair<string, List<string>> temp in dic1)
+            foreach (KeyValuePair<string, List<string>> temp in orderedGroups)
             {
                 TreeNode gNode = new TreeNode(temp.Key);
                 treeSflx.Nodes.Add(gNode);
