@@ -210,9 +210,7 @@ namespace MiraRex.UI.Maintenance
 
                 try
                 {
-                    bool flag = false;
-                    flag=this.wxService.EditProjectBz(entity);
-                    return flag;
+                    return this.wxService.EditProjectBz(entity);
                 }
                 catch (Exception ex)
                 {
