@@ -63,16 +63,16 @@ namespace MiraRex.UI.Maintenance
                 IntegralInfoData.Add(IntegralInfoEntity);
             }
             string IntegralSql2 = GhHelper.VipCwWhere("vipno='{0}' and vipno>'' and Type='现金' and (IntegralUse='充值用途：{1}' or IntegralUse='退款用途：{1}' or IntegralUse='扣款来源：{1}')");
-            List<IntegralInfo> lis2 = new List<IntegralInfo>();
+            List<IntegralInfo> purposeList = new List<IntegralInfo>();
             for (int k = 0; k < IntegralInfoData.Count; k++)
             {
-                lis2 = new List<IntegralInfo>();
-                lis2 = IntegralService.Find(string.Format(IntegralSql2, SqlText(CheckVipNo), SqlText(IntegralInfoData[k].IntegralUse)));
-                if (lis2 != null && lis2.Count > 0)
+                purposeList = new List<IntegralInfo>();
+                purposeList = IntegralService.Find(string.Format(IntegralSql2, SqlText(CheckVipNo), SqlText(IntegralInfoData[k].IntegralUse)));
+                if (purposeList != null && purposeList.Count > 0)
                 {
                     // Sums recharge, refund and deduction-source records per purpose. A purpose
                     // with no records keeps Integral at its default.
-                    IntegralInfoData[k].Integral = lis2.Sum(x => x.Integral);
+                    IntegralInfoData[k].Integral = purposeList.Sum(x => x.Integral);
                 }
             }
             // Credit is applied to labour purposes first, then parts purposes, each capped by the
@@ -176,17 +176,17 @@ namespace MiraRex.UI.Maintenance
             {
                 return 0;
             }
-            IEnumerable<GhXmInfo> lst1 = ghModel.GhXmInfo.Where(x => x.XmType == XmType.正式.ToString());
-            IEnumerable<OutLsInfo> lst2 = ghModel.OutLsInfo.Where(x => x.OutType == OutType.领料出库.ToString());
+            IEnumerable<GhXmInfo> zsXmList = ghModel.GhXmInfo.Where(x => x.XmType == XmType.正式.ToString());
+            IEnumerable<OutLsInfo> llOutList = ghModel.OutLsInfo.Where(x => x.OutType == OutType.领料出库.ToString());
 
-            decimal gsnum = lst1.Sum(x => x.XlFy * (1 - x.WxYhl));
-            decimal pjnum = lst2.Sum(x => x.Ckamount * x.Price_S * (1 - x.Yhl));
+            decimal gsnum = zsXmList.Sum(x => x.XlFy * (1 - x.WxYhl));
+            decimal pjnum = llOutList.Sum(x => x.Ckamount * x.Price_S * (1 - x.Yhl));
 
             decimal zFy = gsnum + pjnum + ghModel.GhInfo.GlFy + ghModel.GhInfo.FlFy + ghModel.GhInfo.QtFy;//维修总价
 
             //计算工时费
             List<decimal> xmyjx = new List<decimal>();
-            decimal jfcalc1 = lst1.Sum(x => x.XfIntegral);
+            decimal jfcalc1 = zsXmList.Sum(x => x.XfIntegral);
             xmyjx.Add(jfcalc1);
             decimal jfcalc = gsnum * GetXi(sflxlist, "维修工时费");
             xmyjx.Add(jfcalc);
