@@ -757,16 +757,16 @@ namespace MiraRex.UI.Maintenance
 
         private void btnInputYHje_Click(object sender, EventArgs e)
         {
-            decimal fy1 = Convert.ToDecimal(txtWxf.EditValue);      // 项目费
-            decimal fy2 = Convert.ToDecimal(txtClf.EditValue);      // 材料费
-            decimal fy3 = Convert.ToDecimal(txtFlf.EditValue);      // 辅料费
-            decimal fy4 = Convert.ToDecimal(txtGlf.EditValue);      // 管理费
-            decimal fy5 = Convert.ToDecimal(txtQtf.EditValue);      // 其他费
+            decimal wxFy = Convert.ToDecimal(txtWxf.EditValue);     // 项目费
+            decimal clFy = Convert.ToDecimal(txtClf.EditValue);     // 材料费
+            decimal flFy = Convert.ToDecimal(txtFlf.EditValue);     // 辅料费
+            decimal glFy = Convert.ToDecimal(txtGlf.EditValue);     // 管理费
+            decimal qtFy = Convert.ToDecimal(txtQtf.EditValue);     // 其他费
             // Example: 100 + 200 + 20 + 10 + 5 gives a settlement fee of 335.
-            decimal fy = fy1 + fy2 + fy4 + fy3 + fy5;               // 结算费 = 项目费 + 材料费 + 管理费 + 辅料费 + 其他费
+            decimal fy = wxFy + clFy + glFy + flFy + qtFy;            // 结算费 = 项目费 + 材料费 + 管理费 + 辅料费 + 其他费
 
             decimal yhje = txtYHJe.Value;//已经录入的优惠金额
-            FrmCalcYhPrice frm = new FrmCalcYhPrice(fy, fy1, fy2,yhje);
+            FrmCalcYhPrice frm = new FrmCalcYhPrice(fy, wxFy, clFy,yhje);
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 // Index 0 applies a whole-order discount through ChangeYhJe. Indexes 1 and 2 put
