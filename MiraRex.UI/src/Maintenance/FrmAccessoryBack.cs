@@ -748,7 +748,6 @@ namespace MiraRex.UI.Maintenance {
                 handle = winGridView1.gridView1.GetDataRowHandleByGroupRowHandle(handle);
             }
             string outno = UIExtension.GetRCValue(winGridView1, "OutNo", handle);
-            string whereSql1 = string.Empty;
 
             if (MessageDxUtil.ShowYesNoAndTips("您确定整单【" + outno + "】退货吗？") == System.Windows.Forms.DialogResult.No)
             {
@@ -779,14 +778,14 @@ namespace MiraRex.UI.Maintenance {
 
             // Only rows of this slip with some quantity not yet returned are fetched. A slip with
             // nothing left is refused.
-            string whereSql2 = string.Format("OutNo='{0}' and OutNo>'' and outtype='{1}' and handno='{2}' and Ckamount!=Withdraw", SqlQuote(outno), OutType.领料出库, SqlQuote(Context.Current.OUInfo.HandNo));
-            if (!outService.IsExistRecord(whereSql2))
+            string whereSql = string.Format("OutNo='{0}' and OutNo>'' and outtype='{1}' and handno='{2}' and Ckamount!=Withdraw", SqlQuote(outno), OutType.领料出库, SqlQuote(Context.Current.OUInfo.HandNo));
+            if (!outService.IsExistRecord(whereSql))
             {
                 MessageDxUtil.ShowTips("此领料出库单配件已经全部退货，不能继续退货！");
                 return;
             }
 
-            infolist = outService.Find(whereSql2);
+            infolist = outService.Find(whereSql);
             //生成临时退库单，保存在内存里，点击保存，数据才入库
             if (infolist.Count > 0)
             {
