@@ -657,8 +657,8 @@ namespace MiraRex.UI.Maintenance {
             int handle = winGridView1.gridView1.FocusedRowHandle;
             // A focused group row stands for a whole outbound slip. Its first data row supplies
             // the slip, order and plate, and the action becomes a whole-slip return.
-            bool IsGh = winGridView1.gridView1.IsGroupRow(handle);
-            if (IsGh) {
+            bool isGroupRow = winGridView1.gridView1.IsGroupRow(handle);
+            if (isGroupRow) {
                 handle = winGridView1.gridView1.GetDataRowHandleByGroupRowHandle(handle);
             }
             ghno = UIExtension.GetRCValue(winGridView1, "Gh", handle);
@@ -674,7 +674,7 @@ namespace MiraRex.UI.Maintenance {
                 }
             }
             //整单退货
-            if (IsGh) {
+            if (isGroupRow) {
                 btnALLTH_Click(null, null);
             } else {
                 string ID = UIExtension.GetRCValue(winGridView1, "ID", -1);
@@ -742,8 +742,8 @@ namespace MiraRex.UI.Maintenance {
             }
 
             int handle = winGridView1.gridView1.FocusedRowHandle;
-            bool IsGh = winGridView1.gridView1.IsGroupRow(handle);
-            if (IsGh)
+            bool isGroupRow = winGridView1.gridView1.IsGroupRow(handle);
+            if (isGroupRow)
             {
                 handle = winGridView1.gridView1.GetDataRowHandleByGroupRowHandle(handle);
             }
