@@ -222,8 +222,8 @@ namespace MiraRex.UI.Maintenance
                     // Only month and day are kept, which puts both ends in the current year. The
                     // smaller of the two is shown first, so a range that crosses the new year is
                     // shown in swapped order.
-                    DateTime birthdayStart = (Convert.ToDateTime(Convert.ToDateTime(frm.txtYwDateStart.DateTime).ToString("MM-dd")));
-                    DateTime birthdayEnd = (Convert.ToDateTime(Convert.ToDateTime(frm.txtYwDateEnd.DateTime).ToString("MM-dd")));
+                    DateTime birthdayStart = Convert.ToDateTime(frm.txtYwDateStart.DateTime.ToString("MM-dd"));
+                    DateTime birthdayEnd = Convert.ToDateTime(frm.txtYwDateEnd.DateTime.ToString("MM-dd"));
                     if (birthdayStart < birthdayEnd) this.txtDate.Text = "生日:" + birthdayStart.ToString("MM-dd") + "~" + birthdayEnd.ToString("MM-dd");
                     else if (birthdayStart > birthdayEnd) this.txtDate.Text = "生日:" + birthdayEnd.ToString("MM-dd") + "~" + birthdayStart.ToString("MM-dd");
                     else if (birthdayStart == birthdayEnd) this.txtDate.Text = "生日:" + birthdayEnd.ToString("MM-dd");

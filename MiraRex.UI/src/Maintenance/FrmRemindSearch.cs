@@ -145,8 +145,8 @@ namespace MiraRex.UI.Maintenance
                     var dif = "CONVERT(CHAR(5),GETDATE(),120)+RIGHT(CONVERT(CHAR(10),VipBirthday,120),5)";
                     // Formatting as MM-dd and parsing back drops the picked year, so both bounds
                     // fall in the current year, like the birthday expression.
-                    DateTime start = Convert.ToDateTime(Convert.ToDateTime(txtYwDateStart.DateTime).ToString("MM-dd"));
-                    DateTime end = Convert.ToDateTime(Convert.ToDateTime(txtYwDateEnd.DateTime).ToString("MM-dd"));
+                    DateTime start = Convert.ToDateTime(txtYwDateStart.DateTime.ToString("MM-dd"));
+                    DateTime end = Convert.ToDateTime(txtYwDateEnd.DateTime.ToString("MM-dd"));
 
                     string format = " AND {0}>='{1}' AND {0}<='{2}' AND VipBirthday<>''";
                     // A start that falls after the end means the range wraps past the new year.
