@@ -277,8 +277,8 @@ namespace MiraRex.UI.Maintenance
                     FrmEditGhMr.SetLinkmanData(txtLinkman, info.GhInfo.Ch);
                     // Each box is ticked when its note contains the marker text. checkEdit1
                     // follows the job note and checkEdit2 follows the repair note.
-                    checkEdit1.Checked = Convert.ToString(txtGhNote.Text).Contains("(结算单打印不显示)") ? true : false;
-                    checkEdit2.Checked = Convert.ToString(txtWxNote.Text).Contains("(结算单打印不显示)") ? true : false;
+                    checkEdit1.Checked = txtGhNote.Text.Contains("(结算单打印不显示)");
+                    checkEdit2.Checked = txtWxNote.Text.Contains("(结算单打印不显示)");
 
                     // For a loaded or copied job, input starts in the job note.
                     txtGhNote.Focus();
