@@ -382,7 +382,7 @@ namespace MiraRex.UI.Maintenance
                     txtXlGz.Text, txtXlBz.Text, txtSaPer.Text, txtSaPrice_T.Text.ToDecimal());
 
                 // Index 1 is manual entry.
-                this.ResInfo.IsLockTc = (chkIsLockTc.SelectedIndex == 1) ? true : false;
+                this.ResInfo.IsLockTc = chkIsLockTc.SelectedIndex == 1;
                 //修改其他出库
                 if (isQt)
                 {
