@@ -240,14 +240,14 @@ namespace MiraRex.UI.Maintenance
             {
                 // The grid cell holds a percentage while editing; rows store a fraction, so 12.5
                 // becomes 0.125.
-                decimal yhl1 = yhl / 100;
+                decimal yhlFraction = yhl / 100;
                 if (view == winGridXM.gridView1)
                 {
-                    SetXmYhl(sender, winGridXM.gridView1.GetFocusedRow() as GhXmInfo, yhl1);
+                    SetXmYhl(sender, winGridXM.gridView1.GetFocusedRow() as GhXmInfo, yhlFraction);
                 }
                 else if (view == winGridPJ.gridView1)
                 {
-                    SetPjYhl(sender, winGridPJ.gridView1.GetFocusedRow() as OutLsInfo, yhl1);
+                    SetPjYhl(sender, winGridPJ.gridView1.GetFocusedRow() as OutLsInfo, yhlFraction);
                 }
                 // Refreshes the row so the discount and after-discount expression columns
                 // recalculate.
