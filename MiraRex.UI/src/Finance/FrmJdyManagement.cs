@@ -709,7 +709,7 @@ namespace MiraRex.UI.Finance
 				{
 					// Local link fields are cleared only after the remote delete returns code "0".
 					// A failure leaves local records untouched and lists each item's message.
-					if (MessageDxUtil.ShowYesNoAndTips(string.Format("您确认删除凭证？", new object[0])) == DialogResult.Yes)
+					if (MessageDxUtil.ShowYesNoAndTips("您确认删除凭证？") == DialogResult.Yes)
 					{
 						JdyDelPzitems jdyDelPzitems = new JdyDelPzitems
 						{
