@@ -119,18 +119,17 @@ namespace DevExpress.XtraEditors
             if (list != null)
                 return AutoMapperHelper.MapToList<YwLxTreeInfo>(list);
 
-            var list2 = GetListByDb(type, handnos);
+            var fromDb = GetListByDb(type, handnos);
             // An empty result is cached too, until ClearDataCache runs.
-            Cache.Instance.Add(key, list2);
-            return AutoMapperHelper.MapToList<YwLxTreeInfo>(list2);
+            Cache.Instance.Add(key, fromDb);
+            return AutoMapperHelper.MapToList<YwLxTreeInfo>(fromDb);
         }
 
         /// <summary>展开业务类型集合并去除不需要的组，用于所有界面的放大镜</summary>
         public static List<YwLxTreeInfo> GetListAndRemoveMainAndCate(string type, List<string> handnos = null)
         {
             var list = GetList(type, handnos);
-            var list2 = RemoveMain(list, true);
-            return list2;
+            return RemoveMain(list, true);
         }
 
         /// <summary>去除“维修，美容”等</summary>
@@ -159,23 +158,23 @@ namespace DevExpress.XtraEditors
                 types.Add("支出");
             }
 
-            var gg = new List<YwLxTreeInfo>();
+            var nodes = new List<YwLxTreeInfo>();
             // A single call loads every type for all the given branches.
             var dic = bizReceptionService.GetDicDataByDictTypes(string.Join(",", handnos), types.ToArray());
             foreach (var szType in types)
             {
                 //判断是否双类型，双类型需要显示“收入/支出”层级
-                string guid0 = "";
+                string szTypeNodeId = "";
                 // A top level of 收入/支出 exists only when two types are loaded. With one type,
                 // category nodes have PID "" and are the roots.
                 if (types.Count > 1)
                 {
                     // Category IDs are new GUIDs on every load, so they differ between loads. Leaf
                     // IDs come from the data.
-                    guid0 = Guid.NewGuid().ToString();
-                    gg.Add(new YwLxTreeInfo()
+                    szTypeNodeId = Guid.NewGuid().ToString();
+                    nodes.Add(new YwLxTreeInfo()
                     {
-                        ID = guid0,
+                        ID = szTypeNodeId,
                         PID = "",
                         Name = szType,
                         SzType = szType,
@@ -195,13 +194,13 @@ namespace DevExpress.XtraEditors
                     var secondNode = new YwLxTreeInfo()
                     {
                         ID = Guid.NewGuid().ToString(),
-                        PID = guid0,
+                        PID = szTypeNodeId,
                         Name = cate,
                         SzType = szType,
                         Cate = cate,
                         IsCate = true
                     };
-                    gg.Add(secondNode);
+                    nodes.Add(secondNode);
 
                     //二层 业务类型 节点
                     var thirdNode = data.Where(x => x.Cate == cate).OrderBy(x => x.Seq).Select(x => new YwLxTreeInfo()
@@ -212,7 +211,7 @@ namespace DevExpress.XtraEditors
                         SzType = szType,
                         Cate = cate
                     });
-                    gg.AddRange(thirdNode);
+                    nodes.AddRange(thirdNode);
                 }
 
                 // 无分类  未分类  业务类型
@@ -224,13 +223,13 @@ namespace DevExpress.XtraEditors
                     var secondNode = new YwLxTreeInfo()
                     {
                         ID = Guid.NewGuid().ToString(),
-                        PID = guid0,
+                        PID = szTypeNodeId,
                         Name = NoCateName,
                         SzType = szType,
                         Cate = NoCateName,
                         IsCate = true
                     };
-                    gg.Add(secondNode);
+                    nodes.Add(secondNode);
 
                     //二层 业务类型 节点
                     var thirdNode = nofls.OrderBy(x => x.Seq).Select(x => new YwLxTreeInfo()
@@ -241,11 +240,11 @@ namespace DevExpress.XtraEditors
                         SzType = szType,
                         Cate = NoCateName
                     });
-                    gg.AddRange(thirdNode);
+                    nodes.AddRange(thirdNode);
                 }
             }
 
-            return gg;
+            return nodes;
         }
 
 
@@ -309,18 +308,18 @@ namespace DevExpress.XtraEditors
             var list = Text.SplitToList(",", true).ToList();
             // Every selected name is matched as is. A name ending in @收入 or @支出 also matches its
             // bare name, limited to that SZType.
-            string ww = string.Format("LszfType in({0})", list.JoinIn(false));
+            string typeWhere = string.Format("LszfType in({0})", list.JoinIn(false));
             var listSr = list.Where(x => x.EndsWith(SrEndFlag)).Select(x => x.Replace(SrEndFlag, "")).ToList();
             if (listSr.Count > 0)
             {
-                ww += string.Format(" or (SZType='收入' and LszfType in({0}))", listSr.JoinIn(false));
+                typeWhere += string.Format(" or (SZType='收入' and LszfType in({0}))", listSr.JoinIn(false));
             }
             var listZc = list.Where(x => x.EndsWith(ZcEndFlag)).Select(x => x.Replace(ZcEndFlag, "")).ToList();
             if (listZc.Count > 0)
             {
-                ww += string.Format(" or (SZType='支出' and LszfType in({0}))", listZc.JoinIn(false));
+                typeWhere += string.Format(" or (SZType='支出' and LszfType in({0}))", listZc.JoinIn(false));
             }
-            where = where + " and (" + ww + ")";
+            where = where + " and (" + typeWhere + ")";
 
             return where;
         }
