@@ -88,12 +88,12 @@ namespace DevExpress.XtraEditors {
             } else {
                 var repair = CallerFactory<IBasicMgService>.Instance;
                 // The SysValueC>'' test drops rows whose team name is empty or NULL.
-                var sss
+                var argWhere
                     = string.Format("SysLb='班组' AND Handno IN({0}) AND SysValueC>''"
                     , SqlWhereHelper.JoinIn(this.handnos, false));
                 if (!string.IsNullOrWhiteSpace(this.Text))
-                    sss += string.Format(" AND  SysName='{0}'", this.Text.Replace("'", "''"));
-                listArg = repair.GetArg(sss);
+                    argWhere += string.Format(" AND  SysName='{0}'", this.Text.Replace("'", "''"));
+                listArg = repair.GetArg(argWhere);
                 var dict = new Dictionary<string, string>();
                 var users = Context.GetUserArg("班组");
                 // Only rows with a blank SysValueC are read here. The first row for each SysName
@@ -141,8 +141,8 @@ namespace DevExpress.XtraEditors {
                 jcr = OPHelper.GetBzCList("接车", false);
             else {
                 var repair = CallerFactory<IBasicMgService>.Instance;
-                var sss = string.Format("SysLb='班组' AND  SysName='{0}' AND Handno IN({1}) AND SysValueC>''", "接车", SqlWhereHelper.JoinIn(handnos, false));
-                var list = repair.GetArg(sss);
+                var argWhere = string.Format("SysLb='班组' AND  SysName='{0}' AND Handno IN({1}) AND SysValueC>''", "接车", SqlWhereHelper.JoinIn(handnos, false));
+                var list = repair.GetArg(argWhere);
                 jcr = list.Select(x => new CListItem(x.SysValueC, x.SysValueC)).ToList();
             }
             // The user's name is inserted at index 0 before duplicates are grouped by Value.
