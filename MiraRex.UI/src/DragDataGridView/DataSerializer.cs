@@ -9,7 +9,6 @@ namespace DragDataGridView
     public class DataSerializer
     {
         public static string SerializeObject(object obj) {
-            StringBuilder sbString = new StringBuilder();
             if (obj == null) { return null; }            
 
             MemoryStream ms = new MemoryStream();
