@@ -227,9 +227,9 @@ namespace MiraRex.BaseUI{
             try
             {
                 int val = 100;
-                string httpUrl = RegistryHelper.GetValue(ZOOMPERCENT_KEY);
+                string zoomText = RegistryHelper.GetValue(ZOOMPERCENT_KEY);
                 // A missing or non-numeric value falls back to 100.
-                if (int.TryParse(httpUrl, out val))
+                if (int.TryParse(zoomText, out val))
                     return val;
             }
             catch
