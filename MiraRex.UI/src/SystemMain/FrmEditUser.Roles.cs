@@ -120,9 +120,9 @@ namespace MiraRex.UI.SystemMain
 
         private void txtServerLevel_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var obj = txtServerLevel.SelectedItem as CListItem;
+            var level = txtServerLevel.SelectedItem as CListItem;
             // With no item selected, the score is left unchanged.
-            if (obj != null) txtScoreJC.Text = obj.Value;
+            if (level != null) txtScoreJC.Text = level.Value;
         }
 
         private void txtServerFlag_CheckedChanged(object sender, EventArgs e)
