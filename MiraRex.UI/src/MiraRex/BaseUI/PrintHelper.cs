@@ -39,8 +39,8 @@ namespace MiraRex.BaseUI
             // Margins are in hundredths of an inch. Each side gets half the spare width less 5,
             // truncated: page 827 and content 700 give 58. Margins rejects negative values, so
             // content wider than pageWidth minus 10 throws.
-            int xx = (pageWidth - contentWidth) / 2 - 5;
-            SetMargin(pageSettings, new Margins(xx, xx, 0, 0));
+            int sideMargin = (pageWidth - contentWidth) / 2 - 5;
+            SetMargin(pageSettings, new Margins(sideMargin, sideMargin, 0, 0));
         }
 
         //设置纸张A4类型
