@@ -628,10 +628,10 @@ namespace MiraRex.UI.SystemMain
             {
                 if (ch.Tag != null)
                 {
-                    RoleInfo ch1 = ch.Tag as RoleInfo;
+                    RoleInfo role = ch.Tag as RoleInfo;
                     if (ch.Checked)
                     {
-                        list.Add(ch1.Name);
+                        list.Add(role.Name);
                     }
                 }
             }
