@@ -122,13 +122,13 @@ namespace MiraRex.BaseUI
 
             try
             {
-                string giWord = AppConfig.AppConfigGet("Manufacturer");
+                string manufacturer = AppConfig.AppConfigGet("Manufacturer");
                 string apName = AppConfig.AppConfigGet("ApplicationName");
                 // The service name joins the two settings with a hyphen, for example Manufacturer
                 // "A" and ApplicationName "B" give "A-B".
-                string apSerName = string.Format("{0}-{1}", giWord, apName);
+                string apSerName = string.Format("{0}-{1}", manufacturer, apName);
 
-                AppInfo = new AppInfo(giWord, apName, apSerName, "MiraRex");
+                AppInfo = new AppInfo(manufacturer, apName, apSerName, "MiraRex");
             }
             catch (Exception ex)
             {
