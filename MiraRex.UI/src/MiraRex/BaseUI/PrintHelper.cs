@@ -287,7 +287,7 @@ namespace MiraRex.BaseUI
         {
             // Millimetres are scaled by MM_TO_BBYC and the decimal result is truncated to int.
             // FixedHeight 40, RowHeight 6 and RowCount 10 give MM_TO_BBYC × 100.
-            return (int)(ReportHelper.MM_TO_BBYC * (PrintConfig.FixedHeight + PrintConfig.RowHeight * (decimal)this.RowCount));
+            return (int)(ReportHelper.MM_TO_BBYC * (PrintConfig.FixedHeight + PrintConfig.RowHeight * this.RowCount));
         }
 
         //获取页面边距
