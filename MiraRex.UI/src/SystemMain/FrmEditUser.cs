@@ -456,8 +456,8 @@ namespace MiraRex.UI.SystemMain
             info.ServerMaxNum =txtServerMaxNum.Text.ToInt32();
             info.ServerFlag =txtServerFlag.Checked;
 
-            info.ScoreJC =(decimal)(txtScoreJC.Text.ToInt32()); 
-            info.ScoreJY =(decimal)(txtScoreJY.Text.ToInt32());
+            info.ScoreJC =txtScoreJC.Text.ToInt32(); 
+            info.ScoreJY =txtScoreJY.Text.ToInt32();
 
             info.MaxXmDis = txtWxYhl.Value;
             info.MaxClDis = txtClYhl.Value;
