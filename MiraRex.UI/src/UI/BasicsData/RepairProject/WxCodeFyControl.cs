@@ -33,8 +33,8 @@ namespace MiraRex.UI.UI.BasicsData.RepairProject {
             // Typing in the labour-charge cell copies the typed text into the XlKhFy cell of the
             // focused row.
             txtXlFy.EditValueChanged+=(s,e)=>{
-                TextEdit tex = s as TextEdit;
-                winGridMx.SetRowCellValue(winGridMx.FocusedRowHandle, XlKhFy, tex.Text);
+                TextEdit editor = s as TextEdit;
+                winGridMx.SetRowCellValue(winGridMx.FocusedRowHandle, XlKhFy, editor.Text);
             };
         }
 
