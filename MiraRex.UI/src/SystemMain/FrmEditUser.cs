@@ -257,9 +257,9 @@ namespace MiraRex.UI.SystemMain
             cmbManager.Properties.Items.Clear();
             cmbManager.Properties.Items.Add(new CListItem("无", "-1"));
             List<UserInfo> lstDept = sysService.FindByDept(DeptID);
-            foreach (UserInfo role in lstDept)
+            foreach (UserInfo user in lstDept)
             {
-                cmbManager.Properties.Items.Add(new CListItem(role.FullName, role.ID.ToString()));
+                cmbManager.Properties.Items.Add(new CListItem(user.FullName, user.ID.ToString()));
             }
             cmbManager.Properties.EndUpdate();
         }
@@ -648,13 +648,13 @@ namespace MiraRex.UI.SystemMain
             var sCard = txtIdentityCard.Text.Trim();
             if (!string.IsNullOrEmpty(sCard))
             {
-                var s = IDCardHelper.Validate(sCard);
+                var checkError = IDCardHelper.Validate(sCard);
 
-                if (!string.IsNullOrEmpty(s))
+                if (!string.IsNullOrEmpty(checkError))
                 {
                     // Answering Yes to a failed check still fills birthday and gender from the
                     // number.
-                    if (MessageDxUtil.ShowYesNoAndTips("身份证号校验异常(" + s + ")是否继续？") == DialogResult.No)
+                    if (MessageDxUtil.ShowYesNoAndTips("身份证号校验异常(" + checkError + ")是否继续？") == DialogResult.No)
                     {
                         txtIdentityCard.Focus();
                         return;
@@ -734,14 +734,14 @@ namespace MiraRex.UI.SystemMain
         /// This walks the whole subtree recursively. Role nodes are matched by name, not ID, and
         /// any role not in listRole is unticked.
         /// </summary>
-        private void SetRoleCheck(TreeNode printNode, List<RoleInfo> listRole)
+        private void SetRoleCheck(TreeNode parentNode, List<RoleInfo> listRole)
         {
-            foreach (TreeNode node in printNode.Nodes)
+            foreach (TreeNode node in parentNode.Nodes)
             {
                 if (node.Tag != null)
                 {
-                    RoleInfo printer = node.Tag as RoleInfo;
-                    if (printer != null && listRole.Exists(info => printer.Name == info.Name))
+                    RoleInfo role = node.Tag as RoleInfo;
+                    if (role != null && listRole.Exists(info => role.Name == info.Name))
                     {
                         node.Checked = true;
                     }
@@ -759,14 +759,14 @@ namespace MiraRex.UI.SystemMain
 
         private void treeSetRole_DrawNode(object sender, DrawTreeNodeEventArgs e)
         {
-            RoleInfo print = null;
+            RoleInfo role = null;
             if (e.Node != null && e.Node.Tag != null)
             {
-                print = e.Node.Tag as RoleInfo;
+                role = e.Node.Tag as RoleInfo;
             }
             // Every node whose Tag is not a RoleInfo loses its checkbox, so only role nodes can be
             // ticked.
-            if (print == null)
+            if (role == null)
             {
                 TreeHelper.HideCheckBox(treeSetRole, e.Node);
             }
