@@ -243,21 +243,21 @@ namespace DevExpress.XtraEditors {
             string defaultValue = null;
             DataTable dt = OPHelper.GetDicTreeData("收费类型", handnos, out defaultValue);
             foreach (DataRow dr in dt.Rows) {
-                SflxTreeInfo obj = new SflxTreeInfo {
+                SflxTreeInfo entity = new SflxTreeInfo {
                     ID = dr["ID"].ToString(),
                     PID =  dr["PID"].ToString(),
                     SflxType = dr["Name"].ToString(),
                     Sflx = dr["Name"].ToString()
                 };
-                entities.Add(obj);
+                entities.Add(entity);
                 // The root row "-1" keeps its own name as its type.
-                if (obj.ID == "-1") continue;
+                if (entity.ID == "-1") continue;
                 // 判断有没有父级，没有的话就跳 出 当前循环们 
-                DataRow[] spds = dt.Select("ID='" + obj.PID + "'");
+                DataRow[] spds = dt.Select("ID='" + entity.PID + "'");
                 if (spds.Length == 0) continue;
                 // A child takes its parent's name as its type. Rows whose parent is not found keep
                 // their own name.
-                obj.SflxType = spds[0]["Name"].ToString();
+                entity.SflxType = spds[0]["Name"].ToString();
             }
             if (isNormehandno) Cache.Instance.Add(cachekey, entities);
             return entities;
@@ -362,21 +362,21 @@ namespace DevExpress.XtraEditors {
             DataTable dt = OPHelper.GetDicTreeData(dictListType, handnos, out defaultValue);
 
             foreach (DataRow dr in dt.Rows) {
-                XsyInfo obj = new XsyInfo {
+                XsyInfo entity = new XsyInfo {
                     ID = dr["ID"].ToString(),
                     PID = dr["PID"].ToString(),
                     SaPer = dr["Name"].ToString(),
                     SaBm = dr["Name"].ToString()
                 };
-                entities.Add(obj);
+                entities.Add(entity);
 
                 // 如果当前循环是0级就结束本次循环 
-                if (obj.ID == "-1") continue;
+                if (entity.ID == "-1") continue;
                 // 判断有没有父级，没有的话就跳 出 当前循环们 
-                DataRow[] spds = dt.Select("ID='" + obj.PID + "'");
+                DataRow[] spds = dt.Select("ID='" + entity.PID + "'");
                 if (spds.Length == 0) continue;
                 // A person takes the parent department's name as SaBm.
-                obj.SaBm = spds[0]["Name"].ToString();
+                entity.SaBm = spds[0]["Name"].ToString();
             }
             //是本店的数据放在缓存中
             if (isNormehandno) Cache.Instance.Add(cachekey, entities);
