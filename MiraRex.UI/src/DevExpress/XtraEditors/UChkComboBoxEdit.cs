@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors
         protected override PopupBaseForm CreatePopupForm()
         {
             if (Properties.PopupControl == null) return null;
-            var f = base.CreatePopupForm();
+            base.CreatePopupForm();
             return new UPopupContainerForm(this);
         }
 
