@@ -224,7 +224,6 @@ namespace MiraRex.UI.SystemMain
 
         private void winGrid_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
         {
-            string fieldName = e.Column.FieldName;
             // Default formatting runs first so the status and channel texts below replace it.
             e.Column.SetDisplayText(e);
 
