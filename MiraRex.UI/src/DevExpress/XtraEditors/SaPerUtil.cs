@@ -30,8 +30,6 @@ namespace DevExpress.XtraEditors
                 DevExpress.XtraEditors.Repository.RepositoryItemPopupContainerEdit rippopedt = popedt.Properties;
                 // No popup attached yet means no tree to read from, so the callback is skipped.
                 if (rippopedt.PopupControl == null) return;
-                object xsryTrees = rippopedt.PopupControl.Tag;
-                MiraRex.UI.SelectSxryTreeControl selectry = xsryTrees as MiraRex.UI.SelectSxryTreeControl;
                 // The callback gets the displayed text, not EditValue.
                 if (valueChange != null)
                     valueChange(popedt.Text);
