@@ -114,11 +114,11 @@ namespace MiraRex.BaseUI{
                 rpViewer.LocalReport.SubreportProcessing -= subreportHandler;
             subreportHandler = (s, se) =>
             {
-                // GhInfo must be a DataTable. Row i is the parent row for the current sub-report
+                // GhInfo must be a DataTable. Row nextGhRow is the parent row for the current sub-report
                 // call.
                 DataTable dt = rpViewer.LocalReport.DataSources["GhInfo"].Value as DataTable;
 
-                DataRow dr = dt.Rows[i];
+                DataRow dr = dt.Rows[nextGhRow];
                 object Gh = dr["Gh"];
                 se.DataSources.Clear();
                 foreach (var item in this.Description.DataSourceDict)
@@ -144,9 +144,9 @@ namespace MiraRex.BaseUI{
                     else
                         se.DataSources.Add(new ReportDataSource(item.Key, item.Value));
                 }
-                i++;
-                if (!(i < dt.Rows.Count)) //子报表数据处理完则重置，以便后面再次被调用
-                    i = 0;
+                nextGhRow++;
+                if (!(nextGhRow < dt.Rows.Count)) //子报表数据处理完则重置，以便后面再次被调用
+                    nextGhRow = 0;
             };
             rpViewer.LocalReport.SubreportProcessing += subreportHandler;
         }
@@ -157,7 +157,7 @@ namespace MiraRex.BaseUI{
         /// This is the position of the next GhInfo row. It is static, so all dialogs share it. It
         /// relies on sub-reports being requested once per row, in row order.
         /// </summary>
-        private static int i = 0;
+        private static int nextGhRow = 0;
 
         /// <summary>
         /// 切换报表查看打印格式，连续打印和分页打印
