@@ -74,13 +74,13 @@ namespace MiraRex.UI.Hkeeper
 		{
 			this.txtVipNo.Text = this.vipHkpInfo.VipNo;
 			this.txtVipName.Text = this.vipHkpInfo.VipName;
-			this.txtActionDate.SetDateTime(new DateTime?(this.vipHkpInfo.ActionDate));
+			this.txtActionDate.SetDateTime(this.vipHkpInfo.ActionDate);
 			this.txtVipMobile.Text = this.vipHkpInfo.VipMobile;
 			this.txtSHkpName.Text = this.vipHkpInfo.SHkpFullName;
 			this.txtChs.Text = this.vipHkpInfo.Chs;
 			this.txtActionNote.Text = this.vipHkpInfo.ActionNote;
 			this.txtHkpName.Text = this.vipHkpInfo.HkpFullName;
-			this.txtEndDate.SetDateTime(new DateTime?(this.vipHkpInfo.EndDate));
+			this.txtEndDate.SetDateTime(this.vipHkpInfo.EndDate);
 			this.txtReviewNote.Text = this.vipHkpInfo.ReviewNote;
 		}
 
