@@ -92,7 +92,7 @@ namespace ObvoZa.WinControls
         /// <summary>按表格显示的列取出数据的各行</summary>
         DataTable BuildExportTable(object data)
         {
-            IList rows = data is DataTable ? (IList)((DataTable)data).DefaultView : data as IList;
+            IList rows = data is DataTable ? ((DataTable)data).DefaultView : data as IList;
             DataTable dt = new DataTable("Export");
             var columns = gridView1.Columns.Cast<GridColumn>().Where(c => c.Visible && c.FieldName != GridCheckMarksSelection.CheckMarkFieldName && !c.IsUnbound).OrderBy(c => c.VisibleIndex).ToList();
             foreach (GridColumn c in columns) dt.Columns.Add(c.FieldName, typeof(string)).Caption = c.GetCaption();
