@@ -1166,17 +1166,16 @@ namespace MiraRex.Core
         public bool ValidateIPAccess(string ipAddress, int userId)
         {
             bool flag = false;
-            List<BlackIPInfo> list = dalBlackIP.FindByUser(userId, AuthrizeType.White);
-            if (list.Count > 0)
+            List<BlackIPInfo> whiteList = dalBlackIP.FindByUser(userId, AuthrizeType.White);
+            if (whiteList.Count > 0)
             {
-                flag = IsInList(list, ipAddress);
+                flag = IsInList(whiteList, ipAddress);
                 return flag;
             }
-            List<BlackIPInfo> list1 = dalBlackIP.FindByUser(userId, AuthrizeType.Black);
-            if (list1.Count > 0)
+            List<BlackIPInfo> blackList = dalBlackIP.FindByUser(userId, AuthrizeType.Black);
+            if (blackList.Count > 0)
             {
-                bool flag2 = IsInList(list1, ipAddress);
-                return !flag2;
+                return !IsInList(blackList, ipAddress);
             }
             return true;
         }
