@@ -316,11 +316,11 @@ public sealed partial class Session : IDisposable
                 {
                     var msg = Eval(re.FirstParameter, out _);
                     int sev = Convert.ToInt32(Values.ToNumber(Eval(re.SecondParameter, out _))), state = Convert.ToInt32(Values.ToNumber(Eval(re.ThirdParameter, out _)));
-                    string text2 = msg is long id ? $"Error {id}" : Convert.ToString(msg, Values.Inv);
+                    string errorText = msg is long id ? $"Error {id}" : Convert.ToString(msg, Values.Inv);
                     var args = re.OptionalParameters.Select(a => Eval(a, out _)).ToArray();
                     int k = 0;
-                    text2 = Regex.Replace(text2, @"%[-+ 0#]*\d*(?:\.\d+)?[dislux]", m => k < args.Length ? Convert.ToString(args[k++], Values.Inv) : m.Value);
-                    var e = new TsqlException(msg is long n ? (int)n : 50000, text2, sev, state);
+                    errorText = Regex.Replace(errorText, @"%[-+ 0#]*\d*(?:\.\d+)?[dislux]", m => k < args.Length ? Convert.ToString(args[k++], Values.Inv) : m.Value);
+                    var e = new TsqlException(msg is long n ? (int)n : 50000, errorText, sev, state);
                     if (sev > 10) { errorNumber = e.Number; LastError = e; if (tryDepth > 0) throw e; SendMessage(e, true); }
                     else SendMessage(e, false);
                     break;
