@@ -76,7 +76,7 @@ namespace MiraRex.Data
         protected override Hashtable GetHashByEntity(BuyFunctionInfo pEntity)
         {
             // ID is not written. The fields here are the ones the base class saves.
-            BuyFunctionInfo param= pEntity as BuyFunctionInfo;
+            BuyFunctionInfo param= pEntity;
             Hashtable pHasTable = new Hashtable();
             pHasTable.Add("FuncKey", param.FuncKey);
             pHasTable.Add("FuncName", param.FuncName);

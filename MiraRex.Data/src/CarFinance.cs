@@ -131,7 +131,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override System.Collections.Hashtable GetHashByEntity(CarFinanceInfo obj)
         {
-            CarFinanceInfo entity = obj as CarFinanceInfo;
+            CarFinanceInfo entity = obj;
             System.Collections.Hashtable hash = new System.Collections.Hashtable();
 
             hash.Add("DkCompany", entity.DkCompany);

@@ -141,7 +141,7 @@ namespace MiraRex.Data
         {
             // ID is left out of this table, so the key column is never written as an ordinary
             // field. Adding a duplicate key to the Hashtable would throw.
-            CarReformInfo param= pEntity as CarReformInfo;
+            CarReformInfo param= pEntity;
             Hashtable pHasTable = new Hashtable();
             pHasTable.Add("VinNo", param.VinNo);
             pHasTable.Add("YwNo", param.YwNo);

@@ -336,7 +336,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override Hashtable GetHashByEntity(CarSaleInfo obj)
         {
-            CarSaleInfo info = (CarSaleInfo)obj;
+            CarSaleInfo info = obj;
             // Keys must match the table's column names exactly. Hashtable.Add throws on a
             // duplicate key, so each column may appear only once.
             Hashtable ht = new Hashtable();

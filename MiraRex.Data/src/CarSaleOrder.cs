@@ -111,7 +111,7 @@ namespace MiraRex.Data
         protected override Hashtable GetHashByEntity(CarSaleOrderInfo obj)
         {
             // The cast is redundant since the parameter is already typed, but it is harmless.
-            CarSaleOrderInfo info = (CarSaleOrderInfo)obj;
+            CarSaleOrderInfo info = obj;
             Hashtable hsTable = new Hashtable();
             // Keys must match column names exactly; ID is not added, so the key is left to the
             // table and never overwritten from the entity.

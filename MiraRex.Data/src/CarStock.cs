@@ -254,7 +254,7 @@ namespace MiraRex.Data
         /// <returns></returns>
         protected override Hashtable GetHashByEntity(CarStockInfo obj)
         {
-            CarStockInfo item = (CarStockInfo)obj;
+            CarStockInfo item = obj;
             Hashtable hash = new Hashtable();
             hash.Add("Rkno", item.Rkno);
             hash.Add("Gyno", item.Gyno);

@@ -215,7 +215,7 @@ namespace MiraRex.Data
         protected override Hashtable GetHashByEntity(CarStockDCInfo obj)
         {
             // The cast repeats the parameter's type and changes nothing.
-            CarStockDCInfo info = (CarStockDCInfo)obj;
+            CarStockDCInfo info = obj;
             // Keys are the column names used to save the record; ID is left out, so the key is
             // never written from the entity.
             Hashtable hsTable = new Hashtable();

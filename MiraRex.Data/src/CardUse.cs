@@ -94,7 +94,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override System.Collections.Hashtable GetHashByEntity(CardUseInfo obj)
         {
-            CardUseInfo entity = obj as CardUseInfo;
+            CardUseInfo entity = obj;
             System.Collections.Hashtable hash = new System.Collections.Hashtable();
 
             hash.Add("CardNo", entity.CardNo);

@@ -327,7 +327,7 @@ nno+max(ty)+max(unit)+max(Brand)+max(Chandi)+max(Xl)+max(Lb1)+max(Gyname)+cast(m
         }
 
 		protected override Hashtable GetHashByEntity(CommodityInfo obj){
-			CommodityInfo temp = (CommodityInfo)obj;
+			CommodityInfo temp = obj;
 			Hashtable hash = new Hashtable();
 			hash.Add("Nno", temp.Nno);
 			hash.Add("Name", temp.Name);

@@ -313,7 +313,7 @@ namespace MiraRex.Data
         /// <returns>Hashtable对象</returns>
         protected override System.Collections.Hashtable GetHashByEntity(CustomerInfo obj)
         {
-            CustomerInfo model = (CustomerInfo)obj;
+            CustomerInfo model = obj;
             System.Collections.Hashtable ht = new System.Collections.Hashtable();
             ht.Add("Ch", model.Ch);
             ht.Add("VinNo", model.VinNo);

@@ -149,7 +149,7 @@ namespace MiraRex.Data
         {
             // The key ID is left out of the hash so Insert and Update never write the primary key
             // column.
-            CustomerGxjmInfo entity = obj as CustomerGxjmInfo;
+            CustomerGxjmInfo entity = obj;
             Hashtable ht = new Hashtable();
             // Keys must be the exact column names; Hashtable.Add throws on a duplicate key.
             ht.Add("Ch", entity.Ch);

@@ -152,7 +152,7 @@ namespace MiraRex.Data
         /// <returns>按要求返回CustomerOcr的Hashtable</returns>
         protected override Hashtable GetHashByEntity(CustomerOcrInfo obj)
         {
-            CustomerOcrInfo info = obj as CustomerOcrInfo;
+            CustomerOcrInfo info = obj;
             Hashtable ht = new Hashtable();
             // ID is left out because the base class uses it as the key, so inserts and updates
             // never write it.

@@ -223,7 +223,7 @@ namespace MiraRex.Data
         {
             // ID is excluded from the written fields, because it is the key column given to the
             // base constructor.
-            CustomerOppInfo param= pEntity as CustomerOppInfo;
+            CustomerOppInfo param= pEntity;
             Hashtable pHasTable = new Hashtable();
             pHasTable.Add("No", param.No);
             pHasTable.Add("Ch", param.Ch);

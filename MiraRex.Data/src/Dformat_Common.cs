@@ -93,7 +93,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override Hashtable GetHashByEntity(DformatInfo obj)
         {
-            DformatInfo entity = obj as DformatInfo;
+            DformatInfo entity = obj;
             Hashtable result = new Hashtable();
             result.Add("Dformat_qz", entity.Dformat_qz);
             result.Add("Dformat_type", entity.Dformat_type);

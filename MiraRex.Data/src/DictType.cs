@@ -241,7 +241,7 @@ or [ID] like '5603%') Order By PID, Seq", EscapeSqlValue(handno));
         /// <returns>键值对</returns>
         protected override Hashtable GetHashByEntity(DictTypeInfo obj)
         {
-            DictTypeInfo data = obj as DictTypeInfo;
+            DictTypeInfo data = obj;
 
             Hashtable hash = new Hashtable();
 

@@ -125,7 +125,7 @@ namespace MiraRex.Data
         protected override Hashtable GetHashByEntity(DriverInfo obj)
         {
             // ID is left out so the key is never written on insert or update.
-            DriverInfo entity = obj as DriverInfo;
+            DriverInfo entity = obj;
             Hashtable ht = new Hashtable();
             ht.Add("Ch", entity.Ch);
             ht.Add("Name", entity.Name);

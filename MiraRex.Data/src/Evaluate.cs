@@ -154,7 +154,7 @@ namespace MiraRex.Data
         /// <returns>按要求返回Evaluate的Hashtable</returns>
         protected override Hashtable GetHashByEntity(EvaluateInfo obj)
         {
-            EvaluateInfo info = obj as EvaluateInfo;
+            EvaluateInfo info = obj;
             Hashtable ht = new Hashtable();
             // ID is left out because the base class treats it as the key and never writes it.
             ht.Add("VipNo", info.VipNo);

@@ -309,7 +309,7 @@ update TB_FileUpload set Category='{1}',OwnerID='{0}',Description='{0}_{1}' wher
         /// <returns>键值对</returns>
         protected override Hashtable GetHashByEntity(FileUploadInfo obj)
         {
-            FileUploadInfo data = obj as FileUploadInfo;
+            FileUploadInfo data = obj;
 
             Hashtable hash = new Hashtable();
 

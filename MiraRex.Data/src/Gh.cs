@@ -1620,7 +1620,7 @@ from UV_X_GhCustomer as a with(nolock) where Gh=@Gh";
             Dictionary<string, GetXmAndClGhInfo> dict = ghList.ToDictionary(x => x.Gh, x => x);
             foreach (var item in detialList)
             {
-                if (dict.ContainsKey((item as GetXmAndClGhInfo).Gh)) item.SetGhInfo(dict[(item as GetXmAndClGhInfo).Gh]);
+                if (dict.ContainsKey(item.Gh)) item.SetGhInfo(dict[item.Gh]);
                 item.PName = string.IsNullOrWhiteSpace(item.PName) ? item.Name : item.PName;
                 item.Amount = item.Price * item.Number;
                 item.RelAmount = item.SflxType == "免费类" ? 0 : item.Price * item.Number * (1 - item.Yhl);
@@ -1641,7 +1641,7 @@ from UV_X_GhCustomer as a with(nolock) where Gh=@Gh";
             foreach (var item in lessList)
             {
                 if (item.JsJe == 0) continue;
-                List<XmAndClInfo> items = detialList.Where(p => (p as GetXmAndClGhInfo).Gh == item.Gh && p.RelAmount != 0).ToList();
+                List<XmAndClInfo> items = detialList.Where(p => p.Gh == item.Gh && p.RelAmount != 0).ToList();
                 foreach (var i in items)
                 {
                     i.LessJe = item.LessJe * i.RelAmount / item.JsJe;
@@ -1653,7 +1653,7 @@ from UV_X_GhCustomer as a with(nolock) where Gh=@Gh";
                 }
 
             }
-            detialList = detialList.OrderByDescending(x => (x as GetXmAndClGhInfo).Gh).ThenByDescending(x => x.Type).ThenBy(x => x.Sort).ThenBy(x => x.ID).ToList();
+            detialList = detialList.OrderByDescending(x => x.Gh).ThenByDescending(x => x.Type).ThenBy(x => x.Sort).ThenBy(x => x.ID).ToList();
             return detialList;
         }
 
@@ -1789,8 +1789,8 @@ from UV_X_GhCustomer as a with(nolock) where Gh=@Gh";
             if (orPriceT != item.Price_T_sum || orSaPriceT != item.SaPrice_T_sum) throw new Exception("根据规则转换提成单价后结果不符，请核实");
             //维修类型修改
             SqlParameter[] wxlxParams = new SqlParameter[]{
-                new SqlParameter("@Wxlx",(item as GetXmAndClGhInfo).Wxlx ?? ""),
-                new SqlParameter("@Gh",(item as GetXmAndClGhInfo).Gh ?? "")
+                new SqlParameter("@Wxlx",item.Wxlx ?? ""),
+                new SqlParameter("@Gh",item.Gh ?? "")
             };
             ExecuteSql("update UT_X_Gh set Wxlx=@Wxlx where Gh=@Gh and Wxlx!=@Wxlx", wxlxParams, tran);
             //转换
@@ -2425,7 +2425,7 @@ select ID,1 ItemType,CardNo,CardXm,CardCi,XlGz,XlBz,Name RefXm,ID RefId,SflxType
         #region Override
         protected override Hashtable GetHashByEntity(GhInfo obj)
         {
-            GhInfo model = obj as GhInfo;
+            GhInfo model = obj;
 
             Hashtable hash = new Hashtable();
 

@@ -118,7 +118,7 @@ namespace MiraRex.Data
         {
             // ID is left out so the key is never written; LastEditDate comes from the entity, not
             // set here.
-            GhHgzInfo entity = obj as GhHgzInfo;
+            GhHgzInfo entity = obj;
             Hashtable ht = new Hashtable();
             ht.Add("Gh", entity.Gh);
             ht.Add("Ch", entity.Ch);

@@ -134,7 +134,7 @@ namespace MiraRex.Data
         /// <param name="obj">实体对象</param>
         protected override System.Collections.Hashtable GetHashByEntity(GuInfo obj)
         {
-            GuInfo model = (GuInfo)obj;
+            GuInfo model = obj;
 
             Hashtable hash = new Hashtable();
             hash.Add("Ttype", model.Ttype);

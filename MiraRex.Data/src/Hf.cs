@@ -115,7 +115,7 @@ namespace MiraRex.Data
         /// <param name="obj">实体对象</param>
         protected override System.Collections.Hashtable GetHashByEntity(HfInfo obj)
         {
-            HfInfo model = (HfInfo)obj;
+            HfInfo model = obj;
 
             Hashtable hash = new Hashtable();
             hash.Add("Ch", model.Ch);

@@ -66,7 +66,7 @@ namespace MiraRex.Data
         //重载的方法。功能：将实体转成HashTable。
         protected override Hashtable GetHashByEntity(JdyKmDataInfo obj)
         {
-            JdyKmDataInfo entity = (JdyKmDataInfo)obj;
+            JdyKmDataInfo entity = obj;
             Hashtable parms = new Hashtable();
             // Unlike the other tables, ID is included in the hash, so inserts and updates carry
             // the ID value supplied by the caller.

@@ -176,7 +176,7 @@ namespace MiraRex.Data
         /// <returns>按要求返回LoginCode的Hashtable</returns>
         protected override Hashtable GetHashByEntity(LoginCodeInfo obj)
         {
-            LoginCodeInfo info = obj as LoginCodeInfo;
+            LoginCodeInfo info = obj;
             Hashtable ht = new Hashtable();
             // ID is omitted so that InsertEx lets the database assign it.
             ht.Add("Code", info.Code);

@@ -99,7 +99,7 @@ namespace MiraRex.Data
 
         protected override Hashtable GetHashByEntity(MemberInfo obj)
         {
-            MemberInfo entity = (MemberInfo)obj;
+            MemberInfo entity = obj;
 			Hashtable ht = new Hashtable();
 			ht.Add("VipNo", entity.VipNo);
 			ht.Add("VipBh", entity.VipBh);

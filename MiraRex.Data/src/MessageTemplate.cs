@@ -93,7 +93,7 @@ namespace MiraRex.Data
         /// <returns>Hashtable</returns>
         protected override Hashtable GetHashByEntity(MessageTemplateInfo obj)
         {
-            MiraRex.Entity.MessageTemplateInfo info = obj as MiraRex.Entity.MessageTemplateInfo;
+            MiraRex.Entity.MessageTemplateInfo info = obj;
             Hashtable ht = new Hashtable();
             				ht.Add( "Type",info.Type);
  				ht.Add( "TemplateCate",info.TemplateCate);

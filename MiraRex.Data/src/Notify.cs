@@ -86,7 +86,7 @@ namespace MiraRex.Data
         /// <returns>Hashtable</returns>
         protected override Hashtable GetHashByEntity(NotifyInfo obj)
         {
-            MiraRex.Entity.NotifyInfo info = obj as MiraRex.Entity.NotifyInfo;
+            MiraRex.Entity.NotifyInfo info = obj;
             Hashtable ht = new Hashtable();
             				ht.Add( "Title",info.Title);
  				ht.Add( "NContent",info.NContent);

@@ -96,7 +96,7 @@ namespace MiraRex.Data
         /// <returns>Hashtable</returns>
         protected override Hashtable GetHashByEntity(OperationSqlLogInfo obj)
         {
-            MiraRex.Entity.OperationSqlLogInfo info = obj as MiraRex.Entity.OperationSqlLogInfo;
+            MiraRex.Entity.OperationSqlLogInfo info = obj;
             Hashtable ht = new Hashtable();
             				ht.Add( "ID",info.ID);
  				ht.Add( "OpertionLogID",info.OpertionLogID);

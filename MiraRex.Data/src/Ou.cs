@@ -140,7 +140,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override Hashtable GetHashByEntity(OuInfo obj)
         {
-            OuInfo entity = obj as OuInfo;
+            OuInfo entity = obj;
             Hashtable ht = new Hashtable();
             ht.Add("PID", entity.PID);
             ht.Add("HandNo", entity.HandNo);

@@ -162,7 +162,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override Hashtable GetHashByEntity(PutinInfo obj)
         {
-            PutinInfo info = (PutinInfo)obj;
+            PutinInfo info = obj;
             Hashtable ht = new Hashtable();
             ht.Add("Nno", info.Nno);
             ht.Add("Name", info.Name);

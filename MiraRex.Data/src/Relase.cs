@@ -44,7 +44,7 @@ namespace MiraRex.Data
 
         protected override Hashtable GetHashByEntity(RelaseInfo obj)
         {
-            RelaseInfo info = (RelaseInfo)obj;
+            RelaseInfo info = obj;
             Hashtable ht = new Hashtable();
             ht.Add("FileName", info.FileName);
             ht.Add("FileDataTime", info.FileDataTime);

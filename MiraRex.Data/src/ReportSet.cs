@@ -119,7 +119,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override Hashtable GetHashByEntity(ReportSetInfo obj)
         {
-            ReportSetInfo ReportSet = (ReportSetInfo)obj;
+            ReportSetInfo ReportSet = obj;
 
             Hashtable paramets = new Hashtable();
 

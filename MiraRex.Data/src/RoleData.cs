@@ -76,7 +76,7 @@ namespace MiraRex.Data
 
         protected override Hashtable GetHashByEntity(RoleDataInfo obj)
         {
-            RoleDataInfo RoleData = (RoleDataInfo)obj;
+            RoleDataInfo RoleData = obj;
 
             Hashtable paramets = new Hashtable();
 

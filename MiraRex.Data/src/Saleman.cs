@@ -94,7 +94,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override Hashtable GetHashByEntity(SalemanInfo obj)
         {
-            SalemanInfo info = (SalemanInfo)obj;
+            SalemanInfo info = obj;
 
             Hashtable hash = new Hashtable();
             hash.Add("AppID", info.AppID);

@@ -112,7 +112,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override Hashtable GetHashByEntity(SalemanLsInfo obj)
         {
-            SalemanLsInfo info = (SalemanLsInfo)obj;
+            SalemanLsInfo info = obj;
 
             Hashtable hash = new Hashtable();
             hash.Add("TjOpenid", info.TjOpenid);

@@ -93,7 +93,7 @@ namespace MiraRex.Data
         {
             // ID is left out of the hash because it is the key column passed to the base
             // constructor, so inserts and updates never write it.
-            SalemanLsLogInfo entity = (SalemanLsLogInfo)obj;
+            SalemanLsLogInfo entity = obj;
             Hashtable parms = new Hashtable();
             parms.Add("TjOpenid", entity.TjOpenid);
             parms.Add("LevelName", entity.LevelName);

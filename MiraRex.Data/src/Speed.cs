@@ -97,7 +97,7 @@ namespace MiraRex.Data
         protected override Hashtable GetHashByEntity(SpeedInfo obj)
         {
             // ID is left out so the key is never written on insert or update.
-            SpeedInfo entity = obj as SpeedInfo;
+            SpeedInfo entity = obj;
             Hashtable ht = new Hashtable();
             ht.Add("JLType", entity.JLType);
             ht.Add("YwNo", entity.YwNo);

@@ -102,7 +102,7 @@ namespace MiraRex.Data
         {
             // The cast is redundant because obj is already StaffInfo; if obj is null, entity is
             // null and the first Add throws NullReferenceException.
-            StaffInfo entity = obj as StaffInfo;
+            StaffInfo entity = obj;
             // Keys must match TB_Staff column names exactly, since the base class builds insert
             // and update statements from them. A Hashtable rejects duplicate keys, so adding the
             // same column twice throws ArgumentException.

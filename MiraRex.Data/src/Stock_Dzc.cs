@@ -143,7 +143,7 @@ namespace MiraRex.Data
         }
         protected override Hashtable GetHashByEntity(Stock_DzcInfo obj)
         {
-            Stock_DzcInfo entity = (Stock_DzcInfo)obj;
+            Stock_DzcInfo entity = obj;
             Hashtable ht = new Hashtable();
             
             ht.Add("ID", entity.ID);

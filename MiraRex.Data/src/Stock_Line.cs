@@ -63,7 +63,7 @@ namespace MiraRex.Data
         }
         protected override Hashtable GetHashByEntity(Stock_LineInfo obj)
         {
-            Stock_LineInfo entity = (Stock_LineInfo)obj;
+            Stock_LineInfo entity = obj;
             Hashtable ht = new Hashtable();
             
             ht.Add("Nno", entity.Nno);

@@ -74,7 +74,7 @@ namespace MiraRex.Data
         }	 
         protected override Hashtable GetHashByEntity(SupplierInfo obj)
         {
-            SupplierInfo info = (SupplierInfo)obj;
+            SupplierInfo info = obj;
             Hashtable table = new Hashtable();
             table.Add("Handno", info.Handno);
             table.Add("Gyno", info.Gyno);

@@ -95,7 +95,7 @@ namespace MiraRex.Data
         }
         protected override Hashtable GetHashByEntity(SysSetInfo obj)
         {
-            SysSetInfo info = (SysSetInfo)obj;
+            SysSetInfo info = obj;
             Hashtable table = new Hashtable();
             table.Add("Type", info.Type);
             table.Add("SysLb", info.SysLb);

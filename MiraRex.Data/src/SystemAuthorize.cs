@@ -41,7 +41,7 @@ namespace MiraRex.Data
         }          
         protected override Hashtable GetHashByEntity(SystemAuthorizeInfo obj)
         {
-            SystemAuthorizeInfo info = (SystemAuthorizeInfo)obj;
+            SystemAuthorizeInfo info = obj;
             Hashtable table = new Hashtable();
             table.Add("SystemType_OID", info.SystemType_OID);
             table.Add("Content", info.Content);

@@ -100,7 +100,7 @@ namespace MiraRex.Data
 
         protected override Hashtable GetHashByEntity(SzlsInfo obj)
         {
-            SzlsInfo model = obj as SzlsInfo;
+            SzlsInfo model = obj;
             Hashtable ht = new Hashtable();
 
             ht.Add("LszId", model.LszId);

@@ -85,7 +85,7 @@ namespace MiraRex.Data
         /// <returns>按要求返回SzlsFixed的Hashtable</returns>
         protected override Hashtable GetHashByEntity(SzlsFixedInfo obj)
         {
-            SzlsFixedInfo info = obj as SzlsFixedInfo;
+            SzlsFixedInfo info = obj;
             Hashtable ht = new Hashtable();
             // ID is excluded because the base class owns the key column and never writes it.
             ht.Add("LszfType", info.LszfType);

@@ -66,7 +66,7 @@ namespace MiraRex.Data
         {
             // ID is not sent; the database assigns it as the key column given to the base
             // constructor.
-            SzlsPeriodInfo entity = (SzlsPeriodInfo)obj;
+            SzlsPeriodInfo entity = obj;
             Hashtable parms = new Hashtable();
             parms.Add("FkFs", entity.FkFs);
             parms.Add("SysBalance", entity.SysBalance);

@@ -255,7 +255,7 @@ namespace MiraRex.Data
         }
         protected override Hashtable GetHashByEntity(UserInfo obj)
         {
-            UserInfo user = (UserInfo)obj;
+            UserInfo user = obj;
             Hashtable hs = new Hashtable();
             // ID is not in the map because it is the key column named in the constructor. Every
             // other column, including the discount and IsNwtOut columns, is always written.

@@ -146,7 +146,7 @@ namespace MiraRex.Data
 
         {
 
-            VipCarRecycleInfo info = obj as VipCarRecycleInfo;
+            VipCarRecycleInfo info = obj;
 
             Hashtable info_ht = new Hashtable();
 

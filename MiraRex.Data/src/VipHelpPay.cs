@@ -169,7 +169,7 @@ namespace MiraRex.Data
 
         {
 
-            VipHelpPayInfo info = obj as VipHelpPayInfo;
+            VipHelpPayInfo info = obj;
 
             Hashtable info_ht = new Hashtable();
 

@@ -135,7 +135,7 @@ namespace MiraRex.Data
 
         {
 
-            VipHkeeperInfo info = obj as VipHkeeperInfo;
+            VipHkeeperInfo info = obj;
 
             Hashtable info_ht = new Hashtable();
 

@@ -180,7 +180,7 @@ namespace MiraRex.Data
 
         {
 
-            VipHkeeperHistoryInfo info = obj as VipHkeeperHistoryInfo;
+            VipHkeeperHistoryInfo info = obj;
 
             Hashtable info_ht = new Hashtable();
 

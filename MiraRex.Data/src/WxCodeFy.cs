@@ -70,7 +70,7 @@ namespace MiraRex.Data
         protected override Hashtable GetHashByEntity(WxCodeFyInfo obj)
         {
             // The hash leaves out ID, so saving never overwrites the key.
-            WxCodeFyInfo entity = (WxCodeFyInfo) obj;
+            WxCodeFyInfo entity = obj;
             Hashtable parms = new Hashtable();
             parms.Add("XMID", entity.XMID);
             parms.Add("XMIDTab", entity.XMIDTab);

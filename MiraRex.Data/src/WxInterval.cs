@@ -67,7 +67,7 @@ namespace MiraRex.Data
         protected override Hashtable GetHashByEntity(WxIntervalInfo obj)
         {
             // ID is excluded from the hash, so inserts and updates never write the key column.
-            WxIntervalInfo entity = (WxIntervalInfo) obj;
+            WxIntervalInfo entity = obj;
             Hashtable parms = new Hashtable();
             parms.Add("XlXm", entity.XlXm);
             parms.Add("IntervalWorkKno", entity.IntervalWorkKno);

@@ -129,7 +129,7 @@
 
         protected override Hashtable GetHashByEntity(YsyfInfo obj)
         {
-            YsyfInfo info = (YsyfInfo)obj;
+            YsyfInfo info = obj;
 
             Hashtable ht = new Hashtable();
 

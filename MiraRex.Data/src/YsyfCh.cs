@@ -61,7 +61,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override Hashtable GetHashByEntity(YsyfChInfo obj)
         {
-            YsyfChInfo info = (YsyfChInfo)obj;
+            YsyfChInfo info = obj;
 
             Hashtable hash = new Hashtable();
             hash.Add("GName", info.GName);

@@ -142,7 +142,7 @@ namespace MiraRex.Data
         /// </summary>
         protected override Hashtable GetHashByEntity(YsyfDzdInfo obj)
         {
-            YsyfDzdInfo info = (YsyfDzdInfo)obj;
+            YsyfDzdInfo info = obj;
 
             Hashtable hash = new Hashtable();
             hash.Add("Handno", info.Handno);
