@@ -1955,31 +1955,31 @@ namespace MiraRex.Core
             {
                 //标记出仅更新价格
                 var updateList = new List<GhXmInfo>();
-                var dbList = dalGhXm.Find(string.Format("ID IN({0})", editXms.Select(x=>((GhXmInfo)x).ID).ToList().JoinIn()), trans);
+                var dbList = dalGhXm.Find(string.Format("ID IN({0})", editXms.Select(x=>x.ID).ToList().JoinIn()), trans);
                 foreach (var dbInfo in dbList)
                 {
-                    var inInfo = editXms.Find(x => ((GhXmInfo)x).ID == dbInfo.ID);
+                    var inInfo = editXms.Find(x => x.ID == dbInfo.ID);
                     if (inInfo == null) continue;
                     var copyInfo = dbInfo.MapTo();
-                    dbInfo.XlXm = ((GhXmInfo)inInfo).XlXm;
-                    dbInfo.CardNo = ((GhXmInfo)inInfo).CardNo;
-                    dbInfo.Number = ((GhXmInfo)inInfo).Number;
-                    dbInfo.WxYhl = ((GhXmInfo)inInfo).WxYhl;
-                    dbInfo.Sflx = ((GhXmInfo)inInfo).Sflx;
-                    dbInfo.SflxType = ((GhXmInfo)inInfo).SflxType;
-                    if (inInfo.Data1 == "first" && ((GhXmInfo)inInfo).XlFy > 0M)  dbInfo.XlFy = ((GhXmInfo)inInfo).XlFy;
+                    dbInfo.XlXm = inInfo.XlXm;
+                    dbInfo.CardNo = inInfo.CardNo;
+                    dbInfo.Number = inInfo.Number;
+                    dbInfo.WxYhl = inInfo.WxYhl;
+                    dbInfo.Sflx = inInfo.Sflx;
+                    dbInfo.SflxType = inInfo.SflxType;
+                    if (inInfo.Data1 == "first" && inInfo.XlFy > 0M)  dbInfo.XlFy = inInfo.XlFy;
 
                     if (isBackSet) //保存才允许设置
                     {
-                        dbInfo.XlGz = ((GhXmInfo)inInfo).XlGz;
-                        dbInfo.XlBz = ((GhXmInfo)inInfo).XlBz;
+                        dbInfo.XlGz = inInfo.XlGz;
+                        dbInfo.XlBz = inInfo.XlBz;
                     }
 
                     //服务卡上不清空收费类型的情况
-                    if (string.IsNullOrWhiteSpace(((GhXmInfo)inInfo).CardNo) && data.sflxDic.ContainsKey(dbInfo.Sflx)) dbInfo.SflxType = data.sflxDic[dbInfo.Sflx];
+                    if (string.IsNullOrWhiteSpace(inInfo.CardNo) && data.sflxDic.ContainsKey(dbInfo.Sflx)) dbInfo.SflxType = data.sflxDic[dbInfo.Sflx];
 
                     if (copyInfo.XlXm == dbInfo.XlXm && copyInfo.CardNo == dbInfo.CardNo && copyInfo.Number == dbInfo.Number && copyInfo.WxYhl == dbInfo.WxYhl
-                        && copyInfo.XlGz == dbInfo.XlGz && copyInfo.XlBz == dbInfo.XlBz && copyInfo.Sflx == dbInfo.Sflx && copyInfo.SflxType == dbInfo.SflxType && dbInfo.XlFy == ((GhXmInfo)inInfo).XlFy
+                        && copyInfo.XlGz == dbInfo.XlGz && copyInfo.XlBz == dbInfo.XlBz && copyInfo.Sflx == dbInfo.Sflx && copyInfo.SflxType == dbInfo.SflxType && dbInfo.XlFy == inInfo.XlFy
                             ) continue;
                     updateList.Add(dbInfo);
                 }
@@ -1992,32 +1992,32 @@ namespace MiraRex.Core
                 //不保存出库和时间等信息
                 //标记出仅更新价格
                 var updateList = new List<OutLsInfo>();
-                var dbList = dalOutLs.Find(string.Format("ID IN({0})", editCls.Select(x => ((OutLsInfo)x).ID).ToList().JoinIn()), trans);
+                var dbList = dalOutLs.Find(string.Format("ID IN({0})", editCls.Select(x => x.ID).ToList().JoinIn()), trans);
                 foreach (var dbInfo in dbList)
                 {
-                    var inInfo = editCls.Find(x => ((OutLsInfo)x).ID == dbInfo.ID);
+                    var inInfo = editCls.Find(x => x.ID == dbInfo.ID);
                     if (inInfo == null) continue;
                     var copyInfo = dbInfo.MapTo();
-                    dbInfo.CardXm = ((OutLsInfo)inInfo).CardXm;
-                    dbInfo.CardNo = ((OutLsInfo)inInfo).CardNo;
-                    dbInfo.CardCi = ((OutLsInfo)inInfo).CardCi;
-                    dbInfo.Yhl = ((OutLsInfo)inInfo).Yhl;
-                    dbInfo.Sflx = ((OutLsInfo)inInfo).Sflx;
-                    dbInfo.SflxType = ((OutLsInfo)inInfo).SflxType;
-                    if (inInfo.Data1 == "first" && ((OutLsInfo)inInfo).Price_S > 0M) dbInfo.Price_S = ((OutLsInfo)inInfo).Price_S;
+                    dbInfo.CardXm = inInfo.CardXm;
+                    dbInfo.CardNo = inInfo.CardNo;
+                    dbInfo.CardCi = inInfo.CardCi;
+                    dbInfo.Yhl = inInfo.Yhl;
+                    dbInfo.Sflx = inInfo.Sflx;
+                    dbInfo.SflxType = inInfo.SflxType;
+                    if (inInfo.Data1 == "first" && inInfo.Price_S > 0M) dbInfo.Price_S = inInfo.Price_S;
 
                     if (isBackSet) //保存才允许设置
                     {
-                        dbInfo.XlGz = ((OutLsInfo)inInfo).XlGz;
-                        dbInfo.XlBz = ((OutLsInfo)inInfo).XlBz;
+                        dbInfo.XlGz = inInfo.XlGz;
+                        dbInfo.XlBz = inInfo.XlBz;
                         dbInfo.Ckamount = dbInfo.IsJXC? dbInfo.Ckamount:dbInfo.CardCi; //会员卡的需求；如果切换到有服务卡上的材料，则将Ckamount设置成指定Ckamount
                     }
 
                     //服务卡上不清空收费类型的情况
-                    if (string.IsNullOrWhiteSpace(((OutLsInfo)inInfo).CardNo) && data.sflxDic.ContainsKey(dbInfo.Sflx)) dbInfo.SflxType = data.sflxDic[dbInfo.Sflx];
+                    if (string.IsNullOrWhiteSpace(inInfo.CardNo) && data.sflxDic.ContainsKey(dbInfo.Sflx)) dbInfo.SflxType = data.sflxDic[dbInfo.Sflx];
 
                     if (copyInfo.CardXm == dbInfo.CardXm && copyInfo.CardNo == dbInfo.CardNo && copyInfo.CardCi == dbInfo.CardCi && copyInfo.Yhl == dbInfo.Yhl
-                        && copyInfo.XlGz == dbInfo.XlGz && copyInfo.XlBz == dbInfo.XlBz && copyInfo.Sflx == dbInfo.Sflx && copyInfo.SflxType == dbInfo.SflxType && copyInfo.Ckamount == dbInfo.Ckamount && dbInfo.Price_S == ((OutLsInfo)inInfo).Price_S
+                        && copyInfo.XlGz == dbInfo.XlGz && copyInfo.XlBz == dbInfo.XlBz && copyInfo.Sflx == dbInfo.Sflx && copyInfo.SflxType == dbInfo.SflxType && copyInfo.Ckamount == dbInfo.Ckamount && dbInfo.Price_S == inInfo.Price_S
                         ) continue;
                     updateList.Add(dbInfo);
                 }
