@@ -60,7 +60,7 @@ namespace MiraRex.UI
             {
                 var codec = ImageCodecInfo.GetImageEncoders().First(x => x.FormatID == ImageFormat.Jpeg.Guid);
                 var args = new EncoderParameters(1);
-                args.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)quality);
+                args.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, quality);
                 image.Save(target, codec, args);
             }
             return target;

@@ -250,7 +250,7 @@ namespace MiraRex.UI
 				byte[] bytes = Encoding.GetEncoding(charset.ToUpper()).GetBytes(postJSON);
 				// ContentLength is the UTF-8 byte count, not the character count. For example, two
 				// Chinese characters take 6 bytes.
-				httpWebRequest.ContentLength = (long)bytes.Length;
+				httpWebRequest.ContentLength = bytes.Length;
 				Stream requestStream = httpWebRequest.GetRequestStream();
 				requestStream.Write(bytes, 0, bytes.Length);
 				requestStream.Close();

@@ -377,7 +377,7 @@ namespace MiraRex.UI
             // discount, or an ordinary work order, forces the report-selection dialog before
             // printing.
             int yhlCnt = listXm.Count(s => s.WxYhl != 0) + listPj.Count(s => s.Yhl != 0);
-            var ouInfo = (OuInfo)Context.Current.OUInfo;
+            var ouInfo = Context.Current.OUInfo;
             string prType = "维修委托单";
 
             // Only this branch replaces ouInfo. When the dialog is skipped, ouInfo keeps the

@@ -183,8 +183,7 @@ namespace MiraRex.UI
             {              
                 // Any load or parse error leaves config null, which turns the feature off instead
                 // of raising an error.
-                config = ObvoZa.Framework.FileUtil.LoadObjectFromXml<EvaluateConfig>(System.IO.Path.Combine(EvalDir, "config.xml"))
-                        as EvaluateConfig;
+                config = ObvoZa.Framework.FileUtil.LoadObjectFromXml<EvaluateConfig>(System.IO.Path.Combine(EvalDir, "config.xml"));
             }
             catch
             {

@@ -17,7 +17,7 @@ namespace ObvoZa.YZApi
                 paramValues.Add("fans_id", fansId);
             else
                 paramValues.Add("fans_id", 0);
-            paramValues.Add("fans_type", (int)fansType);
+            paramValues.Add("fans_type", fansType);
 
             if (mobile != null)
                 paramValues.Add("mobile", mobile);

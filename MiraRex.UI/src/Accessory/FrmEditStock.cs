@@ -826,7 +826,7 @@ namespace MiraRex.UI.Accessory
                 StockInfo info = new StockInfo();
                 info = CallerFactory<IStockService>.Instance.FindByID(stockid);
 
-                PutinInfo putinInfo = this.StockToPutinInfo(info) as PutinInfo;
+                PutinInfo putinInfo = this.StockToPutinInfo(info);
 
                 putinInfo.SetNoInfo(RkinfoEdit);
                 // A part code may appear only once per note. The key is Nno together with rkno and
@@ -926,7 +926,7 @@ namespace MiraRex.UI.Accessory
             StockInfo stockInfo = new StockInfo();
             // An empty StockInfo gives a PutinInfo with all stock fields at their defaults. Only
             // Per is filled in.
-            PutinInfo putinInfo = this.StockToPutinInfo(stockInfo) as PutinInfo;
+            PutinInfo putinInfo = this.StockToPutinInfo(stockInfo);
 
             putinInfo.SetNoInfo(RkinfoEdit);
             if (!string.IsNullOrEmpty(txtName.Text))

@@ -571,7 +571,7 @@ namespace MiraRex.UI.Accessory
                         var Withdraw = Convert.ToDecimal(winGridView1.GetRCValue("Withdraw", -1));
                         // The grid's Withdraw includes pending returns, so a line already fully
                         // queued is refused here even after the database check passed.
-                        if (Ckamount <= (decimal)Withdraw)
+                        if (Ckamount <= Withdraw)
                         {
                             MessageDxUtil.ShowTips(string.Format("配件【{0}】已经退完，不能再退！", winGridView1.GetRCValue("Name", -1)));
                         }

@@ -319,7 +319,7 @@ namespace MiraRex.UI.BasicsData
         {
             var dt = basicService.GetWxCodeAndFyCount(string.Format("ID={0}", ToSqlId(id)));
             if (dt.Count > 0)
-                return dt[0] as WxCodeInfo;
+                return dt[0];
             else
                 return null;
         }

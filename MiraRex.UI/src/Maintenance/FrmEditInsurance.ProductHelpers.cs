@@ -48,7 +48,7 @@ namespace MiraRex.UI.Maintenance
                     xm.BxCate = (item.name + (parsed ? "" : "/" + item.basicAmnt)).Trim();
                     xm.BfJe = item.prem.ToDecimal(decimal.Zero);
                     xm.BxJe = amount;
-                    ((BaseEntity)xm).Data3 = item.name;
+                    xm.Data3 = item.name;
                     bxXms.Add(xm);
                 });
             }

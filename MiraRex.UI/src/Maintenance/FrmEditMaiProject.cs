@@ -188,7 +188,7 @@ namespace MiraRex.UI.Maintenance
                 layoutXlGz.Tag = layoutXlBz.Tag = layoutXlXm.Tag;
             }
 
-            layoutMain.LoadCustomFields((string)null);
+            layoutMain.LoadCustomFields(null);
 
             layGroup.Text = s;
 

@@ -306,7 +306,7 @@ namespace MiraRex.UI.Maintenance
                 outLs.OutOrderNo = "";//自定义信息
                 outLs.Oramount = 0;
                 outLs.VipNo = "";
-                outLs.Ckamount = (decimal)SysArg.DefaultCkAmount;
+                outLs.Ckamount = SysArg.DefaultCkAmount;
                 outLs.Kcamount = stock.Kcamount;
                 // The default quantity is capped at stock and never goes below 0. Example: default
                 // 1 with stock -2 gives 0.

@@ -138,7 +138,7 @@ namespace MiraRex.UI.Maintenance
         /// <summary>
         /// 按回访ID修改回访（isEdit 为 false 时新增）；hfNext 为继续下次回访
         /// </summary>
-        public FrmEditVisit(string hfId, bool isEdit, bool hfNext) : this((string)null)
+        public FrmEditVisit(string hfId, bool isEdit, bool hfNext) : this(null)
         {
             if (isEdit) ID = hfId;
             HfNext = hfNext;

@@ -131,7 +131,7 @@ namespace MiraRex.UI.Maintenance
         /// <summary>
         /// 添加出库时的构造函数
         /// </summary>
-        public FrmOutEditPaint(GhInfo ghInfo, List<StockInfo> stock, bool isByRkNo = false) : this(ghInfo, stock, (List<OutLsInfo>)null)
+        public FrmOutEditPaint(GhInfo ghInfo, List<StockInfo> stock, bool isByRkNo = false) : this(ghInfo, stock, null)
         {
             OutLsInfo outInfo = null;
             listStock.ForEach(stockInfo =>

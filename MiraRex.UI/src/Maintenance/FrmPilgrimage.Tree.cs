@@ -178,16 +178,16 @@ namespace MiraRex.UI.Maintenance
                         displayFiled = "PlanHfPer,JsDate,BxDate,Gh,JcDate,Jcr,KNo,Ch,JCr,XlBz,Cp,CxName,JcNum,XfAmount,GName,Linkman,LinkmanMobile,LinkmanTel,LinkmanAddr,Wxlx,GhNote,WxNote,JsJe,LessJe,SyJe,YsJe,WsJe,Sflx,VinNo,VipLsYwy,VipTjGuName,Khly,CusFlags,PhoneHfDate,PhoneState,PhoneHfStateMx,PhoneHfNote,PhoneNextHfDate,PhoneCount,MessageState,KhNote,CarNote,BxLtd,ByDate,NsDate,XszCdDate,VipNo,VipFlags,LastJcHandno,Handno";
                         // Service-visit reminders list repair orders, so they also take the GhInfo
                         // captions.
-                        winGrid.ColumnNameAlias = ((IBaseService<GhInfo>)ghService).GetColumnNameAlias();
+                        winGrid.ColumnNameAlias = ghService.GetColumnNameAlias();
                         break;
                     case "新增客户":
                         displayFiled = "PlanHfPer,GhJcDate,BxDate,Gh,Ch,Cp,CxName,JcNum,XfAmount,GName,Linkman,LinkmanMobile,LinkmanTel,LinkmanAddr,JsJe,LessJe,SyJe,YsJe,WsJe,GhTjGuName,FirstKNo,Wxlx,VinNo,VipLsYwy,VipTjGuName,Khly,CusFlags,PhoneHfDate,PhoneState,PhoneHfStateMx,PhoneHfNote,PhoneNextHfDate,PhoneCount,MessageState,KhNote,CarNote,BxLtd,ByDate,NsDate,XszCdDate,VipNo,VipFlags,LastJcHandno,Handno";
-                        winGrid.ColumnNameAlias = ((IBaseService<GhInfo>)ghService).GetColumnNameAlias();
+                        winGrid.ColumnNameAlias = ghService.GetColumnNameAlias();
                         winGrid.AddColumnAlias("GhJcDate", "新增日期");
                         break;
                     case "流失客户":
                         displayFiled = "PlanHfPer,LastJcDate,Ch,Cp,CxName,LastJcr,LastWxlx,JcNum,XfAmount,GName,Linkman,LinkmanMobile,LinkmanTel,LinkmanAddr,VinNo,VipLsYwy,VipTjGuName,Khly,CusFlags,PhoneHfDate,PhoneState,PhoneHfStateMx,PhoneHfNote,PhoneNextHfDate,PhoneCount,MessageState,KhNote,CarNote,BxDate,BxLtd,ByDate,NsDate,XszCdDate,VipNo,VipFlags,LastJcHandno,Handno";
-                        winGrid.ColumnNameAlias = ((IBaseService<GhInfo>)ghService).GetColumnNameAlias();
+                        winGrid.ColumnNameAlias = ghService.GetColumnNameAlias();
                         break;
 
                     case "生日提醒":

@@ -113,8 +113,8 @@ namespace MiraRex.UI.Maintenance
                 ghModel.OutLsInfo.ForEach(info => info.SetPriceSC());
                 // Backups keyed by row ID are the reference for every reset in this form. IDs must
                 // be unique, or ToDictionary throws.
-                xmDic = ghModel.GhXmInfo.ToDictionary(x => x.ID, x => (GhXmInfo)AutoMapperHelper.MapTo<GhXmInfo>(x));
-                clDic = ghModel.OutLsInfo.ToDictionary(x => x.ID, x => (OutLsInfo)AutoMapperHelper.MapTo<OutLsInfo>(x));
+                xmDic = ghModel.GhXmInfo.ToDictionary(x => x.ID, x => AutoMapperHelper.MapTo<GhXmInfo>(x));
+                clDic = ghModel.OutLsInfo.ToDictionary(x => x.ID, x => AutoMapperHelper.MapTo<OutLsInfo>(x));
                 BindDataXM();
                 BindDataPJ();
                 SetColumnAllEdit();
