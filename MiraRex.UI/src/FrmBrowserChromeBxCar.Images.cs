@@ -499,13 +499,7 @@ namespace MiraRex.UI
 				}
 				if (Directory.Exists(text))
 				{
-					text = string.Concat(new object[]
-					{
-						text,
-						"\\",
-						Guid.NewGuid(),
-						".jpg"
-					});
+					text = text + "\\" + Guid.NewGuid() + ".jpg";
 					OcrImage.Save(text, System.Drawing.Imaging.ImageFormat.Jpeg);
 					if (File.Exists(text))
 					{
