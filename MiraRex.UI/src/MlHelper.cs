@@ -39,8 +39,7 @@ namespace MiraRex.UI
                 decimal cbSum = 0M;
                 // The cost argument may name several columns separated by '|'; each is summed and
                 // all are added into one cost total.
-                foreach (string text in cbFiled.Split(new char[]
-                    {'|'}))
+                foreach (string text in cbFiled.Split('|'))
                 {
                     cbSum += ToDecimalOrZero(dtNew.Compute("SUM(" + text + ")", conndition));
                 }

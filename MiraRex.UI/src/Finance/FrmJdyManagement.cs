@@ -321,10 +321,7 @@ namespace MiraRex.UI.Finance
 					this.txtGyname.Text = gysInfo.Gyname;
 				}
 			});
-			MenuStripControl.RegYwNoMenuStrip(this.winGrid, new string[]
-			{
-				"YwNo"
-			});
+			MenuStripControl.RegYwNoMenuStrip(this.winGrid, "YwNo");
 			// Starts on the current unit's HandNo. Switching it resets the dates and period for
 			// that account and reloads from the first page.
 			this.txtHandno.Value = Context.Current.OUInfo.HandNo;
@@ -459,19 +456,10 @@ namespace MiraRex.UI.Finance
 						jdyPzarrayInfo.entryId = frmJdyAddPz.Addlist[j].FpNo.ToString();
 						// Fkfs holds "accountNumber-accountName". Without at least one '-' both
 						// account fields stay empty. Anything after a second '-' is dropped.
-						if (frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
+						if (frmJdyAddPz.Addlist[j].Fkfs.Split('-').Length >= 2)
 						{
-							'-'
-						}).Length >= 2)
-						{
-							jdyPzarrayInfo.accountNumber = frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
-							{
-								'-'
-							})[0].ToString();
-							jdyPzarrayInfo.accountName = frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
-							{
-								'-'
-							})[1].ToString();
+							jdyPzarrayInfo.accountNumber = frmJdyAddPz.Addlist[j].Fkfs.Split('-')[0].ToString();
+							jdyPzarrayInfo.accountName = frmJdyAddPz.Addlist[j].Fkfs.Split('-')[1].ToString();
 						}
 						if (jdyPzarrayInfo.groupName == null || jdyPzarrayInfo.groupName == "")
 						{
@@ -602,19 +590,10 @@ namespace MiraRex.UI.Finance
 						jdyPzarrayInfo.number = frmJdyAddPz.Addlist[j].SzNo.PadLeft(5, ' ');
 						jdyPzarrayInfo.explanation = frmJdyAddPz.Addlist[j].YWXm;
 						jdyPzarrayInfo.entryId = frmJdyAddPz.Addlist[j].FpNo.ToString();
-						if (frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
+						if (frmJdyAddPz.Addlist[j].Fkfs.Split('-').Length >= 2)
 						{
-							'-'
-						}).Length >= 2)
-						{
-							jdyPzarrayInfo.accountNumber = frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
-							{
-								'-'
-							})[0].ToString();
-							jdyPzarrayInfo.accountName = frmJdyAddPz.Addlist[j].Fkfs.Split(new char[]
-							{
-								'-'
-							})[1].ToString();
+							jdyPzarrayInfo.accountNumber = frmJdyAddPz.Addlist[j].Fkfs.Split('-')[0].ToString();
+							jdyPzarrayInfo.accountName = frmJdyAddPz.Addlist[j].Fkfs.Split('-')[1].ToString();
 						}
 						if (jdyPzarrayInfo.groupName == null || jdyPzarrayInfo.groupName == "")
 						{
@@ -785,15 +764,7 @@ namespace MiraRex.UI.Finance
 							// Adds one numbered line per failing item to the summary message.
 							for (int j = 0; j < jdyPzDelNote.items.Count; j++)
 							{
-								msginfo = string.Concat(new string[]
-								{
-									msginfo,
-									"[",
-									j.ToString(),
-									"]:",
-									jdyPzDelNote.items[j].msg.ToString(),
-									"\r\n"
-								});
+								msginfo = msginfo + "[" + j.ToString() + "]:" + jdyPzDelNote.items[j].msg.ToString() + "\r\n";
 							}
 							MessageDxUtil.ShowTips(msginfo);
 						}

@@ -965,10 +965,7 @@ namespace MiraRex.Core
             {
                 roleIds = roleIds + role.ID + ",";
             }
-            roleIds = roleIds.Trim(new char[]
-			{
-				','
-			});
+            roleIds = roleIds.Trim(',');
             List<FunctionInfo> result = new List<FunctionInfo>();
             if (!string.IsNullOrEmpty(roleIds))
             {
@@ -985,10 +982,7 @@ namespace MiraRex.Core
             {
                 roleIds = roleIds + role.ID + ",";
             }
-            roleIds = roleIds.Trim(new char[]
-			{
-				','
-			});
+            roleIds = roleIds.Trim(',');
             List<FunctionNodeInfo> list = new List<FunctionNodeInfo>();
             if (!string.IsNullOrEmpty(roleIds))
             {
@@ -1139,10 +1133,7 @@ namespace MiraRex.Core
         public List<UserInfo> GetUserByBlackIP(string id)
         {
             string userIds = "-1," + dalBlackIP.GetUserIdList(id);
-            return dalUser.GetUserByListID(userIds.Trim(new char[]
-			{
-				','
-			}));
+            return dalUser.GetUserByListID(userIds.Trim(','));
         }
 
         public void AddBlackIPUser(int userID, string blackID)
