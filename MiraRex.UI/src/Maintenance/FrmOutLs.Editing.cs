@@ -251,7 +251,7 @@ namespace MiraRex.UI.Maintenance
         private void SaveEditList(List<OutLsInfo> listOut)
         {
             // A rate of zero or below is replaced by 1 before saving.
-            listOutLs.ForEach(info=> info.Rate = info.Rate <= 0 ? 1 : info.Rate); //新增修改时要检测折扣率
+            listOut.ForEach(info=> info.Rate = info.Rate <= 0 ? 1 : info.Rate); //新增修改时要检测折扣率
             if (wxService.BatchParts(ghMoble.GhInfo.Gh, null, listOut, null))
             {
                 var listStockID = listOut.Select(x => x.StockID).ToList();

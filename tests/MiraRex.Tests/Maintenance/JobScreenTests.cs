@@ -707,6 +707,35 @@ namespace MiraRex.Tests.Maintenance
         }
 
         /// <summary>
+        /// 领料出库 opened from the order (as the front desk opens it) on a slip whose line was stored at rate 0: the line
+        /// focused, 修改 pressed and the part dialog confirmed, the line is saved at rate 1.
+        /// </summary>
+        [Fact]
+        public void AnIssuedLineAtRateZeroIsSavedAtRateOneWhenEditedOnThePartsIssueScreen()
+        {
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                int stockId = CallerFactory<IStockService>.Instance.InsertEx(new StockInfo { Nno = "T53-RA", Name = "刹车盘", Unit = "个", Kcamount = 5, Price_R = 80, Price_B = 40, Handno = "1001", Depot = "总库" });
+                string gh = CheckIn("贵A5R001");
+                Assert.False(string.IsNullOrEmpty(CallerFactory<IMaintenanceMgService>.Instance.AddParts(new List<OutLsInfo> { new OutLsInfo { Gh = gh, Handno = "1001", Nno = "T53-RA", Name = "刹车盘", Unit = "个",
+                    Ckamount = 1, Price_B = 40, Price_S = 80, StockID = stockId, Depot = "总库", Sflx = "现金", SflxType = SflxType.收费类.ToString(), Per = "管理员", IsJXC = true } }, OutType.领料出库, true)));
+                var issue = new FrmOutLs { PartGh = gh, LoadType = "前台接待调用", PartGhID = CallerFactory<IGhService>.Instance.Find("Gh='" + gh + "'").Single().ID.ToString() };
+                issue.Show();
+                Application.DoEvents();
+                Field<WinGridView>(issue, "winGridCheck").SetFocusedRow("Nno", "T53-RA");
+                OnShown<FrmOutEditTool>(d => Press(d, "btnSave"));
+                Press(issue, "btnEdit");
+                AppDomain.CurrentDomain.SetData("result", new[] { gh });
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown"); Assert.True(shownList.Length == 0, string.Join("\n", shownList));
+            string order = ((string[])client.GetData("result"))[0];
+            AppDomain.Unload(client);
+            Assert.Equal(new[] { "1|1" }, CallerFactory<IMaintenanceMgService>.Instance.GetParts(order, OutType.领料出库).Select(x => x.Ckamount.ToString("0") + "|" + x.Rate.ToString("0")).ToArray());
+        }
+
+        /// <summary>
         /// 维修工单, a key typed there a while before: member card 88014001 scanned (each key within 70 ms, then Enter)
         /// opens a new order for that card.
         /// </summary>
