@@ -162,9 +162,21 @@ namespace MiraRex.UI.Maintenance
 
                  // Replaces the stored list: every row for this item and hand number is deleted,
                  // then each remaining row is added back. Single quotes in the hand number are
-                 // doubled so the value stays inside its SQL literal.
-                 basicService.DeleteWxZhcl(string.Format("XmID={0} AND HandNo='{1}'", this.XmID.ToInt32(0), this.HandNo?.Replace("'", "''")));
-                editList.ForEach(item => basicService.AddWxZhcl(item));
+                 // doubled so the value stays inside its SQL literal. An add that fails puts the
+                 // stored rows back before the error is shown.
+                string where = string.Format("XmID={0} AND HandNo='{1}'", this.XmID.ToInt32(0), this.HandNo?.Replace("'", "''"));
+                var storedList = basicService.GetWxZhcl(where, "order by Id");
+                 basicService.DeleteWxZhcl(where);
+                try
+                {
+                    editList.ForEach(item => basicService.AddWxZhcl(item));
+                }
+                catch
+                {
+                    basicService.DeleteWxZhcl(where);
+                    storedList.ForEach(item => basicService.AddWxZhcl(item));
+                    throw;
+                }
                 
                 StateEx.ShowActionState(this, StateManager.ActionMessag);
                 this.DialogResult = DialogResult.OK;
