@@ -76,10 +76,11 @@ namespace MiraRex.UI.Maintenance
                             // DeleteRow removes that row from the grid.
                             LogDbHelper.SaveLog(GenerDbLog.GhZf(winGridGD.gridView1.GetFocusedDataRow()));
                             StateEx.ShowActionState(this, StateManager.ActionMessag);
-                            winGridGD.gridView1.DeleteRow(winGridGD.gridView1.FocusedRowHandle);
                             // tip is false so that only the action state from ShowActionState is
-                            // shown, not a second "操作成功" box.
-                            EditWxSate(WxState.作废, false);
+                            // shown, not a second "操作成功" box. It reads the focused row, so it
+                            // runs before DeleteRow, and only when the voided order is kept.
+                            if (Is_GhZfValue) EditWxSate(WxState.作废, false);
+                            winGridGD.gridView1.DeleteRow(winGridGD.gridView1.FocusedRowHandle);
                             // A null event argument is passed; the handler has to cope with it and
                             // refresh from whatever row now has focus.
                             winGridGD_FocusedRowObjectChanged(sender, null);

@@ -16,7 +16,7 @@ namespace MiraRex.Tests.Maintenance
 {
     /// <summary>
     /// The workshop's screens as a user clicks them: 领料退货 returns an issued part no more than once,
-    /// 派工管理 finds the order in repair and dispatches and completes its labour items.
+    /// 派工管理 finds the order in repair and dispatches and completes its labour items, 配件询价 voids the order chosen alone.
     /// </summary>
     [Collection("SqlServer")]
     public class WorkshopTests
@@ -178,6 +178,44 @@ namespace MiraRex.Tests.Maintenance
             Assert.Equal(new[] { "机修|机修一组", "机修|机修一组" }, done.Select(x => x.XlGz + "|" + x.XlBz));
             Assert.All(done, x => Assert.Equal(DateTime.Today, x.PgDate.Date));
             Assert.All(done, x => Assert.Equal(DateTime.Today.AddHours(16), x.WgDate));
+        }
+
+        /// <summary>
+        /// 配件询价: 转作废 (reason given, confirmed) on the first of two orders in repair, with the voided order deleted as seeded
+        /// and with it kept (工单作废后继续保留记录 = 1): the quote state 作废 goes to the voided order alone, never to the order
+        /// that has the focus once its row is gone.
+        /// </summary>
+        [Fact]
+        public void VoidingAnOrderOnTheQuoteScreenMarksThatOrderAlone()
+        {
+            foreach (string kept in new[] { "0", "1" })
+            {
+                db.Count("UPDATE UT_A_SysSet SET SysValueC=N'" + kept + "' WHERE Type='system' AND SysName=N'工单作废后继续保留记录' AND Handno='1001'; SELECT @@ROWCOUNT");
+                var client = RunInEdition(db, () => Catch(() =>
+                {
+                    var shown = Start(true);
+                    string run = SysArg.IsGhZfValue ? "1" : "0";
+                    string gh = OrderWithTwoItems("贵A0003" + run);
+                    OrderWithTwoItems("贵A0004" + run);
+                    AppDomain.CurrentDomain.SetData("gh", gh);
+                    var screen = Open<FrmXuJia>("WXGL_PJ_PJBJ", "配件询价");
+                    Press(screen, "btnRefresh");
+                    Field<WinGridView>(screen, "winGridGD").SetFocusedRow("Gh", gh);
+                    Press(screen, "btnEditState");
+                    OnShown<FrmGhZfReason>(d => { Type(d, "txtReason", "客户取消"); Press(d, "btnConfrim"); });
+                    var strip = Field<ContextMenuStrip>(Field<object>(screen, "popGhState"), "strip");
+                    strip.Items.Cast<ToolStripItem>().Single(i => i.Text == "转作废").PerformClick();
+                    Application.DoEvents();
+                    Done(shown);
+                }));
+                string order = (string)client.GetData("gh");
+                Assert.Equal(new[] { "提示信息|您确定将此工单【" + order + "】作废吗？\r\n会将正式项目转移至估算,领料配件退货并转移到估算。" }, (string[])client.GetData("shown"));
+                AppDomain.Unload(client);
+                db.Count("UPDATE UT_A_SysSet SET SysValueC=N'0' WHERE Type='system' AND SysName=N'工单作废后继续保留记录' AND Handno='1001'; SELECT @@ROWCOUNT");
+                Assert.Equal(0, db.Count("SELECT COUNT(*) FROM UT_X_Gh WHERE WxState=N'作废' AND Gh<>'" + order + "'"));
+                Assert.Equal(kept == "1" ? 1 : 0, db.Count("SELECT COUNT(*) FROM UT_X_Gh WHERE Gh='" + order + "'"));
+                Assert.Equal(kept == "1" ? 1 : 0, db.Count("SELECT COUNT(*) FROM UT_X_Gh WHERE WxState=N'作废' AND GhState=N'作废' AND Gh='" + order + "'"));
+            }
         }
     }
 }
