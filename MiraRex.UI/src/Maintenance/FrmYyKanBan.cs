@@ -80,8 +80,9 @@ namespace MiraRex.UI.Maintenance
 
             SysSetInfo sysTime = basicService.GetSysArgInfo("客户看板刷新频率", ouInfo.HandNo);
             // The setting is in seconds and must be a positive whole number, e.g. "60" gives 60000
-            // ms; with no setting the list reloads every 30 s.
-            this.timerTime.Interval = sysTime != null ? Convert.ToInt32(sysTime.SysValueC) * 1000 : 30000;  
+            // ms; the customer board's "seconds|days" form gives its seconds. With no setting the
+            // list reloads every 30 s.
+            this.timerTime.Interval = sysTime != null ? Convert.ToInt32(sysTime.SysValueC.Split('|')[0]) * 1000 : 30000;  
             this.timerNextPage.Interval = 10000;
             
             //添加时钟更新.

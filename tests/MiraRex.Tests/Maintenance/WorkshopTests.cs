@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraLayout;
 using MiraRex.Entity;
@@ -16,7 +18,8 @@ namespace MiraRex.Tests.Maintenance
 {
     /// <summary>
     /// The workshop's screens as a user clicks them: 领料退货 returns an issued part no more than once,
-    /// 派工管理 finds the order in repair and dispatches and completes its labour items, 配件询价 voids the order chosen alone.
+    /// 派工管理 finds the order in repair and dispatches and completes its labour items, 配件询价 voids the order chosen alone;
+    /// the booking board (-Y) opens on the refresh setting that the customer board reads.
     /// </summary>
     [Collection("SqlServer")]
     public class WorkshopTests
@@ -216,6 +219,31 @@ namespace MiraRex.Tests.Maintenance
                 Assert.Equal(kept == "1" ? 1 : 0, db.Count("SELECT COUNT(*) FROM UT_X_Gh WHERE Gh='" + order + "'"));
                 Assert.Equal(kept == "1" ? 1 : 0, db.Count("SELECT COUNT(*) FROM UT_X_Gh WHERE WxState=N'作废' AND GhState=N'作废' AND Gh='" + order + "'"));
             }
+        }
+
+        /// <summary>客户看板刷新频率 in the customer board's "seconds|days" form (60|3): 预约看板 (-Y) opens on it all the same.</summary>
+        [Fact]
+        public void TheBookingBoardOpensOnTheCustomerBoardsSecondsAndDays()
+        {
+            db.Count("UPDATE UT_A_SysSet SET SysValueC=N'60|3' WHERE Type='system' AND SysName=N'客户看板刷新频率' AND Handno='1001'; SELECT @@ROWCOUNT");
+            var client = Run(db, () => Catch(() =>
+            {
+                var shown = ReadMessageBoxes();
+                Application.Idle += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x is FrmYyKanBan).ToList())
+                    {
+                        shown.Add("opened|" + f.Text);
+                        f.Close();
+                    }
+                };
+                typeof(Portal).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { "-Y" } });
+                AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
+            }));
+            db.Count("UPDATE UT_A_SysSet SET SysValueC=N'60' WHERE Type='system' AND SysName=N'客户看板刷新频率' AND Handno='1001'; SELECT @@ROWCOUNT");
+            var shownList = (string[])client.GetData("shown");
+            AppDomain.Unload(client);
+            Assert.Equal(new[] { "opened|预约看板" }, shownList);
         }
     }
 }
