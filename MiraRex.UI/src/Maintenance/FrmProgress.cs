@@ -58,9 +58,9 @@ namespace MiraRex.UI.Maintenance
             if (fontSizeSet != null) winGridMx.Appearance.Row.Font = new Font("Tahoma", System.Convert.ToString(fontSizeSet.SysValueC).ToFloat(), FontStyle.Bold);
 
             SysSetInfo s = basicService.GetSysArgInfo("客户看板刷新频率", ouInfo.HandNo);
-            // The setting is in seconds. For example, "20" gives 20000 ms. Without the setting,
-            // the interval is 30 s.
-            timerTime.Interval = s != null ? System.Convert.ToInt32(s.SysValueC) * 1000 : 30000;
+            // The setting is in seconds. For example, "20" gives 20000 ms; the customer board's
+            // "seconds|days" form gives its seconds. Without the setting, the interval is 30 s.
+            timerTime.Interval = s != null ? System.Convert.ToInt32(s.SysValueC.Split('|')[0]) * 1000 : 30000;
             // 设置整个页面滚动效果
             timerNextPage.Interval = 10000;
 

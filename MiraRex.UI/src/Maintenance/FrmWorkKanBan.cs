@@ -43,9 +43,10 @@ namespace MiraRex.UI.Maintenance
                 this.txtHandnoLog.Image = new System.Drawing.Bitmap(System.Drawing.Image.FromFile(imagePath), new System.Drawing.Size(35, 35));
             }
             var sysArg = basicService.GetSysArgInfo("客户看板刷新频率", ouInfo.HandNo);
-            // Without the setting, the widget keeps its current interval.
+            // Without the setting, the widget keeps its current interval; the customer board's
+            // "seconds|days" form gives its seconds.
             if (sysArg != null)
-                WidgetCusView.InterVal = Convert.ToInt32(sysArg.SysValueC);
+                WidgetCusView.InterVal = Convert.ToInt32(sysArg.SysValueC.Split('|')[0]);
             // The first tick comes one second after start, so the placeholder time shows until
             // then.
             timerTime.Start();

@@ -19,7 +19,7 @@ namespace MiraRex.Tests.Maintenance
     /// <summary>
     /// The workshop's screens as a user clicks them: 领料退货 returns an issued part no more than once,
     /// 派工管理 finds the order in repair and dispatches and completes its labour items, 配件询价 voids the order chosen alone;
-    /// the booking board (-Y) opens on the refresh setting that the customer board reads.
+    /// the boards open on the refresh setting that the customer board reads.
     /// </summary>
     [Collection("SqlServer")]
     public class WorkshopTests
@@ -221,9 +221,12 @@ namespace MiraRex.Tests.Maintenance
             }
         }
 
-        /// <summary>客户看板刷新频率 in the customer board's "seconds|days" form (60|3): 预约看板 (-Y) opens on it all the same.</summary>
+        /// <summary>
+        /// 客户看板刷新频率 in the customer board's "seconds|days" form (60|3): 预约看板 (-Y), 车间维修进度表看板 (-P) and 车间看板 from its
+        /// menu open on it all the same.
+        /// </summary>
         [Fact]
-        public void TheBookingBoardOpensOnTheCustomerBoardsSecondsAndDays()
+        public void TheBoardsOpenOnTheCustomerBoardsSecondsAndDays()
         {
             db.Count("UPDATE UT_A_SysSet SET SysValueC=N'60|3' WHERE Type='system' AND SysName=N'客户看板刷新频率' AND Handno='1001'; SELECT @@ROWCOUNT");
             var client = Run(db, () => Catch(() =>
@@ -231,19 +234,27 @@ namespace MiraRex.Tests.Maintenance
                 var shown = ReadMessageBoxes();
                 Application.Idle += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x is FrmYyKanBan).ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && (x is FrmYyKanBan || x is FrmProgress)).ToList())
                     {
                         shown.Add("opened|" + f.Text);
                         f.Close();
                     }
                 };
-                typeof(Portal).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { "-Y" } });
+                foreach (string arg in new[] { "-Y", "-P" })
+                    typeof(Portal).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { arg } });
                 AppDomain.CurrentDomain.SetData("shown", shown.ToArray());
             }));
+            var workshop = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true);
+                OpenMenu(MainForm.Instance, "MiraRex.UI.Maintenance.FrmWorkKanBan,MiraRex.UI.exe,alone", "WXGL_CJ_CJKB", "车间看板");
+                Done(shown);
+            }));
             db.Count("UPDATE UT_A_SysSet SET SysValueC=N'60' WHERE Type='system' AND SysName=N'客户看板刷新频率' AND Handno='1001'; SELECT @@ROWCOUNT");
-            var shownList = (string[])client.GetData("shown");
+            var shownList = ((string[])client.GetData("shown")).Concat((string[])workshop.GetData("shown")).ToArray();
             AppDomain.Unload(client);
-            Assert.Equal(new[] { "opened|预约看板" }, shownList);
+            AppDomain.Unload(workshop);
+            Assert.Equal(new[] { "opened|预约看板", "opened|车间维修进度表看板", "dialog|FrmWorkKanBan" }, shownList);
         }
     }
 }
