@@ -260,6 +260,7 @@ namespace MiraRex.UI.Maintenance
             this.btnExport.Click += this.btnExport_Click;
             this.btnFltj.Click += this.btnFltj_Click;
             this.btnFLHZ.Click += this.btnFLHZ_Click;
+            this.btnSearch2.Click += this.btnSearch2_Click;
             this.txtCh.KeyDown += this.txtCh_KeyDown;
             this.btnGzSearch.Click += this.btnGzSearch_Click;
             this.btnBjdSearch.Click += this.btnBjdSearch_Click;

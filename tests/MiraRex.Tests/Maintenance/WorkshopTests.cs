@@ -256,5 +256,23 @@ namespace MiraRex.Tests.Maintenance
             AppDomain.Unload(workshop);
             Assert.Equal(new[] { "opened|预约看板", "opened|车间维修进度表看板", "dialog|FrmWorkKanBan" }, shownList);
         }
+
+        /// <summary>工单记录: a plate typed and &F.查询 pressed runs the quick search, which asks whether to search beyond the dates.</summary>
+        [Fact]
+        public void TheQuickSearchButtonOfTheOrderRecordsSearchesThePlateTyped()
+        {
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                var shown = Start(true, "是否直接查询");
+                var screen = Open<FrmRepairOutput>("WXGL_QT_YJCX", "工单记录");
+                shown.Clear();
+                Type(screen, "txtCh", "贵A9Q999");
+                Press(screen, "btnSearch2");
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown");
+            AppDomain.Unload(client);
+            Assert.Single(shownList, x => x.Contains("期间无“贵A9Q999”的记录，是否直接查询“贵A9Q999”的记录?"));
+        }
     }
 }
