@@ -583,7 +583,7 @@ namespace MiraRex.UI.Accessory
 
         private void btnOutLists_Click(object sender, EventArgs e)
         {
-            if (!Context.HasFunction("ContentMenu_AutoPart_IN"))
+            if (!Context.HasFunction("ContentMenu_AutoPart_OUT"))
             {
                 MessageBox.Show("没有权限查看此功能，请联系管理员！");
                 return;
@@ -597,7 +597,7 @@ namespace MiraRex.UI.Accessory
 
         private void btnInLists_Click(object sender, EventArgs e)
         {
-            if (!Context.HasFunction("ContentMenu_AutoPart_OUT"))
+            if (!Context.HasFunction("ContentMenu_AutoPart_IN"))
             {
                 MessageBox.Show("没有权限查看此功能，请联系管理员！");
                 return;

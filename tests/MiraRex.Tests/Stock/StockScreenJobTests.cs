@@ -373,6 +373,43 @@ namespace MiraRex.Tests.StockFlow
         }
 
         [Fact]
+        public void AUserWithOnlyTheInboundRightOpensTheInboundListAndNotTheOutboundOne()
+        {
+            Part("T53-R1", 5, "");
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                // The user holds 进库历史 (ContentMenu_AutoPart_IN) but not 出库历史 (ContentMenu_AutoPart_OUT).
+                MiraRex.BaseUI.Context.IsSupperAdmin = false;
+                MiraRex.BaseUI.Context.Current.FunKeys.Add("CONTENTMENU_AUTOPART_OUT");
+                MiraRex.BaseUI.Context.Current.FunctionDict["CONTENTMENU_AUTOPART_IN"] = "";
+                MiraRex.BaseUI.Context.Current.FunctionDict.Remove("CONTENTMENU_AUTOPART_OUT");
+                var screen = Open<MiraRex.UI.Accessory.FrmSales>("PJGL_XSGL_XSCK");
+                Field<System.Windows.Forms.Control>(screen, "txtNno").Text = "T53-R1";
+                Press(screen, "btnSearch");
+                OnShown<MiraRex.UI.Accessory.FrmAddSales>(slip =>
+                {
+                    Field<System.Windows.Forms.Control>(slip, "txtGName").Text = "T53散客";
+                    Field<System.Windows.Forms.Control>(slip, "txtFkfs").Text = "现金";
+                    Press(slip, "确定");
+                });
+                Press(screen, "btnAddSale");
+                // 添加配件: the outbound list's button, then the inbound list's.
+                OnShown<MiraRex.UI.Accessory.FormSalesAddParts>(line =>
+                {
+                    noted.Add("out");
+                    Press(line, "btnOutLists");
+                    noted.Add("in");
+                    Press(line, "btnInLists");
+                    line.Close();
+                });
+                Press(screen, "btnAddCommitity");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "out", "|没有权限查看此功能，请联系管理员！", "in", "dialog|MenuNno" }, shown);
+        }
+
+        [Fact]
         public void ACounterSaleOfTwoIsConfirmedOutOfStock()
         {
             // No supplier: the sale screen's search asks for Gyname = '' while its supplier box is empty (SearchCondition keeps empty values).
