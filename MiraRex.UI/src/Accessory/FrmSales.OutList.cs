@@ -403,9 +403,10 @@ namespace MiraRex.UI.Accessory
             if (selectIndex == null || selectIndex.Count == 0) return;
             var listEditOutls = new List<OutLsInfo>();
             var listStock = new List<StockInfo>();
-            // The grid row indexes are used as GetRow handles. This assumes the check grid is not
-            // grouped or filtered into a different order.
-            selectIndex.ForEach(i => listEditOutls.Add(this.winGridCheck.gridView1.GetRow(i) as OutLsInfo));
+            // The grid row indexes are used as GetRow handles of the grid they came from: the
+            // stock grid when isHandleType is true, otherwise the check grid.
+            if (isHandleType) selectIndex.ForEach(i => listStock.Add(this.winGridStock.gridView1.GetRow(i) as StockInfo));
+            else selectIndex.ForEach(i => listEditOutls.Add(this.winGridCheck.gridView1.GetRow(i) as OutLsInfo));
             // The isHandleType flag is true when called from the stock grid. Only the edit path
             // (false) preloads the stock records of the selected lines, skipping StockID 0 or
             // below.
@@ -421,13 +422,15 @@ namespace MiraRex.UI.Accessory
             {
                 StateEx.ShowTackState(this, () =>
                 {
-                    // Lines returned with an empty Nno are left unsaved. Each saved line refreshes
-                    // its own stock row.
+                    // Lines returned with an empty Nno are left unsaved. Lines made from stock rows
+                    // are new and inserted, the others updated. Each saved line refreshes its own
+                    // stock row.
                     dlg.listOutLs.ForEach(info=>
                     {
                         if (!string.IsNullOrEmpty(info.Nno))
                         {
-                            outService.Update(info, info.ID);
+                            if (isHandleType) outService.Insert(info);
+                            else outService.Update(info, info.ID);
                             this.RefreshStock(info);//外库存
                         }
                     });

@@ -373,6 +373,40 @@ namespace MiraRex.Tests.StockFlow
         }
 
         [Fact]
+        public void TwoPartsTickedOnTheSaleScreensStockGridAreAddedToTheSale()
+        {
+            int a = Part("T53-K1", 5, ""), b = Part("T53-K2", 5, "");
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var screen = Open<MiraRex.UI.Accessory.FrmSales>("PJGL_XSGL_XSCK");
+                Field<System.Windows.Forms.Control>(screen, "txtNno").Text = "T53-K";
+                Press(screen, "btnSearch");
+                OnShown<MiraRex.UI.Accessory.FrmAddSales>(slip =>
+                {
+                    Field<System.Windows.Forms.Control>(slip, "txtGName").Text = "T53散客";
+                    Field<System.Windows.Forms.Control>(slip, "txtFkfs").Text = "现金";
+                    Press(slip, "确定");
+                });
+                Press(screen, "btnAddSale");
+                // Both found parts ticked, then 添加配件: the bulk dialog lists them and saves.
+                Field<ObvoZa.WinControls.WinGridView>(screen, "winGridStock").Selection.SetCheckRows(new[] { 0, 1 }, true);
+                OnShown<MiraRex.UI.Maintenance.FrmEditSalesAll>(all =>
+                {
+                    var lines = (System.Collections.Generic.List<OutLsInfo>)Field<global::DevExpress.XtraGrid.GridControl>(all, "gridControl").DataSource;
+                    noted.AddRange(lines.Select(x => "line|" + x.Nno).OrderBy(x => x));
+                    Press(all, "btnConfrim");
+                    if (all.DialogResult != System.Windows.Forms.DialogResult.OK) all.Close();
+                });
+                Press(screen, "btnAddCommitity");
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "line|T53-K1", "line|T53-K2" }, shown);
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T53-K1' AND Ckamount=1 AND GName=N'T53散客' AND OutNo<>'' AND StockID=" + a));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T53-K2' AND Ckamount=1 AND GName=N'T53散客' AND OutNo<>'' AND StockID=" + b));
+        }
+
+        [Fact]
         public void AUserWithOnlyTheInboundRightOpensTheInboundListAndNotTheOutboundOne()
         {
             Part("T53-R1", 5, "");
