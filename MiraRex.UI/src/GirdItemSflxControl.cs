@@ -231,7 +231,7 @@ namespace MiraRex.UI
         {
             TreeListNode node = FindItem(name);
             if (node == null) return;
-            _treeList.Nodes.Remove(node);
+            node.ParentNode.Nodes.Remove(node);
             _treeList.Refresh();
         }
     }

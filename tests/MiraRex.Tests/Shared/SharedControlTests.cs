@@ -89,6 +89,28 @@ namespace MiraRex.Tests.Shared
         }
     }
 
+    public class GirdItemSflxControlTests
+    {
+        [Fact]
+        public void RemovingAChargeTypeTakesItOutOfItsCategory()
+        {
+            var types = new DataTable();
+            types.Columns.Add("ID");
+            types.Columns.Add("PID");
+            types.Columns.Add("Name");
+            types.Rows.Add("1", "-1", "维修");
+            types.Rows.Add("2", "1", "自费");
+            types.Rows.Add("3", "1", "保险");
+            using (var tree = new DevExpress.XtraTreeList.TreeList { KeyFieldName = "ID", ParentFieldName = "PID", DataSource = types })
+            {
+                var sflx = new GirdItemSflxControl(new DevExpress.XtraGrid.Views.Grid.GridView(), new DevExpress.XtraEditors.Repository.RepositoryItemTreeListLookUpEdit(), tree, false);
+                sflx.RemoveNode("自费");
+                Assert.Null(sflx.FindItem("自费"));
+                Assert.Equal(new[] { "保险" }, tree.Nodes[0].Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => n.GetValue("Name").ToString()));
+            }
+        }
+    }
+
     [Collection("SqlServer")]
     public class SharedPickerTests
     {
