@@ -61,7 +61,7 @@ namespace MiraRex.UI.Finance
             // the description.
             InitEvents();
         }
-        public FrmPerPayment(int id, bool isYsYf = false)
+        public FrmPerPayment(int id, bool isYsYf = true)
         {
             InitializeComponent();
             this.ID = id.ToString();
