@@ -319,7 +319,7 @@ namespace MiraRex.UI.Maintenance
                 outLs.Price_B = stock.Price_B;//成本价
                 outLs.Price_C = stock.Price_C;
                 outLs.StockID = stock.ID;
-                outLs.OutType = BillType.CK.ToString();
+                outLs.OutType = BillType.销售出库.ToString();
                 outLs.Per = Context.Current.UserInfo.FullName;
                 outLs.Handno = Context.Current.OUInfo.HandNo;
                 outLs.Gyname = stock.Gyname;
