@@ -402,8 +402,8 @@ namespace MiraRex.Tests.StockFlow
                 Done(noted);
             }));
             Assert.Equal(new[] { "line|T53-K1", "line|T53-K2" }, shown);
-            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T53-K1' AND Ckamount=1 AND GName=N'T53散客' AND OutNo<>'' AND StockID=" + a));
-            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T53-K2' AND Ckamount=1 AND GName=N'T53散客' AND OutNo<>'' AND StockID=" + b));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T53-K1' AND Ckamount=1 AND GName=N'T53散客' AND OutNo<>'' AND OutType=N'销售出库' AND StockID=" + a));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_D_OutLs WHERE Nno='T53-K2' AND Ckamount=1 AND GName=N'T53散客' AND OutNo<>'' AND OutType=N'销售出库' AND StockID=" + b));
         }
 
         [Fact]
@@ -415,7 +415,6 @@ namespace MiraRex.Tests.StockFlow
                 var noted = Start(true);
                 // The user holds 进库历史 (ContentMenu_AutoPart_IN) but not 出库历史 (ContentMenu_AutoPart_OUT).
                 MiraRex.BaseUI.Context.IsSupperAdmin = false;
-                MiraRex.BaseUI.Context.Current.FunKeys.Add("CONTENTMENU_AUTOPART_OUT");
                 MiraRex.BaseUI.Context.Current.FunctionDict["CONTENTMENU_AUTOPART_IN"] = "";
                 MiraRex.BaseUI.Context.Current.FunctionDict.Remove("CONTENTMENU_AUTOPART_OUT");
                 var screen = Open<MiraRex.UI.Accessory.FrmSales>("PJGL_XSGL_XSCK");
