@@ -102,14 +102,14 @@ namespace MiraRex.Data
         }
 
         /// <summary>
-        /// 全部功能的Key(ControlID)，大写，同Context.HasFunction的比较
+        /// 全部功能的Key(ControlID)
         /// </summary>
         public HashSet<string> GetAllKey()
         {
             HashSet<string> keys = new HashSet<string>();
             foreach (DataRow row in ExecuteDataTable("SELECT ControlID FROM T_ACL_Function", (DbTransaction)null).Rows)
             {
-                keys.Add(row["ControlID"].ToString().ToUpper());
+                keys.Add(row["ControlID"].ToString());
             }
             return keys;
         }

@@ -429,8 +429,8 @@ namespace MiraRex.BaseUI
         {
             ISystemMgService iSys = CallerFactory<ISystemMgService>.Instance;
 
-            //所有功能Key
-            Current.FunKeys = iSys.GetAllFunKey();
+            //所有功能Key：大写，HasFunction按大写查找
+            Current.FunKeys = new HashSet<string>(iSys.GetAllFunKey().Select(x => x.ToUpper()));
 
             // FunctionDict is replaced with a new dictionary, so references taken earlier keep the
             // old contents.
