@@ -133,8 +133,8 @@ namespace MiraRex.UI
                     if (serverVoiceData.FuncDates != null)
                     {
                         localVoiceData.FuncDates.RemoveAll(x => serverVoiceData.FuncDates.Exists(y => x.Id == y.Id));
+                        localVoiceData.FuncDates.AddRange(serverVoiceData.FuncDates);
                     }
-                    localVoiceData.FuncDates.AddRange(serverVoiceData.FuncDates);
                     Save(localVoiceData);
                 }
                 catch { }
