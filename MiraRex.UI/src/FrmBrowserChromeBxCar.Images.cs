@@ -540,7 +540,7 @@ namespace MiraRex.UI
 								this.cusAttach.DeletePhysics(string.Format("Category not in ('车辆附件','工单附件') and Category='{0}' and OwnerID='{1}'", SqlEscape(uploadFileModel.cateGory), SqlEscape(uploadFileModel.ownerID)));
 								uploadedModel = AttrchHelper.UploadFile(uploadFileModel, out success, out message);
 							}
-							result = true;
+							result = success;
 							return result;
 						}
 					}
@@ -589,7 +589,8 @@ namespace MiraRex.UI
 				string text = "";
 				text = this.dragFiles[0];
 				if (this.pictureBoxXsz01.Image != null) this.pictureBoxXsz01.Image.Dispose();
-				this.pictureBoxXsz01.Image = System.Drawing.Image.FromFile(text);
+				try { this.pictureBoxXsz01.Image = System.Drawing.Image.FromFile(text); }
+				catch (Exception ex) { this.pictureBoxXsz01.Image = null; this.dragFiles.Clear(); MessageBox.Show(ex.Message); return; }
 				this.pictureBoxXsz01.Tag = text;
 				this.pictureBoxXsz01.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 				this.pictureBoxXsz01.Refresh();
@@ -622,7 +623,8 @@ namespace MiraRex.UI
 				string text = "";
 				text = this.dragFiles[0];
 				if (this.pictureBoxSfz01.Image != null) this.pictureBoxSfz01.Image.Dispose();
-				this.pictureBoxSfz01.Image = System.Drawing.Image.FromFile(text);
+				try { this.pictureBoxSfz01.Image = System.Drawing.Image.FromFile(text); }
+				catch (Exception ex) { this.pictureBoxSfz01.Image = null; this.dragFiles.Clear(); MessageBox.Show(ex.Message); return; }
 				this.pictureBoxSfz01.Tag = text;
 				this.pictureBoxSfz01.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 				this.pictureBoxSfz01.Refresh();
@@ -668,7 +670,8 @@ namespace MiraRex.UI
 					}, new StateMessage("loading", "正在将Pdf文件转换为图片！", "请稍后……", StateType.Task));
 				}
 				if (this.pictureBoxXsz02.Image != null) this.pictureBoxXsz02.Image.Dispose();
-				this.pictureBoxXsz02.Image = System.Drawing.Image.FromFile(text);
+				try { this.pictureBoxXsz02.Image = System.Drawing.Image.FromFile(text); }
+				catch (Exception ex) { this.pictureBoxXsz02.Image = null; this.dragFiles.Clear(); MessageBox.Show(ex.Message); return; }
 				this.pictureBoxXsz02.Tag = text;
 				this.pictureBoxXsz02.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 				this.pictureBoxXsz02.Refresh();
@@ -714,7 +717,8 @@ namespace MiraRex.UI
 					}, new StateMessage("loading", "正在将Pdf文件转换为图片！", "请稍后……", StateType.Task));
 				}
 				if (this.pictureBoxSfz02.Image != null) this.pictureBoxSfz02.Image.Dispose();
-				this.pictureBoxSfz02.Image = System.Drawing.Image.FromFile(text);
+				try { this.pictureBoxSfz02.Image = System.Drawing.Image.FromFile(text); }
+				catch (Exception ex) { this.pictureBoxSfz02.Image = null; this.dragFiles.Clear(); MessageBox.Show(ex.Message); return; }
 				this.pictureBoxSfz02.Tag = text;
 				this.pictureBoxSfz02.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 				this.pictureBoxSfz02.Refresh();

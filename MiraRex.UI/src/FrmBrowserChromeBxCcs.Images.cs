@@ -79,9 +79,8 @@ namespace MiraRex.UI
                             FrmOcrBxCar.DeleteFile(model);
                             ReturnFile = AttrchHelper.UploadFile(model, out bReturn, out ReturnMsg);
                         }
-                        // Returns true once the uploads have been attempted; bReturn and ReturnMsg
-                        // from UploadFile do not affect the result.
-                        return true;
+                        // The result is that of the last upload.
+                        return bReturn;
                     }
                 }
             }

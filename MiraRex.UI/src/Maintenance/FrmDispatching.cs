@@ -38,7 +38,7 @@ namespace MiraRex.UI.Maintenance
         {
             InitializeComponent();
             //维修工单
-            this.winGridYY.OnRefresh += new EventHandler(winGridYY_OnRefresh);
+            this.winGridYY.OnRefresh += new EventHandler(btnReset_Click);
             this.winGridYY.ShowLineNumber = true;
             this.winGridYY.BestFitColumnWith = false;
             this.winGridYY.gridView1.DataSourceChanged += new EventHandler(winGridYY_DataSourceChanged);

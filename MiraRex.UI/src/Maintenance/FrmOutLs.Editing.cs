@@ -413,7 +413,7 @@ namespace MiraRex.UI.Maintenance
                                 listNotGk.Add(x);
                         });
                         //部分退货部分未退货
-                        if (listNotGk.Count == outList.Count)
+                        if (listAllowGk.Count == 0)
                         {
                             MessageDxUtil.ShowTips("领料单号【" + tmpInfo.OutNo + "】已经全部退货，不能在继续归库！");
                             return;

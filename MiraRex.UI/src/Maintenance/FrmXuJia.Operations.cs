@@ -194,6 +194,7 @@ namespace MiraRex.UI.Maintenance
         /// </summary>
         private void barButAllAdd_Click(object sender, ItemClickEventArgs e)
         {
+            if (winGridGD.gridView1.RowCount == 0) return;
             var f = new FrmEditXuJiaPJAll(winGridGD.GetRCValue("Gh").ToString(), null);
             if (f.ShowDialog() == DialogResult.OK)
             {
@@ -211,6 +212,7 @@ namespace MiraRex.UI.Maintenance
         /// </summary>
         private void barButXmOneAdd__Click(object sender, ItemClickEventArgs e)
         {
+            if (winGridGD.gridView1.RowCount == 0) return;
             var f = new FrmEditMaiProject(winGridGD.GetRCValue("Gh").ToString());
             f.XmType = xmType;
             f.OnDataSaved += (x, y) =>
@@ -225,6 +227,7 @@ namespace MiraRex.UI.Maintenance
         /// </summary>
         private void barButXmAllAdd_Click(object sender, ItemClickEventArgs e)
         {
+            if (winGridGD.gridView1.RowCount == 0) return;
             var f = new FrmEditXunJiaXMAll(winGridGD.GetRCValue("Gh").ToString(), xmType);
             if (f.ShowDialog() == DialogResult.OK)
             {

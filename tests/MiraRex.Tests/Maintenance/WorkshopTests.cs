@@ -47,6 +47,14 @@ namespace MiraRex.Tests.Maintenance
         /// <summary>领料出库: a new slip for the order, each stock part (number, quantity) added on the part dialog, then confirmed.</summary>
         static void Issue(string gh, params string[] parts)
         {
+            var issue = AddToSlip(gh, parts);
+            OnShown<FrmOutEditTools>(d => Press(d, "btnConfrim"));
+            Press(issue, "btnOKIn");
+        }
+
+        /// <summary>领料出库: a new slip for the order, each stock part (number, quantity) added on the part dialog, not yet confirmed.</summary>
+        static FrmOutLs AddToSlip(string gh, params string[] parts)
+        {
             var issue = Open<FrmOutLs>("WXGL_PJ_LLCK", "领料出库");
             OnShown<FrmAddOut>(d => { Field<WinGridView>(d, "grid").SetFocusedRow("Gh", gh); Press(d, "AcceptButton"); });
             Press(issue, "btnAddIn");
@@ -59,8 +67,7 @@ namespace MiraRex.Tests.Maintenance
                 Field<WinGridView>(issue, "winGridStock").SetFocusedRow("Nno", parts[i]);
                 Press(issue, "btnAddCommitity");
             }
-            OnShown<FrmOutEditTools>(d => Press(d, "btnConfrim"));
-            Press(issue, "btnOKIn");
+            return issue;
         }
 
         /// <summary>领料退货: 单个退货 of one piece of the issued part, answered on its quantity dialog.</summary>
@@ -138,6 +145,31 @@ namespace MiraRex.Tests.Maintenance
         }
 
         /// <summary>
+        /// 全部归库 on a slip of two lines, one of which was meanwhile returned in full on 领料退货: after a confirmation
+        /// the other line alone is put back to stock.
+        /// </summary>
+        [Fact]
+        public void AllBackToStockOnASlipWithOneLineReturnedPutsBackTheOther()
+        {
+            var client = RunInEdition(db, () => Catch(() =>
+            {
+                string gh = OrderWithTwoItems("贵A00007", "W29-YS", "雨刷", "5", "W29-DP", "灯泡", "5");
+                var shown = Start(true, "打印退货单");
+                var issue = AddToSlip(gh, "W29-YS", "1", "W29-DP", "1");
+                var back = Open<FrmAccessoryBack>("WXGL_PJ_LLTK", "领料退货");
+                ReturnOne(back, "W29-YS");
+                ConfirmReturn(back);
+                Press(issue, "btnAllGk");
+                Done(shown);
+            }));
+            var shownList = (string[])client.GetData("shown");
+            AppDomain.Unload(client);
+
+            Assert.Contains(shownList, x => x.EndsWith("配件名称【雨刷】已经退货，是否继续归库没有退货的配件？"));
+            Assert.Equal(new[] { 5m, 5m }, new[] { "W29-YS", "W29-DP" }.Select(n => CallerFactory<IStockService>.Instance.Find("Nno='" + n + "'").Single().Kcamount).ToArray());
+        }
+
+        /// <summary>
         /// 派工管理: 查找工单 lists the order in repair, its labour items and its issued parts; 派工 with nothing ticked is
         /// refused, with both items ticked sets their team and 派工日期, and 整单完工 their 完工日期.
         /// </summary>
@@ -147,12 +179,17 @@ namespace MiraRex.Tests.Maintenance
             var client = RunInEdition(db, () => Catch(() =>
             {
                 string gh = OrderWithTwoItems("贵A00002", "W29-SCP", "刹车片", "4");
+                string other = OrderWithTwoItems("贵A00006");
                 AppDomain.CurrentDomain.SetData("gh", gh);
                 var shown = Start(true);
                 Issue(gh, "W29-SCP", "2");
                 var screen = Open<FrmDispatching>("WXGL_CJ_PGGL", "派工管理");
                 Press(screen, "simpleButton1");
                 var orders = Field<WinGridView>(screen, "winGridYY");
+                orders.SetFocusedRow("Gh", gh);
+                // 刷新列表 after the focus put an order's number in 工单号 still lists both orders.
+                Field<ToolStripMenuItem>(orders, "menu_Refresh").PerformClick();
+                shown.Add("listed|" + Shown(orders, "Gh").Split(';').Intersect(new[] { gh, other }).Count());
                 orders.SetFocusedRow("Gh", gh);
                 shown.Add("order|" + orders.GetRCValue("Gh"));
                 var items = Field<WinGridView>(screen, "winGridView1");
@@ -176,7 +213,7 @@ namespace MiraRex.Tests.Maintenance
             string order = (string)client.GetData("gh");
             AppDomain.Unload(client);
 
-            Assert.Equal(new[] { "order|" + order, "items|更换机油;四轮定位", "parts|W29-SCP|2.00", "提示信息|请选择项目派工！" }, shownList);
+            Assert.Equal(new[] { "listed|2", "order|" + order, "items|更换机油;四轮定位", "parts|W29-SCP|2.00", "提示信息|请选择项目派工！" }, shownList);
             var done = CallerFactory<IGhXmService>.Instance.Find("Gh='" + order + "'");
             Assert.Equal(new[] { "机修|机修一组", "机修|机修一组" }, done.Select(x => x.XlGz + "|" + x.XlBz));
             Assert.All(done, x => Assert.Equal(DateTime.Today, x.PgDate.Date));
@@ -202,6 +239,12 @@ namespace MiraRex.Tests.Maintenance
                     OrderWithTwoItems("贵A0004" + run);
                     AppDomain.CurrentDomain.SetData("gh", gh);
                     var screen = Open<FrmXuJia>("WXGL_PJ_PJBJ", "配件询价");
+                    // A search that finds no order, and 单个添加 on the empty list then does nothing.
+                    Type(screen, "searCH", "贵Z99999");
+                    Press(screen, "btnSearchKey");
+                    Press(screen, "btnAddGsXm");
+                    Field<ContextMenuStrip>(Field<object>(screen, "popAddXM"), "strip").Items.Cast<ToolStripItem>().Single(i => i.Text == "单个添加").PerformClick();
+                    Type(screen, "searCH", "");
                     Press(screen, "btnRefresh");
                     Field<WinGridView>(screen, "winGridGD").SetFocusedRow("Gh", gh);
                     Press(screen, "btnEditState");

@@ -113,6 +113,30 @@ namespace MiraRex.Tests.Stubs
                 Assert.Equal(new[] { "False|False" }, seen);
             }
         }
+
+        /// <summary>汽车保险浏览器: a PDF dragged onto the 行驶证 picture box is refused with a message once, and the box stays empty.</summary>
+        [Fact]
+        public void CarInsurerBrowserRefusesAPdfDraggedOntoTheLicencePicture()
+        {
+            AppDomain client = ClientDomain.Run(db, () => ClientDomain.Catch(() =>
+            {
+                var shown = ClientDomain.ReadMessageBoxes();
+                ClientDomain.EnterBehindLicence();
+                string pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+                File.WriteAllText(pdf, "%PDF-1.4");
+                using (var form = new FrmBrowserChromeBxCar { ShowInTaskbar = false })
+                {
+                    form.Show();
+                    var box = ClientDomain.Field<PictureBox>(form, "pictureBoxXsz01");
+                    ClientDomain.Invoke(box, "OnDragEnter", new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { pdf }), 0, 5, 5, DragDropEffects.All, DragDropEffects.None));
+                    ClientDomain.Invoke(box, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
+                    ClientDomain.Invoke(box, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 6, 6, 0));
+                    Assert.Null(box.Image);
+                    Assert.Single(shown);
+                }
+            }));
+            AppDomain.Unload(client);
+        }
    
         /// <summary>The customer list's contact export (FrmCustomer through VCardHelper) writes each car's phones as a vCard.</summary>
         [Fact]
