@@ -165,7 +165,14 @@ namespace MiraRex.UI.Finance
             // The template file name is built from moduleName, for example "财务科目信息表-模板.xls".
             string templateName = string.Format("{0}-模板.xls", this.moduleName);
             FrmImportExcelData ExcelData = new FrmImportExcelData(false);
-            ExcelData.SetTemplate(templateName, BasicAnaly<SupplierInfo>.GetAlias());
+            // The template holds the fields an account is added with, as the preset import fills them.
+            Dictionary<string, string> map = new Dictionary<string, string>();
+            map.Add("number", "科目代码");
+            map.Add("name", "科目名称");
+            map.Add("Parentfullname", "上级科目全称");
+            map.Add("dc", "借贷");
+            map.Add("groupName", "科目类别名称");
+            ExcelData.SetTemplate(templateName, map);
             ExcelData.OnDataSave += ExcelData_OnDataSave;
             ExcelData.OnRefreshData += ExcelData_OnRefreshData;
             ExcelData.ShowDialog();
@@ -180,21 +187,19 @@ namespace MiraRex.UI.Finance
         {
             DateTime def_date = Convert.ToDateTime("1900-01-01");
             
-            SupplierInfo info = new SupplierInfo();
-            info.Gyno = dr["供应商编码"].ToString();
-            info.Gyname = dr["供应商名称"].ToString();
-            info.Gytel = dr["供应商电话"].ToString();
-            info.GyFax = dr["传真"].ToString();
-            info.Linkman = dr["联系人"].ToString();
-            info.Linkmantel = dr["联系人电话"].ToString();
-            info.Linkmanaddr = dr["联系地址"].ToString();
-            info.LinkmanQQ = dr["联系人QQ"].ToString();
-            info.LinkmanEmail = dr["联系人邮箱"].ToString();
-            info.Bankname = dr["开户行"].ToString();
-            info.Banknno = dr["帐号"].ToString();
-            info.Note = dr["备注"].ToString();
-            info.SupType = SupType.分销商.ToString();
-            bool result = cusService.AddSupplier(info) > 0;
+            JdyKmNoteInfo info = new JdyKmNoteInfo();
+            info.number = dr["科目代码"].ToString().Trim();
+            info.name = dr["科目名称"].ToString().Trim();
+            info.Parentfullname = dr["上级科目全称"].ToString().Trim();
+            // "-1" or a text starting with 贷 (as the grid shows it) marks a credit account; anything else is debit.
+            string dc = dr["借贷"].ToString().Trim();
+            info.dc = (dc == "-1" || dc.StartsWith("贷")) ? "-1" : "1";
+            info.groupName = dr["科目类别名称"].ToString().Trim();
+            // Each row is added remotely and then copied locally, as the preset import does.
+            JdyKmAddNote addJdyKmNote = JdyUtil.GetJdyApi(this.txtHandno).AddJdyKmDate(info);
+            bool result = addJdyKmNote != null && addJdyKmNote.code == "0";
+            if (result)
+                this.SaveSetInfo(info);
             return new ImportExcelResult(result);
         }
         private bool els(JdyKmInfo x) => x.number == (UIExtension.GetRCValue(this.winGrid, "number", -1)).ToString();
