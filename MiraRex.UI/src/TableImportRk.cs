@@ -726,13 +726,15 @@ namespace MiraRex.UI
             var list = GetPutinList(ds, true);//数据的合并动作必须先由UI层控制且获得卡控成功后才可进行
             if (list.Count == 0) throw new Exception("不存在待导入的数据！");
 
-            // All existing lines of the order are deleted before the new list is inserted.
-            putinService.DeleteByCondition($"rkno='{rkNo.Replace("'", "''")}'");
+            // All existing lines of the order are deleted by ID once the new list is inserted, so a
+            // failed insert leaves them in place.
+            var oldIds = putinService.GetFieldListByCondition("ID", $"rkno='{rkNo.Replace("'", "''")}'");
 
             var result = putinService.InsertList(list);
 
             if (result)
             {
+                putinService.DeleteByCondition($"ID IN({oldIds.JoinIn()})");
                 // The order number and handler are taken from the first line. All lines share them
                 // through GetTempInfo.
                 accService.UpdateImPort(list[0].Rkno, list[0].Handno);

@@ -111,5 +111,38 @@ namespace MiraRex.Tests.StockFlow
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T16-A1' AND Name=N'刹车片' AND Inamount=2 AND Price_B=180 AND Gyname=N'T16表格供应商' AND RkType=N'零散入库'"));
             Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T16-A2' AND Unit=N'个' AND Inamount=4 AND Price_B=35.5 AND Gyname=N'T16表格供应商' AND RkType=N'零散入库'"));
         }
+
+        [Fact]
+        public void AnImportTheTableRefusesLeavesTheSlipsLinesInPlace()
+        {
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var screen = Open<FrmPutin>("PJGL_JCGL_CGRK");
+                OnShown<FrmAddIn>(slip =>
+                {
+                    Field<Control>(slip, "txtGyname").Text = "T57导入供应商";
+                    Field<Control>(slip, "txtFkfs").Text = "现金";
+                    Field<Control>(slip, "txtDepot").Text = "主仓";
+                    Press(slip, "btnBillNoOpen");
+                });
+                OnShown<FrmEditPutin>(line => line.Close());
+                Press(screen, "btnAddIn");
+                // The first import gives the slip its line; the second one's part name is longer than the table's column.
+                foreach (string name in new[] { "刹车片", string.Concat(Enumerable.Repeat("前轮刹车片", 41)) })
+                {
+                    Press(screen, "btnAIImport");
+                    var import = Application.OpenForms.OfType<FrmImportRk>().Last();
+                    Field<DataTable>(import, "table").Rows.Add("T57-A" + name.Length, name, "套", "2", "180");
+                    Press(import, "导入");
+                    noted.Add("lines|" + MiraRex.Services.CallerFactory<MiraRex.Services.IPutinService>.Instance.Find("Gyname='T57导入供应商'").Count);
+                }
+                Done(noted);
+            }));
+            Assert.Equal(new[] { "提示信息|导入将替换入库单【RK】的全部明细，是否继续？", "提示信息|导入完成，共1条明细！", "lines|1",
+                "提示信息|导入将替换入库单【RK】的全部明细，是否继续？", "警告信息", "lines|1" },
+                shown.Select(x => x.StartsWith("警告信息|") ? "警告信息" : Regex.Replace(x, @"RK\d+", "RK")));
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_B_Putin WHERE Nno='T57-A3' AND Name=N'刹车片' AND Gyname=N'T57导入供应商'"));
+        }
     }
 }
