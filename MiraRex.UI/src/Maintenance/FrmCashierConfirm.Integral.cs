@@ -196,14 +196,13 @@ namespace MiraRex.UI.Maintenance
                         }
                     }
 
-                    // The labour source rows are flagged and written back through IntegralService
-                    // before any ledger entry is built. This happens even if the sum check below
-                    // later throws.
+                    // The labour allocations are flagged in memory only. They are not usage rows
+                    // of the table: the deduction entries built below, saved with the settlement,
+                    // are what reduce each usage balance.
                     IntegralInfo_wx.ForEach(x =>
                     {
                         x.CWState = false;
                         x.CWAlready = true;
-                        new IntegralService().Update(x);
                     });
 
                     string IntegralXM = gh.Ch + ":维修结算储值卡抵扣：" + czFee.ToString("0.00");
