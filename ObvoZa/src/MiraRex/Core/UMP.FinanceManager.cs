@@ -1146,10 +1146,11 @@ namespace MiraRex.Core
                     info.IsSk = true; //修改为ys,yf,skje正数
                     info.Ys = -info.Skje;
                     info.Skje = -info.Skje;
-                    // The balance is read inside the same transaction, so each earlier update in
-                    // this loop is already visible. Two rows for the same party in one call
-                    // therefore chain their balances.
-                    info.Lj = dalYsyf.GetBalance(info.GName, info.Handno, trans) + info.Skje;
+                    // The rows of this list are inserted only after the loop, so the stored balance
+                    // misses the earlier rows of the same party (GName and Handno, as GetBalance sums
+                    // them); they are added here, so two rows for one party chain their balances.
+                    info.Lj = dalYsyf.GetBalance(info.GName, info.Handno, trans) + info.Skje
+                        + ysyfList.TakeWhile(x => x != info).Where(x => x.GName == info.GName && x.Handno == info.Handno).Sum(x => x.Ys - x.Yf);
                     // Offsetting against a prepaid amount has no source bill to mark. Only the
                     // other payment methods look up and update the original receivable row.
                     if (info.Fkfs == "冲预收")
@@ -1433,11 +1434,13 @@ namespace MiraRex.Core
                 {
                     info.YwNo = fkNo;
                     // The payment rows mirror the receipt path using Yf. Skje is negated and Lj
-                    // chains from the balance read within the transaction.
+                    // chains from the balance read within the transaction, plus the earlier rows of
+                    // the same party in this list, which are inserted only after the loop.
                     info.IsSk = true; //修改为ys,yf,skje正数
                     info.Yf = -info.Skje;
                     info.Skje = -info.Skje;
-                    info.Lj = dalYsyf.GetBalance(info.GName, info.Handno, trans) + info.Skje;
+                    info.Lj = dalYsyf.GetBalance(info.GName, info.Handno, trans) + info.Skje
+                        + ysyfList.TakeWhile(x => x != info).Where(x => x.GName == info.GName && x.Handno == info.Handno).Sum(x => x.Ys - x.Yf);
                     if (info.Fkfs == "冲预付")
                     {
                     }
