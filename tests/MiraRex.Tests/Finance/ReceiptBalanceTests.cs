@@ -46,5 +46,31 @@ namespace MiraRex.Tests.Finance
             Assert.Equal(2, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf AS r WHERE r.GName=N'T59收款客户' AND r.Ys<0 "
                 + "AND r.Lj=(SELECT SUM(Ys-Yf) FROM UT_H_Ysyf WHERE GName=N'T59收款客户' AND Handno='1001' AND ID<=r.ID)"));
         }
+
+        /// <summary>A payable of 80 paid in cash on the payment screen: the payment row's balance comes back to the supplier's balance, 0.</summary>
+        [Fact]
+        public void APayablePaidOnThePaymentScreenBringsTheSuppliersRunningBalanceBack()
+        {
+            Assert.Equal(1, db.Count("INSERT INTO UT_H_Ysyf (Handno, GName, GuType, YsyfDate, YsyfType, YwNo, YwXm, Ys, Yf, Lj, Skje, Fkfs, Kpfs, Per) "
+                + "VALUES ('1001', N'T59付款供应商', N'供应商', GETDATE(), N'应付款', 'T59-RK-1', N'入库:T59付款供应商【挂账：80】', 0, 80, -80, 0, N'挂账', N'不开票', 'admin'); SELECT @@ROWCOUNT"));
+            var shown = RunForShown(db, () => Catch(() =>
+            {
+                var noted = Start(true);
+                var screen = Open<FrmPayables>("CWGL_SFKGL_FK");
+                Field<System.Windows.Forms.Control>(screen, "txtGName").Text = "T59付款供应商";
+                Press(screen, "查询");
+                Press(screen, "加入付款");
+                OnShown<FrmPayConfirm>(dialog =>
+                {
+                    Field<global::DevExpress.XtraEditors.CheckEdit>(dialog, "CheckIsPrint").Checked = false;
+                    Press(dialog, "btnConfrim");
+                });
+                Press(screen, "btnOK");
+                Done(noted);
+            }));
+            Assert.Empty(shown);
+            Assert.Equal(1, db.Count("SELECT COUNT(*) FROM UT_H_Ysyf WHERE GName=N'T59付款供应商' AND Yf=-80 "
+                + "AND Lj=(SELECT SUM(Ys-Yf) FROM UT_H_Ysyf WHERE GName=N'T59付款供应商' AND Handno='1001')"));
+        }
     }
 }

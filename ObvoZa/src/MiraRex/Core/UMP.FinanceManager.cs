@@ -1439,7 +1439,7 @@ namespace MiraRex.Core
                     info.IsSk = true; //修改为ys,yf,skje正数
                     info.Yf = -info.Skje;
                     info.Skje = -info.Skje;
-                    info.Lj = dalYsyf.GetBalance(info.GName, info.Handno, trans) + info.Skje
+                    info.Lj = dalYsyf.GetBalance(info.GName, info.Handno, trans) - info.Skje
                         + ysyfList.TakeWhile(x => x != info).Where(x => x.GName == info.GName && x.Handno == info.Handno).Sum(x => x.Ys - x.Yf);
                     if (info.Fkfs == "冲预付")
                     {
